@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using IpPbx.Rest.Domain.TenantDomain;
+
+namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
+{
+    /// <summary>
+    /// Contract for allocating and checking internal and public phone numbers.
+    /// </summary>
+    public interface IPhoneNumberDP
+    {
+        string GetNextFreeNumber();
+
+        List<string> GetPublicNumbersUnassigned(string internalNumber, string externalNumber);
+
+        IEnumerable<InternalNumberInfo> GetInternalNumberInfos();
+        
+        /// <summary>
+        /// internalNumberId is nullable so a number can be checked before it is stored; when given
+        /// it identifies the number being edited.
+        /// </summary>
+        InternalNumberValidationOutcome ValidateInternalNumber(string internalNumber, int? internalNumberId);
+        /// <summary>
+        /// Same nullable pattern as ValidateInternalNumber.
+        /// </summary>
+        PublicNumberValidationResult ValidatePublicNumber(string publicNumber, int? internalNumberId);
+        
+        PublicNumberLength CheckPublicNumberLength(string publicNumber);
+
+        /// <summary>
+        /// Returns all Public Number Ranges
+        /// </summary>
+        /// <returns></returns>
+        DomainList<NumberRangeInfo> GetPublicNumberRanges();
+    }
+}

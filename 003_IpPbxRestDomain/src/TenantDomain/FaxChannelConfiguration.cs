@@ -1,0 +1,10 @@
+namespace IpPbx.Rest.Domain.TenantDomain
+{
+    /// <summary>
+    /// Number of fax channels.
+    /// </summary>
+    public class FaxChannelConfiguration
+    {
+        public int FaxChannelNumber { get; set; }
+    }
+}

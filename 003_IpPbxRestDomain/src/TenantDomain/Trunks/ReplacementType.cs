@@ -1,0 +1,11 @@
+namespace IpPbx.Rest.Domain.TenantDomain.Trunks
+{
+    /// <summary>
+    /// Inbound is 0.
+    /// </summary>
+    public enum ReplacementType
+    {
+        Inbound,
+        Outbound
+    }
+}

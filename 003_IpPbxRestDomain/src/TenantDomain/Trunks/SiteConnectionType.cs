@@ -1,0 +1,12 @@
+namespace IpPbx.Rest.Domain.TenantDomain.Trunks
+{
+    /// <summary>
+    /// None is 0.
+    /// </summary>
+    public enum SiteConnectionType
+    {
+        None,
+        Tight,
+        Loose
+    }
+}

@@ -1,0 +1,12 @@
+namespace IpPbx.Rest.Domain.UserDomain
+{
+    /// <summary>
+    /// Shortcut is 0.
+    /// </summary>
+    public enum UserBulkDeletionType
+    {
+        Shortcut,
+        PersonalPhonebook,
+        File
+    }
+}

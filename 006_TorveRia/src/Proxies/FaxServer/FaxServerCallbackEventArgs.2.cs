@@ -1,0 +1,28 @@
+using TorveRia.Proxies.ChangeManagement.Subscriptions;
+
+namespace TorveRia.Proxies.FaxServer
+{
+
+    /// <summary>
+	/// Summary description for FaxServerCallbackEventArgs.
+	/// </summary>
+    public class FaxServerCallbackEventArgs : CallbackEventArgs
+	{
+		/// <summary>
+		/// The public form is tagged with the generic FaxServer type, and subclasses pass their own
+		/// type.
+		/// </summary>
+		public FaxServerCallbackEventArgs() : 
+			base( TorveRia.WSCDS.SubscriptionType.FaxServer, new WSCDS.TChangeInfo() )	
+		{
+		}
+
+		internal FaxServerCallbackEventArgs( TorveRia.WSCDS.SubscriptionType subscriptionType ) : 
+			base( subscriptionType, new WSCDS.TChangeInfo() )
+		{
+		}
+
+
+	}// class FaxServerCallbackEventArgs
+
+}// namespace TorveRia.Proxies.FaxServer

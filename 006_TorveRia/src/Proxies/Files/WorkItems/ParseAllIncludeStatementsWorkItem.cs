@@ -1,0 +1,16 @@
+namespace TorveRia.Proxies.Files.WorkItems
+{
+    internal class ParseAllIncludeStatementsWorkItem : FileFacadeWorkItem
+    {
+        public ParseAllIncludeStatementsWorkItem(LibManager libManager, TorveRia.WSFileFacade.ALTALIXFileFacadeWse proxy)
+            : base(libManager, proxy)
+        {
+        }
+
+        protected override void _SendRequest()
+        {
+            // The call returns nothing, so this item keeps no result and exposes no RetVal.
+            m_Proxy.ParseAllIncludeStatements();
+        }
+    }
+}

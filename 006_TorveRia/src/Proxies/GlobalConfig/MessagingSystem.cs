@@ -1,0 +1,11 @@
+namespace TorveRia.Proxies.GlobalConfig
+{
+    /// <summary>
+    /// ClassicIm is 0, the default when unset.
+    /// </summary>
+    public enum MessagingSystem
+    {
+        ClassicIm = 0,
+        BrilerixIm = 1
+    }
+}

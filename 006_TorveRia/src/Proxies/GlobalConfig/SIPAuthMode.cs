@@ -1,0 +1,12 @@
+namespace TorveRia.Proxies.GlobalConfig
+{
+    /// <summary>
+    /// Values are implicit from Off at 0; keep the order.
+    /// </summary>
+    public enum SIPAuthMode
+    {
+        SIPAuthModeOff = 0,
+        SIPAuthModeAlways,
+        SIPAuthModeUseServerDefault,
+    }
+}

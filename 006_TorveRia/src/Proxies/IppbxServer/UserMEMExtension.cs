@@ -1,0 +1,30 @@
+namespace TorveRia.Proxies.IppbxServer
+{
+	using System.ServiceModel;
+
+    using SwCommonClasses;
+	using SwCommonInterfaces.Interfaces;
+using TorveRia.Proxies.generic;
+	using TorveRia.Proxies.ComplexDataTypes;
+	
+	using TorveRia;
+	using CDSClient = TorveRia;
+	using TorveRia.WSIppbxServerFacade;
+	using TorveRia.DB;
+
+	/// <summary>
+	/// Has no members; instances carry no data.
+	/// </summary>
+	public class UserMEMExtension
+	{
+        /// <summary>
+        /// Public parameterless constructor allows creation with new.
+        /// </summary>
+        public UserMEMExtension() { }
+    }
+
+
+
+
+
+}

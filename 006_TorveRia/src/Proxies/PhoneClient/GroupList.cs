@@ -1,0 +1,11 @@
+using TorveRia.WSPhoneClientFacade;
+
+namespace TorveRia.Proxies.PhoneClient
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class GroupList
+    {
+    }
+}

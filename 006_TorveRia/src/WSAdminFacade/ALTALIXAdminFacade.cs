@@ -1,0 +1,348 @@
+namespace TorveRia.WSAdminFacade {
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ALTALIXAdminFacadeSoap", Namespace="http://www.oblero.de")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ALTALIXAdminFacade : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private IpPbxSoapHeader ipPbxSoapHeaderValueField;
+        
+        private System.Threading.SendOrPostCallback GetUnusedPinOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addEditablePhoneBookEntryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyEditablePhoneBookEntryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteEditablePhoneBookEntryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPhoneControllerConfigurationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPhoneControllerConfigurationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ModifyPhoneControllerConfigurationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeletePhoneControllerConfigurationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddPhoneControllerAddressRangeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeletePhoneControllerAddressRangesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAdminProfilesViewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAdminUsersViewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddAdminUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteAdminUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetAdminUserProfileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FillFeatureListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback HasRoleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPossibleIpPbxUserNamesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCurrentUserIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetCurrentUserNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsedSubstitutedNumbersByGroupOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsedSubstitutedNumbersByUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsedSubstitutedNumbersByInternalNumberOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetChangeLogPeriodsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetChangeLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLocalSiteIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetConnectedSitesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback StartFullSyncOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteConnectedSiteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLooseConnectedSiteIDsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback checkSecurityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSupportedClientVersionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUserAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGroupAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTrunkGroupAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTrunkAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTrunkAdminView1ByMatchingPublicNumberOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSignalRelationViewOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPortNumberRangesAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetNumberMappingsAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDependantPublicNumbersByPortOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDirectlyDependantPublicNumbersByPortRangeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDependantPublicNumbersByPortRangeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAbandonedPublicNumbersByNumberRangeListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRoutingTableAdminView1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRoutingTableAdminView2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendTestEMailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetHoldMusicVolumeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckCDRFilePathOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AdjustHoldMusicVolumeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ForceLogoffUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ForceLogoffTrunkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckLinkAddressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback HasMailboxOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllActiveCallsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CancelCallOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CallsLoginsEnabledOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnableCallsLoginsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetProductInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPhoneControllerStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetPhoneControllerStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FirmwareUpdateAvaiableOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TestCDRDBConnectionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetStandByStatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerStateAndTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetServerStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllLCRRatesRCWOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnableLCRRateRCWOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EnableLCRRatesRCWOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLCRDataVersionRCWOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SID2AccountNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AccountName2SIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRecordingCodecsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetOperatingSystemOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetDatabaseUsageInformationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetNumberOfConferenceRoomsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback MakeNumberCanonicalOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllLicenseInfosOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLicenseParameterOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SCL4License_GetCustomerInformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ISCL4License_GenerateLicenseRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DecodeLicensesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddLicensesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveLicenseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTotalLicensesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetTotalLicenseSummaryOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetRequiredUpdateLicensesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetEnabledFeaturesListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback IsFeatureInstalledOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ISCl10License_GetCustomerInformationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ISCL10License_GenerateLicenseRequestOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetNextExpirationDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerSerialNumberOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetServerSerialNumberFromLicenseManagerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InitLicensingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ResetLicensingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSignalDestinationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetSignalSendersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllSignalRelationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllSignalRelationsWitAggregatedTypeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetUsersSignalRelationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGroupSignalRelationsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddSignalRelationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteSignalRelationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getNTAllAccountNamesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLcrRatesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RemoveLcrRateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SetLcrRateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AddLcrRateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback IsPublicNumberConfiguredOnTrunkOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CheckPublicNumberForOverlappedDialingIntegrityOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetPublicNumberOwnerOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback IsPinUnusedOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        public ALTALIXAdminFacade() {
+            this.Url = global::TorveRia.Properties.Settings.Default.IpPbxCDSClientLib_WSAdminFacade_ALTALIXAdminFacade;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public IpPbxSoapHeader IpPbxSoapHeaderValue {
+            get {
+                return this.ipPbxSoapHeaderValueField;
+            }
+            set {
+                this.ipPbxSoapHeaderValueField = value;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if (((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && ((this.useDefaultCredentialsSetExplicitly == false) 
+                            && (this.IsLocalFileSystemWebService(value) == false)))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public event GetUnusedPinCompletedEventHandler GetUnusedPinCompleted;
+        
+        public event addEditablePhoneBookEntryCompletedEventHandler addEditablePhoneBookEntryCompleted;
+        
+        public event modifyEditablePhoneBookEntryCompletedEventHandler modifyEditablePhoneBookEntryCompleted;
+        
+        public event deleteEditablePhoneBookEntryCompletedEventHandler deleteEditablePhoneBookEntryCompleted;
+        
+        public event GetPhoneControllerConfigurationCompletedEventHandler GetPhoneControllerConfigurationCompleted;
+        
+        public event AddPhoneControllerConfigurationCompletedEventHandler AddPhoneControllerConfigurationCompleted;
+        
+        public event ModifyPhoneControllerConfigurationCompletedEventHandler ModifyPhoneControllerConfigurationCompleted;
+        
+        public event DeletePhoneControllerConfigurationCompletedEventHandler DeletePhoneControllerConfigurationCompleted;
+        
+        public event AddPhoneControllerAddressRangeCompletedEventHandler AddPhoneControllerAddressRangeCompleted;
+        
+        public event DeletePhoneControllerAddressRangesCompletedEventHandler DeletePhoneControllerAddressRangesCompleted;
+        
+        public event GetAdminProfilesViewCompletedEventHandler GetAdminProfilesViewCompleted;
+        
+        public event GetAdminUsersViewCompletedEventHandler GetAdminUsersViewCompleted;
+        
+        public event AddAdminUserCompletedEventHandler AddAdminUserCompleted;
+        
+        public event DeleteAdminUserCompletedEventHandler DeleteAdminUserCompleted;
+        
+        public event SetAdminUserProfileCompletedEventHandler SetAdminUserProfileCompleted;
+        
+        public event FillFeatureListCompletedEventHandler FillFeatureListCompleted;
+        
+        public event HasRoleCompletedEventHandler HasRoleCompleted;
+        
+        public event GetPossibleIpPbxUserNamesCompletedEventHandler GetPossibleIpPbxUserNamesCompleted;
+        
+        public event GetCurrentUserIDCompletedEventHandler GetCurrentUserIDCompleted;
+        
+        public event GetCurrentUserNameCompletedEventHandler GetCurrentUserNameCompleted;
+        
+        public event GetUsedSubstitutedNumbersByGroupCompletedEventHandler GetUsedSubstitutedNumbersByGroupCompleted;
+        
+        public event GetUsedSubstitutedNumbersByUserCompletedEventHandler GetUsedSubstitutedNumbersByUserCompleted;
+        
+        public event GetUsedSubstitutedNumbersByInternalNumberCompletedEventHandler GetUsedSubstitutedNumbersByInternalNumberCompleted;
+        
+        public event GetChangeLogPeriodsCompletedEventHandler GetChangeLogPeriodsCompleted;
+        
+        public event GetChangeLogCompletedEventHandler GetChangeLogCompleted;
+        
+        public event GetLocalSiteIDCompletedEventHandler GetLocalSiteIDCompleted;
+        
+        public event GetConnectedSitesCompletedEventHandler GetConnectedSitesCompleted;
+        
+        public event StartFullSyncCompletedEventHandler StartFullSyncCompleted;
+    }
+}

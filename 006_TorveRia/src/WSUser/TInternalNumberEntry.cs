@@ -1,0 +1,150 @@
+namespace TorveRia.WSUser
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Xml.Schema;
+    using Microsoft.Web.Services3;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.oblero.de")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TInternalNumberEntry {
+        
+        private System.Guid m_DataRowIdField;
+        
+        private int m_InternalNumberIDField;
+        
+        private bool m_InternalNumberID_Is_NullField;
+        
+        private string m_NumberField;
+        
+        private bool m_Number_Is_NullField;
+        
+        private bool m_HideField;
+        
+        private bool m_Hide_Is_NullField;
+        
+        private int m_UserIDField;
+        
+        private bool m_UserID_Is_NullField;
+        
+        private bool m_IsFaxNumberField;
+        
+        private bool m_IsFaxNumber_Is_NullField;
+        
+        /// <remarks/>
+        public System.Guid m_DataRowId {
+            get {
+                return this.m_DataRowIdField;
+            }
+            set {
+                this.m_DataRowIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int m_InternalNumberID {
+            get {
+                return this.m_InternalNumberIDField;
+            }
+            set {
+                this.m_InternalNumberIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_InternalNumberID_Is_Null {
+            get {
+                return this.m_InternalNumberID_Is_NullField;
+            }
+            set {
+                this.m_InternalNumberID_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string m_Number {
+            get {
+                return this.m_NumberField;
+            }
+            set {
+                this.m_NumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Number_Is_Null {
+            get {
+                return this.m_Number_Is_NullField;
+            }
+            set {
+                this.m_Number_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Hide {
+            get {
+                return this.m_HideField;
+            }
+            set {
+                this.m_HideField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Hide_Is_Null {
+            get {
+                return this.m_Hide_Is_NullField;
+            }
+            set {
+                this.m_Hide_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int m_UserID {
+            get {
+                return this.m_UserIDField;
+            }
+            set {
+                this.m_UserIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_UserID_Is_Null {
+            get {
+                return this.m_UserID_Is_NullField;
+            }
+            set {
+                this.m_UserID_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_IsFaxNumber {
+            get {
+                return this.m_IsFaxNumberField;
+            }
+            set {
+                this.m_IsFaxNumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_IsFaxNumber_Is_Null {
+            get {
+                return this.m_IsFaxNumber_Is_NullField;
+            }
+            set {
+                this.m_IsFaxNumber_Is_NullField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,150 @@
+namespace TorveRia.WSUser
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.Xml.Schema;
+    using Microsoft.Web.Services3;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.oblero.de")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class TRedialItemEntry {
+        
+        private System.Guid m_DataRowIdField;
+        
+        private int m_IdField;
+        
+        private bool m_Id_Is_NullField;
+        
+        private int m_UserIDField;
+        
+        private bool m_UserID_Is_NullField;
+        
+        private string m_NumberField;
+        
+        private bool m_Number_Is_NullField;
+        
+        private System.DateTime m_DateTimeField;
+        
+        private bool m_DateTime_Is_NullField;
+        
+        private string m_NameField;
+        
+        private bool m_Name_Is_NullField;
+        
+        /// <remarks/>
+        public System.Guid m_DataRowId {
+            get {
+                return this.m_DataRowIdField;
+            }
+            set {
+                this.m_DataRowIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int m_Id {
+            get {
+                return this.m_IdField;
+            }
+            set {
+                this.m_IdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Id_Is_Null {
+            get {
+                return this.m_Id_Is_NullField;
+            }
+            set {
+                this.m_Id_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int m_UserID {
+            get {
+                return this.m_UserIDField;
+            }
+            set {
+                this.m_UserIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_UserID_Is_Null {
+            get {
+                return this.m_UserID_Is_NullField;
+            }
+            set {
+                this.m_UserID_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string m_Number {
+            get {
+                return this.m_NumberField;
+            }
+            set {
+                this.m_NumberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Number_Is_Null {
+            get {
+                return this.m_Number_Is_NullField;
+            }
+            set {
+                this.m_Number_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime m_DateTime {
+            get {
+                return this.m_DateTimeField;
+            }
+            set {
+                this.m_DateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_DateTime_Is_Null {
+            get {
+                return this.m_DateTime_Is_NullField;
+            }
+            set {
+                this.m_DateTime_Is_NullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string m_Name {
+            get {
+                return this.m_NameField;
+            }
+            set {
+                this.m_NameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool m_Name_Is_Null {
+            get {
+                return this.m_Name_Is_NullField;
+            }
+            set {
+                this.m_Name_Is_NullField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,472 @@
+namespace TorveRia.WSUserPhoneBook {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BuildInRoles", Namespace="http://schemas.datacontract.org/2004/07/SWConfigDataLib.Datamanager")]
+    public enum BuildInRoles : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserAdminRO = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserAdminRW = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserSelf = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GroupRO = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GroupRW = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberAdminRO = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumberAdminRW = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PhonebookAdminRO = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PhonebookAdminRW = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PersonalPhonebookAdminRO = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PersonalPhonebookAdminRW = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkAdminRO = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkAdminRW = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallAcceessAdminRO = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallAccessAdminRW = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FeatureProfileAdminRO = 15,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FeatureProfileAdminRW = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdmin = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LocationAdminRO = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LocationAdminRW = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FirmwareAdminRO = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FirmwareAdminRW = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FileRO = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FileRW = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FileAdminPrivateFiles = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FileList = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SystemFileAdmin = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserFilesRO = 27,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserFileRW = 28,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserFileList = 29,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LicenseAdminRO = 30,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LicenseAdminRW = 31,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ActiveCallsAdminRO = 32,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ActiveCallsAdminRW = 33,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IpPbxServer = 34,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Admin = 35,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LogOffUsers = 36,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LogOffTrunks = 37,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerPropertyAdminRO = 38,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerPropertyAdminRW = 39,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CommonServerPropertyAdminRW = 40,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerDisableCallsLogins = 41,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel1 = 42,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel2 = 43,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel3 = 44,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel4 = 45,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel5 = 46,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecurityAdminLevel6 = 47,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ReportAdminRW = 48,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ReportAdminRO = 49,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerPropertyAdminRecRW = 50,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerPropertyAdminSipRW = 51,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ForeignUserFilesRO = 52,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ForeignUserFilesRW = 53,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ChangeLogRO = 54,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FaxAdminRW = 55,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FaxAdminRO = 56,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SecureValuesR = 57,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserAdminDel = 58,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConferenceRoomDel = 59,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ChangeLogDel = 60,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ResellerServerPropertyAdminRW = 61,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ResellerLocationAdminRW = 62,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoutingTableRO = 63,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoutingTableRW = 64,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FaxChannelsRO = 65,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FaxChannelsRW = 66,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ResellerFaxAdminRW = 67,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UploadGSEScript = 68,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallDetailsRecordRW = 69,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkGroupAdminRW = 70,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkPropertiesAdminRW = 71,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkNumberAdminRW = 72,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TenantAdminRW = 73,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TenantAdminRO = 74,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TenantAdminSelf = 75,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FaxChannelAdminRW = 76,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallDetailSettingsRW = 77,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallDetailSettingsRO = 78,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrialTenantRO = 79,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrialTenantRW = 80,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UsageLimitationAdminRW = 81,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ResellerAdminRW = 82,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ScaleUnitAdmin = 83,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TenantAssignmentRO = 84,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TenantAssignmentRW = 85,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SystemAdminScope = 86,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ResellerAdminScope = 87,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PasswordPolicyDisable = 88,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InternalCallDetailSettingsRW = 89,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ExpertSettingsRO = 90,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServiceExpertSettingsRW = 91,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ServerExpertSettingsRW = 92,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PlatformExpertSettingsRW = 93,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DnsRegistrationRW = 94,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkRecordingRW = 95,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkRecordingRO = 96,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TrunkRecordingConfigurationRW = 97,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FileDataLocationRW = 98,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MaxValue = 99,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WSUserPhoneBook.IUserPhoneBookEnum")]
+    public interface IUserPhoneBookEnum {
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/Ping", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/PingResponse")]
+        void Ping();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetSupportedClientVersions", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetSupportedClientVersionsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetSupportedClientVersionsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        string[] GetSupportedClientVersions();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserID", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserIDResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserIDTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        int GetCurrentUserID();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserName", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserNameResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetCurrentUserNameTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        int GetCurrentUserName(out string UserName);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/CheckVersion", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/CheckVersionResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/CheckVersionTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void CheckVersion();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/HasRole", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/HasRoleResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/HasRoleTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        bool HasRole(BuildInRoles role);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetPossibleIpPbxUserNames", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetPossibleIpPbxUserNamesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetPossibleIpPbxUserNamesTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        string[] GetPossibleIpPbxUserNames();
+
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetServerRequestTimeOut", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetServerRequestTimeOutResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetServerRequestTimeOutTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        System.TimeSpan GetServerRequestTimeOut();
+
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/Clear", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/ClearResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/ClearTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void Clear(System.Guid RowId);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/getOrderByList", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/getOrderByListResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/getOrderByListTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TOrderBy[] getOrderByList();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/updateEntry", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/updateEntryResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/updateEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void updateEntry(ref TUserPhoneBookEnum.TUserPhoneBookEntry entry, bool validateAndSave);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/updateEnum", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/updateEnumResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/updateEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void updateEnum(ref TUserPhoneBookEnum tEnum);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/reloadEnum", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/reloadEnumResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/reloadEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TUserPhoneBookEnum reloadEnum(ref TUserPhoneBookEnum tEnum);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/getEnum", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/getEnumResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/getEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TUserPhoneBookEnum getEnum(TOrderBy[] orderByList);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/getEnumNotForUpdate", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/getEnumNotForUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/getEnumNotForUpdateTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TUserPhoneBookEnum getEnumNotForUpdate(TOrderBy[] orderByList);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBook", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBookResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBookTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TUserPhoneBookEnum getPersonalPhoneBook(int UserID, TOrderBy[] orderByList);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBookForReadOnly", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBookForReadOnlyResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/getPersonalPhoneBookForReadOnlyTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TUserPhoneBookEnum getPersonalPhoneBookForReadOnly(int UserID, TOrderBy[] orderByList);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/addEditablePhoneBookEntry", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/addEditablePhoneBookEntryResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/addEditablePhoneBookEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        int addEditablePhoneBookEntry(string Name, string Number, string SearchNumber, string Description, bool Hide);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/deleteEditablePhoneBookEntry", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/deleteEditablePhoneBookEntryResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/deleteEditablePhoneBookEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void deleteEditablePhoneBookEntry(int EntryID);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/modifyEditablePhoneBookEntry", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/modifyEditablePhoneBookEntryResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/modifyEditablePhoneBookEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void modifyEditablePhoneBookEntry(int EntryID, string Name, string Number, string SearchNumber, string Description, bool Hide);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetLocalSiteID", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetLocalSiteIDResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetLocalSiteIDTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        int GetLocalSiteID();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhoneEntry", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhoneEntryResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhoneEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        TPBXPhoneBookEntry GetPBXPhoneEntry();
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElements", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElementsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElementsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="aEntryList")]
+        TPBXEditablePhonebookEntryData[] GetPBXPhonebookElements(
+                    out TPBXPhonebookExternalNumberData[] aExternalNumberEntryList, 
+                    out TPBXPhonebookInternalNumberData[] aInternalNumberListEntryList, 
+                    out TPBXPhonebookPublicNumberData[] aPublicNumberEntryList, 
+                    out TPBXPhonebookUserData[] aUserEntryList, 
+                    out TPBXPhonebookGroupData[] aGroupEntryList, 
+                    out TPBXPhonebookSiteData[] aSiteList, 
+                    out long[] aDeletedEntries, 
+                    out TPBXPhonebookStatusEntry2[] aStatusEntries, 
+                    out TPBXPhonebookRichStatusEntry[] aRichStatusEntries, 
+                    out long lServerTimeStamp, 
+                    out long lServerProcessRef, 
+                    int iUserID, 
+                    bool bAllEntries, 
+                    bool bStatus, 
+                    bool bRichStatus, 
+                    long lClientTimestamp);
+
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElementsEx", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElementsExResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetPBXPhonebookElementsExTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [return: System.ServiceModel.MessageParameterAttribute(Name="aEntryList")]
+        TPBXEditablePhonebookEntryData[] GetPBXPhonebookElementsEx(
+                    out TPBXPhonebookExternalNumberData[] aExternalNumberEntryList, 
+                    out TPBXPhonebookInternalNumberData[] aInternalNumberListEntryList, 
+                    out TPBXPhonebookPublicNumberData[] aPublicNumberEntryList, 
+                    out TPBXPhonebookUserData[] aUserEntryList, 
+                    out TPBXPhonebookGroupData[] aGroupEntryList, 
+                    out TPBXPhonebookSiteData[] aSiteList, 
+                    out TPBXPhonebookUserEmailAddressData[] aUserEmailAddressList, 
+                    out long[] aDeletedEntries, 
+                    out TPBXPhonebookStatusEntry2[] aStatusEntries, 
+                    out TPBXPhonebookRichStatusEntry[] aRichStatusEntries, 
+                    out long lServerTimeStamp, 
+                    out long lServerProcessRef, 
+                    int iUserID, 
+                    bool bAllEntries, 
+                    bool bStatus, 
+                    bool bRichStatus, 
+                    long lClientTimestamp);
+        
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserPhoneBookEnum/GetPersonalContacts", ReplyAction="http://tempuri.org/IUserPhoneBookEnum/GetPersonalContactsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserPhoneBookEnum/GetPersonalContactsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        IpPbx.Configuration.Model.Info.PersonalContactResult GetPersonalContacts(IpPbx.Configuration.Model.Parameters.PersonalContactQuery query);
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PhonebookStatus", Namespace="http://schemas.datacontract.org/2004/07/IpPbxCDSSharedServiceLib.CDS")]
+    public enum PhonebookStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LoggedOff = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LoggedOn = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Active = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoStatus = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Away = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DoNotDisturb = 5,
+    }
+}

@@ -1,0 +1,11 @@
+namespace IpPbx.UC.ManagementAPI.Client.Models.TenantDomain
+{
+    public enum TrunkRecordingLogAction
+    {
+        /// <summary>
+        /// Download is 0, so an unset action reads as Download, not Delete.
+        /// </summary>
+        Download = 0,
+        Delete = 1
+    }
+}

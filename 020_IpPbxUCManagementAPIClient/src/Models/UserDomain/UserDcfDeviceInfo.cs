@@ -1,0 +1,12 @@
+namespace IpPbx.UC.ManagementAPI.Client.Models.UserDomain
+{
+    /// <summary>
+    /// A phone or key module with its type and keys; KeysModule is the module number.
+    /// </summary>
+    public class UserDcfDeviceInfo
+    {
+        public DcfDeviceTypeInfo DeviceTypeInfo { get; set; }
+        public UserDcfPhoneKey[] Keys { get; set; }
+        public int KeysModule { get; set; }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Threading.Tasks;
+using IpPbx.UC.ManagementAPI.Client.RequestsBase;
+using IpPbx.UC.ManagementAPI.Client.Models;
+using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
+using System.Net.Http;
+
+namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
+{
+    /// <summary>
+    /// CommPilot Management API Description, version v1.0
+    /// 
+    ///   </summary>
+    public class ScstCertificate
+    {
+        /// <summary>
+        /// The factory is the only dependency; the class adds just the endpoint URI.
+        /// </summary>
+        private IpPbx.UC.ManagementAPI.Client.RequestsBase.IClientFactory clientFactory;
+
+        public ScstCertificate(IpPbx.UC.ManagementAPI.Client.RequestsBase.IClientFactory clientFactory)
+        {
+            this.clientFactory = clientFactory;
+        }
+        /// <summary>
+        /// Retrieves the SCST certificate of this subscriber and platform version. The operation result depends on the customer's platform:
+        ///  ,/odl
+        ///   For LI ODL platform: This operation will return the SCST certificate only if the option LI_ODLAccess is applied to the customer
+        ///  ,/odl
+        ///  ,/odl
+        ///   For LI ADL platform: This operation will return the SCST certificate only if the option LI_ADLAccess is applied to the customer
+        ///  ,/odl
+        /// </summary>
+        /// <param name="exceptionHandler">
+        ///  Define specific error and data extraction handler,
+        ///  if not defined, default one will be used
+        /// </param>
+        public async Task<RequestResponse<ScstCertificateInfo>> ScstCertificate_GetAsync(IRestApiExceptionHandler exceptionHandler = null)
+        {
+            // Whether a certificate comes back depends on the tenant's platform options on the
+            // server, so an empty or error response can be normal for a tenant without them.
+            return await clientFactory.Get<EmptyParametersRequest, ScstCertificateInfo>().GetAsync("/ippbx/api/v1.0/tenant/scstCertificate", new EmptyParametersRequest(), exceptionHandler);
+        }
+    }
+
+}

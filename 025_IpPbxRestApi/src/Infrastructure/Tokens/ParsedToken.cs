@@ -1,0 +1,72 @@
+using System;
+using System.IdentityModel.Tokens.Jwt;
+using System.Linq;
+using IpPbx.Rest.Domain.Infrastructure.Tokens;
+
+namespace IpPbx.Rest.Api.Infrastructure.Tokens
+{
+	public class ParsedToken
+	{
+		public string Username { get; private set; }
+		public int UserId { get; private set; }
+		public string InstanceIpAddress { get; private set; }
+		public UserRole Role { get; private set; }
+		public DateTime ValidFrom { get; private set; }
+		public DateTime ValidTo { get; private set; }
+		public string TenantDomain { get; private set; }
+
+		public ParsedToken(string token)
+		{
+			JwtSecurityTokenHandler jwtSecurityTokenHandler = new JwtSecurityTokenHandler();
+			JwtSecurityToken jwtSecurityToken = (JwtSecurityToken)jwtSecurityTokenHandler.ReadToken(token);
+			ValidFrom = jwtSecurityToken.ValidFrom;
+			ValidTo = jwtSecurityToken.ValidTo;
+			Username = jwtSecurityToken.Claims.Where((x) => x.Type == "upn").Select(x => x.Value).FirstOrDefault();
+			if (string.IsNullOrEmpty(Username))
+			{
+				Username = jwtSecurityToken.Claims.Where((x) => x.Type == "unique_name").Select(x => x.Value).FirstOrDefault();
+			}
+			if (int.TryParse(jwtSecurityToken.Claims.Where((x) => x.Type == "nameid").Select(x => x.Value).FirstOrDefault(), out var result))
+			{
+				UserId = result;
+			}
+			InstanceIpAddress = jwtSecurityToken.Claims.Where((x) => x.Type == "UCTenantAddress" || x.Type == "InstanceIpAddress").Select(x => x.Value).FirstOrDefault();
+			Role = UserRole.User;
+			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsAdmin").Select(x => x.Value).FirstOrDefault(), out var result2) && result2)
+			{
+				Role = UserRole.Administrator;
+			}
+			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsProvider").Select(x => x.Value).FirstOrDefault(), out result2) && result2)
+			{
+				Role = UserRole.Provisioner;
+			}
+			TenantDomain = jwtSecurityToken.Claims.Where(c => c.Type == "tenant_domain").Select(x => x.Value).FirstOrDefault();
+			if (string.IsNullOrEmpty(TenantDomain))
+			{
+				string text = jwtSecurityToken.Claims.Where((x) => x.Type == "upn").Select(x => x.Value).FirstOrDefault();
+				if (!string.IsNullOrEmpty(text))
+				{
+					TenantDomain = GetDomainPart(text);
+				}
+			}
+			if (string.IsNullOrEmpty(TenantDomain))
+			{
+				TenantDomain = GetDomainPart(Username);
+			}
+		}
+
+		private static string GetDomainPart(string upn)
+		{
+			if (string.IsNullOrEmpty(upn))
+			{
+				return null;
+			}
+			string[] array = upn.Split('@');
+			if (array.Length < 2)
+			{
+				return null;
+			}
+			return array.Last();
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Web;
+using System.Web.Mvc;
+using AutoMapper;
+using IpPbx.UC.Portal.Controllers.Attributes.Security;
+using IpPbx.UC.Portal.Models.Shared;
+using IpPbx.UC.Portal.Resources;
+using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
+using IpPbx.UC.ManagementAPI.Services;
+using File = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.File;
+
+namespace IpPbx.UC.Portal.Controllers
+{
+    [VelvodexAuthorize]
+    [AuthorizeRole(RoleConstants.UserAdminRO, RoleConstants.UserAdminRW, RoleConstants.UserSelf)]
+    public class ImageAssetController : BaseController
+    {
+        private readonly IFilesService filesService;
+
+        public ImageAssetController(IFilesService filesService, IMapper mapper)
+            : base(mapper)
+        {
+            this.filesService = filesService;
+        }
+
+        [HttpPost]
+        public async Task<ActionResult> UploadUserBitmap(HttpPostedFileBase file, int imageAssetUserId)
+        {
+            return await JsonResultAction(async () =>
+            {
+                await AddUserBitmapFile(imageAssetUserId, file);
+                var uploadFile = new LocalizedEnum<string>
+                {
+                    Value = file.FileName,
+                    Label = file.FileName
+                };
+                return SuccessResult(uploadFile, Resources.Resources.Common_ApplicationUploadSuccess);
+            }, Resources.Resources.Common_ApplicationUploadError);
+        }
+
+        [HttpGet]
+        public async Task<ActionResult> RemoveUserBitmap(string fileId, int imageAssetUserId)
+        {
+            return await JsonResultAction(async () =>
+            {
+                var files = await filesService.GetUserFiles(imageAssetUserId, "Bitmaps");
+                var bitmapFile = files.First(userFile => userFile.Name == fileId);
+                await filesService.DeleteFile(bitmapFile.Id, "User");
+                return SuccessfulOperation(Resources.Resources.Common_ApplicationRemoveFileSuccess);
+            }, exception => Resources.Resources.Common_ApplicationRemoveFileError);
+        }
+
+
+
+        private async Task AddUserBitmapFile(int userId, HttpPostedFileBase userBitmapFile)
+        {
+            string fileName = Path.GetFileName(userBitmapFile.FileName);
+            var fileParameters = new File
+            {
+                Name = fileName,
+                Scope = "User",
+                UserId = userId,
+                Category = "Bitmaps",
+                Id = Guid.Empty.ToString()
+            };
+            await filesService.UploadFile(fileParameters, userBitmapFile.InputStream, true);
+        }
+    }
+}

@@ -1,0 +1,122 @@
+using NLog;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Microsoft.Extensions.Configuration;
+
+namespace IpPbx.UC.Portal.Infrastructure.Configuration
+{
+    public static class GlobalConfigurationSettings
+    {
+        /// <summary>
+        /// Starts watching appsettings.json in the same folder GetConfiguration reads from.
+        /// </summary>
+        static GlobalConfigurationSettings()
+        {
+            var configFilePath = Path.Combine(GetConfigFilePath(), "appsettings.json");
+            WatchFile(configFilePath);
+        }
+
+        private static void WatchFile(string configFilePath)
+        {
+            // If the file is absent at startup, no watcher is created and changes are never picked
+            // up.
+            if (File.Exists(configFilePath))
+            {
+                var path = Path.GetDirectoryName(configFilePath);
+                var file = Path.GetFileName(configFilePath);
+
+                // The watcher is only referenced by its event handler registration here.
+                var watcher = new FileSystemWatcher(path, file);
+                watcher.Changed += OnChanged;
+                watcher.EnableRaisingEvents = true;
+
+                _logger.Info("Watching for changes in config file '{0}'", configFilePath);
+            }
+            else
+            {
+                _logger.Error("{0} does not exist, cannot watch for changes", configFilePath);
+            }
+        }
+
+        /// <summary>
+        /// Replaces the whole configuration object under the write lock. Callers that already hold
+        /// the old object keep using it.
+        /// </summary>
+        private static void OnChanged(object source, FileSystemEventArgs e)
+        {
+            try
+            {
+                Lock.EnterWriteLock();
+
+                _logger.Info("Config file '{0}' has changed, reloading configuration", e.FullPath);
+                _configuration = GetConfiguration();
+            }
+            finally
+            {
+                Lock.ExitWriteLock();
+            }
+        }
+
+        private static GlobalConfiguration _configuration = null;
+
+        private static readonly ReaderWriterLockSlim Lock = new ReaderWriterLockSlim();
+        private static Logger _logger = LogManager.GetCurrentClassLogger();
+
+        /// <summary>
+        /// Loads lazily on first read. If GetConfiguration returns null, each read tries loading
+        /// again.
+        /// </summary>
+        public static GlobalConfiguration Current
+        {
+            get
+            {
+                try
+                {
+                    Lock.EnterReadLock();
+                    return _configuration ?? (_configuration = GetConfiguration());
+                }
+                finally
+                {
+                    Lock.ExitReadLock();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Uses the entry assembly's folder, or the working directory when no assembly location is
+        /// available.
+        /// </summary>
+        private static string GetConfigFilePath()
+        {
+            var assembly = Assembly.GetEntryAssembly();
+            var directory = assembly?.Location;
+
+            if (!string.IsNullOrEmpty(directory))
+            {
+                directory = Path.GetDirectoryName(directory);
+            }
+            else
+            {
+                directory = Directory.GetCurrentDirectory();
+            }
+
+            return directory;
+        }
+
+        /// <summary>
+        /// optional: false makes a missing file throw. A missing section binds to null.
+        /// </summary>
+        private static GlobalConfiguration GetConfiguration()
+        {
+            var path = GetConfigFilePath();
+
+            var builder = new ConfigurationBuilder()
+                .SetBasePath(path)
+                .AddJsonFile("appsettings.json", optional: false, reloadOnChange: true);
+
+            var configuration = builder.Build();
+            return configuration.GetSection(GlobalConfiguration.GlobalConfigurationSection).Get<GlobalConfiguration>();
+        }
+    }
+}
