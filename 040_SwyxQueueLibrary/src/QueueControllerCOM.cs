@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Services;
 using System.Security.Policy;
-using Swyx.IpPbx.CDSProxy;
 using System.Runtime.InteropServices;
 using System.Collections;
 using Microsoft.Web.Services3.Messaging;
