@@ -10,6 +10,8 @@ namespace IpPbx.Configuration.Model
         Legacy,
         DcfDect,
 
+
+        Default,
     }
 }
 

@@ -17,6 +17,16 @@ namespace IpPbx.Configuration.Model.DataAnnotations
         { }
 
         /// <summary>
+        /// Marks a directory that has to lie in the apps directory.
+        /// </summary>
+        public DirectoryAttribute(bool required = true, bool IsBoundedToAppsDirectory = false) : base(required)
+        {
+            this.IsBoundedToAppsDirectory = IsBoundedToAppsDirectory;
+        }
+
+        public bool IsBoundedToAppsDirectory { get; set; }
+
+        /// <summary>
         /// Exceptions are reported as not existing. The base class then replaces the messages set
         /// here with its own.
         /// </summary>

@@ -27,6 +27,17 @@ namespace IpPbx.Configuration.Model.DataAnnotations
         }
 
         /// <summary>
+        /// With allowColons false, the hexadecimal form written with ':' separators is refused.
+        /// </summary>
+        public IpeiAttribute(bool required = false, bool allowColons = true)
+        {
+            Required = required;
+            AllowColons = allowColons;
+        }
+
+        public bool AllowColons { get; set; } = true;
+
+        /// <summary>
         /// '*' is accepted at any position because a check digit of 10 is written as '*'. An empty
         /// string returns true.
         /// </summary>
@@ -73,7 +84,15 @@ namespace IpPbx.Configuration.Model.DataAnnotations
             DeviceAddressFormat addressFormat;
             // Hex forms are accepted without any check digit test.
             if (IsInHexRepresentation(ipei, out addressFormat))
+            {
+                if (!AllowColons && ipei.Contains(":"))
+                {
+                    ErrorMessage = "The ipei " + ipei + " must not contain colons";
+                    return false;
+                }
+
                 return true;
+            }
 
             // Spaces are removed first, so "12345 1234567 5" is checked as 13 characters.
             ipei = ipei.Replace(" ", "");

@@ -25,6 +25,17 @@ namespace IpPbx.Configuration.Model.DataAnnotations
             Required = required;
         }
 
+        /// <summary>
+        /// With allowColons false, an address written with ':' separators is refused.
+        /// </summary>
+        public MacAddressAttribute(bool required = false, bool allowColons = true)
+        {
+            Required = required;
+            AllowColons = allowColons;
+        }
+
+        public bool AllowColons { get; set; } = true;
+
         public override bool IsValid(object value)
         {
             var macAdress = value as string;
@@ -43,6 +54,12 @@ namespace IpPbx.Configuration.Model.DataAnnotations
             if (!Regex.IsMatch(macAdress, _regExp))
             {
                 ErrorMessage = "Format of mac address is invalid. Only format AA:BB:CC:DD:EE:FF is supported";
+                return false;
+            }
+
+            if (!AllowColons && macAdress.Contains(":"))
+            {
+                ErrorMessage = "Format of mac address is invalid. Colons are not allowed";
                 return false;
             }
 

@@ -44,6 +44,8 @@ namespace IpPbx.Configuration.Model.Entities {
 		Unknown,
 		
 		SecondVendorPhone,
+
+		Ascom,
 	}
 	
 	public enum VendorPackageState {
@@ -128,6 +130,8 @@ namespace IpPbx.Configuration.Model.Entities {
         LogonLogoff,
 
         InternalNumber,
+
+        Empty = None,
     }
 
     /// <summary>
@@ -205,6 +209,8 @@ namespace IpPbx.Configuration.Model.Entities {
         ResetCredentials = 5,
 
         ReProvisionVpn = 6,
+
+        CreateNewTerminalId = 7,
     }
 
     public enum SettingAccessLevel
@@ -216,6 +222,8 @@ namespace IpPbx.Configuration.Model.Entities {
         Platform,
 
         Hidden,
+
+        Advanced,
     }
 
     public enum ServiceSettingValueType
@@ -225,6 +233,12 @@ namespace IpPbx.Configuration.Model.Entities {
         Numeric,
 
         EncryptedText,
+
+        String = Text,
+
+        Dword = Numeric,
+
+        EncryptedString = EncryptedText,
     }
 
     public enum ScstTaskType
@@ -259,6 +273,8 @@ namespace IpPbx.Configuration.Model.Entities {
         Password,
 
         Certificate,
+
+        Normal = Password,
     }
 
     /// <summary>
@@ -335,6 +351,8 @@ namespace IpPbx.Configuration.Model.Entities {
         MacWithStroke = 6,
 
         MacWithout = 7,
+
+        Normalized = 8,
     }
 
     public enum UserSyncType
@@ -369,6 +387,8 @@ namespace IpPbx.Configuration.Model.Entities {
         Disabled,
 
         Enabled,
+
+        VoiceTranscriptionOff = Disabled,
     }
 
     /// <summary>
@@ -409,6 +429,14 @@ namespace IpPbx.Configuration.Model.Entities {
         GoogleIdentity,
 
         Auth0,
+
+        M365 = MicrosoftIdentityPlatform,
+
+        Google = GoogleIdentity,
+
+        PowerCloud = 4,
+
+        ADFS = 5,
     }
 
     public enum DcfDeviceInfoFilter
@@ -493,6 +521,8 @@ namespace IpPbx.Configuration.Model.Parameters {
         Ipei = 3,
 
         OpenVpnConfigState = 4,
+
+        DeviceName = Name,
     }
 
     /// <summary>
@@ -568,6 +598,14 @@ namespace IpPbx.Configuration.Model.Parameters {
         NameSearch = 8,
 
         TimeStamp = 16,
+
+        ContainsSearch = Contains,
+
+        BeginningSearch = StartsWith,
+
+        SearchInNumber = NumberSearch,
+
+        SearchInName = NameSearch,
     }
 
     public enum UserFilterColumn
@@ -577,6 +615,10 @@ namespace IpPbx.Configuration.Model.Parameters {
         EMail = 1,
 
         Locked = 2,
+
+        Email = EMail,
+
+        None = 3,
     }
 
     public enum S3ConfigAction
@@ -1034,6 +1076,8 @@ namespace IpPbx.Configuration.Model.Info {
 		UserLocked,
 		
 		ServiceUnavailable,
+
+		UserNotFound = UserUnknown,
 	}
 	
 	public enum UserCredentialsAuthenticationResultType {
@@ -1055,6 +1099,10 @@ namespace IpPbx.Configuration.Model.Info {
 		NoCredentialsConfigured,
 		
 		AuthenticationWithDisplayNameNotAllowed,
+
+		UserNameInvalid,
+
+		GeneralError,
 	}
 	
 	public enum ActivationResult {
@@ -1093,6 +1141,8 @@ namespace IpPbx.Configuration.Model.Info {
 		Pending,
 		
 		VpnConfigured,
+
+		Error,
 	}
 	
 	/// <summary>
@@ -1113,6 +1163,8 @@ namespace IpPbx.Configuration.Model.Info {
 		IdToken,
 		
 		Unknown,
+
+		JwtToken,
 	}
 	
 	public enum FileDataLocationCheckResultType {
@@ -1415,6 +1467,26 @@ namespace IpPbx.Configuration.Model.Info {
 		/// Reload
 		/// </summary>
 		Reload = 512,
+
+		LineKeyList = LineKeys,
+
+		CallbackOnBusyRequestList = CallbackOnBusyRequests,
+
+		TabInfoList = Tabs,
+
+		KeyValuePairList = KeyValuePairs,
+
+		NameKeyList = NameKeys,
+
+		UrlKeyList = UrlKeys,
+
+		HotKeyInfoList = HotKeys,
+
+		RingingSoundList = RingingSounds,
+
+		PhoneSetting = PhoneSettings,
+
+		ReloadUserData = Reload,
 	}
 	
 	public enum OpenVpnServerSetupState {
@@ -1437,6 +1509,8 @@ namespace IpPbx.Configuration.Model.Info {
 		/// Remove the oldest message if quota limit hits
 		/// </summary>
 		DeleteOldRecording,
+
+		DeleteMessagesOnNewArrival = DeleteOldRecording,
 	}
 	
 	public enum NameByNumberMatchType {
@@ -1602,5 +1676,7 @@ namespace IpPbx.Model.Info {
 		IpPbxSrv = 0,
 		
 		UaCstaSrv = 1,
+
+		Phone = 2,
 	}
 }

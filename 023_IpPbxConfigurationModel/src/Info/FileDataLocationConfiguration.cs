@@ -1,5 +1,6 @@
 using IpPbx.Configuration.Model.Entities;
 using System.Collections.Generic;
+using IpPbx.Web.Model;
 
 namespace IpPbx.Configuration.Model.Info
 {

@@ -1,0 +1,9 @@
+namespace IpPbx.Configuration.Model.Entities
+{
+    /// <summary>
+    /// Synchronization settings of a federation endpoint.
+    /// </summary>
+    public class SyncConfiguration
+    {
+    }
+}
