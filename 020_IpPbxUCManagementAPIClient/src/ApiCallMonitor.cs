@@ -32,13 +32,17 @@ namespace IpPbx.UC.ManagementAPI.Client
                 watch.Start();
             }
 
+            /// <summary>
+            /// Set by the caller when the call fails, so the call is counted as failed; Mono has no
+            /// exception pointers to tell it while an exception unwinds.
+            /// </summary>
+            public bool Failed { get; set; }
+
             public void Dispose()
             {
                 watch.Stop();
 
-                // A nonzero exception pointer means Dispose runs while an exception is unwinding,
-                // so the call is counted as failed.
-                monitor.FinishedCall(method, url, watch.ElapsedMilliseconds, Marshal.GetExceptionPointers() != IntPtr.Zero);
+                monitor.FinishedCall(method, url, watch.ElapsedMilliseconds, Failed);
             }
         }
         /// <summary>
@@ -71,16 +75,16 @@ namespace IpPbx.UC.ManagementAPI.Client
             {
                 "calls"   => monitorInfo.OrderByDescending(t => t.Value.Calls),
                 "average" => monitorInfo.OrderByDescending(t => t.Value.MillisecondsSpent / t.Value.Calls),
-                _         => monitorInfo.OrderBy(t => t.Key[(t.Key.IndexOf('@') + 1)..])
+                _         => monitorInfo.OrderBy(t => t.Key.Substring(t.Key.IndexOf('@') + 1))
             };
 
             foreach (var callLog in orderedCallLogs)
             {
                 xmlWriter.WriteStartElement("apiCalls");
 
-                xmlWriter.WriteAttributeString("url", callLog.Key[(callLog.Key.IndexOf('@') + 1)..]);
+                xmlWriter.WriteAttributeString("url", callLog.Key.Substring(callLog.Key.IndexOf('@') + 1));
 
-                var type = callLog.Key[..callLog.Key.IndexOf('@')];
+                var type = callLog.Key.Substring(0, callLog.Key.IndexOf('@'));
 
                 // Strips angle-bracket generic arguments from the method name; the timeout bounds
                 // the time spent matching.

@@ -50,8 +50,31 @@ namespace LicenseControl {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
+        }
+        
+        ~__LicenseControlWrapper_EventProvider() {
+            Cleanup();
+        }
+        
+        /// <summary>
+        /// Detaches every advised sink and releases the connection point; nothing to do before Init.
+        /// </summary>
+        private void Cleanup() {
+            try {
+                if (m_ConnectionPoint == null) {
+                    return;
+                }
+                foreach (__LicenseControlWrapper_SinkHelper sink in m_aEventSinkHelpers) {
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                }
+                m_aEventSinkHelpers.Clear();
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+            }
+            catch (Exception) {
+            }
         }
     }
 }

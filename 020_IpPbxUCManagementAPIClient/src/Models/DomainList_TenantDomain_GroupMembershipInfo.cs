@@ -26,6 +26,6 @@ namespace IpPbx.UC.ManagementAPI.Client.Models
         /// <summary>
         /// List of entries in this page of the result set. 
         /// </summary>
-        public IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.GroupMembershipInfo[] Results { get; set; }
+        public global::IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.GroupMembershipInfo[] Results { get; set; }
     }
 }

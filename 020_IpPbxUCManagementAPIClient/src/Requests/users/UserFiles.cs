@@ -37,11 +37,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             /// gets substituted into the path.
             /// </summary>
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInQueryParameters() => new[] {
-                KeyValuePair.Create("scope", Serialize(Scope)),
+                new KeyValuePair<string, string>("scope", Serialize(Scope)),
             };        
         }
     
@@ -64,11 +64,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public Models.TenantDomain.File File { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInBodyParameters() => new[] {
-                KeyValuePair.Create("file", JsonSerialize(File)),
+                new KeyValuePair<string, string>("file", JsonSerialize(File)),
             };        
             
             public override HttpContent GetMultipartContent() => this.GetMultipartContent(File);
@@ -96,11 +96,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public Stream Part1 { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInQueryParameters() => new[] {
-                KeyValuePair.Create("mustOverwrite", Serialize(MustOverwrite)),
+                new KeyValuePair<string, string>("mustOverwrite", Serialize(MustOverwrite)),
             };        
             
             /// <summary>
@@ -108,8 +108,8 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             /// is built by GetMultipartContent below instead.
             /// </summary>
             protected override KeyValuePair<string, string>[] BuiltInBodyParameters() => new[] {
-                KeyValuePair.Create("fileInfo", JsonSerialize(FileInfo)),
-                KeyValuePair.Create("part1", JsonSerialize(Part1)),
+                new KeyValuePair<string, string>("fileInfo", JsonSerialize(FileInfo)),
+                new KeyValuePair<string, string>("part1", JsonSerialize(Part1)),
             };        
             
             /// <summary>
@@ -147,8 +147,8 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public string UserId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("fileId", Serialize(FileId)),
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("fileId", Serialize(FileId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
         }
     
@@ -167,8 +167,8 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public string FileId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
-                KeyValuePair.Create("fileId", Serialize(FileId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("fileId", Serialize(FileId)),
             };
         }
     

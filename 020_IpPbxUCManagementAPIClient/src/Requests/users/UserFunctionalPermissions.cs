@@ -32,7 +32,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int UserId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
         }
     

@@ -31,7 +31,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int UserId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
         }
     
@@ -51,11 +51,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int[] GroupIds { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInBodyParameters() => new[] {
-                KeyValuePair.Create("groupIds", JsonSerialize(GroupIds)),
+                new KeyValuePair<string, string>("groupIds", JsonSerialize(GroupIds)),
             };        
             
             public override HttpContent GetMultipartContent() => this.GetMultipartContent(GroupIds);
@@ -77,11 +77,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int GroupId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInQueryParameters() => new[] {
-                KeyValuePair.Create("groupId", Serialize(GroupId)),
+                new KeyValuePair<string, string>("groupId", Serialize(GroupId)),
             };        
         }
     

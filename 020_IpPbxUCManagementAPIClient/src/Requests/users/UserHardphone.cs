@@ -30,7 +30,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int UserId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
         }
     
@@ -50,11 +50,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public Models.UserDomain.DcfModuleUpdateParameters Parameters { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInBodyParameters() => new[] {
-                KeyValuePair.Create("parameters", JsonSerialize(Parameters)),
+                new KeyValuePair<string, string>("parameters", JsonSerialize(Parameters)),
             };        
             
             public override HttpContent GetMultipartContent() => this.GetMultipartContent(Parameters);

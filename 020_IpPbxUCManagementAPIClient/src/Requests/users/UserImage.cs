@@ -27,7 +27,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public int UserId { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
         }
     
@@ -51,11 +51,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public string FileContent { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInBodyParameters() => new[] {
-                KeyValuePair.Create("fileContent", JsonSerialize(FileContent)),
+                new KeyValuePair<string, string>("fileContent", JsonSerialize(FileContent)),
             };        
             
             public override HttpContent GetMultipartContent() => this.GetMultipartContent(FileContent);

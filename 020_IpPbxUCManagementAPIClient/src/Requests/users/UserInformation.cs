@@ -33,11 +33,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public bool? IsVelvodexOnUser { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInQueryParameters() => new[] {
-                KeyValuePair.Create("isVelvodexOnUser", Serialize(IsVelvodexOnUser)),
+                new KeyValuePair<string, string>("isVelvodexOnUser", Serialize(IsVelvodexOnUser)),
             };        
         }
     

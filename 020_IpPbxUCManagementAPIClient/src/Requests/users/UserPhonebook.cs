@@ -32,11 +32,11 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
             public bool ShowHiddenGlobalEntries { get; set; }
             
             protected override KeyValuePair<string, string>[] BuiltInPathParameters() => new[] {
-                KeyValuePair.Create("UserId", Serialize(UserId)),
+                new KeyValuePair<string, string>("UserId", Serialize(UserId)),
             };
             
             protected override KeyValuePair<string, string>[] BuiltInQueryParameters() => new[] {
-                KeyValuePair.Create("showHiddenGlobalEntries", Serialize(ShowHiddenGlobalEntries)),
+                new KeyValuePair<string, string>("showHiddenGlobalEntries", Serialize(ShowHiddenGlobalEntries)),
             };        
         }
     

@@ -1,4 +1,4 @@
-namespace IpPbx.UC.ManagementAPI.Client.Models.UserDomain.Secretariate
+namespace IpPbx.UC.ManagementAPI.Client.Models.UserDomain
 {
     /// <summary>
     /// A speed dial used between a manager and a secretary; Option decides whether Number or
