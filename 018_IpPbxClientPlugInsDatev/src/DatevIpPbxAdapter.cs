@@ -326,14 +326,14 @@ namespace IpPbx.Client.PlugIns.Datev
             }
             else
             {
-                // Only OFFERING (incoming) or CONNECT_LOCAL/ALERTING (outgoing) starts tracking a
+                // Only ringing (incoming) or active/alerting (outgoing) starts tracking a
                 // call that has no call data yet; any other state on an untracked line is ignored,
-                // so a stray IDLE never creates a record.
-                if (e.LineState == CLMgrLineStates.CLMGR_LS_OFFERING)
+                // so a stray inactive state never creates a record.
+                if (e.LineState == CLMgrLineStates.lsRinging)
                 {
                     callData = CreateCallData(e.LineId, ENUM_DIRECTION.eCallIncoming);
                 }
-                else if (e.LineState == CLMgrLineStates.CLMGR_LS_CONNECT_LOCAL || e.LineState == CLMgrLineStates.CLMGR_LS_ALERTING)
+                else if (e.LineState == CLMgrLineStates.lsActive || e.LineState == CLMgrLineStates.lsAlerting)
                 {
                     callData = CreateCallData(e.LineId, ENUM_DIRECTION.eCallOutgoing);
                 }
@@ -548,8 +548,8 @@ namespace IpPbx.Client.PlugIns.Datev
             bool removeCallDataFromDictionary = false;
             switch (lineState)
             {
-                case CLMgrLineStates.CLMGR_LS_ALERTING:
-                case CLMgrLineStates.CLMGR_LS_OFFERING:
+                case CLMgrLineStates.lsAlerting:
+                case CLMgrLineStates.lsRinging:
                     Tracer.TraceInformation(string.Format("Datev > HandleDatevCall > Handle: Alerting / Ringing ({0})", callData.CallState));
                     if (callData.CallState != ENUM_CALLSTATE.eCSOffered)
                     {
@@ -568,7 +568,7 @@ namespace IpPbx.Client.PlugIns.Datev
                     }
 
                     break;
-                case CLMgrLineStates.CLMGR_LS_BUSY:
+                case CLMgrLineStates.lsBusy:
                     Tracer.TraceInformation(string.Format("Datev > HandleDatevCall > Handle: Busy ({0})", callData.CallState));
                     if (callData.CallState != ENUM_CALLSTATE.eCSAbsence)
                     {
@@ -584,16 +584,14 @@ namespace IpPbx.Client.PlugIns.Datev
                     }
 
                     break;
-                case CLMgrLineStates.CLMGR_LS_CONNECT_LOCAL:
-                case CLMgrLineStates.CLMGR_LS_CONNECT:
-                case CLMgrLineStates.CLMGR_LS_REQUEST_ANSWERPOINT:
-                case CLMgrLineStates.CLMGR_LS_REQUEST_ANSWERPOINT_OUT:
+                case CLMgrLineStates.lsActive:
+                case CLMgrLineStates.lsOnHold:
                     Tracer.TraceInformation(string.Format("Datev > HandleDatevCall > Handle: Active / OnHold ({0})", callData.CallState));
                     if (callData.CallState != ENUM_CALLSTATE.eCSConnected)
                     {
                         // Skipped calls do not get Begin or the Connected state here, so if
                         // UpdateCallData later clears IsSkipNotify after a transfer, the next
-                        // CONNECT event still records the connect.
+                        // active state still records the connect.
                         if (!callData.IsSkipNotify)
                         {
                             Tracer.TraceInformation("Datev > HandleDatevCall > Set CallState to eCSConnected");
@@ -610,11 +608,11 @@ namespace IpPbx.Client.PlugIns.Datev
                     }
 
                     break;
-                case CLMgrLineStates.CLMGR_LS_IDLE:
-                case CLMgrLineStates.CLMGR_LS_DIALING:
+                case CLMgrLineStates.lsInactive:
+                case CLMgrLineStates.lsDialing:
                     Tracer.TraceInformation(string.Format("Datev > HandleDatevCall > Handle: {0}", callData.CallState));
 
-                    // For a call placed via Dial, the line can pass through IDLE or DIALING before
+                    // For a call placed via Dial, the line can pass through inactive or dialing before
                     // the phone system reports it, while IsNewCall is still true. Treating that as
                     // a hangup would remove the call data before the call starts, so it only
                     // triggers the first notify, which NotifyDatev turns into NewCall.

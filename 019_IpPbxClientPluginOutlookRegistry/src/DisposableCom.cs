@@ -24,7 +24,7 @@ namespace IpPbx.Client.Plugin.Outlook.RegistrySettings
             if (Inner == null)
                 return;
 
-            Marshal.ReleaseComObject(Inner);
+            if (Marshal.IsComObject(Inner)) Marshal.ReleaseComObject(Inner);
             Inner = default(TComType);
         }
 

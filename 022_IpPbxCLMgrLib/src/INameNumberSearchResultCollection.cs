@@ -33,6 +33,18 @@ namespace IpPbx.CLMgrLib
 		object Item([MarshalAs(UnmanagedType.Struct), In] object index);
 
 		/// <summary>
+		/// A new, empty result for AddItem.
+		/// </summary>
+		[DispId(2)]
+		object CreateItem
+		{
+			[DispId(2)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			get;
+		}
+
+		/// <summary>
 		/// The item is marshaled as IDispatch, so the argument must expose that interface.
 		/// </summary>
 		[DispId(3)]

@@ -302,5 +302,24 @@ namespace IpPbx.CLMgrLib
         
         [System.Runtime.InteropServices.DispIdAttribute(193)]
         void GetPhoneSettingDefault([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string strPhoneType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pstrPhoneSettingsJson);
+        
+        /// <summary>
+        /// The members below are those that the client parts read and the import above lacks. They
+        /// follow the last imported slot, so the earlier slots keep their places.
+        /// </summary>
+        string CurrentSkin { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        string HandsetDevice { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        string HeadsetDevice { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        string HandsfreeDevice { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        string OpenListeningDevice { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        int DefaultAudioMode { get; }
+        
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_FileNameFromFileId([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileId);
     }
 }

@@ -215,5 +215,14 @@ namespace IpPbx.CLMgrLib
         public virtual extern void UploadRingingSoundList();
         [DispId(0xc0), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void PutPhoneSetting([In, MarshalAs(UnmanagedType.BStr)] string strPhoneSettingJson);
+        public virtual extern string CurrentSkin { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string HandsetDevice { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string HeadsetDevice { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string HandsfreeDevice { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string OpenListeningDevice { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern int DefaultAudioMode { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_FileNameFromFileId([In, MarshalAs(UnmanagedType.BStr)] string bstrFileId);
     }
 }

@@ -38,5 +38,7 @@ namespace IpPbx.Web.Model
     /// Null when the call has no attached file.
     /// </summary>
     public int? FileSize { get; set; }
+    public VoiceMessage VoiceMessage { get; set; }
+    public FaxMessage FaxMessage { get; set; }
   }
 }

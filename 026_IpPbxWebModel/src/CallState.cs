@@ -11,6 +11,9 @@ namespace IpPbx.Web.Model
         /// <summary>
         /// Unknown is 6, not 0, so a default value of 0 reads as Accepted.
         /// </summary>
-        Unknown = 6
+        Unknown = 6,
+        FaxScheduled = 7,
+        FaxTransmissionOngoing = 8,
+        FaxTransmissionFailed = 9
     }
 }

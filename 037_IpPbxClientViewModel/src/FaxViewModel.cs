@@ -57,7 +57,7 @@ namespace IpPbx.Client.ViewModel
 				string description = string.Empty;
 				switch (this.Call.State)
 				{
-					case CallState.Answered:
+					case CallState.Accepted:
 						description = this.Call.Direction == CallDirection.Incoming
 										  ? Resources.Fax_Received
 										  : Resources.Fax_Transmitted;
@@ -67,13 +67,13 @@ namespace IpPbx.Client.ViewModel
 										  ? Resources.Fax_ReceiptFailed
 										  : Resources.Fax_TransmissionFailed;
 						break;
-					case CallState.Scheduled:
+					case CallState.FaxScheduled:
 						description = Resources.Fax_Scheduled;
 						break;
-					case CallState.Ongoing:
+					case CallState.FaxTransmissionOngoing:
 						description = Resources.Fax_TransmissionOngoing;
 						break;
-					case CallState.Cancelled:
+					case CallState.FaxTransmissionFailed:
 						description = Resources.Fax_TransmissionFailed;
 						break;
 				}

@@ -84,14 +84,14 @@ namespace IpPbx.Client.ViewModel
 					return string.IsNullOrEmpty(this.call.ViewedBy) == false;
 				}
 
-				if (this.call.State == CallState.Scheduled)
+				if (this.call.State == CallState.FaxScheduled)
 				{
 					return true;
 				}
 
 				if (this.call.CallId == 0 && this.call.Type == CallType.Fax && this.call.FaxMessage != null)
 				{
-					return this.call.FaxMessage.Status == FaxJobState.Viewed;
+					return this.call.FaxMessage.Status == FaxJobState.Read;
 				}
 
 				// Any remaining non-fax call, or one with CallId 0, counts as viewed; only
@@ -103,7 +103,7 @@ namespace IpPbx.Client.ViewModel
 			{
 				if (this.Call.Type == CallType.Fax && this.call.FaxMessage != null && value)
 				{
-					this.Call.FaxMessage.Status = FaxJobState.Viewed;
+					this.Call.FaxMessage.Status = FaxJobState.Read;
 				}
 
 				// Setting false clears ViewedBy but leaves ViewedAt and the fax status as they
@@ -162,7 +162,7 @@ namespace IpPbx.Client.ViewModel
 				case CallDirection.Incoming:
 					switch (item.State)
 					{
-						case CallState.Missed:
+						case CallState.NotAccepted:
 							return CallCategory.Missed;
 						case CallState.Forwarded:
 							return CallCategory.Forwarded;
@@ -193,7 +193,7 @@ namespace IpPbx.Client.ViewModel
 			try
 			{
 				// A fax not yet viewed marks both the fax job and its call.
-				if (this.call.Type == CallType.Fax && this.call.FaxMessage != null && this.call.FaxMessage.Status != FaxJobState.Viewed)
+				if (this.call.Type == CallType.Fax && this.call.FaxMessage != null && this.call.FaxMessage.Status != FaxJobState.Read)
 				{
 					this.RestProxy.Resource.SetFaxAsViewed(this.Call.FaxMessage.JobId);
 					this.RestProxy.Resource.SetCallAsViewed(this.Call.CallId);

@@ -14,8 +14,8 @@ namespace IpPbx.Client.View.Converters
   {
     public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
     {
-      // Anything that is not a ConnectorUsageType is treated as Local.
-      var connectorUsageType = (value is ConnectorUsageType) ? (ConnectorUsageType) value : ConnectorUsageType.Local;
+      // Anything that is not a ConnectorUsageType is treated as Auto.
+      var connectorUsageType = (value is ConnectorUsageType) ? (ConnectorUsageType) value : ConnectorUsageType.Auto;
       switch (connectorUsageType)
       {
         case ConnectorUsageType.ConnectorBox:
@@ -24,7 +24,7 @@ namespace IpPbx.Client.View.Converters
         case ConnectorUsageType.LocalCloudConnector:
           return Resources.ConnectorUsageType_LocalCloudConnector;
 
-        // Local and any other member show the Auto label.
+        // Auto and any other member show the Auto label.
         default:
           return Resources.ConnectorUsageType_Auto;
       }
@@ -33,7 +33,7 @@ namespace IpPbx.Client.View.Converters
     public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
     {
       // Matching is exact against the localized strings, so a null or unknown label falls through
-      // to Local.
+      // to Auto.
       var connectorUsageDescription = (string) value;
       if (Resources.ConnectorUsageType_ConnectorBox.Equals(connectorUsageDescription))
       {
@@ -44,8 +44,8 @@ namespace IpPbx.Client.View.Converters
         return ConnectorUsageType.LocalCloudConnector;
       }
 
-      // The Auto label round-trips to Local.
-      return ConnectorUsageType.Local;
+      // The Auto label, and any other, maps back to Auto.
+      return ConnectorUsageType.Auto;
     }
   }
 }

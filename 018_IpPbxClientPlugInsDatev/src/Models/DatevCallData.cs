@@ -35,7 +35,7 @@ namespace IpPbx.Client.PlugIns.Datev.Models
             IsSkipNotify = false;
             // -1 means no IpPbx line is assigned yet.
             LineId = -1;
-            LineState = CLMgrLineStates.CLMgrLSInvalid;
+            LineState = CLMgrLineStates.lsNone;
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace IpPbx.Client.PlugIns.Datev.Models
             IsNewCall = true;
             IsSkipNotify = false;
             LineId = -1;
-            LineState = CLMgrLineStates.CLMgrLSInvalid;
+            LineState = CLMgrLineStates.lsNone;
 
             // A rejected call is recorded as lost straight away.
             if (Direction == ENUM_DIRECTION.ENUM_DIRECTION_REJECT)
@@ -112,7 +112,7 @@ namespace IpPbx.Client.PlugIns.Datev.Models
             IsNewCall = true;
             IsSkipNotify = false;
             LineId = -1;
-            LineState = CLMgrLineStates.CLMgrLSInvalid;
+            LineState = CLMgrLineStates.lsNone;
 
             GenerateCallId();
         }

@@ -106,7 +106,7 @@ namespace IpPbx.Client.ClMgr.Login
             clientLineManager.GetCloudConnectorSettings(out connectorType, out connectorBoxAddress,
                 out certificateService, out tenantDomain, out connectorEndpointBaseUrl, out connectorPorts);
 
-            connectorUsageType = connectorType;
+            connectorUsageType = (ConnectorUsageType)connectorType;
         }
 
         public void SetCloudConnectorSettings(ConnectorUsageType connectorUsageType, string connectorBoxAddress,
@@ -127,7 +127,7 @@ namespace IpPbx.Client.ClMgr.Login
                 connectorEndpointBaseUrl = tenantConfigData.ConnectorEndpoint;
             }
 
-            clientLineManager.PutCloudConnectorSettings(connectorUsageType, connectorBoxAddress,
+            clientLineManager.PutCloudConnectorSettings((PubCLMgrConnectorType)connectorUsageType, connectorBoxAddress,
                 certificateService, tenantDomain, connectorEndpointBaseUrl, connectorPorts);
         }
 

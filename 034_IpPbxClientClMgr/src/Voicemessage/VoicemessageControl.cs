@@ -63,7 +63,7 @@ namespace IpPbx.Client.ClMgr.Voicemessage
             }
 
             // Build soundfile name from provided fileId
-            var fn = oIClientConfig.FileNameFromFileId[fileId.ToString("B")];
+            var fn = oIClientConfig.get_FileNameFromFileId(fileId.ToString("B"));
 
             return fn;
         }

@@ -77,7 +77,7 @@ namespace DorriNo.CdsApi
         {
             try
             {
-                var clMgrType = Type.GetTypeFromProgID("CLMgr.ClientLineMgr", true);
+                var clMgrType = ProgIdClasses.GetTypeFromProgID("CLMgr.ClientLineMgr", true);
 
                 var clMgrTypeInstance = (IClientLineMgrDisp)Activator.CreateInstance(clMgrType);
                 if (clMgrTypeInstance != null)
@@ -90,7 +90,7 @@ namespace DorriNo.CdsApi
                     }
                     finally
                     {
-                        Marshal.ReleaseComObject(clMgrTypeInstance);
+                        if (Marshal.IsComObject(clMgrTypeInstance)) Marshal.ReleaseComObject(clMgrTypeInstance);
                     }
                 }
 
@@ -446,7 +446,7 @@ namespace DorriNo.CdsApi
             SecureString securePassword = null;
             try
             {
-                var passwordType = Type.GetTypeFromProgID("CommonLogin.PasswordStorage.1", true);
+                var passwordType = ProgIdClasses.GetTypeFromProgID("CommonLogin.PasswordStorage.1", true);
 
                 IPasswordStorage passwordStorage = (IPasswordStorage)Activator.CreateInstance(passwordType);
                 try
@@ -478,7 +478,7 @@ namespace DorriNo.CdsApi
                 }
                 finally
                 {
-                    Marshal.ReleaseComObject(passwordStorage);
+                    if (Marshal.IsComObject(passwordStorage)) Marshal.ReleaseComObject(passwordStorage);
                     passwordStorage = null;
                 }
             }

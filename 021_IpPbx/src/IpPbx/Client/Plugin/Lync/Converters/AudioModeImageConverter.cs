@@ -5,6 +5,7 @@ using System.Windows.Media.Imaging;
 
 using NLog;
 using IpPbx.Client.ViewModel.Interfaces;
+using ComSocket.Api.Types.Model.Enums;
 
 namespace IpPbx.Client.Plugin.Lync.Converters
 {
@@ -27,7 +28,7 @@ namespace IpPbx.Client.Plugin.Lync.Converters
                 // Select the correct image
                 switch ((AudioMode)value)
                 {
-                case AudioMode.DesktopPhone:
+                case AudioMode.Handset:
                     // These are pack URIs into resources compiled into this plugin assembly.
                     image = new BitmapImage(new Uri("/IpPbx.Client.Plugin.Lync;component/Resources/png/device_phone_180.png", UriKind.RelativeOrAbsolute));
                     break;
@@ -36,7 +37,7 @@ namespace IpPbx.Client.Plugin.Lync.Converters
                     image = new BitmapImage(new Uri("/IpPbx.Client.Plugin.Lync;component/Resources/png/device_headset_180.png", UriKind.RelativeOrAbsolute));
                     break;
 
-                case AudioMode.Speakerphone:
+                case AudioMode.Handsfree:
                     image = new BitmapImage(new Uri("/IpPbx.Client.Plugin.Lync;component/Resources/png/active_call_mute_speaker_180_white.png", UriKind.RelativeOrAbsolute));
                     break;
 

@@ -4,6 +4,7 @@ using System.Windows.Data;
 
 using IpPbx.Client.Plugin.Lync.Properties;
 using IpPbx.Client.ViewModel.Interfaces;
+using ComSocket.Api.Types.Model.Enums;
 
 namespace IpPbx.Client.Plugin.Lync.Converters
 {

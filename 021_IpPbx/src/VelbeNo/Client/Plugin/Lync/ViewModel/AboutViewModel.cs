@@ -1,5 +1,5 @@
-using VelbeNo.Client.Plugin.Lync.Utilities;
-using VelbeNo.Client.ViewModel;
+using IpPbx.Client.Plugin.Lync.Utilities;
+using IpPbx.Client.ViewModel;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Input;
 
-namespace VelbeNo.Client.Plugin.Lync.ViewModel
+namespace IpPbx.Client.Plugin.Lync.ViewModel
 {
     public class AboutViewModel
     {

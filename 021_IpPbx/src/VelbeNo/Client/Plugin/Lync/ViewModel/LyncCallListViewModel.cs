@@ -1,14 +1,14 @@
-namespace VelbeNo.Client.Plugin.Lync.ViewModel
+namespace IpPbx.Client.Plugin.Lync.ViewModel
 {
 	using System.Threading.Tasks;
 
 	using NLog;
 
-	using VelbeNo.Client.ViewModel;
-	using VelbeNo.Client.ViewModel.Interfaces;
-	using VelbeNo.Client.Plugin.Lync.Properties;
-	using VelbeNo.Web.Client;
-	using VelbeNo.Web.Model;
+	using IpPbx.Client.ViewModel;
+	using IpPbx.Client.ViewModel.Interfaces;
+	using IpPbx.Client.Plugin.Lync.Properties;
+	using IpPbx.Web.Client;
+	using IpPbx.Web.Model;
 
 	public class LyncCallListViewModel : CallListViewModel
 	{

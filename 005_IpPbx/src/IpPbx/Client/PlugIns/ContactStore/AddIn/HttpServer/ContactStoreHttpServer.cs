@@ -1551,26 +1551,16 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer {
                         line.GetState(out var state);
                         switch (state)
                         {
-                            case CLMgrLineStates.CLMGR_LINESTATE_INCALL:
-                            case CLMgrLineStates.CLMGR_LINESTATE_MEETME_CONF:
-                            case CLMgrLineStates.CLMGR_LINESTATE_ALERTING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_CALL_RECEIVED:
-                            case CLMgrLineStates.CLMGR_LINESTATE_CD_WAITING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_CONFERENCED:
-                            case CLMgrLineStates.CLMGR_LINESTATE_CONNECTING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_DIALING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_HANDOFF_PROGRESS:
-                            case CLMgrLineStates.CLMGR_LINESTATE_HELD:
-                            case CLMgrLineStates.CLMGR_LINESTATE_INTEGRATED:
-                            case CLMgrLineStates.CLMGR_LINESTATE_INTEGRATING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_IVR_CONSULT:
-                            case CLMgrLineStates.CLMGR_LINESTATE_JOINING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_LINE_RESETTING:
-                            case CLMgrLineStates.CLMGR_LINESTATE_NEARYEND_CONSULT:
-                            case CLMgrLineStates.CLMGR_LINESTATE_RECORDING_VOICEMAIL:
-                            case CLMgrLineStates.CLMGR_LINESTATE_SINGLE_STEP_TRANSFER:
-                            case CLMgrLineStates.CLMGR_LINESTATE_SINGLE_STEP_TRANSFER_INPROGRESS:
-                            case CLMgrLineStates.CLMGR_LINESTATE_WAITING:
+                            case CLMgrLineStates.lsRinging:
+                            case CLMgrLineStates.lsDialing:
+                            case CLMgrLineStates.lsAlerting:
+                            case CLMgrLineStates.lsKnocking:
+                            case CLMgrLineStates.lsActive:
+                            case CLMgrLineStates.lsOnHold:
+                            case CLMgrLineStates.lsConferenceActive:
+                            case CLMgrLineStates.lsConferenceOnHold:
+                            case CLMgrLineStates.lsTransferring:
+                            case CLMgrLineStates.lsDirectCall:
                                 rc = true;
                                 break;
                             default:

@@ -1,0 +1,9 @@
+namespace IpPbx.Client.ViewModel.Interfaces
+{
+	/// <summary>
+	/// Notifications of the client, handed to the call list.
+	/// </summary>
+	public interface INotificationMgr
+	{
+	}
+}
