@@ -69,7 +69,6 @@ namespace TorroTia.SArrayList { internal static class NamespacePlaceholder { } }
 namespace TorroTia.SObject { internal static class NamespacePlaceholder { } }
 namespace TorroTia.SearchFilter { internal static class NamespacePlaceholder { } }
 namespace TorroTia.SearchFilter.Common { internal static class NamespacePlaceholder { } }
-namespace TorroTia.Security.HTTPDigest { internal static class NamespacePlaceholder { } }
 namespace TorroTia.Serializing { internal static class NamespacePlaceholder { } }
 namespace TorroTia.Server.ConfigManagement { internal static class NamespacePlaceholder { } }
 namespace TorroTia.Services { internal static class NamespacePlaceholder { } }

@@ -10,6 +10,7 @@ using IpPbx.UC.ManagementAPI.Client.Requests;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
 using IpPbx.UC.ManagementAPI.Models.Users;
 using IpPbx.UC.ManagementAPI.Session;
+using TenantInfo = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.TenantInfo;
 
 namespace IpPbx.UC.ManagementAPI
 {

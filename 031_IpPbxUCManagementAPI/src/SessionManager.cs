@@ -17,6 +17,7 @@ using IpPbx.UC.ManagementAPI.Services.Implementation;
 using IpPbx.UC.ManagementAPI.Utils;
 using IpPbx.UC.Logging;
 using IpPbx.UC.Portal.Resources;
+using TenantInfo = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.TenantInfo;
 
 namespace IpPbx.UC.ManagementAPI
 {
@@ -351,7 +352,7 @@ namespace IpPbx.UC.ManagementAPI
 
         private async Task<IManagementSession> CreateManagementSession(ClaimsIdentity identity)
         {
-            ArgumentNullException.ThrowIfNull(identity, "identity");
+            if (identity == null) throw new ArgumentNullException("identity");
 
             ManagementSession session = new ManagementSession
             {

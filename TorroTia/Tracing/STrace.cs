@@ -48,8 +48,10 @@ namespace TorroTia.Tracing
         }
 
         /// <summary>
-        /// Sends the trace to a log file. An existing file larger than maxFileSize is kept as
-        /// ".old" and a new one begun; flushInterval is the auto-flush delay in milliseconds.
+        /// Sends the trace to a log file as well (it replaces the log file set before). An
+        /// existing file that is larger than maxFileSize, or any existing file when append is
+        /// false, is kept as ".old" and a new one begun. Every line is flushed as it is written,
+        /// so flushInterval and maxTotalSize change nothing here.
         /// </summary>
         public static void SetLogFile(FileInfo logFile, int flushInterval, long maxFileSize, long maxTotalSize, bool append)
         {
@@ -71,7 +73,7 @@ namespace TorroTia.Tracing
                     System.Diagnostics.Trace.Listeners.Remove(previous);
                     previous.Close();
                 }
-                StreamWriter writer = new StreamWriter(logFile.FullName, true) { AutoFlush = flushInterval <= 0 };
+                StreamWriter writer = new StreamWriter(logFile.FullName, true);
                 System.Diagnostics.Trace.Listeners.Add(new TextWriterTraceListener(writer, LogFileListenerName));
                 System.Diagnostics.Trace.AutoFlush = true;
             }

@@ -51,8 +51,9 @@ namespace TorroTia.Tracing
 
         internal void Write(TraceLevel level, string function, string message)
         {
-            System.Diagnostics.Trace.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1,5} {2} {3}.{4}: {5}",
-                DateTime.Now, Thread.CurrentThread.ManagedThreadId, LevelText(level), ClassName, function, message));
+            System.Diagnostics.Trace.WriteLine(string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1,5} {2} {3}{4}: {5}",
+                DateTime.Now, Thread.CurrentThread.ManagedThreadId, LevelText(level), ClassName,
+                string.IsNullOrEmpty(function) ? string.Empty : "." + function, message));
         }
 
         private void Write(TraceLevel level, string function, string format, object[] args)

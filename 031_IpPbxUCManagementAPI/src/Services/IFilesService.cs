@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using IpPbx.UC.ManagementAPI.Client.Models;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
+using File = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.File;
 
 namespace IpPbx.UC.ManagementAPI.Services
 {

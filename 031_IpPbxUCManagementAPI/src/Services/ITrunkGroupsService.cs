@@ -6,9 +6,9 @@ using IpPbx.UC.ManagementAPI.Client;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using Client = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
-using IpPbx.UC.ManagementAPI.Client.Requests.Tenant.TrunkGroup;
-using IpPbx.UC.ManagementAPI.Client.Requests.Tenant.TrunkGroup.Property;
-using IpPbx.UC.ManagementAPI.Client.Requests.Tenant.TrunkGroup.Value;
+using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
+using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
+using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 
 namespace IpPbx.UC.ManagementAPI.Services
 {

@@ -2,8 +2,8 @@
 
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using IpPbx.UC.ManagementAPI.Client.Requests.Tenant.Trunk;
-using IpPbx.UC.ManagementAPI.Client.Requests.Tenant.Trunk.Value;
+using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
+using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using Client = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 

@@ -114,5 +114,15 @@ namespace IpPbx.UC.ManagementAPI.Services
                                                                                                                                 }, null)).Value;
             return prefixValidation;
         }
+
+        public async Task<List<System.TimeZoneInfo>> GetTimezones()
+        {
+            return (await new Client.Requests.tenant.Timezones(clientFactory).Timezones_GetAsync()).Value;
+        }
+
+        public async Task<IEnumerable<EntityName>> GetLocationNames()
+        {
+            return (await new Client.Requests.tenant.LocationNames(clientFactory).LocationNames_GetAsync()).Value;
+        }
     }
 }

@@ -95,7 +95,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
         {
             public string Authorization { get; set; }
             public int userId { get; set; }
-            public CtiConfiguration ctiConfiguration { get; set; }
+            public Models.UserDomain.CtiConfiguration ctiConfiguration { get; set; }
 
 
             protected override System.Collections.Generic.KeyValuePair<string, string>[] BuildInHeaderParameters()

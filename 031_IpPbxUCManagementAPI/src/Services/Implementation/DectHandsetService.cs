@@ -1,4 +1,4 @@
-using IpPbx.UC.HelperServices;
+using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.ManagementAPI.Client.Models.DataProviders.TenantDataProviders.HardphoneImport;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Models.UserDomain;

@@ -5,7 +5,7 @@ using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.Requests.users;
-using IpPbx.UC.ManagementAPI.Models.Files;
+using IpPbx.UC.ManagementAPI.Models.Shared;
 using IpPbx.UC.ManagementAPI.Models.Users;
 using System.Collections.Generic;
 using System.IO;

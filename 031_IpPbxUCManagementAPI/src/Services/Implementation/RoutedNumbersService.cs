@@ -1,7 +1,7 @@
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
-using IpPbx.UC.ManagementAPI.Services.Interfaces;
+using IpPbx.UC.ManagementAPI.Services;
 
 namespace IpPbx.UC.ManagementAPI.Services.Implementation;
 

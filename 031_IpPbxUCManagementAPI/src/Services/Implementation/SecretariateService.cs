@@ -2,7 +2,7 @@ using IpPbx.UC.ManagementAPI.Client.Models.DataProviders.UserDataProviders.Secre
 using IpPbx.UC.ManagementAPI.Client.Models.UserDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.users;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
-using IpPbx.UC.ManagementAPI.Services.Interfaces;
+using IpPbx.UC.ManagementAPI.Services;
 
 namespace IpPbx.UC.ManagementAPI.Services.Implementation;
 

@@ -1,4 +1,4 @@
-using IpPbx.UC.ManagementAPI.Services.Interfaces;
+using IpPbx.UC.ManagementAPI.Services;
 
 namespace IpPbx.UC.ManagementAPI.Services.Implementation;
 

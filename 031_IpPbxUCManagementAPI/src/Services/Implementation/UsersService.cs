@@ -254,7 +254,7 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
 			// spaces and ampersands reach the server intact.
 			TenantRequests.UsersAD.UsersAdGetParameters parameters = new()
 			{
-				Suggestion = HttpUtility.UrlEncode(suggestion)
+				Suggestion = System.Web.HttpUtility.UrlEncode(suggestion)
 			};
 			var response = await new TenantRequests.UsersAD(this.clientFactory).UsersAD_GetAsync(parameters, null);
 			return response.Value;

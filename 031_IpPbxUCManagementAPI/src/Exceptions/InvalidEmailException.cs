@@ -1,0 +1,12 @@
+namespace IpPbx.UC.ManagementAPI
+{
+    /// <summary>
+    /// No user has the given e-mail address.
+    /// </summary>
+    public class InvalidEmailException : VelvodexManagementApiException
+    {
+        public InvalidEmailException() { }
+
+        public InvalidEmailException(string message) : base(message) { }
+    }
+}
