@@ -79,3 +79,46 @@ namespace IpPbx.CLMgrLib
         public string m_sPeerName;
     }
 }
+
+namespace IpPbx.CLMgrLib
+{
+    /// <summary>A phone book entry of the line manager. Kind: 1 global, 2 personal, 3 user, 4 group.</summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    public struct PubCLMgrPhonebookEntry
+    {
+        public int m_iId;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string m_sName;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string m_sNumber;
+
+        public int m_iKind;
+
+        public int m_iEntityId;
+
+        public int m_iSiteId;
+
+        public int m_iState;
+    }
+
+    /// <summary>A call journal entry of the line manager. Part: 0 incoming, 1 outgoing, 2 missed.</summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    public struct PubCLMgrCallJournalEntry
+    {
+        public int m_iPart;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string m_sName;
+
+        [MarshalAs(UnmanagedType.BStr)]
+        public string m_sNumber;
+
+        public System.DateTime m_CallStart;
+
+        public int m_iDuration;
+
+        public int m_iCallId;
+    }
+}

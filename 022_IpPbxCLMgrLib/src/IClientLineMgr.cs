@@ -69,6 +69,14 @@ namespace IpPbx.CLMgrLib
         void StopPlaySoundFile();
 
         void PausePlaySoundFileDxEx();
+
+        void set_DispVolume([In] int audioMode, [In] int volume);
+
+        /// <summary>The phone book: global, personal and user entries with the users' states.</summary>
+        void GetPhonebookEntries([MarshalAs(UnmanagedType.SafeArray)] out PubCLMgrPhonebookEntry[] entries);
+
+        /// <summary>The call journal: incoming, outgoing and missed calls, newest first.</summary>
+        void GetCallJournal([MarshalAs(UnmanagedType.SafeArray)] out PubCLMgrCallJournalEntry[] entries);
     }
 
     [ComImport]
@@ -93,6 +101,8 @@ namespace IpPbx.CLMgrLib
     public interface IClientLineMgrEx8
     {
         void GetAudioMode(out int audioMode);
+
+        void SetAudioMode([In] int audioMode);
 
         string CloudConnectorAddress { [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
@@ -125,6 +135,14 @@ namespace IpPbx.CLMgrLib
         void PubGetLine([In] int iLineNumber, [MarshalAs(UnmanagedType.Interface)] out IClientLinePub ppIClientLinePub);
 
         void PubConvertNumber([In] uint Style, [In, MarshalAs(UnmanagedType.BStr)] string NumberFrom, [MarshalAs(UnmanagedType.BStr)] out string pNumberTo);
+
+        /// <summary>
+        /// A window that receives the line manager's notifications as window messages
+        /// ("WM_LineMgrNotification"), until it is unregistered.
+        /// </summary>
+        void PubRegisterMessageTarget([In] int hWnd, [In] int reserved);
+
+        void PubUnRegisterMessageTarget([In] int hWnd, [In] int reserved);
     }
 
     /// <summary>
@@ -199,6 +217,12 @@ namespace IpPbx.CLMgrLib
         void DispHookOff();
 
         void DispDial([In, MarshalAs(UnmanagedType.BStr)] string number);
+
+        void DispHookOn();
+
+        void DispHold();
+
+        void DispActivate();
     }
 
     [ComImport]

@@ -321,5 +321,7 @@ namespace IpPbx.CLMgrLib
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_FileNameFromFileId([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileId);
+        
+        uint userId { get; }
     }
 }

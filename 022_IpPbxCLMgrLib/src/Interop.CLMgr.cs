@@ -224,5 +224,6 @@ namespace IpPbx.CLMgrLib
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_FileNameFromFileId([In, MarshalAs(UnmanagedType.BStr)] string bstrFileId);
+        public virtual extern uint userId { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -12,7 +12,7 @@ namespace IpPbx.CLMgrLib
     [ProgId("CLMgr.ClientLineMgr")]
     [Guid("F8E552F8-4C00-11D3-80BC-00105A653379")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ClientLineMgrClass : IClientLineMgrDisp, IClientLineMgrEx2, IClientLineMgrEx6, IClientLineMgrEx8, IClientLineMgrPub, IClientLineMgrPub7, IClientLineMgrEventsPub_Event
+    public partial class ClientLineMgrClass : IClientLineMgrDisp, IClientLineMgrEx2, IClientLineMgrEx6, IClientLineMgrEx8, IClientLineMgrPub, IClientLineMgrPub7, IClientLineMgrEventsPub_Event
     {
         private readonly LineManager server = LineManager.Current;
 
@@ -157,5 +157,13 @@ namespace IpPbx.CLMgrLib
         public void PubRepeatVoicemailPlayerAudioMode(int audioMode) => server.AudioMode = (PubCLMgrAudioMode)audioMode;
 
         public void PubGetPlayingSoundFileDxEx(out string fileName) => fileName = server.PlayingFile;
+
+        public void set_DispVolume(int audioMode, int volume) => server.Volumes[audioMode] = volume;
+
+        public void SetAudioMode(int audioMode) => server.AudioMode = (PubCLMgrAudioMode)audioMode;
+
+        public void GetPhonebookEntries(out PubCLMgrPhonebookEntry[] entries) => entries = server.PhonebookEntries.ToArray();
+
+        public void GetCallJournal(out PubCLMgrCallJournalEntry[] entries) => entries = server.CallJournal.AsEnumerable().Reverse().ToArray();
     }
 }

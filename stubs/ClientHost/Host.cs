@@ -18,6 +18,13 @@ namespace ClientHost
         {
             LineManager.Current = LineManager = lineManager;
             ClientLineMgr = new ClientLineMgrClass();
+
+            // The session's running object table, which Mono lacks: add-ins find it in the
+            // application domain's data under this name.
+            if (AppDomain.CurrentDomain.GetData("RunningObjectTable") == null)
+            {
+                AppDomain.CurrentDomain.SetData("RunningObjectTable", new Dictionary<Guid, object>());
+            }
         }
 
         public LineManager LineManager { get; }
@@ -30,14 +37,15 @@ namespace ClientHost
         public IList<AddIn> LoadAddIns(string assemblyPath)
         {
             return Assembly.LoadFrom(assemblyPath).GetExportedTypes()
-                .Where(t => t.IsClass && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && LoaderInterface(t) != null)
+                .Where(t => t.IsClass && !t.IsAbstract && Constructor(t) != null && LoaderInterface(t) != null)
                 .Select(Load).ToList();
         }
 
         public AddIn Load(Type addInType)
         {
             var loader = LoaderInterface(addInType) ?? throw new ArgumentException(addInType + " has no IClientAddInLoader.");
-            var addIn = new AddIn(Activator.CreateInstance(addInType), loader);
+            var constructor = Constructor(addInType);
+            var addIn = new AddIn(constructor.Invoke(constructor.GetParameters().Select(p => p.DefaultValue).ToArray()), loader);
             Check(addIn.Call("Initialize", 0), addInType, "Initialize");
             var args = new object[1];
             Check(addIn.Call("GetName", args), addInType, "GetName");
@@ -66,6 +74,12 @@ namespace ClientHost
             {
                 Unload(addIn);
             }
+        }
+
+        /// <summary>The public constructor without arguments, or whose arguments all have defaults (as COM creates the class).</summary>
+        private static ConstructorInfo Constructor(Type type)
+        {
+            return type.GetConstructors().FirstOrDefault(c => c.GetParameters().All(p => p.IsOptional));
         }
 
         private static Type LoaderInterface(Type type)

@@ -51,6 +51,23 @@ namespace ClientHost
             manager.Dial(this, number);
         }
 
+        /// <summary>Puts the line on hook: its call, if any, ends.</summary>
+        public void DispHookOn()
+        {
+            manager.Release(Index);
+        }
+
+        public void DispHold()
+        {
+            manager.Hold(Index);
+        }
+
+        /// <summary>Takes the call on the line back from hold.</summary>
+        public void DispActivate()
+        {
+            manager.Activate(Index);
+        }
+
         public void GetState(out CLMgrLineStates state)
         {
             state = State;

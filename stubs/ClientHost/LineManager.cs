@@ -11,7 +11,7 @@ using IpPbx.CLMgrLib;
 
 namespace ClientHost
 {
-    public class LineManager
+    public partial class LineManager
     {
         // Numbers of the client's notifications (PubCLMgrMessages in IpPbx.Client.Interfaces).
         public const int LineStateChangedMessage = 0;
@@ -63,6 +63,15 @@ namespace ClientHost
         public ClientConfigStore Config { get; }
 
         public IDictionary<string, string> Phonebook { get; }
+
+        /// <summary>The phone book as the client lists it (ids, kinds, users' states).</summary>
+        public IList<PubCLMgrPhonebookEntry> PhonebookEntries { get; } = new List<PubCLMgrPhonebookEntry>();
+
+        /// <summary>The calls that ended, oldest first.</summary>
+        public IList<PubCLMgrCallJournalEntry> CallJournal { get; } = new List<PubCLMgrCallJournalEntry>();
+
+        /// <summary>The windows registered for the notifications as window messages (PubRegisterMessageTarget).</summary>
+        public ISet<int> MessageTargets { get; } = new HashSet<int>();
 
         public PubCLMgrAudioMode AudioMode { get; set; }
 
@@ -276,7 +285,43 @@ namespace ClientHost
         {
             var line = Lines[lineIndex];
             line.FinishedAt = DateTime.Now;
+            if (line.State != CLMgrLineStates.lsInactive)
+            {
+                var connected = line.ConnectedAt != default(DateTime);
+                CallJournal.Add(new PubCLMgrCallJournalEntry
+                {
+                    m_iPart = line.IsOutgoing ? 1 : connected ? 0 : 2,
+                    m_sName = line.PeerName,
+                    m_sNumber = line.PeerNumber,
+                    m_CallStart = connected ? line.ConnectedAt : line.FinishedAt,
+                    m_iDuration = connected ? (int)(line.FinishedAt - line.ConnectedAt).TotalSeconds : 0,
+                    m_iCallId = line.CallId,
+                });
+            }
+
             SetState(line, CLMgrLineStates.lsInactive);
+        }
+
+        public void Hold(int lineIndex)
+        {
+            var line = Lines[lineIndex];
+            if (line.State != CLMgrLineStates.lsActive)
+            {
+                throw new InvalidOperationException($"Line {lineIndex} has no active call to hold.");
+            }
+
+            SetState(line, CLMgrLineStates.lsOnHold);
+        }
+
+        public void Activate(int lineIndex)
+        {
+            var line = Lines[lineIndex];
+            if (line.State != CLMgrLineStates.lsOnHold)
+            {
+                throw new InvalidOperationException($"Line {lineIndex} has no call on hold.");
+            }
+
+            SetState(line, CLMgrLineStates.lsActive);
         }
 
         internal void SetState(Line line, CLMgrLineStates state)

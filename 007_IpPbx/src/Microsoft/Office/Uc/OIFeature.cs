@@ -23,5 +23,6 @@ namespace Microsoft.Office.Uc
         /// New flags must take the next unused bit, 0x1000, and must not reuse an existing value.
         /// </summary>
         oiFeaturePhoneNormalization = 0x800,
+        CustomIMEvent = 0x1000,
     }
 }

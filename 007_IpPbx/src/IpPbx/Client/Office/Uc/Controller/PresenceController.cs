@@ -9,8 +9,10 @@ using Microsoft.Office.Uc;
 
 // IpPbx includes
 using IpPbx.Client.Office.Uc.Model;
+using Contact = IpPbx.Client.Office.Uc.Model.Contact;
 using IpPbx.Client.Interop.ClientLineManager;
 using IpPbx.CLMgrLib;
+using MS.WindowsAPICodePack.Internal;
 using TorroTia.Tracing;
 
 
@@ -112,7 +114,7 @@ namespace IpPbx.Client.Office.Uc.Controller
             {
                 // Throws if the ProgID is not registered, and IsInitialized then stays false.
                 ClientLineManager = (IClientPresenceInformation)Activator.CreateInstance(
-                     Type.GetTypeFromProgID("CLMgr.ClientLineMgr", throwOnError: true));
+                     ProgIdClasses.GetTypeFromProgID("CLMgr.ClientLineMgr", throwOnError: true));
 
                 // Events are advised before InitSelf, so the connection cookie exists before any
                 // subscription uses it.
@@ -161,7 +163,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                 {
                     // Drops every runtime wrapper reference at once, so other holders of
                     // ClientLineManager can no longer use it.
-                    if (ClientLineManager != null)
+                    if (ClientLineManager != null && Marshal.IsComObject(ClientLineManager))
                         Marshal.FinalReleaseComObject(ClientLineManager);
                 }
                 catch (Exception ex)
@@ -193,7 +195,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                 int hr = ClientLineManager.LookupUserEmailAddress(email);
                 Trace.TraceInfo("LookupContact", "('{0}') ---> " + (hr == 0 ? "[OK]" : "[FALSE]"), email);
 
-                if (hr == (int)HRESULT.S_OK)
+                if (hr == (int)HResult.Ok)
                 {
                     Trace.TraceInfo("LookupContact", "('{0}') done", email);
                     return true;
@@ -224,10 +226,10 @@ namespace IpPbx.Client.Office.Uc.Controller
                 string username, statusText;
                 
                 int result = ClientLineManager.GetUserPresenceInfo(email, out userId, out siteId, out username, out status, out statusText);
-                Trace.TraceInfo("GetContactByUri", "('{0}') ---> " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                Trace.TraceInfo("GetContactByUri", "('{0}') ---> " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                     + " UserId={1} / SiteId={2} (Username={3}), Status={4}, (StatusText={5})", email, userId, siteId, username, status, statusText);
                 
-                if (result == (int)HRESULT.S_OK)
+                if (result == (int)HResult.Ok)
                 {
                     // For our own address the data goes into Self and Self is returned. Self is
                     // never stored in the maps.
@@ -277,11 +279,11 @@ namespace IpPbx.Client.Office.Uc.Controller
                             try
                             {
                                 result = ClientLineManager.UnsubscribeUserPresence((uint)eventConnectionCookie, oldUserId, oldSiteId);
-                                Trace.TraceInfo("GetContactByUri", "('{0}') Unsubscribe " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                                Trace.TraceInfo("GetContactByUri", "('{0}') Unsubscribe " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                                     + " UserId={1} / SiteId={2}", email, oldUserId, oldSiteId);
 
                                 result = ClientLineManager.SubscribeUserPresence((uint)eventConnectionCookie, userId, siteId);
-                                Trace.TraceInfo("GetContactByUri", "('{0}') Subscribe " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                                Trace.TraceInfo("GetContactByUri", "('{0}') Subscribe " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                                     + " UserId={1} / SiteId={2}", email, userId, siteId);
                             }
                             catch (COMException ex)
@@ -362,7 +364,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                         try
                         {
                             result = ClientLineManager.UnsubscribeUserPresence((uint)eventConnectionCookie, oldTelUserId, oldTelSiteId);
-                            Trace.TraceInfo("GetContactByUri", "('{0}') Unsubscribe " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                            Trace.TraceInfo("GetContactByUri", "('{0}') Unsubscribe " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                                 + " UserId={1} / SiteId={2}", email, oldTelUserId, oldTelSiteId);
                         }
                         catch (COMException ex)
@@ -461,7 +463,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                         try
                         {
                             int result = ClientLineManager.SubscribeUserPresence((uint)eventConnectionCookie, contact.UserId, contact.SiteId);
-                            Trace.TraceInfo("SubscribeContact", "('{0}') " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                            Trace.TraceInfo("SubscribeContact", "('{0}') " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                                 + " UserId={1} / SiteId={2}", email, contact.UserId, contact.SiteId);
                         }
                         catch (COMException ex)
@@ -533,7 +535,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                         try
                         {
                             int result = ClientLineManager.UnsubscribeUserPresence((uint)eventConnectionCookie, contact.UserId, contact.SiteId);
-                            Trace.TraceInfo("UnsubscribeContact", "('{0}') " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                            Trace.TraceInfo("UnsubscribeContact", "('{0}') " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                                 + " UserId={1} / SiteId={2}", email, contact.UserId, contact.SiteId);
                         }
                         catch (COMException ex)
@@ -590,7 +592,7 @@ namespace IpPbx.Client.Office.Uc.Controller
             try
             {
                 int result = ClientLineManager.SubscribeUserPresence((uint)eventConnectionCookie, Self.UserId, Self.SiteId);
-                Trace.TraceInfo("SubscribeSelf", "('{0}') " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                Trace.TraceInfo("SubscribeSelf", "('{0}') " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                     + " UserId={1} / SiteId={2}", Self.Uri, Self.UserId, Self.SiteId);
             }
             catch (COMException ex)
@@ -612,7 +614,7 @@ namespace IpPbx.Client.Office.Uc.Controller
                 try
                 {
                     int result = ClientLineManager.UnsubscribeAll((uint)eventConnectionCookie);
-                    Trace.TraceInfo("Clear", "() UnsubscribeAll--->" + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]"));
+                    Trace.TraceInfo("Clear", "() UnsubscribeAll--->" + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]"));
                 }
                 catch (COMException ex)
                 {
@@ -688,8 +690,8 @@ namespace IpPbx.Client.Office.Uc.Controller
             }
             finally
             {
-                if (eventConnectionPoint != null) Marshal.ReleaseComObject(eventConnectionPoint);
-                if (eventContainer != null) Marshal.ReleaseComObject(eventContainer);
+                if (eventConnectionPoint != null && Marshal.IsComObject(eventConnectionPoint)) Marshal.ReleaseComObject(eventConnectionPoint);
+                if (eventContainer != null && Marshal.IsComObject(eventContainer)) Marshal.ReleaseComObject(eventContainer);
             }
             Trace.TraceInfo("UnregisterPresenceEvent", "() done");
         }
@@ -714,10 +716,10 @@ namespace IpPbx.Client.Office.Uc.Controller
                 Trace.TraceInfo("InitSelf", "() Found own Email address = '{0}'", email);
                 int result = ClientLineManager.GetUserPresenceInfo(email, out userId, out siteId, out username, out status, out statusText);
 
-                Trace.TraceInfo("InitSelf", "() '{0}' ---> " + (result == (int)HRESULT.S_OK ? "[OK]" : "[FALSE]")
+                Trace.TraceInfo("InitSelf", "() '{0}' ---> " + (result == (int)HResult.Ok ? "[OK]" : "[FALSE]")
                     + " UserId={1} / SiteId={2} (Username={3}), Status={4} (StatusText='{5}')", email, userId, siteId, username, status, statusText);
 
-                if (result == (int)HRESULT.S_OK)
+                if (result == (int)HResult.Ok)
                 {
                     // Uri is stored lower-cased to match the normalized addresses used in lookups.
                     Self = new Contact

@@ -1,6 +1,7 @@
 using IpPbx.Client.Office.Uc.Controller;
 using TorroTia.Tracing;
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 

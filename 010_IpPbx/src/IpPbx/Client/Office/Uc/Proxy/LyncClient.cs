@@ -2,6 +2,7 @@ using IpPbx.Client.Office.Uc.Controller;
 using Microsoft.Office.Uc;
 using TorroTia.Tracing;
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace IpPbx.Client.Office.Uc.Proxy

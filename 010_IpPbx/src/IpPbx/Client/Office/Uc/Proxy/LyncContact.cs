@@ -4,6 +4,7 @@ using Microsoft.Office.Uc;
 using TorroTia.Tracing;
 using System;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace IpPbx.Client.Office.Uc.Proxy
@@ -216,7 +217,7 @@ namespace IpPbx.Client.Office.Uc.Proxy
                 case ContactInformationType.ucPresenceActivityId:
                     information = contact != null
                         ? contact.Status.AsActivityString()
-                        : Model.ContactStatus.AVAILABLE.AsActivityString();
+                        : Model.ContactStatus.LoggedOn.AsActivityString();
                     break;
 
                 case ContactInformationType.ucPresenceDefaultNoteType:
@@ -229,7 +230,7 @@ namespace IpPbx.Client.Office.Uc.Proxy
                         LocaleId = controller.LocaleId,
                         Value = contact != null
                                     ? contact.Status.AsActivityString()
-                                    : Model.ContactStatus.AVAILABLE.AsActivityString()
+                                    : Model.ContactStatus.LoggedOn.AsActivityString()
                     };
                     // Office expects an array of locale strings here, so the single value is
                     // wrapped.
@@ -271,9 +272,9 @@ namespace IpPbx.Client.Office.Uc.Proxy
                     break;
 
                 case ContactInformationType.ucPresenceCapabilities:
-                    // Advertises IM, video and conference as well, although CanStart accepts
+                    // Advertises IM, video and app sharing as well, although CanStart accepts
                     // audio-video only.
-                    information = ContactCapabilities.ucContactCapabilityInstantMessage | ContactCapabilities.ucContactCapabilityAudio | ContactCapabilities.ucContactCapabilityVideo | ContactCapabilities.ucContactCapabilityConference;
+                    information = ContactCapabilities.ucContactCanCaptureInstantMessage | ContactCapabilities.ucContactCanRenderInstantMessage | ContactCapabilities.ucContactCanCaptureAudio | ContactCapabilities.ucContactCanRenderAudio | ContactCapabilities.ucContactCanCaptureVideo | ContactCapabilities.ucContactCanRenderVideo | ContactCapabilities.ucContactCanCaptureAppShare | ContactCapabilities.ucContactCanRenderAppShare;
                     break;
 
                 case ContactInformationType.ucPresenceLocationName:

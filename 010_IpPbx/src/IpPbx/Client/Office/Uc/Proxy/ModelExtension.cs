@@ -18,17 +18,17 @@ namespace IpPbx.Client.Office.Uc.Proxy
         {
             switch (status)
             {
-                case ContactStatus.ContactStatusOffline:
+                case ContactStatus.LoggedOff:
                     return ContactAvailability.ucAvailabilityOffline;
-                case ContactStatus.ContactStatusFree:
+                case ContactStatus.LoggedOn:
                     return ContactAvailability.ucAvailabilityFree;
-                case ContactStatus.ContactStatusBusy:
+                case ContactStatus.Active:
                     return ContactAvailability.ucAvailabilityBusy;
-                case ContactStatus.ContactStatusNone:
+                case ContactStatus.NoStatus:
                     return ContactAvailability.ucAvailabilityNone;
-                case ContactStatus.ContactStatusAway:
+                case ContactStatus.Away:
                     return ContactAvailability.ucAvailabilityAway;
-                case ContactStatus.ContactStatusDoNotDisturb:
+                case ContactStatus.DoNotDisturb:
                     return ContactAvailability.ucAvailabilityDoNotDisturb;
                 default:
                     return ContactAvailability.ucAvailabilityNone;

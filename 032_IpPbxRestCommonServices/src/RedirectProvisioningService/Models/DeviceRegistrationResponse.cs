@@ -1,0 +1,16 @@
+namespace IpPbx.Rest.CommonServices.RedirectProvisioningService.Models
+{
+    /// <summary>
+    /// Answer of the redirect provisioning service to a registration request.
+    /// </summary>
+    public class DeviceRegistrationResponse
+    {
+        public string Code { get; set; }
+
+        public string Details { get; set; }
+
+        public bool? DeviceWasRegistered { get; set; }
+
+        public bool? IsSuccessful { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace IpPbx.Rest.CommonServices.RedirectProvisioningService.Models
+{
+    /// <summary>
+    /// Devices of one tenant to register at the redirect provisioning service, with the URL they
+    /// are redirected to.
+    /// </summary>
+    public class DevicesRegistrationInfo
+    {
+        public DevicesRegistrationInfo()
+        {
+            Devices = new List<Device>();
+        }
+
+        public DevicesRegistrationInfo(string tenantIdentifier, string registrationUrl, IEnumerable<Device> devices)
+        {
+            TenantIdentifier = tenantIdentifier;
+            RegistrationUrl = registrationUrl;
+            Devices = devices.ToList();
+        }
+
+        public string TenantIdentifier { get; set; }
+
+        public string RegistrationUrl { get; set; }
+
+        public List<Device> Devices { get; set; }
+
+        public override string ToString()
+        {
+            return $"{TenantIdentifier} ({string.Join(", ", Devices.Select(d => d.MacAddress))})";
+        }
+    }
+}
