@@ -294,7 +294,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                     return this.adxOlFormsCollectionItem.GetForm(activeExplorer) as VoicemailPlayerUIForm;
                 }
                 if (activeExplorer != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(activeExplorer);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(activeExplorer)) System.Runtime.InteropServices.Marshal.ReleaseComObject(activeExplorer);
 
                 return null;
             }
@@ -543,7 +543,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                         }
                         else
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(item)) System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
                         }
                     }
                 }
@@ -554,7 +554,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                 finally
                 {
                     if (selected != null)
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(selected);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(selected)) System.Runtime.InteropServices.Marshal.ReleaseComObject(selected);
                 }
                 Trace.TraceVerbose("ConnectToSelectedItem", "() done");
             }
@@ -725,9 +725,9 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                 // Runs on every early return as well, so the selection and the selected mail are
                 // always released here.
                 if (selected != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(selected);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(selected)) System.Runtime.InteropServices.Marshal.ReleaseComObject(selected);
                 if (item != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(item)) System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
             }
 
             Trace.TraceVerbose("CheckMailitemForVoicemailFile", "() done");
@@ -769,7 +769,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
             finally
             {
                 if (explorers != null)
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(explorers);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(explorers)) System.Runtime.InteropServices.Marshal.ReleaseComObject(explorers);
             }
 
             Trace.TraceVerbose("CanConnectToMailItem", "() done");
@@ -883,7 +883,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                 if (explorers != null)
                 {
                     explorerCount = explorers.Count;
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(explorers);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(explorers)) System.Runtime.InteropServices.Marshal.ReleaseComObject(explorers);
                 }
                 // When the last explorer has closed, inspector activation is blocked through
                 // canConnect, and the line manager and the player are released.
@@ -892,7 +892,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                     canConnect = false;
                     if (ClientLineMgr != null)
                     {
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(ClientLineMgr);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(ClientLineMgr)) System.Runtime.InteropServices.Marshal.ReleaseComObject(ClientLineMgr);
                     }
                     if (VoicemailPlayerFunctions.IsInstanceCreated)
                     {
@@ -1025,7 +1025,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                 args.Cancel = true;
             }
             if (item != null)
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(item)) System.Runtime.InteropServices.Marshal.ReleaseComObject(item);
             Trace.TraceInfo("adxOlFormsManager_ADXBeforeFormInstanceCreate", "() Done");
         }
 

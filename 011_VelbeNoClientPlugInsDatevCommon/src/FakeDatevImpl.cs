@@ -1,12 +1,12 @@
-namespace VelbeNo.Client.PlugIns.Datev.Common
+namespace IpPbx.Client.PlugIns.Datev.Common
 {
     using System;
     using System.Collections.Generic;
 
-    using VelbeNo.Client.PlugIns.ContactStore.Common.Interfaces;
-    using VelbeNo.Client.PlugIns.Datev.Common.Interfaces;
-    using VelbeNo.Client.PlugIns.Datev.Common.Utils;
-    using VelbeNo.Client.PlugIns.Contacts;
+    using IpPbx.Client.PlugIns.ContactStore.Common.Interfaces;
+    using IpPbx.Client.PlugIns.Datev.Common.Interfaces;
+    using IpPbx.Client.PlugIns.Datev.Common.Utils;
+    using IpPbx.Client.PlugIns.ContactStore.Common.Contacts;
 
     /// <summary>
     /// Fake DATEV implementation, for non-windows builds.

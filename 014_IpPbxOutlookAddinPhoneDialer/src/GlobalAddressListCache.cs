@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using IpPbxOutlookAccess;
+using OutlookAccessLib;
 
 namespace IpPbxOutlookAddin.PhoneDialer
 {
@@ -38,7 +39,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
         }
 
         [CLSCompliant(false)]
-        public List<GalEntry> Entries { get; private set; }
+        public List<IpPbxGlobalAddressListEntry> Entries { get; private set; }
 
         private static string Directory
         {
@@ -68,8 +69,8 @@ namespace IpPbxOutlookAddin.PhoneDialer
         /// </summary>
         protected GlobalAddressListCache()
         {
-            Entries = new List<GalEntry>();
-            xmlSerializer = new XmlSerializer(typeof (List<GalEntry>));
+            Entries = new List<IpPbxGlobalAddressListEntry>();
+            xmlSerializer = new XmlSerializer(typeof (List<IpPbxGlobalAddressListEntry>));
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
                     fs = new FileStream(FileName, FileMode.Open);
 
                     Trace.TraceInfo("Load", "Deserializing GAL XML Cache File");
-                    Entries = (List<GalEntry>)xmlSerializer.Deserialize(fs);
+                    Entries = (List<IpPbxGlobalAddressListEntry>)xmlSerializer.Deserialize(fs);
                 }
                 else
                 {
@@ -147,7 +148,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
         }
 
         [CLSCompliant(false)]
-        public void ReplaceEntries(List<GalEntry> entries)
+        public void ReplaceEntries(List<IpPbxGlobalAddressListEntry> entries)
         {
             Trace.TraceInfo("ReplaceEntries", "()");
 
@@ -168,11 +169,11 @@ namespace IpPbxOutlookAddin.PhoneDialer
         /// entries absent from the argument are not reported. The cache itself is not changed.
         /// </summary>
         [CLSCompliant(false)]
-        public List<GalEntry> GetUpdatedEntries(List<GalEntry> entries)
+        public List<IpPbxGlobalAddressListEntry> GetUpdatedEntries(List<IpPbxGlobalAddressListEntry> entries)
         {
             Trace.TraceInfo("GetUpdatedEntries", "()");
 
-            List<GalEntry> updatedEntries = new List<GalEntry>();
+            List<IpPbxGlobalAddressListEntry> updatedEntries = new List<IpPbxGlobalAddressListEntry>();
 
             if (entries == null)
             {
@@ -189,7 +190,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
                 {
                     // Single throws InvalidOperationException both when no cached entry matches
                     // and when several share the EntryId. Either case reports the entry as new.
-                    GalEntry e = Entries.Single(u => u.EntryId == entry.EntryId);
+                    IpPbxGlobalAddressListEntry e = Entries.Single(u => u.EntryId == entry.EntryId);
                     // When the match has a null or empty EntryId, the entry is not reported, even
                     // if its fields differ.
                     if (!string.IsNullOrEmpty(e.EntryId))

@@ -1535,14 +1535,14 @@ namespace IpPbxOutlookAddin.PhoneDialer
                         {
                             // The finally blocks also run on the early return, so the recipient
                             // and the namespace are released on every path.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(recipient);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(recipient)) System.Runtime.InteropServices.Marshal.ReleaseComObject(recipient);
                         }
                     }
                     
                 }
                 finally
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(nameSpace);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(nameSpace)) System.Runtime.InteropServices.Marshal.ReleaseComObject(nameSpace);
                 }
             }
 
@@ -1807,7 +1807,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
                         {
                             exchangeGlobalAddressList = addressList;
                         }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(propertyAccessor);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(propertyAccessor)) System.Runtime.InteropServices.Marshal.ReleaseComObject(propertyAccessor);
                     }
                     else
                     {

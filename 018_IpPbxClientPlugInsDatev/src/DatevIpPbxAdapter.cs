@@ -303,10 +303,10 @@ namespace IpPbx.Client.PlugIns.Datev
         {
             Tracer.TraceInformation(string.Format("Datev > OnLineEvent > ClmgrEvent: {0} / Line Id: {1} / Line State: {2}", e.ClmgrEvent, e.LineId, e.LineState));
 
-            if (e.ClmgrEvent == ClmgrMessage.MSG_LINE_STATE_CHANGED)
+            if (e.ClmgrEvent == ClmgrMessage.LineStateChanged)
             {
                 ClmgrCtiSessionStates ctiState = clientLineManager.GetCtiState();
-                if (ctiState != ClmgrCtiSessionStates.SESSION_OUTOFCALL && ctiState != ClmgrCtiSessionStates.SESSION_ELEMENTARY_CONFERENCE)
+                if (ctiState != ClmgrCtiSessionStates.CtiSessMasterPaired && ctiState != ClmgrCtiSessionStates.CtiSessSlavePaired)
                 {
                     Tracer.TraceInformation("Datev > OnLineEvent > Ignoring LineStateChanged event because client is NOT running in CTI mode");
                     return;

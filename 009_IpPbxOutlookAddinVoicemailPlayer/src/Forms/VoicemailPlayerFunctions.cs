@@ -542,7 +542,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer.Forms
                     {
                         // Releases this runtime wrapper's reference to the attachment. The caller
                         // must not use the attachment object after InitFile returns.
-                        Marshal.ReleaseComObject(attachment);
+                        if (Marshal.IsComObject(attachment)) Marshal.ReleaseComObject(attachment);
                     }
                 }
             }
@@ -952,7 +952,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer.Forms
                         // FinalReleaseComObject drops every reference this runtime wrapper holds,
                         // which is why the interface fields were cleared first. Any other variable
                         // still holding this COM object can no longer use it.
-                        Marshal.FinalReleaseComObject(clientLineManager);
+                        if (Marshal.IsComObject(clientLineManager)) Marshal.FinalReleaseComObject(clientLineManager);
                         clientLineManager = null;
                     }
                 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using AddinExpress.OL;
 using IpPbxOutlookAddin.VoicemailPlayer;
-using Trace = IpPbxOutlookAddin.VoicemailPlayer.AddinModule.Trace;
+using static IpPbxOutlookAddin.VoicemailPlayer.AddinModule;
 
 namespace IpPbxOutlookAddin.VoicemailPlayer.Forms
 {

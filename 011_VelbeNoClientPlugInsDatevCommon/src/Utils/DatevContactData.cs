@@ -1,12 +1,12 @@
 using System;
-using VelbeNo.Client.PlugIns.Contacts;
-using VelbeNo.Client.PlugIns.Tools;
+using IpPbx.Client.PlugIns.ContactStore.Common.Contacts;
+using IpPbx.Client.PlugIns.ContactStore.Common;
 
-namespace VelbeNo.Client.PlugIns.Datev.Common.Utils
+namespace IpPbx.Client.PlugIns.Datev.Common.Utils
 {
 	/// <summary>
 	/// Helper class to evaluate DATEV relavant information out of 
-	/// <cref name="VelbeNo.Client.PlugIns.Contacts.IContactData">IContactData</cref>.
+	/// <cref name="IpPbx.Client.PlugIns.ContactStore.Common.Contacts.IContactData">IContactData</cref>.
 	/// </summary>
 	public class DatevContactData
 	{

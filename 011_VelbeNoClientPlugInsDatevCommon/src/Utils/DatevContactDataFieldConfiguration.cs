@@ -1,8 +1,8 @@
 using System;
 using Microsoft.Win32;
-using VelbeNo.Client.PlugIns.Tools;
+using IpPbx.Client.PlugIns.ContactStore.Common;
 
-namespace VelbeNo.Client.PlugIns.Datev.Common.Utils
+namespace IpPbx.Client.PlugIns.Datev.Common.Utils
 {
     /// <summary>
     /// Holds the configuration for DATEV contact data mapping.

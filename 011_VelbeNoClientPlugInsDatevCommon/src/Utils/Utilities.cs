@@ -1,4 +1,4 @@
-namespace VelbeNo.Client.PlugIns.Datev.Common.Utils
+namespace IpPbx.Client.PlugIns.Datev.Common.Utils
 {
     /// <summary>
     /// Utility function set.

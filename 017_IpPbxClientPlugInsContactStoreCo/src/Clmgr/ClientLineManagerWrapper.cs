@@ -29,6 +29,18 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Clmgr
         private bool disposed;     
         private IClientLineMgrDisp clientLineManager;
         private IClientLineMgrEx6 clientLineManagerEx6;
+
+        /// <summary>
+        /// Takes the client's line manager and attaches the notification handler.
+        /// </summary>
+        public ClientLineManagerWrapper()
+        {
+            var lineManager = new ClientLineMgrClass();
+            clientLineManager = lineManager;
+            clientLineManagerEx6 = lineManager;
+            clmEventHandler = ClmgrOnLineMgrNotification;
+            ((IClientLineMgrEventsPub_Event)lineManager).PubOnLineMgrNotification += clmEventHandler;
+        }
         #endregion - Fields and Constructor --
 
         #region -- IDisposable Support --

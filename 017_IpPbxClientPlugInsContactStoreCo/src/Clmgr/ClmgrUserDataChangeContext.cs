@@ -31,6 +31,11 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Clmgr
         SCl5UDCCLocation               = 0x00002000,
         SCl5UDCCPresenceData           = 0x00004000,
 
+        /// <summary>
+        /// The client's skin changed.
+        /// </summary>
+        SkinChanged                    = 0x00008000,
+
         SCl5UDCCUserForwardingConfig   = 0x00400000,
     };
 }

@@ -20,7 +20,12 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Plugin
 
         ManualSearch,
 
-        Call
+        Call,
+
+        /// <summary>
+        /// A contact of the client's call journal, where actions are offered without a call.
+        /// </summary>
+        CallJournalItem
     }
 
     [Serializable]

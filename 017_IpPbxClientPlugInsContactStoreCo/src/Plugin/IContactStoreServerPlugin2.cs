@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 
-using IpPbx.Client.PlugIns.Contacts;
+using IpPbx.Client.PlugIns.ContactStore.Common.Contacts;
 
 namespace IpPbx.Client.PlugIns.ContactStore.Common.Plugin
 {

@@ -426,7 +426,7 @@ namespace IpPbx.Client.PlugIns.Datev.ContactStorePlugin
             }
 
             callData.Direction = Common.ConvertDirectionText(parameterList["d"]);
-            if (callData.Direction == ENUM_DIRECTION.None)
+            if (callData.Direction == ENUM_DIRECTION.eCallUnknown)
             {
                 Tracer.TraceError("Datev > OnSendToDatev > Direction parameter is invalid");
                 return response;

@@ -59,9 +59,9 @@ namespace IpPbx.Client.PlugIns.Datev.Models
             LineState = CLMgrLineStates.lsNone;
 
             // A rejected call is recorded as lost straight away.
-            if (Direction == ENUM_DIRECTION.ENUM_DIRECTION_REJECT)
+            if (Direction == ENUM_DIRECTION.eCallReject)
             {
-                CallState = ENUM_CALLSTATE.ENUM_CALLSTATE_LOST;
+                CallState = ENUM_CALLSTATE.eCSAbsence;
             }
 
             GenerateCallId();
@@ -103,7 +103,7 @@ namespace IpPbx.Client.PlugIns.Datev.Models
             DataSource = datevCTIData.DataSource;
             // This overwrites the direction copied above with WAIT; the copied value is never
             // used.
-            Direction = ENUM_DIRECTION.ENUM_DIRECTION_WAIT;
+            Direction = ENUM_DIRECTION.eCallWait;
 
             // A CallID supplied by DATEV is kept, because GenerateCallId only replaces an empty or
             // "0" id.

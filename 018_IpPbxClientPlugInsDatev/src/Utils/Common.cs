@@ -132,30 +132,30 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
             {
                 if (directionText.Equals("0"))
                 {
-                    return ENUM_DIRECTION.Inbound;
+                    return ENUM_DIRECTION.eCallIncoming;
                 }
                 else if (directionText.Equals("1"))
                 {
-                    return ENUM_DIRECTION.Outbound;
+                    return ENUM_DIRECTION.eCallOutgoing;
                 }
             }
 
-            return ENUM_DIRECTION.None;
+            return ENUM_DIRECTION.eCallUnknown;
         }
 
         /// <summary>
-        /// Unknown or null text returns false; callState is then Missed but must not be used.
+        /// Unknown or null text returns false; callState is then eCSAbsence but must not be used.
         /// </summary>
         public static bool TryStateTextConversion(string stateText, out ENUM_CALLSTATE callState)
         {
             // callState 0:accepted, 1:missed
-            callState = ENUM_CALLSTATE.Missed;
+            callState = ENUM_CALLSTATE.eCSAbsence;
             switch (stateText)
             {
                 case "0" /*rcdsTalking           */:
                 case "3" /*swyxatCustomerDetected*/:
                 case "7" /*swyxisNoCustomer      */:
-                    callState = ENUM_CALLSTATE.Accepted;
+                    callState = ENUM_CALLSTATE.eCSConnected;
                     return true;
 
                 // All other states except "rcdsTalking" are missed calls
@@ -164,7 +164,7 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
                 case "4" /*swyxrcdsUserBusy    */:
                 case "5" /*swyxrcdsNoResponse  */:
                 case "6" /*swyxrcdsUnavailable */:
-                    callState = ENUM_CALLSTATE.Missed;
+                    callState = ENUM_CALLSTATE.eCSAbsence;
                     return true;
 
                 default: break;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using IpPbx.Client.PlugIns.ContactStore.Common;
 using IpPbx.Client.PlugIns.ContactStore.Common.Clmgr;
@@ -37,7 +38,7 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
                    CallingConvention = CallingConvention.StdCall,
                    ExactSpelling = true,
                    CharSet = CharSet.Unicode)]
-        internal static extern uint GetActiveObject(ref Guid clsId,
+        private static extern uint NativeGetActiveObject(ref Guid clsId,
                                                     ref uint reserved,
                                                     [MarshalAs(UnmanagedType.IUnknown)]
                                                     out object pprot);
@@ -56,7 +57,7 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
                    CallingConvention = CallingConvention.StdCall,
                    ExactSpelling = true,
                    CharSet = CharSet.Unicode)]
-        internal static extern uint RegisterActiveObject(
+        private static extern uint NativeRegisterActiveObject(
             [MarshalAs(UnmanagedType.IUnknown)] object unknown,
             ref Guid refclsid,
             uint flags,
@@ -73,9 +74,75 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
                    CallingConvention = CallingConvention.StdCall,
                    ExactSpelling = true,
                    CharSet = CharSet.Unicode)]
-        internal static extern uint RevokeActiveObject(uint pdwRegister,
+        private static extern uint NativeRevokeActiveObject(uint pdwRegister,
                                                        [MarshalAs(UnmanagedType.AsAny)]
                                                        object reserved);
+
+        /// <summary>
+        /// Seam of the running object table: where the host has put a table of its own into the
+        /// application domain's data under this name (Mono has none), the three calls below use it
+        /// instead of oleaut32.
+        /// </summary>
+        internal const string HostTableName = "RunningObjectTable";
+
+        private static readonly Dictionary<uint, Guid> hostRegistrations = new Dictionary<uint, Guid>();
+
+        private static uint lastHostRegistration;
+
+        private static IDictionary<Guid, object> HostTable => AppDomain.CurrentDomain.GetData(HostTableName) as IDictionary<Guid, object>;
+
+        internal static uint GetActiveObject(ref Guid clsId, ref uint reserved, out object pprot)
+        {
+            var table = HostTable;
+            if (table == null)
+            {
+                return NativeGetActiveObject(ref clsId, ref reserved, out pprot);
+            }
+
+            lock (table)
+            {
+                // MK_E_UNAVAILABLE when nothing is registered under the class ID.
+                return table.TryGetValue(clsId, out pprot) ? 0 : 0x800401E3;
+            }
+        }
+
+        internal static uint RegisterActiveObject(object unknown, ref Guid refclsid, uint flags, out uint pdwRegister)
+        {
+            var table = HostTable;
+            if (table == null)
+            {
+                return NativeRegisterActiveObject(unknown, ref refclsid, flags, out pdwRegister);
+            }
+
+            lock (table)
+            {
+                table[refclsid] = unknown;
+                pdwRegister = ++lastHostRegistration;
+                hostRegistrations[pdwRegister] = refclsid;
+                return 0;
+            }
+        }
+
+        internal static uint RevokeActiveObject(uint pdwRegister, object reserved)
+        {
+            var table = HostTable;
+            if (table == null)
+            {
+                return NativeRevokeActiveObject(pdwRegister, reserved);
+            }
+
+            lock (table)
+            {
+                // E_INVALIDARG for a token that is not registered.
+                if (!hostRegistrations.TryGetValue(pdwRegister, out var clsId) || !table.Remove(clsId))
+                {
+                    return 0x80070057;
+                }
+
+                hostRegistrations.Remove(pdwRegister);
+                return 0;
+            }
+        }
 
         /// <summary>
         /// Gets the running Datev Telephony Module.

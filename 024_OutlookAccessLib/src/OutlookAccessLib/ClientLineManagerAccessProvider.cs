@@ -37,7 +37,7 @@ namespace OutlookAccessLib
         
         public ClientLineManagerAccessProvider()
         {
-            Type t = Type.GetTypeFromCLSID(new Guid(CLSID_ClientLineMgr));
+            Type t = ComClasses.GetTypeFromCLSID(new Guid(CLSID_ClientLineMgr));
             // If the class is not registered or creation fails, the exception leaves the
             // constructor and no instance is built.
             CLM.IClientLineMgrPub clm = (CLM.IClientLineMgrPub)Activator.CreateInstance(t);  // Make out line manager late binded (COM)
@@ -50,7 +50,7 @@ namespace OutlookAccessLib
             }
             finally 
             {
-                if (clm != null) Marshal.ReleaseComObject(clm); 
+                if (clm != null && Marshal.IsComObject(clm)) Marshal.ReleaseComObject(clm); 
             }
         }
 
@@ -128,7 +128,7 @@ namespace OutlookAccessLib
 
                                        lsu = update;
                                    }
-                                   finally { Marshal.ReleaseComObject(line); }  // No longer needed resource-intensive RCW
+                                   finally { if (Marshal.IsComObject(line)) Marshal.ReleaseComObject(line); }  // No longer needed resource-intensive RCW
                                }
                            });
             }
@@ -198,7 +198,7 @@ namespace OutlookAccessLib
 
         private static void ReleaseNonNullComObj( object o )
         {
-            if ( o != null ) Marshal.ReleaseComObject( o );
+            if ( o != null && Marshal.IsComObject( o ) ) Marshal.ReleaseComObject( o );
         }
         
         private CLM.IClientLineMgrPub GetCLM()
@@ -257,7 +257,7 @@ namespace OutlookAccessLib
                 }
                 finally
                 {
-                    Marshal.ReleaseComObject(clm);
+                    if (Marshal.IsComObject(clm)) Marshal.ReleaseComObject(clm);
                 }
             }
         }

@@ -66,7 +66,7 @@ namespace OutlookAccessLib
         private const string IDS_PagerNumber = "IDS_PagerNumber";
         private const string IDS_PrimaryTelephoneNumber = "IDS_PrimaryTelephoneNumber";
         private const string IDS_RadioTelephoneNumber = "IDS_RadioTelephoneNumber";
-        private const string IDS_CompanyMainTelephoneNumber = "IDS_CompanyMainTelephoneNumb";
+        private const string IDS_CompanyMainTelephoneNumber = "IDS_CompanyMainTelephoneNumber";
 
         private const string IDS_Email1Address = "IDS_Email1Address";
         private const string IDS_Email2Address = "IDS_Email2Address";
@@ -379,7 +379,7 @@ namespace OutlookAccessLib
             }
 
             Numbers.Add( new NumberWithDescriptionAndReverse( number, description,
-                                                              cleanNumber.ToString().Reverse(), trunk.Reverse() ) );
+                                                              cleanNumber.ToString().Reverse(), (trunk ?? cleanNumber.ToString()).Reverse() ) );
             HasNonEmptyNumbers = true;
         }
 

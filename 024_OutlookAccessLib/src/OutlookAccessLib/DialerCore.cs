@@ -910,7 +910,7 @@ namespace OutlookAccessLib
 
                     // Releases this wrapper's reference after all results have been added. It is
                     // not reached if the search throws.
-                    Marshal.ReleaseComObject(searchResults);
+                    if (Marshal.IsComObject(searchResults)) Marshal.ReleaseComObject(searchResults);
 
                     result = HRESULT.S_OK;
                 }
@@ -1269,7 +1269,7 @@ namespace OutlookAccessLib
                 {
                     // Released even if adding to the cache throws; the cache call is the last use
                     // of this reference here.
-                    Marshal.ReleaseComObject(contactItem);
+                    if (Marshal.IsComObject(contactItem)) Marshal.ReleaseComObject(contactItem);
                 }
                 return HRESULT.S_OK;
             }
@@ -1317,7 +1317,7 @@ namespace OutlookAccessLib
             {
                 if (result != null)
                 {
-                    Marshal.ReleaseComObject(result);
+                    if (Marshal.IsComObject(result)) Marshal.ReleaseComObject(result);
                 }
             }
         }

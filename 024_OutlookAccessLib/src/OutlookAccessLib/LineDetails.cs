@@ -215,7 +215,7 @@ namespace OutlookAccessLib
             {
                 if (contact != null)
                 {
-                    Marshal.ReleaseComObject(contact);
+                    if (Marshal.IsComObject(contact)) Marshal.ReleaseComObject(contact);
                 }
 
                 contact = null;
@@ -231,7 +231,7 @@ namespace OutlookAccessLib
             {
                 if (journalItem != null)
                 {
-                    Marshal.ReleaseComObject(journalItem);
+                    if (Marshal.IsComObject(journalItem)) Marshal.ReleaseComObject(journalItem);
                 }
 
                 journalItem = null;

@@ -53,7 +53,7 @@ namespace OutlookAccessLib
             try {
                 // Attaches to an already running instance and never starts Outlook. Returns null
                 // when none is available, so every caller must handle null.
-                return Marshal.GetActiveObject("Outlook.Application") as Microsoft.Office.Interop.Outlook.Application;
+                return (Microsoft.Office.Interop.Outlook.Application)OutlookApplication.Running ?? Marshal.GetActiveObject("Outlook.Application") as Microsoft.Office.Interop.Outlook.Application;
             } catch (Exception emAny) {
                 COMException ce = emAny as COMException;
                 if (null != ce && MK_E_UNAVAILABLE == ce.ErrorCode) {
@@ -737,7 +737,7 @@ namespace OutlookAccessLib
                                             // Each appointment is released inside the loop, even
                                             // when reading it throws, so references do not pile up
                                             // over many recurrences.
-                                            Marshal.ReleaseComObject(appt);
+                                            if (Marshal.IsComObject(appt)) Marshal.ReleaseComObject(appt);
                                         }
 
                                         appt = itemRestricted.Inner.GetNext() as AppointmentItem;
@@ -922,7 +922,7 @@ namespace OutlookAccessLib
 
         private static void ReleaseNonNullComObj(object o) {
             if (null != o) {
-                Marshal.ReleaseComObject(o);
+                if (Marshal.IsComObject(o)) Marshal.ReleaseComObject(o);
             }
         }
 

@@ -18,7 +18,7 @@ namespace IpPbx.Client.Helpers
 
         private static IGlobalInterfaceTable GetGit()
         {
-            return (IGlobalInterfaceTable)Activator.CreateInstance(Type.GetTypeFromCLSID(CLSID_StdGlobalInterfaceTable));
+            return (IGlobalInterfaceTable)Activator.CreateInstance(ComClasses.GetTypeFromCLSID(CLSID_StdGlobalInterfaceTable));
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace IpPbx.Client.Helpers
             }
             finally
             {
-                Marshal.ReleaseComObject(git);
+                if (Marshal.IsComObject(git)) Marshal.ReleaseComObject(git);
             }
         }
 
@@ -55,7 +55,7 @@ namespace IpPbx.Client.Helpers
             }
             finally
             {
-                Marshal.ReleaseComObject(git);
+                if (Marshal.IsComObject(git)) Marshal.ReleaseComObject(git);
             }
         }
 
@@ -76,7 +76,7 @@ namespace IpPbx.Client.Helpers
             }
             finally
             {
-                Marshal.ReleaseComObject(git);
+                if (Marshal.IsComObject(git)) Marshal.ReleaseComObject(git);
             }
         }
     }

@@ -13,6 +13,8 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
     using Common.Clmgr;
     using Common.Contacts;
     using Common.Exceptions;
+    using IpPbx.Client.Interfaces;
+    using IpPbx.CLMgrLib;
     
     /// <summary>
     /// COM entry point for the telephony client. Public methods report errors as HRESULT ints, and

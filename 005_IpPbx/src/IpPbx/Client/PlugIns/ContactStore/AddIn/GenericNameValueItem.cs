@@ -1,6 +1,7 @@
 namespace IpPbx.Client.PlugIns.ContactStore.AddIn
 {
     using System.Runtime.InteropServices;
+    using IpPbx.Client.Interfaces;
 
     /// <summary>
     /// Immutable name/value entry for COM clients. The DispIds fix the member order late-bound

@@ -1,7 +1,7 @@
-using VelbeNo.Client.PlugIns.ContactStore.Common;
-using VelbeNo.Client.PlugIns.ContactStore.Common.Clmgr;
+using IpPbx.Client.PlugIns.ContactStore.Common;
+using IpPbx.Client.PlugIns.ContactStore.Common.Clmgr;
 
-namespace VelbeNo.Client.PlugIns.ContactStore.AddIn
+namespace IpPbx.Client.PlugIns.ContactStore.AddIn
 {
     /// <summary>
     /// Keeps track of <see cref="LineInfo"/> instances per line.

@@ -1,11 +1,11 @@
-using VelbeNo.Client.PlugIns.ContactStore.Common;
-using VelbeNo.Client.PlugIns.ContactStore.Common.Ldap;
+using IpPbx.Client.PlugIns.ContactStore.Common;
+using IpPbx.Client.PlugIns.ContactStore.Common.Ldap;
 using Microsoft.Win32;
 using System;
 using System.DirectoryServices;
 using System.IO;
 
-namespace VelbeNo.Client.PlugIns.ContactStore.AddIn
+namespace IpPbx.Client.PlugIns.ContactStore.AddIn
 {
     [Serializable]
     public class ContactStoreSettings

@@ -1,9 +1,9 @@
-using VelbeNo.Client.PlugIns.ContactStore.Common;
-using VelbeNo.Client.PlugIns.ContactStore.Common.Contacts;
-using VelbeNo.Client.PlugIns.ContactStore.Common.Ldap;
+using IpPbx.Client.PlugIns.ContactStore.Common;
+using IpPbx.Client.PlugIns.ContactStore.Common.Contacts;
+using IpPbx.Client.PlugIns.ContactStore.Common.Ldap;
 using System.Collections.Generic;
 
-namespace VelbeNo.Client.PlugIns.ContactStore.AddIn
+namespace IpPbx.Client.PlugIns.ContactStore.AddIn
 {
     /// <summary>
     /// Encapsulates all informations relevant for a connection between a peer number and the local user.

@@ -469,17 +469,17 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer {
         /// <returns>The action context.</returns>
         private static ContactDataActionContext GetActionContextBySearchResultType(SearchResultType resultType)
         {
-            var actionContext = ContactDataActionContext.Default;
+            var actionContext = ContactDataActionContext.Any;
 
             switch (resultType)
             {
                 case SearchResultType.Manual:
-                    actionContext = ContactDataActionContext.SearchResult;
+                    actionContext = ContactDataActionContext.ManualSearch;
                     break;
 
                 case SearchResultType.Call:
                 case SearchResultType.StatusChange:
-                    actionContext = ContactDataActionContext.InCallScreen;
+                    actionContext = ContactDataActionContext.Call;
                     break;
             }
 

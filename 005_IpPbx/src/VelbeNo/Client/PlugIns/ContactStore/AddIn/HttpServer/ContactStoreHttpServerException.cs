@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace VelbeNo.Client.PlugIns.ContactStore.AddIn.HttpServer
+namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer
 {
     /// <summary>
     /// Class <see cref="ContactStoreHttpServerException"/> encapsulates errors that occur within the http server.

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Threading;
+using ClientHost;
+using IpPbx.Client.Plugin.Outlook;
+using Microsoft.Office.Interop.Outlook;
+using Microsoft.Win32;
+using OutlookAccessLib;
+using Xunit;
+
+namespace Outlook.Tests
+{
+    /// <summary>The desktop client stand-in loads the Outlook access (024) into the in-memory Outlook.</summary>
+    [Collection("Outlook")]
+    public class OutlookAccessTests : IDisposable
+    {
+        private const string OptionsKey = @"Software\Velvodex\OutlookAddIn\Options";
+        private readonly OutlookApplication outlook = new OutlookApplication("Me", "me@localhost");
+        private readonly Host host;
+        private readonly ClientAddInLoader loader;
+
+        public OutlookAccessTests()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(OptionsKey, false);
+            RegistryChangeMonitor.PollInterval = TimeSpan.FromMilliseconds(50);
+            OutlookApplication.Running = outlook;
+            var anna = (ContactItem)outlook.CreateItem(OlItemType.olContactItem);
+            anna.FileAs = "Meier, Anna";
+            anna.BusinessTelephoneNumber = "030 1234567";
+            anna.Save();
+            host = new Host(new LineManager(2) { CountryCode = "49" });
+            loader = (ClientAddInLoader)host.Load(typeof(ClientAddInLoader)).Instance;
+            Assert.True(SpinWait.SpinUntil(() => loader.ResolveNumber("1", out _) != unchecked((int)0x80004002), 10000), "contacts indexed");
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            OutlookApplication.Running = null;
+            Registry.CurrentUser.DeleteSubKeyTree(OptionsKey, false);
+        }
+
+        [Fact]
+        public void ResolvesCallerAndFindsContactByName()
+        {
+            Assert.Equal(0, loader.ResolveNumber("+49 30 1234567", out var name));
+            Assert.Equal("Meier, Anna", name);
+            Assert.Equal(1, loader.ResolveNumber("+49 30 7654321", out _));
+
+            var results = new NameNumberSearchResultCollection();
+            Assert.Equal(0, loader.FulltextSearchInContacts("meier", false, results));
+            var found = Assert.Single(results.Items);
+            Assert.Equal(("Meier, Anna", "030 1234567"), (found.Name, found.Number));
+        }
+
+        [Fact]
+        public void IncomingCallPopsUpContactAndJournalsAsOptionsSay()
+        {
+            var journal = ((OutlookFolder)outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderJournal)).ItemList.List;
+
+            // Known external caller (default options): the contact pops up, a journal entry is written and saved again on release.
+            var line = Call("+49301234567");
+            Assert.Equal("Meier, Anna", ((ContactItem)outlook.InspectorList.ShownItems.Single()).FileAs);
+            var entry = (OutlookJournalItem)journal.Single();
+            Assert.Equal("Meier, Anna", ((ContactItem)entry.LinkList.List.Single().Item).FileAs);
+            host.Release(line);
+            Assert.Equal(2, entry.SaveCount);
+
+            // The options change in the registry: unknown numbers get a new unsaved contact, no journal entry.
+            using (var key = Registry.CurrentUser.CreateSubKey(OptionsKey))
+            {
+                key.SetValue("CreateNewContact", 1);
+                key.SetValue("JournalExternalIncomingCall", 0);
+            }
+
+            Thread.Sleep(1000);
+            outlook.InspectorList.List.Clear();
+            line = Call("+49407777");
+            var created = (OutlookContactItem)outlook.InspectorList.ShownItems.Single();
+            Assert.Equal(("+49407777", false), (created.BusinessTelephoneNumber, created.Saved));
+            host.Release(line);
+            Assert.Single(journal);
+        }
+
+        [Fact]
+        public void AnswersFromCalendarAndCreatesItems()
+        {
+            var meeting = (AppointmentItem)outlook.CreateItem(OlItemType.olAppointmentItem);
+            meeting.Subject = "Review";
+            meeting.Start = DateTime.Now.AddMinutes(-30);
+            meeting.End = DateTime.Now.AddMinutes(90);
+            meeting.Save();
+
+            Assert.Equal(0, loader.FreeBusy("Me", out var state, out var till, out _, out _));
+            Assert.Equal((int)StateEnum.Busy, state);
+            Assert.Equal(meeting.End, DateTime.FromOADate(till), TimeSpan.FromMinutes(1));
+            Assert.Equal(0, loader.HasAppointment("Me", out var end, out _, out _, out var subject));
+            Assert.Equal("Review", subject);
+            Assert.Equal(meeting.End, DateTime.FromOADate(end), TimeSpan.FromSeconds(1));
+
+            Assert.Equal(0, loader.CreateMeetingRequest("Me", "Talk", "About it"));
+            Assert.Equal(0, loader.CreateEMail("anna@localhost", "Hello", "Text"));
+            Assert.Equal(0, loader.ShowContact("+49 40 5555", "Berg, Bernd", true, true));
+            var shown = outlook.InspectorList.ShownItems.ToList();
+            Assert.Equal(("Talk", OlMeetingStatus.olMeeting, "Me"), (((AppointmentItem)shown[0]).Subject, ((AppointmentItem)shown[0]).MeetingStatus, ((AppointmentItem)shown[0]).RequiredAttendees));
+            Assert.Equal(("Hello", "anna@localhost"), (((MailItem)shown[1]).Subject, ((MailItem)shown[1]).To));
+            var bernd = (OutlookContactItem)shown[2];
+            Assert.Equal(("Berg, Bernd", "+49405555", true), (bernd.FileAs, bernd.BusinessTelephoneNumber, bernd.Saved));
+        }
+
+        /// <summary>A call comes in; the client then tells the add-ins the ringing line's details.</summary>
+        private int Call(string number)
+        {
+            var line = host.IncomingCall(number, string.Empty);
+            host.LineManager.Notify((int)IpPbx.Client.Interfaces.PubCLMgrMessages.PUB_LINE_INCOMING, line);
+            return line;
+        }
+    }
+}
