@@ -348,9 +348,9 @@ namespace CalbeVel.TokenRetrieval
         CdsRestApiEmployeeNumber[] localUserNumbers = jsonResult.AllEmployeeNumbers.ToArray();
         Log.Trace("GetChatUserPhoneNumbers: All numbers: " + string.Join(", ", localUserNumbers.Select<CdsRestApiEmployeeNumber, string>(phone => $"{phone.Number}:{phone.NumberType}")));
 
-        // Keeps local user numbers always, and internal numbers only when the employee is on the
+        // Keeps public numbers always, and internal numbers only when the employee is on the
         // local site, since internal numbers do not reach across sites.
-        return localUserNumbers.Where(num => num.NumberType == CdsRestApiEmployeeNumberType.LocalUserNumber || (num.NumberType == CdsRestApiEmployeeNumberType.InternalNumber && jsonResult.SiteId == this.LocalSiteId)).ToArray();
+        return localUserNumbers.Where(num => num.NumberType == CdsRestApiEmployeeNumberType.PublicNumber || (num.NumberType == CdsRestApiEmployeeNumberType.InternalNumber && jsonResult.SiteId == this.LocalSiteId)).ToArray();
       }
       catch (AggregateException ex)
       {

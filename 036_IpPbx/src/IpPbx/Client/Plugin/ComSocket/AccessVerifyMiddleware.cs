@@ -59,7 +59,7 @@ namespace IpPbx.Client.Plugin.ComSocket
             processCache = cache ?? throw new ArgumentException(nameof(cache));
             // User can be null for some identities. That case stops startup instead of letting the
             // comparison match a null SID later.
-            var sid = WindowsIdentity.GetCurrent().User?.Value;
+            var sid = UserMethods.GetCurrentUserSid();
             if (sid == null)
             {
                 throw new InvalidOperationException("Fatal: can not get the SID of the current user");

@@ -52,7 +52,7 @@ namespace IpPbx.Client.Plugin.ComSocket.Model
             // Both sides go through the cache, so an unchanged assignment causes no remote write.
             if (oldChatUserId == chatUserId) return;
             // Only the user number is sent here; the site ID is used only for the cache.
-            cdsRestApiAccess.SetChatUserId(velvodexUserId, chatUserId);
+            cdsRestApiAccess.PutChatUserId(velvodexUserId, chatUserId);
             // Rereads from the service instead of caching chatUserId directly, so the cache holds
             // whatever the service actually stored.
             FetchChatUserIdFor(velvodexSiteId, velvodexUserId);

@@ -1,6 +1,6 @@
 using IpPbx.CLMgrLib;
 using IpPbx.Client.Interfaces;
-using IpPbx.Client.Plugin.ComSocket.Hubs;
+using IpPbx.Client.Plugin.ComSocket.Hubs.Interfaces;
 using NLog;
 using System;
 using System.Reflection;

@@ -1,3 +1,4 @@
+using ComSocket.Api.Types.Dto.Types;
 using IpPbx.CLMgrLib;
 using NLog;
 using System;

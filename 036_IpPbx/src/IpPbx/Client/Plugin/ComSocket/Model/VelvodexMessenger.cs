@@ -1,5 +1,5 @@
 using AppRunner;
-using IpPbx.Client.Plugin.ComSocket.Hubs;
+using IpPbx.Client.Plugin.ComSocket.Hubs.Interfaces;
 using Microsoft.Extensions.Configuration;
 using NLog;
 using System;

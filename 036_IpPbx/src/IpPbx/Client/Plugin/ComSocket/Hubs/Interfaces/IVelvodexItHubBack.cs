@@ -1,5 +1,6 @@
 using IpPbx.Client.Plugin.ComSocket.Model;
 using IpPbx.CLMgrLib;
+using IpPbx.Services.VoiceRecording.Model;
 using System;
 
 namespace IpPbx.Client.Plugin.ComSocket.Hubs.Interfaces

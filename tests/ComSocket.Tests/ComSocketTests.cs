@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using ClientHost;
+using ComSocket.Api.Types.Dto.Types;
+using ComSocket.Api.Types.Hubs;
+using ComSocket.Api.Types.Model.Enums;
+using IpPbx.Client.Plugin.ComSocket;
+using IpPbx.CLMgrLib;
+using Microsoft.AspNetCore.SignalR.Client;
+using Xunit;
+
+namespace ComSocket.Tests
+{
+    /// <summary>
+    /// The client host stand-in loads the ComSocket add-in, and a SignalR client in this process
+    /// calls its hubs on the loopback. The add-in tells apps apart by the name of the calling
+    /// process, so each test names this process as the app it plays (/proc/self/comm): MS Teams,
+    /// with its licence unless a test means to leave it out.
+    /// </summary>
+    [Collection("LineManager")]
+    public class ComSocketTests
+    {
+        [Fact]
+        public async Task OnlyAllowedAppsConnectAndTeamsOnlyWithItsLicence()
+        {
+            using (var client = new Client("notepad"))
+            {
+                await Assert.ThrowsAnyAsync<Exception>(() => client.Hub.StartAsync());
+            }
+
+            using (var client = new Client("Teams"))
+            {
+                await Assert.ThrowsAnyAsync<Exception>(async () =>
+                {
+                    await client.Hub.StartAsync();
+                    await client.Hub.InvokeAsync<VersionInfoDto>("GetVersionInfo");
+                });
+            }
+
+            using (var client = new Client("Teams", licensed: true))
+            {
+                await client.Hub.StartAsync();
+                Assert.Equal(VelvodexItHubConst.ApiVersion, (await client.Hub.InvokeAsync<VersionInfoDto>("GetVersionInfo")).VelvodexItInterfaceVersion);
+            }
+        }
+
+        [Fact]
+        public async Task UserDataDialHoldAndHangUpReachTheLineManager()
+        {
+            using (var client = new Client("Teams", licensed: true))
+            {
+                await client.Hub.StartAsync();
+                var user = await client.Hub.InvokeAsync<LoggedInUserDto>("GetLoggedInUser");
+                Assert.Equal(("jdoe", 3, 42), (user.UserName, user.SiteId, user.UserId));
+
+                await client.Hub.InvokeAsync("Dial", 1, "201", false);
+                var line = client.LineManager.Lines[1];
+                Assert.Equal((CLMgrLineStates.lsAlerting, "201"), (line.State, line.PeerNumber));
+
+                client.LineManager.Connect(1);
+                await client.Hub.InvokeAsync("HoldCall", 1);
+                Assert.Equal(CLMgrLineStates.lsOnHold, line.State);
+                await client.Hub.InvokeAsync("HookOn", 1);
+                Assert.Equal(CLMgrLineStates.lsInactive, line.State);
+            }
+        }
+
+        [Fact]
+        public async Task AnIncomingCallAndItsStatesReachTheClientAsEvents()
+        {
+            using (var client = new Client("Teams", licensed: true))
+            {
+                var states = new BlockingCollection<(int, int)>();
+                client.Hub.On<int, int>("lineStateChanged", (line, state) => states.Add((line, state)));
+                await client.Hub.StartAsync();
+                await client.Hub.InvokeAsync("EnableEventNotifications");
+
+                var index = client.Host.IncomingCall("+4930123456", "Anna");
+                client.Host.Connect(index);
+                client.Host.Release(index);
+
+                var expected = new[] { LineState.LSRinging, LineState.LSActive, LineState.LSInactive }.Select(s => (index, (int)s));
+                Assert.Equal(expected, states.GetConsumingEnumerable(new CancellationTokenSource(10000).Token).Take(3).ToArray());
+            }
+        }
+
+        [Fact]
+        public async Task PhonebookJournalAndAudioGoThroughTheHub()
+        {
+            using (var client = new Client("Teams", licensed: true))
+            {
+                var lm = client.LineManager;
+                lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 1, m_sName = "Bert", m_sNumber = "301", m_iKind = 2 });
+                lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 2, m_sName = "Zoe", m_sNumber = "302", m_iKind = 2 });
+                lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 3, m_sName = "Anna", m_sNumber = "200", m_iKind = 1 });
+                lm.Phonebook["+4930777"] = "Carla";
+                await client.Hub.StartAsync();
+
+                // personal entries (2) by name, descending (2)
+                var entries = await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebookFilteredAndSorted", 2, 2);
+                Assert.Equal(new[] { "Zoe", "Bert" }, entries.Select(e => e.Name));
+
+                client.Host.IncomingCall("+4930777", null);
+                client.Host.Release(0);
+                var missed = await client.Hub.InvokeAsync<CallJournalItemDto[]>("GetCallJournal", CallJournalPart.Missed);
+                Assert.Equal(("Carla", "+4930777"), (missed.Single().Name, missed.Single().Number));
+
+                await client.Hub.InvokeAsync("SetCurrentAudioMode", AudioMode.Headset);
+                await client.Hub.InvokeAsync("SetHeadsetVolume", 7);
+                Assert.Equal(PubCLMgrAudioMode.CL_AUDIO_MODE_HEADSET, lm.AudioMode);
+                Assert.Equal(7, (await client.Hub.InvokeAsync<AudioVolumesDto>("GetAudioVolumes")).HeadsetVolume);
+            }
+        }
+
+        /// <summary>
+        /// A started client host with the add-in loaded, and a hub connection to its main hub from
+        /// this process, named as the given app.
+        /// </summary>
+        private sealed class Client : IDisposable
+        {
+            private readonly string ownName = File.ReadAllText("/proc/self/comm").Trim();
+
+            public Client(string processName, bool licensed = false)
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                Environment.SetEnvironmentVariable("ComSocketPort", port.ToString());
+
+                LineManager = new LineManager(2) { User = "jdoe" };
+                LineManager.Config.Set("LocalSiteID", 3);
+                LineManager.Config.Set("userId", 42u);
+                if (licensed)
+                {
+                    LineManager.Config.Set("PluginLicensed", "IpPbx.Client.Feature.MsTeamsConnector", true);
+                }
+
+                Host = new Host(LineManager);
+                Host.Load(typeof(ComSocketAddIn));
+                File.WriteAllText("/proc/self/comm", processName);
+                Hub = new HubConnectionBuilder().WithUrl($"http://127.0.0.1:{port}{VelvodexItHubConst.HubPath}").Build();
+            }
+
+            public LineManager LineManager { get; }
+
+            public Host Host { get; }
+
+            public HubConnection Hub { get; }
+
+            public void Dispose()
+            {
+                Hub.DisposeAsync().Wait();
+                Host.Dispose();
+                File.WriteAllText("/proc/self/comm", ownName);
+            }
+        }
+    }
+}
