@@ -255,8 +255,8 @@ namespace ClientHost
                 ?? throw new InvalidOperationException("No free line.");
             line.StartCall(++nextCallId, false, peerNumber, peerName);
             SelectedLine = line.Index;
-            NotifyDetails(line);
             SetState(line, CLMgrLineStates.lsRinging);
+            NotifyDetails(line);
             return line.Index;
         }
 
@@ -265,8 +265,8 @@ namespace ClientHost
         {
             line.StartCall(++nextCallId, true, number, ResolveNumber(number));
             SelectedLine = line.Index;
-            NotifyDetails(line);
             SetState(line, CLMgrLineStates.lsAlerting);
+            NotifyDetails(line);
         }
 
         public void Connect(int lineIndex)

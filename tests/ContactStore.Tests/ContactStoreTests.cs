@@ -180,7 +180,6 @@ namespace ContactStore.Tests
             try
             {
                 var line = store.Host.IncomingCall("+49 231 4711", "Anna");
-                store.Host.LineManager.Notify(LineManager.LineDetailsChangedMessage, line);
                 datev.OnContactListChanged(line, repository.GetContactsByNumber("+492314711"));
                 var click = datev.CallMethod("DatevClick", new NameValueCollection { { "id", "7d3f2c1a-0b4e-4c55-9a61-2f8e9b1c0d42" } }, null);
                 Assert.True(click.Success, click.Message);

@@ -108,12 +108,9 @@ namespace Outlook.Tests
             Assert.Equal(("Berg, Bernd", "+49405555", true), (bernd.FileAs, bernd.BusinessTelephoneNumber, bernd.Saved));
         }
 
-        /// <summary>A call comes in; the client then tells the add-ins the ringing line's details.</summary>
         private int Call(string number)
         {
-            var line = host.IncomingCall(number, string.Empty);
-            host.LineManager.Notify((int)IpPbx.Client.Interfaces.PubCLMgrMessages.PUB_LINE_INCOMING, line);
-            return line;
+            return host.IncomingCall(number, string.Empty);
         }
     }
 }
