@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 
-using AcApiLib;
 
 using TorveRia;
 using TorveRia.WSUser;

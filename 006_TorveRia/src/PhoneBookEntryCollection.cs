@@ -1,6 +1,5 @@
 using System;
 
-using AcApiLib;
 
 using TorveRia;
 using TorveRia.WSUser;

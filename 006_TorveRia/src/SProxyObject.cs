@@ -35,7 +35,11 @@ namespace TorveRia
             TrustedLocal,
             Plain,
             TrustedPlain,
-            JasonWebToken
+            JasonWebToken,
+            Windows,
+            NTLM,
+            NoAuth = NoAuthentification,
+            TokenAuthentication = JasonWebToken
         }
 
 
@@ -45,7 +49,9 @@ namespace TorveRia
         public enum BaseProtocol
         {
             HTTP,
-            TCP
+            TCP,
+            Http = HTTP,
+            Net = TCP
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 
-using IpPbxWin32.NetworkUtility;
 
 using TorveRia.WSAccessProfile;
 

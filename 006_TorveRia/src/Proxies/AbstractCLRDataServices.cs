@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using TorveRia.WSCLRDataClient;
 
 namespace TorveRia.Proxies
 {

@@ -4,8 +4,6 @@ using System.Threading;
 using Microsoft.Web.Services3;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.Proxies.Oam;
-using Subtext.Framework.Threading;
 
 namespace TorveRia.Proxies
 {

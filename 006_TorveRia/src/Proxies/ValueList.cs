@@ -17,7 +17,6 @@ namespace TorveRia.Proxies
 	using WSGroup;
 	using WSPublicNumber;
 	using WSPortBundle;
-	using WSExport;
 	using WSInternalNumber;
 	
 	/// <summary>

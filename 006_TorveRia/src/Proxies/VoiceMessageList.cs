@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IpPbx.Web.Model;
 
 namespace TorveRia.Proxies
 {

@@ -345,30 +345,30 @@ namespace TorveRia.WSAccessProfile {
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/getOrderByList", ReplyAction="http://tempuri.org/IAccessProfileEnum/getOrderByListResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/getOrderByListTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorroTia.TOrderBy[] getOrderByList();
+        TorveRia.WSAccessProfile.TOrderBy[] getOrderByList();
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/updateEntry", ReplyAction="http://tempuri.org/IAccessProfileEnum/updateEntryResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/updateEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void updateEntry(ref TorroTia.TAccessProfileEnum.TAccessProfileEntry entry, bool validateAndSave);
+        void updateEntry(ref TorveRia.WSAccessProfile.TAccessProfileEnum.TAccessProfileEntry entry, bool validateAndSave);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/updateEnum", ReplyAction="http://tempuri.org/IAccessProfileEnum/updateEnumResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/updateEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void updateEnum(ref TorroTia.TAccessProfileEnum tEnum);
+        void updateEnum(ref TorveRia.WSAccessProfile.TAccessProfileEnum tEnum);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/reloadEnum", ReplyAction="http://tempuri.org/IAccessProfileEnum/reloadEnumResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/reloadEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void reloadEnum(ref TorroTia.TAccessProfileEnum tEnum);
+        void reloadEnum(ref TorveRia.WSAccessProfile.TAccessProfileEnum tEnum);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/getEnumByID", ReplyAction="http://tempuri.org/IAccessProfileEnum/getEnumByIDResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/getEnumByIDTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorroTia.TAccessProfileEnum getEnumByID(int ProfileID);
+        TorveRia.WSAccessProfile.TAccessProfileEnum getEnumByID(int ProfileID);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/getEnum", ReplyAction="http://tempuri.org/IAccessProfileEnum/getEnumResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/getEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorroTia.TAccessProfileEnum getEnum(TorroTia.TOrderBy[] orderByList);
+        TorveRia.WSAccessProfile.TAccessProfileEnum getEnum(TorveRia.WSAccessProfile.TOrderBy[] orderByList);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IAccessProfileEnum/GetEnumWithParams", ReplyAction="http://tempuri.org/IAccessProfileEnum/GetEnumWithParamsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IAccessProfileEnum/GetEnumWithParamsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorroTia.TAccessProfileEnum GetEnumWithParams(TorroTia.TOrderBy[] orderByList, bool readOnly);
+        TorveRia.WSAccessProfile.TAccessProfileEnum GetEnumWithParams(TorveRia.WSAccessProfile.TOrderBy[] orderByList, bool readOnly);
     }
 }

@@ -8,9 +8,6 @@ namespace TorveRia.WSAdminFacade {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     [System.Web.Services.WebServiceBindingAttribute(Name="ALTALIXAdminFacadeSoap", Namespace="http://www.oblero.de")]
     public partial class ALTALIXAdminFacade : System.Web.Services.Protocols.SoapHttpClientProtocol {

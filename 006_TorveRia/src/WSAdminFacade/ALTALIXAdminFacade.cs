@@ -6,11 +6,8 @@ namespace TorveRia.WSAdminFacade {
     using System.ComponentModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     [System.Web.Services.WebServiceBindingAttribute(Name="ALTALIXAdminFacadeSoap", Namespace="http://www.oblero.de")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ALTALIXAdminFacade : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private IpPbxSoapHeader ipPbxSoapHeaderValueField;

@@ -7,9 +7,6 @@ using System.ComponentModel;
 
 namespace TorveRia.WSAdminFacade
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name = "ALTALIXAdminFacadeSoap", Namespace = "http://www.oblero.de")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     public partial class ALTALIXAdminFacadeWse : Microsoft.Web.Services3.WebServicesClientProtocol

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using TorveRia.WSDlsFacade;
-using ValSecurityException = TorveRia.WSDlsFacade.SecurityException;
 using System.ServiceModel;
 using FaultException = System.ServiceModel.FaultException;
 

@@ -108,11 +108,11 @@ namespace TorveRia.WSDlsFacade {
             return base.Channel.CheckVersionAsync();
         }
         
-        public bool HasRole(IpPbx.Cloud.Configuration.Model.BuildInRoles role) {
+        public bool HasRole(BuildInRoles role) {
             return base.Channel.HasRole(role);
         }
         
-        public System.Threading.Tasks.Task<bool> HasRoleAsync(IpPbx.Cloud.Configuration.Model.BuildInRoles role) {
+        public System.Threading.Tasks.Task<bool> HasRoleAsync(BuildInRoles role) {
             return base.Channel.HasRoleAsync(role);
         }
         

@@ -7,7 +7,6 @@ namespace TorveRia.WSEditablePhonebook {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using IpPbx.SWApplication.XmlDataEmbedded;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]

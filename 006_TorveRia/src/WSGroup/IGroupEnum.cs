@@ -42,63 +42,63 @@ namespace TorveRia.WSGroup {
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getOrderByList", ReplyAction="http://tempuri.org/IGroupEnum/getOrderByListResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getOrderByListTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTOrderBy.TOrderBy[] getOrderByList();
+        TorveRia.WSGroup.TOrderBy[] getOrderByList();
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/updateEntry", ReplyAction="http://tempuri.org/IGroupEnum/updateEntryResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/updateEntryTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void updateEntry(ref TorveRia.WSTGroupEnum.TGroupEnum.TGroupEntry tEntry, bool validateAndSave);
+        void updateEntry(ref TorveRia.WSGroup.TGroupEnum.TGroupEntry tEntry, bool validateAndSave);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/updateEnum", ReplyAction="http://tempuri.org/IGroupEnum/updateEnumResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/updateEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void updateEnum(ref TorveRia.WSTGroupEnum.TGroupEnum tEnum);
+        void updateEnum(ref TorveRia.WSGroup.TGroupEnum tEnum);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/reloadEnum", ReplyAction="http://tempuri.org/IGroupEnum/reloadEnumResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/reloadEnumTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void reloadEnum(ref TorveRia.WSTGroupEnum.TGroupEnum tEnum);
+        void reloadEnum(ref TorveRia.WSGroup.TGroupEnum tEnum);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getValueLists", ReplyAction="http://tempuri.org/IGroupEnum/getValueListsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getValueListsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTValueList.TValueList[] getValueLists(uint ValueLists);
+        TorveRia.WSGroup.TValueList[] getValueLists(uint ValueLists);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/addGroupByGroupID", ReplyAction="http://tempuri.org/IGroupEnum/addGroupByGroupIDResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/addGroupByGroupIDTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum.TGroupEntry addGroupByGroupID(System.Guid DataRowID, int GroupID);
+        TorveRia.WSGroup.TGroupEnum.TGroupEntry addGroupByGroupID(System.Guid DataRowID, int GroupID);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/addGroupByGroupName", ReplyAction="http://tempuri.org/IGroupEnum/addGroupByGroupNameResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/addGroupByGroupNameTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum.TGroupEntry addGroupByGroupName(System.Guid DataRowID, string GroupName);
+        TorveRia.WSGroup.TGroupEnum.TGroupEntry addGroupByGroupName(System.Guid DataRowID, string GroupName);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/GetSignalRelations", ReplyAction="http://tempuri.org/IGroupEnum/GetSignalRelationsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/GetSignalRelationsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTSignalRelationEnum.TSignalRelationEnum GetSignalRelations(TorveRia.WSTGroupEnum.TGroupEnum.TGroupEntry tEntry);
+        TorveRia.WSGroup.TSignalRelationEnum GetSignalRelations(TorveRia.WSGroup.TGroupEnum.TGroupEntry tEntry);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/SetSignalRelations", ReplyAction="http://tempuri.org/IGroupEnum/SetSignalRelationsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/SetSignalRelationsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        void SetSignalRelations(TorveRia.WSTGroupEnum.TGroupEnum.TGroupEntry tEntry, TorveRia.WSTSignalRelationEnum.TSignalRelationEnum tEntries);
+        void SetSignalRelations(TorveRia.WSGroup.TGroupEnum.TGroupEntry tEntry, TorveRia.WSGroup.TSignalRelationEnum tEntries);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getEnumByNameFilter", ReplyAction="http://tempuri.org/IGroupEnum/getEnumByNameFilterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getEnumByNameFilterTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum getEnumByNameFilter(System.Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSTOrderBy.TOrderBy[] orderByList);
+        TorveRia.WSGroup.TGroupEnum getEnumByNameFilter(System.Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSGroup.TOrderBy[] orderByList);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/ExecuteNameFilter", ReplyAction="http://tempuri.org/IGroupEnum/ExecuteNameFilterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/ExecuteNameFilterTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum ExecuteNameFilter(string szFilter, bool forUpdate);
+        TorveRia.WSGroup.TGroupEnum ExecuteNameFilter(string szFilter, bool forUpdate);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getEnumByInternalNameFilter", ReplyAction="http://tempuri.org/IGroupEnum/getEnumByInternalNameFilterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getEnumByInternalNameFilterTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum getEnumByInternalNameFilter(System.Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSTOrderBy.TOrderBy[] orderByList);
+        TorveRia.WSGroup.TGroupEnum getEnumByInternalNameFilter(System.Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSGroup.TOrderBy[] orderByList);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilter", ReplyAction="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilterResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilterTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum getEnumByGroupIDFilter(System.Guid aRowId, int firstRow, int maxRows, int GroupID);
+        TorveRia.WSGroup.TGroupEnum getEnumByGroupIDFilter(System.Guid aRowId, int firstRow, int maxRows, int GroupID);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilterEx", ReplyAction="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilterExResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getEnumByGroupIDFilterExTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum getEnumByGroupIDFilterEx(int GroupID, bool forUpdate);
+        TorveRia.WSGroup.TGroupEnum getEnumByGroupIDFilterEx(int GroupID, bool forUpdate);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/getEnumIsEveryoneGroups", ReplyAction="http://tempuri.org/IGroupEnum/getEnumIsEveryoneGroupsResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/getEnumIsEveryoneGroupsTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTGroupEnum.TGroupEnum getEnumIsEveryoneGroups(System.Guid aRowId, int firstRow, int maxRows, bool IsEveryoneGroup);
+        TorveRia.WSGroup.TGroupEnum getEnumIsEveryoneGroups(System.Guid aRowId, int firstRow, int maxRows, bool IsEveryoneGroup);
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/IsGroupId", ReplyAction="http://tempuri.org/IGroupEnum/IsGroupIdResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/IsGroupIdTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
@@ -118,11 +118,11 @@ namespace TorveRia.WSGroup {
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/GetPublicNumberWithOwnerView", ReplyAction="http://tempuri.org/IGroupEnum/GetPublicNumberWithOwnerViewResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/GetPublicNumberWithOwnerViewTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTPublicNumbersWithOwnersViewEnum.TPublicNumbersWithOwnersViewEnum GetPublicNumberWithOwnerView();
+        TorveRia.WSGroup.TPublicNumbersWithOwnersViewEnum GetPublicNumberWithOwnerView();
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/GetInternalNumberWithOwnerView", ReplyAction="http://tempuri.org/IGroupEnum/GetInternalNumberWithOwnerViewResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/GetInternalNumberWithOwnerViewTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
-        TorveRia.WSTInternalNumbersWithOwnersViewEnum.TInternalNumbersWithOwnersViewEnum GetInternalNumberWithOwnerView();
+        TorveRia.WSGroup.TInternalNumbersWithOwnersViewEnum GetInternalNumberWithOwnerView();
         
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IGroupEnum/GetLocalSiteID", ReplyAction="http://tempuri.org/IGroupEnum/GetLocalSiteIDResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IGroupEnum/GetLocalSiteIDTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]

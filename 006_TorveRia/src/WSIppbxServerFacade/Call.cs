@@ -1,3 +1,5 @@
+using IpPbx.Web.Model;
+
 namespace TorveRia.WSIppbxServerFacade {
     using System.Runtime.Serialization;
     using System;

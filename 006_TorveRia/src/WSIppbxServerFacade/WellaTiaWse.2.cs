@@ -8,12 +8,8 @@ namespace TorveRia.WSIppbxServerFacade {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using Microsoft.Web.Services3;
-    using TorveRia.SWClientCore.Wse;
 
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WellaTiaSoap", Namespace="http://www.pbxvendor.example")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     public partial class WellaTiaWse : Microsoft.Web.Services3.WebServicesClientProtocol {

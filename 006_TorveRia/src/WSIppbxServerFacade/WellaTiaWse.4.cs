@@ -7,9 +7,6 @@ namespace TorveRia.WSIppbxServerFacade {
     using System.Xml.Serialization;
 
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WellaTiaSoap", Namespace="http://www.pbxserver.example")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     public partial class WellaTiaWse : Microsoft.Web.Services3.WebServicesClientProtocol {

@@ -8,9 +8,6 @@ namespace TorveRia.WSIppbxServerFacade {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WellaTiaSoap", Namespace="http://www.oblero.de")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     public partial class WellaTiaWse : Microsoft.Web.Services3.WebServicesClientProtocol {

@@ -1,3 +1,5 @@
+using IpPbx.Web.Model;
+
 namespace TorveRia.WSLoginInfo {
     
     
@@ -28,7 +30,7 @@ namespace TorveRia.WSLoginInfo {
         /// Array der Versionsnummern
         /// </returns>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILoginInfo/GetSupportedClientVersions", ReplyAction="http://tempuri.org/ILoginInfo/GetSupportedClientVersionsResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TorveRia.WSLoginInfo.TException), Action="http://tempuri.org/ILoginInfo/GetSupportedClientVersionsTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/ILoginInfo/GetSupportedClientVersionsTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         string[] GetSupportedClientVersions();
         
         /// <summary>
@@ -44,7 +46,7 @@ namespace TorveRia.WSLoginInfo {
         /// Überprüfung ob die aktuelle Version des Clients unterstützt wird
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILoginInfo/CheckVersion", ReplyAction="http://tempuri.org/ILoginInfo/CheckVersionResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TorveRia.WSLoginInfo.TException), Action="http://tempuri.org/ILoginInfo/CheckVersionTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/ILoginInfo/CheckVersionTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         void CheckVersion();
         
         /// <summary>
@@ -60,7 +62,7 @@ namespace TorveRia.WSLoginInfo {
         /// <see cref="T:IpPbx.Cloud.Configuration.Model.Info.TenantInfo" /> enthält Kundennummer und URI aus dem übergebenen Benutzernamen (z.B. Email ohne Domäne).
         /// </returns>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILoginInfo/GetTenantInfo", ReplyAction="http://tempuri.org/ILoginInfo/GetTenantInfoResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TorveRia.WSLoginInfo.TException), Action="http://tempuri.org/ILoginInfo/GetTenantInfoTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/ILoginInfo/GetTenantInfoTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         IpPbx.Cloud.Configuration.Model.Info.TenantInfo GetTenantInfo(string userUpn);
         
         /// <summary>
@@ -80,7 +82,7 @@ namespace TorveRia.WSLoginInfo {
         /// Der Bearer-JWT-Token für die übergebenen Nutzeranmeldedaten. Dieser muss bei allen Serviceaufrufen als Authorization-Header aufgenommen werden. Beispiel: 'Authorization: Bearer ...'
         /// </returns>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILoginInfo/AcquireToken", ReplyAction="http://tempuri.org/ILoginInfo/AcquireTokenResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TorveRia.WSLoginInfo.TException), Action="http://tempuri.org/ILoginInfo/AcquireTokenTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/ILoginInfo/AcquireTokenTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         AuthenticationResult AcquireToken(Credentials credentials);
         
         /// <summary>
@@ -101,7 +103,7 @@ namespace TorveRia.WSLoginInfo {
         /// Erneuerter Bearer-JWT-Token
         /// </returns>
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ILoginInfo/RefreshToken", ReplyAction="http://tempuri.org/ILoginInfo/RefreshTokenResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TorveRia.WSLoginInfo.TException), Action="http://tempuri.org/ILoginInfo/RefreshTokenTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/ILoginInfo/RefreshTokenTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         AuthenticationResult RefreshToken(string token);
         
         /// <summary>

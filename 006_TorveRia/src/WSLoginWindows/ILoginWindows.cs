@@ -1,3 +1,5 @@
+using IpPbx.Web.Model;
+
 namespace TorveRia.WSLoginWindows {
     
     

@@ -73,7 +73,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         private string ExchangeMailboxIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private TorveRia.WSMultiTenantAdminFacade.FeatureProfile FeatureProfileField;
+        private IpPbx.Web.Model.FeatureProfile FeatureProfileField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int FeatureProfileIDField;
@@ -106,7 +106,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         private string IpPbxPasswordHashField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private TorveRia.WSMultiTenantAdminFacade.Location LocationField;
+        private IpPbx.Web.Model.Location LocationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int LocationIDField;
@@ -136,7 +136,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         private short MediaEncryptionTypeField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<TorveRia.WSMultiTenantAdminFacade.Membership> MembershipsField;
+        private System.Collections.Generic.List<IpPbx.Configuration.Model.Entities.Membership> MembershipsField;
 
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool MobileExtensionEnabledField;
@@ -509,7 +509,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TorveRia.WSMultiTenantAdminFacade.FeatureProfile FeatureProfile {
+        public IpPbx.Web.Model.FeatureProfile FeatureProfile {
             get {
                 return this.FeatureProfileField;
             }
@@ -652,7 +652,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TorveRia.WSMultiTenantAdminFacade.Location Location {
+        public IpPbx.Web.Model.Location Location {
             get {
                 return this.LocationField;
             }
@@ -782,7 +782,7 @@ namespace TorveRia.WSMultiTenantAdminFacade {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TorveRia.WSMultiTenantAdminFacade.Membership> Memberships {
+        public System.Collections.Generic.List<IpPbx.Configuration.Model.Entities.Membership> Memberships {
             get {
                 return this.MembershipsField;
             }

@@ -1,3 +1,5 @@
+using IpPbx.Web.Model;
+
 namespace TorveRia.WSPhoneClientFacade {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WSPhoneClientFacade.IPhoneClientFacade")]

@@ -49,6 +49,9 @@ namespace TorveRia.WSPhoneClientFacade {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Mac = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LocalUser = 3,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -1,3 +1,5 @@
+using IpPbx.Web.Model;
+
 namespace TorveRia.WSPhoneClientFacade {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

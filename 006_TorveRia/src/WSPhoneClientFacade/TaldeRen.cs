@@ -5,7 +5,6 @@ namespace TorveRia.WSPhoneClientFacade {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using IpPbxCDSSharedData;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]

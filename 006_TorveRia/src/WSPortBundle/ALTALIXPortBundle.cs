@@ -5,7 +5,6 @@ namespace TorveRia.WSPortBundle {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using IpPbx.WebServices.CDS.SharedLib;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]

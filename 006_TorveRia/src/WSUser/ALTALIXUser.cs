@@ -8,9 +8,6 @@ namespace TorveRia.WSUser {
 
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="ALTALIXUserSoap", Namespace="http://www.oblero.de")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TEnum))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TObject))]

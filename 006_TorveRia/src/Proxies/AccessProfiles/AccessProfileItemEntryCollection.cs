@@ -6,6 +6,7 @@ using TorroTia.Config;
 using TorroTia.Exceptions;
 using TorveRia.WSAccessProfile;
 using static TorveRia.WSAccessProfile.TAccessProfileItemEnum;
+using TAccessProfileItemEntry = TorveRia.WSAccessProfile.TAccessProfileItemEnum.TAccessProfileItemEntry;
 
 
 namespace TorveRia.Proxies.AccessProfiles

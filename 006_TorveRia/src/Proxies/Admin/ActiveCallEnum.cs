@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using TorveRia;
 using TorveRia.WSAdminFacade;
-using TorveRia.WSAdminFacade.TActiveCallEnum;
+using static TorveRia.WSAdminFacade.TActiveCallEnum;
 using TorroTia;
 using TorroTia.Diagnostics;
 using TorroTia.Exceptions;
@@ -11,6 +11,7 @@ using TorveRia.Proxies.ComplexDataTypes;
 using TorroTia.Contracts.Repository;
 using TorroTia.Contracts.Admin;
 using TorroTia.Contracts.Admin.ActiveCalls; 
+using TActiveCallEntry = TorveRia.WSAdminFacade.TActiveCallEnum.TActiveCallEntry;
 
 namespace TorveRia.Proxies.Admin
 {	public class ActiveCallEntry : SObject, IDisposable

@@ -2,10 +2,11 @@ using System;
 using System.Collections.Generic;
 using TorveRia;
 using TorveRia.WSAdminFacade;
-using TorveRia.WSAdminFacade.TActiveCallEnum;
+using static TorveRia.WSAdminFacade.TActiveCallEnum;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
+using TActiveCallEntry = TorveRia.WSAdminFacade.TActiveCallEnum.TActiveCallEntry;
 
 namespace TorveRia.Proxies.Admin
 {	public class ActiveCallPrimaryCollection : SArrayListFacade

@@ -43,7 +43,7 @@ namespace TorveRia.Proxies.Admin
             // Every method in this class follows the same pattern. The context starts as null so
             // that the finally block can tell whether a pooled client was ever obtained. If
             // GetCallContext throws, there is nothing to release.
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 // The false argument is passed the same way in every method. Changing it for one
@@ -72,7 +72,7 @@ namespace TorveRia.Proxies.Admin
 
         public void PutControlCenterConfiguration(ControlCenterConfiguration configuration)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -93,7 +93,7 @@ namespace TorveRia.Proxies.Admin
 
         public ProductNetPromoterScoreConfiguration GetNetPromoterScoreConfiguration()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -114,7 +114,7 @@ namespace TorveRia.Proxies.Admin
 
         public void PutNetPromoterScoreConfiguration(ProductNetPromoterScoreConfiguration config)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -136,7 +136,7 @@ namespace TorveRia.Proxies.Admin
         public TranscriptionServiceInfo GetTranscriptionServiceInfo()
         {
 
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
 
             try
             {
@@ -159,7 +159,7 @@ namespace TorveRia.Proxies.Admin
 
         public MailServerConfiguration GetMailServerConfiguration()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -180,7 +180,7 @@ namespace TorveRia.Proxies.Admin
 
         public bool IsMailServerConfigured()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -201,7 +201,7 @@ namespace TorveRia.Proxies.Admin
 
         public MailServerConfiguration PutMailServerConfiguration(MailServerConfiguration config)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -224,7 +224,7 @@ namespace TorveRia.Proxies.Admin
 
         public ICollection<AdminNote> GetAdminNotes()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -245,7 +245,7 @@ namespace TorveRia.Proxies.Admin
 
         public AdminNote AddOrUpdateAdminNote(AdminNote adminNote)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -268,7 +268,7 @@ namespace TorveRia.Proxies.Admin
 
         public AdminNote DeleteAdminNote(int id)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -290,7 +290,7 @@ namespace TorveRia.Proxies.Admin
 
         public List<WebExtensionDto> GetWebExtensions()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -313,7 +313,7 @@ namespace TorveRia.Proxies.Admin
 
         public WebExtensionFullDto GetWebExtension(int webExtensionId)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -334,7 +334,7 @@ namespace TorveRia.Proxies.Admin
 
         public WebExtensionDto AddWebExtension(WebExtensionDto webExtensionDto)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -355,7 +355,7 @@ namespace TorveRia.Proxies.Admin
 
         public WebExtensionDto DeleteWebExtension(int webExtensionId)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -376,7 +376,7 @@ namespace TorveRia.Proxies.Admin
 
         public WebExtensionDto PutWebExtension(WebExtensionDto webExtensionDto)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -397,7 +397,7 @@ namespace TorveRia.Proxies.Admin
 
         public bool PutWebExtensionContent(int webExtensionId, string content)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -420,7 +420,7 @@ namespace TorveRia.Proxies.Admin
 
         public string GetWebExtensionContent(int webExtensionId)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -441,7 +441,7 @@ namespace TorveRia.Proxies.Admin
 
         public WebExtensionAssignmentsDto PutWebExtensionAssignments(WebExtensionAssignmentsDto webExtensionDto)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -462,7 +462,7 @@ namespace TorveRia.Proxies.Admin
 
         public List<WebExtensionUserAssignment> GetWebExtensionUserAssignments()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -485,7 +485,7 @@ namespace TorveRia.Proxies.Admin
 
         public List<PublicNumberProvisioningViewEntry> GetPublicNumberProvisioningList()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -508,7 +508,7 @@ namespace TorveRia.Proxies.Admin
 
         public PublicNumberProvisioningViewEntry PutPublicNumberProvisioningStatus(PublicNumberProvisioningStatus status)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -531,7 +531,7 @@ namespace TorveRia.Proxies.Admin
 
         public ProvisioningTaskDto GetProvisioningTask(int id)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -552,7 +552,7 @@ namespace TorveRia.Proxies.Admin
 
         public void RemoveProvisioningTask(int id)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext context = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);

@@ -3,7 +3,6 @@ using System;
 using JetBrains.Annotations;
 
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.Proxies.WebApiServices;
 using TorveRia.WCF;
 using TorveRia.WSAdminFacade;
 

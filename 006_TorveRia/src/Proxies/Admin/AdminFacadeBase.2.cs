@@ -1,5 +1,3 @@
-using TorveRia.Proxies.Platform;
-using TorveRia.Security;
 using TorveRia.WCF;
 using System.ServiceModel;
 using TorveRia.WSAdminFacade;
@@ -10,7 +8,7 @@ namespace TorveRia.Proxies.Admin
     /// <summary>
     /// Summary description for AdminFacade.
     /// </summary>
-    public abstract class AdminFacadeBase : GarriTec<AdminFacadeClient, IAdminFacade>
+    public abstract class AdminFacadeBase : SWCFProxy<AdminFacadeClient, IAdminFacade>
     {
         /// <summary>
         /// Trace descriptor shared by every facade derived from this base. It is tagged with the

@@ -5,6 +5,7 @@ using System.Linq;
 using TorveRia.WSAdminFacade;
 using TorveRia.WCF;
 using TorroTia.Config;
+using TUserID = TorroTia.Config.TUserID;
 using TorroTia.Exceptions;
 using TorroTia.Security;
 using TorroTia.Tracing;
@@ -18,7 +19,7 @@ namespace TorveRia.Proxies.Admin
         {
             // The context starts as null so the finally block can skip Release when GetCallContext
             // itself throws. Every method below follows this same pattern.
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 // The context is taken inside the try so that a failure to obtain it is converted
@@ -51,7 +52,7 @@ namespace TorveRia.Proxies.Admin
 
         public string GetServerSerialNumber(out uint Result, out int hr)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -80,7 +81,7 @@ namespace TorveRia.Proxies.Admin
         /// </summary>
         public string GetServerSerialNumberFromLicenseManager()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -101,7 +102,7 @@ namespace TorveRia.Proxies.Admin
 
         public void InitLicensing()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -123,7 +124,7 @@ namespace TorveRia.Proxies.Admin
 
         public void ResetLicensing()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -149,7 +150,7 @@ namespace TorveRia.Proxies.Admin
         /// </summary>
         public string MakeNumberCanonical(string Number, int LocationID)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 // The explicit this. has no effect; the call is the same as in the other methods.
@@ -172,7 +173,7 @@ namespace TorveRia.Proxies.Admin
         public TUserID[] GetSignalDestination(int UserID, SignalType signalType)
         {
             ClassTrace.TraceInfo("GetSignalDestination", "({0},{1})", new object[] {UserID , signalType});
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -202,7 +203,7 @@ namespace TorveRia.Proxies.Admin
         public TUserID[] GetSignalSenders(int UserID, SignalType signalType)
         {
             ClassTrace.TraceInfo("GetSignalSenders", "({0},{1})", new object[] {UserID , signalType});
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -229,7 +230,7 @@ namespace TorveRia.Proxies.Admin
         public SignalRelationPrimaryCollection GetAllSignalRelations()
         {
             ClassTrace.TraceInfo("GetAllSignalRelations", "()", new object[] { });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -263,7 +264,7 @@ namespace TorveRia.Proxies.Admin
             // This traces under the name "GetAllSignalRelations", so its log lines look the same
             // as those of the method above.
             ClassTrace.TraceInfo("GetAllSignalRelations", "()", new object[] { });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -294,7 +295,7 @@ namespace TorveRia.Proxies.Admin
         {
             // Only UserID is traced. bBothDirections does not appear in the log.
             ClassTrace.TraceInfo("GetUsersSignalRelations", "({0})", new object[] { UserID });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -323,7 +324,7 @@ namespace TorveRia.Proxies.Admin
         {
             // Only GroupID is traced. bBothDirections does not appear in the log.
             ClassTrace.TraceInfo("GetGroupSignalRelations", "({0})", new object[] { GroupID });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -366,7 +367,7 @@ namespace TorveRia.Proxies.Admin
             {
                 STrace.WriteBlock(ClassTrace, System.Diagnostics.TraceLevel.Verbose, entry.Verbose());
             }
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -395,7 +396,7 @@ namespace TorveRia.Proxies.Admin
         public bool DeleteSignalRelation(int SignalRelationID)
         {
             ClassTrace.TraceInfo("DeleteSignalRelation", "({0})", new object[] { SignalRelationID });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -422,7 +423,7 @@ namespace TorveRia.Proxies.Admin
         public int AddEditablePhoneBookEntry(string Name, string Number, string SearchNumber, string Description,
             bool Hide)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -446,7 +447,7 @@ namespace TorveRia.Proxies.Admin
         public void ModifyEditablePhoneBookEntry(int EntryID, string Name, string Number, string SearchNumber,
             string Description, bool Hide)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -469,7 +470,7 @@ namespace TorveRia.Proxies.Admin
 
         public void DeleteEditablePhoneBookEntry(int EntryID)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -494,7 +495,7 @@ namespace TorveRia.Proxies.Admin
         /// </summary>
         public string GetUnusedPin(byte PinLength)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -515,7 +516,7 @@ namespace TorveRia.Proxies.Admin
 
         public bool IsPinUnused(string ObleRoPin)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -537,7 +538,7 @@ namespace TorveRia.Proxies.Admin
 
         public int GetUserIdByLogin(string login)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -562,7 +563,7 @@ namespace TorveRia.Proxies.Admin
         /// </summary>
         public bool IsUserPinUnused(int userId, string obleRoPin)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -584,7 +585,7 @@ namespace TorveRia.Proxies.Admin
 
         public SIDNTAccountPrimaryCollection GetSidNTAccountList()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -607,7 +608,7 @@ namespace TorveRia.Proxies.Admin
 
         public TOperatingSystem GetOSVersion()
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -636,7 +637,7 @@ namespace TorveRia.Proxies.Admin
             out long TotalSystemUncompressedFileSizeKB)
         {
             ClassTrace.TraceInfo("GetDatabaseUsageInformations", "()", new object[] { });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 string compressionStats;
@@ -664,7 +665,7 @@ namespace TorveRia.Proxies.Admin
         public int GetNumberOfConferenceRooms()
         {
             ClassTrace.TraceInfo("GetNumberOfConferenceRooms", "()", new object[] { });
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -686,7 +687,7 @@ namespace TorveRia.Proxies.Admin
 
         public SStringList GetDependantPublicNumbersByPort(int PortID)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -715,7 +716,7 @@ namespace TorveRia.Proxies.Admin
             bool groupFound = false;
             int foundEntryID = -1;
             string foundName = string.Empty;
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -742,7 +743,7 @@ namespace TorveRia.Proxies.Admin
         public void GetPublicNumberOwner(string PublicNumber, out bool UserFound, out bool GroupFound,
             out int FoundEntryID, out string FoundName)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -767,7 +768,7 @@ namespace TorveRia.Proxies.Admin
 
         public bool IsPublicNumberConfiguredOnTrunk(string PublicNumber)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -789,7 +790,7 @@ namespace TorveRia.Proxies.Admin
 
         public bool CheckPublicNumberForOverlappedDialingIntegrity(string PublicNumber)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -817,7 +818,7 @@ namespace TorveRia.Proxies.Admin
         /// </summary>
         public SStringList GetDependantPublicNumbersByNumberRange(int PortNumberRangeID)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -840,7 +841,7 @@ namespace TorveRia.Proxies.Admin
         public SStringList GetDependantPublicNumbersByNumberRange(PortNumberRangeType RangeType, string CountryCode,
             string AreaCode, string HeadNumber, string TailNumberStart, string TailNumberEnd, string Realm)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -868,7 +869,7 @@ namespace TorveRia.Proxies.Admin
         public SIntList GetAbandonedPublicNumbersByNumberRangeList(
             NumberRangeAdminViewPrimaryCollection NumberRanges)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);
@@ -909,7 +910,7 @@ namespace TorveRia.Proxies.Admin
 
         public ICollection<string> GetAbandonedPublicNumbers(ICollection<int> excludedRanges)
         {
-            GarriTec<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
             try
             {
                 callContext = GetCallContext(false);

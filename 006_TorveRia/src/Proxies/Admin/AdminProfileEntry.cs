@@ -3,7 +3,8 @@ using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorveRia.WSAdminFacade;
-using TorveRia.WSAdminFacade.TAdminProfileEnum;
+using static TorveRia.WSAdminFacade.TAdminProfileEnum;
+using TAdminProfileEntry = TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry;
 
 namespace TorveRia.Proxies.Admin
 {

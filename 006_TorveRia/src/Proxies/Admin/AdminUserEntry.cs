@@ -1,3 +1,4 @@
+using TAdminUserEntry = TorveRia.WSAdminFacade.TAdminUserEnum.TAdminUserEntry;
 namespace TorveRia.Proxies.Admin
 {
 	using System;
@@ -11,7 +12,8 @@ namespace TorveRia.Proxies.Admin
 	using TorroTia.Tracing;
 
 	using TorveRia.WSAdminFacade;
-	using TorveRia.WSAdminFacade.TAdminUserEnum;
+	using static TorveRia.WSAdminFacade.TAdminUserEnum;
+	using TAdminUserEntry = TorveRia.WSAdminFacade.TAdminUserEnum.TAdminUserEntry;
 
 	/// <summary>
 	/// This class implements the proxy interface to the transport entry TAdminUserEntry.

@@ -1,3 +1,4 @@
+using TAutomaticRoutingTableAdminViewEntry = TorveRia.WSAdminFacade.TAutomaticRoutingTableAdminViewEnum.TAutomaticRoutingTableAdminViewEntry;
 namespace TorveRia.Proxies.Admin
 {
 	using System;
@@ -11,7 +12,8 @@ namespace TorveRia.Proxies.Admin
 	using TorroTia.Tracing;
 
 	using TorveRia.WSAdminFacade;
-	using TorveRia.WSAdminFacade.TAutomaticRoutingTableAdminViewEnum;
+	using static TorveRia.WSAdminFacade.TAutomaticRoutingTableAdminViewEnum;
+	using TAutomaticRoutingTableAdminViewEntry = TorveRia.WSAdminFacade.TAutomaticRoutingTableAdminViewEnum.TAutomaticRoutingTableAdminViewEntry;
 
 	/// <summary>
 	/// This class implements the proxy interface to the transport entry TAutomaticRoutingTableAdminViewEntry.

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.Proxies.Settings;
 using TorveRia.WSAdminFacade;
-using TorveRia.WSFacade;
-using TorveRia.WSFacade.TSCO;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorroTia.Utility;

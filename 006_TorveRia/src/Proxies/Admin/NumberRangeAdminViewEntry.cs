@@ -1,6 +1,6 @@
 using System;
 using TorveRia;
-using TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
+using static TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
 
 using TorroTia;
 

@@ -2,8 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using TorroTia;
-using TorveRia.Exceptions;
-using TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
+using static TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
 
 namespace TorveRia.Proxies.Admin
 {

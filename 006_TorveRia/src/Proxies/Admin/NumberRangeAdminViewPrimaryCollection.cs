@@ -1,7 +1,7 @@
 using System;
 using TorveRia;
 using TorroTia;
-using TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
+using static TorveRia.WSAdminFacade.TNumberRangeAdminViewEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
-using TorveRia.Exceptions;
-using TorveRia.WSAdminFacade.TPhoneControllerAddressRangeEnum;
+using static TorveRia.WSAdminFacade.TPhoneControllerAddressRangeEnum;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
-using TorveRia.WSAdminFacade.TSignalRelationEnum;
+using static TorveRia.WSAdminFacade.TSignalRelationEnum;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

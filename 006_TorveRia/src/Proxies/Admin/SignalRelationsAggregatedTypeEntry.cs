@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using TorveRia.WSAdminFacade.TSignalRelationsAggregatedTypeEnum;
+using static TorveRia.WSAdminFacade.TSignalRelationsAggregatedTypeEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

@@ -1,5 +1,5 @@
 using System;
-using TorveRia.WSAdminFacade.TSignalRelationsAggregatedTypeEnum;
+using static TorveRia.WSAdminFacade.TSignalRelationsAggregatedTypeEnum;
 using TorroTia.Tracing;
 
 namespace TorveRia.Proxies.Admin

@@ -8,10 +8,10 @@ namespace TorveRia.Proxies.ChangeManagement
 {
     using Subscriptions;
     /// <summary>
-    /// Binds the IXVAVANProxy machinery to the callback service contract. It adds only a trace
+    /// Binds the SWCFProxy machinery to the callback service contract. It adds only a trace
     /// source under the WCFProxy module.
     /// </summary>
-    public abstract class CallbackFacadeBase : IXVAVANProxy<CallbackFacadeClient, ICallbackFacade>
+    public abstract class CallbackFacadeBase : SWCFProxy<CallbackFacadeClient, ICallbackFacade>
     {
         protected static STraceInfo ClassTrace
           = new STraceInfo(TorroTia.Tracing.TraceModules.WCFProxy,

@@ -6,6 +6,7 @@ using System;
 
 namespace TorveRia.Proxies.ChangeManagement
 {
+    using Firmware = TorveRia.WSCDS.Firmware;
     /// <summary>
     /// Queued action that forwards a firmware change for one phone to the matching firmware
     /// subscription.

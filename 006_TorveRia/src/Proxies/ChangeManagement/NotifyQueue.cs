@@ -13,6 +13,7 @@ using TorveRia.WSCDS;
 
 namespace TorveRia.Proxies.ChangeManagement
 {
+    using Firmware = TorveRia.WSCDS.Firmware;
 	/// <summary>
 	/// A process-wide queue of change notifications drained by one background worker thread, so
 	/// subscriptions receive notifications one at a time and in arrival order.

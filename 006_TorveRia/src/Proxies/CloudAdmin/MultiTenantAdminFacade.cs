@@ -14,6 +14,8 @@ using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using IpPbx.Cloud.Configuration.Model.Info;
 using TorroTia.Security;
+using BuildInRoles = TorveRia.WSMultiTenantAdminFacade.BuildInRoles;
+using TenantUserCount = TorveRia.WSMultiTenantAdminFacade.TenantUserCount;
 
 namespace TorveRia.Proxies.CloudAdmin
 {

@@ -1,5 +1,6 @@
 namespace TorveRia.Proxies.Dcf
 {
+    using Firmware = IpPbx.Cloud.Configuration.Model.Firmware;
     using TorveRia.WSDcfFacade;
     using System.Collections.Generic;
 

@@ -21,6 +21,7 @@ using IpPbx.Cloud.Configuration.Model.Info;
 
 namespace TorveRia.Proxies.Dls
 {
+    using Firmware = IpPbx.Cloud.Configuration.Model.Firmware;
     //--------------------------------------------------------------------
     public class DlsAdminFacade : DlsFacadeBase
     {

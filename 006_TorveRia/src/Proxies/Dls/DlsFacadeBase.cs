@@ -4,25 +4,21 @@ using System.ServiceModel.Channels;
 using System.ServiceModel;
 using TorroTia.Security;
 using System.Security.Authentication;
-using TorveRia.Proxies.SecurityManagement;
 using TorveRia.WCF;
 using TorroTia.Exceptions;
 using LibFaults = TorroTia.Exceptions.Faults;
 using System.Security;
 using TorveRia.WSDlsFacade;
 using Microsoft.IdentityModel.Clients.ActiveDirectory;
-using System.IdentityModel.Tokens.Jwt;
 using System.Security.Cryptography.X509Certificates;
 using TorveRia.WSCDS;
 using TorroTia.Proxies.ComplexDataTypes;
 using TorveRia.Proxies.ComplexDataTypes;
 using System.Security.Claims;
-using TorveRia.Handler;
 using System.Linq;
-using TorveRia.Configuration;
 using TorroTia.Tracing;
-using TorveRia.Traffic;
 using IpPbx.Cloud.Configuration.Model;
+using BuildInRoles = TorveRia.WSDlsFacade.BuildInRoles;
 
 
 namespace TorveRia.Proxies.Dls
@@ -185,7 +181,7 @@ namespace TorveRia.Proxies.Dls
         /// Returns a list of all valid DLS client versions
         /// </summary>
         /// <returns>The list of valid client versions</returns>
-        public TorveRia.Proxies.ComplexDataTypes.SStringList GetSupportedClientVersions()
+        public TorveRia.Proxies.SStringList GetSupportedClientVersions()
         {
             // call context
             SWCFProxy<DlsFacadeClient, IDlsFacade>.CallContext context = null;

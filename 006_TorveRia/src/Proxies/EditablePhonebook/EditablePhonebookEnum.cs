@@ -95,7 +95,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     /// </summary>
     public  SStringList GetSupportedClientVersions()
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
                     WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -121,7 +121,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     
     public int GetCurrentUserID()
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
                     WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -144,7 +144,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     }
     public string GetCurrentUserName()
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
                     WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -176,7 +176,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     /// </summary>
     public  void CheckVersion()
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
                     WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -200,7 +200,7 @@ namespace TorveRia.Proxies.EditablePhonebook
 
     public bool HasRole(WSEditablePhonebook.BuildInRoles eRole)
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient, WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient, WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context
         = null;
 
       try
@@ -220,7 +220,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     }
     public  SStringList GetPossibleIpPbxUserNames()
     {
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient, 
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient, 
                     WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -263,7 +263,7 @@ namespace TorveRia.Proxies.EditablePhonebook
       
       try
       {
-        WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+        WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
           WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
           = null;
         
@@ -305,7 +305,7 @@ namespace TorveRia.Proxies.EditablePhonebook
       
       try
       {
-        WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+        WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
           WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
           = null;
         
@@ -346,7 +346,7 @@ namespace TorveRia.Proxies.EditablePhonebook
        
        try
        {
-         WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+         WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
            WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
            = null;
          
@@ -386,7 +386,7 @@ namespace TorveRia.Proxies.EditablePhonebook
      public void FindEditablePhoneBookEntry(ref string rszNumber, ref string rszSearchNumber, ref string rszDesc, ref int rEntryId, string rszName)
      {
        
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
         WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -412,7 +412,7 @@ namespace TorveRia.Proxies.EditablePhonebook
      /// </summary>
      public void DeleteEditablePhoneBookEntry(int EntryID)
      {
-       WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+       WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
         WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -478,7 +478,7 @@ namespace TorveRia.Proxies.EditablePhonebook
           // clear.
           if(!enumId.Equals(Guid.Empty))
           {
-            WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+            WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
               WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context = null;
 
             try

@@ -16,7 +16,7 @@ namespace TorveRia.Proxies.EditablePhonebook
   /// Shared logic for the phonebook enum: the local collection, cursor checks, bulk Update and
   /// Reload, and per-instance locking.
   /// </summary>
-  public abstract class EditablePhonebookEnumBase : TorveRia.WCF.IXVAVANEnum<WSEditablePhonebook.EditablePhonebookEnumClient,
+  public abstract class EditablePhonebookEnumBase : TorveRia.WCF.SWCFEnum<WSEditablePhonebook.EditablePhonebookEnumClient,
                                                                                     WSEditablePhonebook.IEditablePhonebookEnum>
   {
     /// <summary>
@@ -69,7 +69,7 @@ namespace TorveRia.Proxies.EditablePhonebook
        {
          if (_OrderByList == null )
          {
-           WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient, 
+           WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient, 
              WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context = null;
 
            try
@@ -122,7 +122,7 @@ namespace TorveRia.Proxies.EditablePhonebook
     internal virtual void Update(EditablePhonebookEntry entry, bool validateAndSave)
     {
       
-      WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+      WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
         WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
         = null;
       
@@ -233,7 +233,7 @@ namespace TorveRia.Proxies.EditablePhonebook
   
       try
       {
-        WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+        WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
           WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
           = null;
         
@@ -308,7 +308,7 @@ namespace TorveRia.Proxies.EditablePhonebook
   
       try
       {
-        WCF.IXVAVANProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
+        WCF.SWCFProxy<WSEditablePhonebook.EditablePhonebookEnumClient,
           WSEditablePhonebook.IEditablePhonebookEnum>.CallContext context 
           = null;
         

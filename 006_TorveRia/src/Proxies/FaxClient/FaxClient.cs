@@ -10,6 +10,7 @@ using TorveRia.WSFaxClientFacade;
 namespace TorveRia.Proxies.FaxClient
 {
 	#region FaxClient
+#if FAXCLIENT_FACADE_COPY // the facade itself stands in FaxClientFacade.cs; this older copy stays out of the build
 	/// <summary>
 	/// Proxy for the fax client service. It adds no calls of its own and only supplies the service
 	/// path and the client factory.
@@ -68,6 +69,7 @@ namespace TorveRia.Proxies.FaxClient
 			return new FaxClientFacadeClient( binding, ep);
 		}
 	}
+#endif
 	
 	public abstract class FaxClientFacadeBase : SWCFProxy< FaxClientFacadeClient, IFaxClientFacade>
 	{

@@ -5,7 +5,7 @@ using TorroTia.LanguageResources;
 using TorroTia.Tracing;
 using TorroTia.Common;
 using TorveRia.Proxies;
-using TorveRia.WSFaxClientFacade.TFaxClientLocalConfigEnum;
+using static TorveRia.WSFaxClientFacade.TFaxClientLocalConfigEnum;
 
 namespace TorveRia.Proxies.FaxClient
 {

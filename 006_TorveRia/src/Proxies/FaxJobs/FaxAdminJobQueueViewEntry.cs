@@ -1,11 +1,9 @@
 using System;
 using System.Text;
-using NITGen;
 using TorveRia.WSFaxJob;
 using TorroTia.Exceptions;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia;
-using TorveRia.Proxy;
 using TorroTia.Tracing;
 
 namespace TorveRia.Proxies.FaxJobs {

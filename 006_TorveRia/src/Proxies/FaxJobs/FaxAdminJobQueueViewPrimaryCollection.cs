@@ -1,10 +1,8 @@
 using System;
-using NITGen;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia.WSFaxJob;
 using TorroTia.Exceptions;
 using TorveRia;
-using TorveRia.Proxy;
 using TorroTia.Tracing;
 
 namespace TorveRia.Proxies.FaxJobs {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Collections.Generic;
 
-using IpPbxCDSSharedConst;
 namespace TorveRia.Proxies.FaxJobs
 {
 	  /// <summary>

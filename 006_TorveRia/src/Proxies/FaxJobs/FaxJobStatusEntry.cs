@@ -3,7 +3,6 @@ using System.Text;
 
 using TorveRia.WSFaxJob;
 using TorroTia.Exceptions;
-using TorveRia.WSSTypes;
 using TorroTia.Misc;
 using System.ComponentModel.DataAnnotations;
 using TorroTia.Tracing;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections;
 
 using TorveRia.WSFaxJob;
-using TorveRia.WSSTypes;
 using TorroTia.Misc;
 using TorroTia.Tracing;
 

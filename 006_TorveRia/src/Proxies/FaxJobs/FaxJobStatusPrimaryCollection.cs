@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using TorveRia.WSFaxJob;
 using TorveRia.Data;
 using TorveRia.WCF;
-using TorveRia.WSSTypes;
 using TorroTia.Misc;
 using TorroTia.Tracing;
 

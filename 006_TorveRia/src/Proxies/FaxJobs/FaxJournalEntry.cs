@@ -1,9 +1,8 @@
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.ClientServices;
 using System;
-using TorveRia.WSFaxJob.TFaxJournalEnum;
+using static TorveRia.WSFaxJob.TFaxJournalEnum;
 
 namespace TorveRia.Proxies.FaxJobs
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
+using static TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

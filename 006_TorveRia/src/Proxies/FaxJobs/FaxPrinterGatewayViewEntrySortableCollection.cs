@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
+using static TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

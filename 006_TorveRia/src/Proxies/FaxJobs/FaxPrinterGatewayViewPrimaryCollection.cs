@@ -1,5 +1,5 @@
 using System;
-using TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
+using static TorveRia.WSFaxJob.TFaxPrinterGatewayViewEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

@@ -11,7 +11,7 @@ namespace TorveRia.Proxies.FaxJobs {
 	/// <summary>
 	/// S-Object Class
 	/// </summary>
-	public class FaxServerQueueViewEntry : TorveRia.Proxies.SObjects.SObject, System.IDisposable {
+	public class FaxServerQueueViewEntry : TorveRia.SObject, System.IDisposable {
 		
 		protected static TorroTia.Tracing.STraceInfo ClassTrace =
 			new TorroTia.Tracing.STraceInfo(TorroTia.Tracing.TraceModules.TORVERIA, 
@@ -375,7 +375,7 @@ namespace TorveRia.Proxies.FaxJobs {
 	/// <summary>
 	/// S-Collection Class
 	/// </summary>
-	public class FaxServerQueueViewPrimaryCollection :  TorveRia.Proxies.SObjects.SArrayListFacade {
+	public class FaxServerQueueViewPrimaryCollection :  TorveRia.SArrayListFacade {
 		
 		protected static TorroTia.Tracing.STraceInfo ClassTrace =
 			new TorroTia.Tracing.STraceInfo(TorroTia.Tracing.TraceModules.TORVERIA, typeof(TorveRia.Proxies.FaxJobs.FaxServerQueueViewPrimaryCollection));

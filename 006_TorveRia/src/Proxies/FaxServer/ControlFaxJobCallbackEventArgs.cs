@@ -2,7 +2,6 @@ using System;
 
 using TorroTia.Tracing;
 using TorveRia.WSCDS;
-using TorveRia.WSFaxServer;
 
 namespace TorveRia.Proxies.FaxServer
 {

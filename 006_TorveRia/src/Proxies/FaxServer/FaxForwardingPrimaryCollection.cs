@@ -7,7 +7,6 @@ using TorroTia.Tracing;
 using TorveRia.Proxies;
 using TorroTia.Loader;
 using TorroTia.SystemSettings;
-using TorveRia.Proxies.CDSServices;
 using TorroTia.Exceptions;
 
 namespace TorveRia.Proxies.FaxServer

@@ -5,7 +5,6 @@ using System;
 using System.Data.SqlClient;
 using System.ServiceModel;
 
-using TorveRia.Proxies.CDSServices;
 
 namespace TorveRia.Proxies.FaxServer
 {

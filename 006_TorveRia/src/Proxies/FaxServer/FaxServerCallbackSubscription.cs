@@ -1,6 +1,5 @@
 using System;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;
-using TorveRia.Listeners;
 using TorveRia.WSCDS;
 using TorroTia.Tracing;
 

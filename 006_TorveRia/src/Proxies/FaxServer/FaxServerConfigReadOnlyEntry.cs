@@ -4,9 +4,8 @@ using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorroTia.Requests;
-using TorveRia.ClientServices;
 
-using TorveRia.WSFaxServerFacade.TFaxServerConfigReadOnlyEnum;
+using static TorveRia.WSFaxServerFacade.TFaxServerConfigReadOnlyEnum;
 
 
 namespace TorveRia.Proxies.FaxServer

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Timers;
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Configuration.Model.Enums;
-using TorveRia.Proxies.CCCoreServices;
 using TorveRia.Proxies.FaxJobs;
 using TorveRia.Proxies.FaxServerConfig;
 using TorveRia.Proxies.Files;

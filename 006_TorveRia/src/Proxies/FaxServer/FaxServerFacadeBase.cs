@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using TorveRia.Proxy;
 using TorveRia.WCF;
 using TorveRia.WSFaxServerFacade;
 using TorroTia.Exceptions;

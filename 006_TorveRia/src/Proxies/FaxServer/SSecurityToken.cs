@@ -3,8 +3,6 @@ namespace TorveRia.Proxies.FaxServer
 	using System;
 	using System.ServiceModel;
 	
-	using SwCommonClasses;
-	using SwCommonInterfaces.Interfaces;
 	
 	using TorveRia;
 	using CDSClient = TorveRia;

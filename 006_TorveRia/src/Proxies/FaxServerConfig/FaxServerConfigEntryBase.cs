@@ -9,7 +9,6 @@ using TorroTia.Server.ConfigManagement;
 
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia.WSFaxServerConfig;
-using TorveRia.Channel;
 
 using TFaxServerConfigEntry = TorveRia.WSFaxServerConfig.TFaxServerConfigEnum.TFaxServerConfigEntry;
 

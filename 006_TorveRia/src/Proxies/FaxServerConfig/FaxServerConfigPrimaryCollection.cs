@@ -7,7 +7,6 @@ using System.Runtime;
 
 
 using TorroTia;
-using TorveRia.CdsAgent;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 

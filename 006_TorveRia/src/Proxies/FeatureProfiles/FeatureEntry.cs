@@ -1,11 +1,9 @@
 using System;
 using System.Text;
-using IpPbxWin32;
 using TorveRia;
 using TorveRia.Data;
 using TorveRia.WCF;
 using TorveRia.Proxies;
-using TorveRia.Proxies.HSetup;
 using TorroTia.Tracing;
 using TorroTia.Security;
 using TorroTia.Exceptions;

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using TorveRia.WSFeatureProfile.TFeatureProfileEnum;
+using static TorveRia.WSFeatureProfile.TFeatureProfileEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

@@ -16,26 +16,10 @@ using TorveRia.Data;
 using TorroTia.Tracing;
 using TorveRia.WCF;
 using TorveRia.Proxies;
-using TorveRia.Proxies.HSetup;
 using TorveRia.Proxies.FeatureProfiles;
-using TorveRia.Proxies.CSetup;
-using TorveRia.Proxies.CSetup.ProtocolServices;
-using TorveRia.Proxies.CSetup.ProtocolServices.ACDWindow;
-using TorveRia.Proxies.CSetup.Accessories;
-using TorveRia.Proxies.CSetup.Accessories.BitmapEntries;
-using TorveRia.Proxies.CSetup.Accessories.Colors;
-using TorveRia.Proxies.ECS;
-using TorveRia.Proxies.ECS.ConfigItems;
-using TorveRia.Proxies.ECS.ContactLists;
-using TorveRia.Proxies.CSetupSpecific.Accessories;
-using TorveRia.Proxies.CSetupSpecific;
-using TorveRia.Proxies.CSetupSpecific.ProtocolServices;
-using TorveRia.Proxies.MediaSetup;
 using TorroTia.Security;
 using TorroTia.Exceptions;
 using TorveRia.Properties;
-using TorveRia.Proxies.EmergencyLocating;
-using IpPbxWin32;
 using TorroTia;
 using TorroTia.Resources;
 using TorroTia.Auxiliaries;
@@ -120,7 +104,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 			// Each remote call in this class follows one pattern: take a call context, call the
 			// client, convert any failure to the library's exception type, and release the context
 			// in finally even when the call threw.
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -142,7 +126,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public int GetCurrentUserID()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -162,7 +146,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public string GetCurrentUserName()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -183,7 +167,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public void CheckVersion()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -203,7 +187,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public bool HasRole(WSFeatureProfile.BuildInRoles eRole)
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -222,7 +206,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public SStringList GetPossibleIpPbxUserNames()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -282,7 +266,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 				{
 					if (!rowId.Equals(System.Guid.Empty))
 					{
-						TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+						TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 						try
 						{
 							cc = GetCallContext(false);
@@ -320,7 +304,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 			{
 
 				// This context is never released in this method, unlike in ExecuteAllFilter.
-				TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+				TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 
 				try
 				{
@@ -353,7 +337,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 			try
 			{
 
-				TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+				TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 
 				try
 				{
@@ -404,7 +388,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 		/// </summary>
 		public SIntList GetAssignedUserCounts(SIntList FeatureIDs)
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -423,7 +407,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public ICollection<WSFeatureProfile.FeatureInfo> GetAllFeatureInfos()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -442,7 +426,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public bool CanAssignFeatureProfile(int userId, int featureProfileId)
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -460,7 +444,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public List<int> GetUsersWithFeatureProfile(int featureProfileId)
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -482,7 +466,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 		/// </summary>
 		public bool AssignUsersToFeatureProfile(int featureProfileId, List<int> userIds)
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -500,7 +484,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public int GetDeactivatedFeatureProfileId()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);
@@ -518,7 +502,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 
 		public int GetServiceUserFeatureProfileId()
 		{
-			TorveRia.WCF.IXVAVANProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
+			TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 			try
 			{
 				cc = GetCallContext(false);

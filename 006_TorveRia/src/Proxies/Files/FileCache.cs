@@ -5,13 +5,10 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using TorveRia.Proxies;
-using TorveRia.Config;
 using TorroTia.Helpers;
-using TorveRia.Tracing;
 using TorroTia.Tracing;
 using TorroTia.Globalization;
 using TorroTia.Exceptions;
-using TorveRia.Exceptions;
 using TorroTia.Http;
 using System.Threading;
 

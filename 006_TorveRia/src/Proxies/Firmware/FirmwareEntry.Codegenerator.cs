@@ -3,10 +3,11 @@ using System.Text;
 using System.Collections;
 using System.Threading;
 using TorveRia.WSFirmware;
-using TorveRia.WSFirmware.TFirmwareEnum;
+using static TorveRia.WSFirmware.TFirmwareEnum;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
+using TFirmwareEntry = TorveRia.WSFirmware.TFirmwareEnum.TFirmwareEntry;
 
 namespace TorveRia.Proxies.Firmware
 {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Text;
 using TorveRia.WSConfigManager;
-using TorveRia.WSConfigManager.GlobalConfig;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

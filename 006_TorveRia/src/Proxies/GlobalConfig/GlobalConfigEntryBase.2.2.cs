@@ -1,10 +1,6 @@
 using System;
 using System.Linq.Expressions;
 
-using IpPbxWin32;
-using IpPbxWin32.FormHelper;
-using IpPbxWin32.SocketHelper;
-using IpPbxWin32.Collections;
 
 using TorroTia;
 using TorroTia.Data;
@@ -14,17 +10,8 @@ using TorroTia.SearchFilter;
 using TorroTia.SearchFilter.Common;
 
 using TorveRia.Proxies;
-using TorveRia.IpPbxHelpers;
-using TorveRia.Proxies.ServerTable;
-using TorveRia.Proxies.DomainTable;
 
-using TorveRia.Proxies.StatusList;
-using TorveRia.Proxies.RoleTable;
-using TorveRia.Proxies.UserTable;
-using TorveRia.Proxies.TelephoneNumberRuleTable;
-using TorveRia.Proxies.IdGeneratorTable;
 
-using IpPbxCDSSharedLib.SecurityClasses;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.WSConfigManager;

@@ -1,7 +1,7 @@
 using System;
 using TorroTia.Exceptions;
 using TorveRia.WSConfigManager;
-using TorveRia.WSConfigManager.TGlobalConfigEnum;
+using static TorveRia.WSConfigManager.TGlobalConfigEnum;
 
 namespace TorveRia.Proxies.GlobalConfig
 {

@@ -7,7 +7,6 @@ namespace TorveRia.Proxies.GlobalConfig
     using TorroTia;
     using TorroTia.Exceptions;
     using TorroTia.Tracing;
-    using TorveRia.ServiceReference;
     using System.ComponentModel.DataAnnotations;
     using IpPbx.Configuration.Model.ComLayer.Interfaces;
 

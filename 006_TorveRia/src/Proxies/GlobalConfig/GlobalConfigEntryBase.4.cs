@@ -2,11 +2,8 @@ namespace TorveRia.Proxies.GlobalConfig
 {
     using System;
     using System.Security.Permissions;
-    using SIPPolyManBase;
-    using TorveRia.Helper;
-    using TorveRia.Proxies.SRDF_ALL;
     using TorveRia.WSConfigManager;
-    using TorveRia.WSConfigManager.TGlobalConfigEnum;
+    using static TorveRia.WSConfigManager.TGlobalConfigEnum;
     using TorroTia.Exceptions;
 
     public partial class GlobalConfigEntryBase : SUpdateObject, IDisposable

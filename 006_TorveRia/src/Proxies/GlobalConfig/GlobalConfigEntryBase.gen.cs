@@ -1,6 +1,5 @@
 using System;
 
-using IpPbxCDSSharedLib;
 
 namespace TorveRia.Proxies.GlobalConfig
 {

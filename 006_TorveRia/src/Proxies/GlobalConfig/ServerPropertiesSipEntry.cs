@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using TorveRia.WSConfigManager.TServerPropertiesSipEnum;
+using static TorveRia.WSConfigManager.TServerPropertiesSipEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

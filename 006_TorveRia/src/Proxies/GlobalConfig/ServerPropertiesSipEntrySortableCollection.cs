@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using TorveRia.WSConfigManager.TServerPropertiesSipEnum;
+using static TorveRia.WSConfigManager.TServerPropertiesSipEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

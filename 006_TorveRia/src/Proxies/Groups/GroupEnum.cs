@@ -1,7 +1,5 @@
 using IpPbx.Configuration.Model.Entities;
 using TorveRia.Data;
-using TorveRia.Proxies.General;
-using TorveRia.Proxies.GreetingFiles;
 using TorveRia.WCF;
 using TorveRia.WSGroup;
 using TorroTia.Exceptions;

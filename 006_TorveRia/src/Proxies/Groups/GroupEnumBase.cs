@@ -12,7 +12,7 @@ namespace TorveRia.Proxies.Groups
     /// when it is actually a GroupEnum. Otherwise MonitorEnter returns null and no lock is taken at
     /// all.
     /// </summary>
-    public abstract class GroupEnumBase : IXVAVANEnum<GroupEnumClient, IGroupEnum>
+    public abstract class GroupEnumBase : SWCFEnum<GroupEnumClient, IGroupEnum>
     {
         /// <summary>
         /// Static, so the first successful load is shared by every instance and never refreshed. It

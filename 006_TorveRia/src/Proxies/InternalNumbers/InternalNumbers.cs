@@ -8,7 +8,7 @@ using TorroTia.Tracing;
 
 namespace TorveRia.Proxies.InternalNumbers
 {
-  public abstract class InternalNumberEnumBase : IXVAVANEnum<InternalNumberEnumClient, IInternalNumberEnum>
+  public abstract class InternalNumberEnumBase : SWCFEnum<InternalNumberEnumClient, IInternalNumberEnum>
   {
     /// <summary>
     /// Static, so the sort columns are fetched from the server once per process and shared by every
@@ -46,7 +46,7 @@ namespace TorveRia.Proxies.InternalNumbers
         // fetch leaves it null so the next call tries again.
         if (_OrderByList == null)
         {
-          IXVAVANProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
+          SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
           try
           {
             cc = GetCallContext(false);
@@ -84,7 +84,7 @@ namespace TorveRia.Proxies.InternalNumbers
 
     internal virtual void Update(InternalNumberEntry entry, bool validateAndSave)
     {
-      IXVAVANProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
+      SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
       try
       {
         cc = GetCallContext(false);
@@ -174,7 +174,7 @@ namespace TorveRia.Proxies.InternalNumbers
       object mutex = MonitorEnter("Update");
       try
       {
-        IXVAVANProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
+        SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
         try
         {
           cc = GetCallContext(false);
@@ -231,7 +231,7 @@ namespace TorveRia.Proxies.InternalNumbers
       object mutex = MonitorEnter("Reload");
       try
       {
-        IXVAVANProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
+        SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
         try
         {
           cc = GetCallContext(false);
@@ -327,7 +327,7 @@ namespace TorveRia.Proxies.InternalNumbers
       object mutex = MonitorEnter("getValueLists");
       try
       {
-        IXVAVANProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
+        SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext cc = null;
         try
         {
           cc = GetCallContext(false);

@@ -2,12 +2,10 @@ using System;
 using System.Text;
 
 using TorveRia.WSInternalNumber;
-using TorveRia.WSInternalNumber.TValidPortBundleEnum;
+using static TorveRia.WSInternalNumber.TValidPortBundleEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorveRia.Proxies;
-using TorveRia.Exceptions;
-using TorveRia.Exceptions.InternalNumberExceptions;
 
 namespace TorveRia.Proxies.InternalNumbers
 {

@@ -1,13 +1,11 @@
 using System;
 
-using TorveRia.WSInternalNumber.TValidPortBundleEnum;
+using static TorveRia.WSInternalNumber.TValidPortBundleEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 
-using TorveRia.Exceptions.InternalNumberExceptions;
 
 using TorveRia.Proxies.InternalNumbers;
-using TorveRia.Tracing;
 
 namespace TorveRia.Proxies.InternalNumbers
 {

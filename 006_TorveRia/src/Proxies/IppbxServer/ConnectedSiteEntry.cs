@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using TorveRia;
-using TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
+using static TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
 using TorroTia;
 using TorroTia.DataAccess;
 using TorroTia.DataAccess.QueryFilter;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections;
 using TorveRia;
-using TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
+using static TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
 using TorroTia;
 using TorroTia.Database;
 using TorroTia.DataAccess.QueryFilter;

@@ -1,7 +1,6 @@
 using System;
 using TorveRia;
-using TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
-using TorveRia.Localization;
+using static TorveRia.WSIppbxServerFacade.TConnectedSiteEnum;
 using TorroTia;
 using TorroTia.Database;
 using TorroTia.DataAccess.QueryFilter;

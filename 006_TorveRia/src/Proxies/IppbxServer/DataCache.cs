@@ -18,6 +18,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Timers;
+using NumMessages = TorveRia.WSIppbxServerFacade.NumMessages;
 
 namespace TorveRia.Proxies.IppbxServer
 {

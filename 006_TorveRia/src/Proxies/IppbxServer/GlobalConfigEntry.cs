@@ -3,9 +3,9 @@
 using System;
 using System.Text;
 using IpPbx.Cloud.Configuration.Model;
-using TorveRia.IppbxWSClient;
-using TorveRia.WSIppbxServerFacade.TGlobalConfigEnum;
+using static TorveRia.WSIppbxServerFacade.TGlobalConfigEnum;
 using TorroTia;
+using ServerMediaEncryptionType = TorveRia.Proxies.GlobalConfig.ServerMediaEncryptionType;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using IppbxServerConfig = TorroTia.IppbxServerConfig;

@@ -11,6 +11,7 @@ using IpPbx.Configuration.Model.DataAnnotations;
 
 namespace TorveRia.Proxies.IppbxServer
 {
+    using Firmware = TorveRia.WSCDS.Firmware;
     /// <summary>
     /// Cached desk and cordless phone records, grouped by user and keyed by hardware id.
     /// </summary>

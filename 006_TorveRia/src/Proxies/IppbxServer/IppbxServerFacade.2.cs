@@ -5,7 +5,6 @@ namespace TorveRia.Proxies.IppbxServer
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Text;
-    using TorveRia.Library;
     using TorveRia.WSIppbxServerFacade;
     using TorveRia.WCF;
     using TorveRia.DataManager;

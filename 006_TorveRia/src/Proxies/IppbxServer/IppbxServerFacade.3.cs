@@ -9,13 +9,11 @@ using IpPbx.Configuration.Model.Info;
 using TorveRia.DataManager;
 using TorveRia.Properties;
 using TorveRia.ResultCache;
-using TorveRia.Utils;
 using TorveRia.WCF;
 using TorveRia.WSIppbxServerFacade;
 using TorroTia.Exceptions;
 using TorroTia.Security;
 using TorroTia.Tracing;
-using OperatingSystem = TorveRia.WSIppbxServerFacade.OperatingSystem;
 
 namespace TorveRia.Proxies.IppbxServer;
 
@@ -29,7 +27,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     public PortEntry AddPortWithH323Alias(PortPrimaryCollection collection, string H323Alias)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             // The collection is checked before a call context is taken, so a null argument never
@@ -58,7 +56,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public PortEntry AddPortWithSIPUserID(PortPrimaryCollection collection, string SIPUserID)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             if (collection == null)
@@ -85,7 +83,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public PortEntry AddPortWithSIPUserName(PortPrimaryCollection collection, string SIPUserName)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             if (collection == null)
@@ -116,7 +114,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     internal PortEntry GetPort(int PortID)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -143,7 +141,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public PortEntry AddPortWithPortID(PortPrimaryCollection collection, int PortID)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             ServerTrace.Trace("AddPortWithPortID", string.Format("id: {0}", PortID));
@@ -175,7 +173,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     public PortEntry AddPortByLoginID(PortPrimaryCollection collection, Guid gLoginID)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             if (collection == null)
@@ -254,7 +252,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     public bool IsPublicNumberConfiguredOnTrunk(string PublicNumber, out bool Ambiguous)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -281,7 +279,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     internal ConcurrentDictionary<int, UserNTAccountEntry> GetAllUserNTAccounts()
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         Stopwatch sw = Stopwatch.StartNew();
         try
         {
@@ -313,7 +311,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public bool SetAutoLoginPhone(int UserID, string AutoLoginPhone)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -334,7 +332,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public void GetSchemaVersion(out string SchemaVer, out string SchemaDate, out int OldVersions)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -355,7 +353,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public int GetDBSchema()
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -376,7 +374,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public ComplexDataTypes.SDateTime GetDBSchemaDate()
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -398,7 +396,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     public SQLEngine GetDBEngineEdition()
     {
         ServerTrace.TraceInfo("GetDBEngineEdition", "");
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -421,7 +419,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public NumberMappingPrimaryCollection GetUserNumberMappings(int UserID)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -461,7 +459,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
             return;
         }
 
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -489,7 +487,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     public string GetMatchingPublicNumber(int UserID, int PortID, int PortBundleID, string InternalNumber)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -514,7 +512,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     internal GetAllowedInternalNumberListReturnModel[] GetAllAllowedInternals(bool includeGroups)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         var startExecution = DateTime.Now;
         try
         {
@@ -552,7 +550,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     /// </summary>
     public NamesByNumberPrimaryCollection GetNameByNumberNew(string number, int userId)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -596,7 +594,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     public NamesByNumberPrimaryCollection GetNamesByNumber(string Number, int UserID)
     {
         ServerTrace.TraceInfo("GetNamesByNumber", $"Number:{Number},UserID {UserID}");
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             var dm = GetLocalDM();
@@ -645,7 +643,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     internal TFeatureProfile[] GetAllFeatureInfo()
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         // The timer is not stopped. The traced time covers the server call up to the point of
         // tracing.
         var sw = Stopwatch.StartNew();
@@ -671,7 +669,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
 
     internal List<UserAddOnFeature> GetUserAddOnFeatures(int userId)
     {
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -699,7 +697,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
         ServerTrace.Function = "GetUserByUserID";
         ServerTrace.TraceInfo($"({UserID})");
 
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -727,7 +725,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
     {
         ServerTrace.TraceInfo("GetAllUserIds", "()");
         var startExecution = DateTime.Now;
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -758,7 +756,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
         ServerTrace.Function = "GetAllUsers";
         ServerTrace.TraceInfo("GetAllUsers", "()");
         var startExecution = DateTime.Now;
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -785,7 +783,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
         ServerTrace.Function = "GetAllMeus";
         ServerTrace.TraceInfo("GetAllMeus", "()");
         var startExecution = DateTime.Now;
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();
@@ -812,7 +810,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
         ServerTrace.Function = "GetUserByName";
         ServerTrace.TraceInfo("GetUserByName", "()");
         var startExecution = DateTime.Now;
-        IXVAVANProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
+        SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext callContext = null;
         try
         {
             callContext = GetCallContext();

@@ -3,9 +3,7 @@ using System.ServiceModel;
 using TorveRia.WCF;
 using TorroTia.Tracing;
 using TorveRia.WSIppbxServerFacade;
-using TorveRia.StaticData;
 using TorroTia.Exceptions;
-using TorveRia.Proxies.IpPbxPolicy;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorroTia.Security;
 using TorveRia.DataManager;
@@ -18,7 +16,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public RecordingCodecList GetRecordingCodecs()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -47,7 +45,7 @@ namespace TorveRia.Proxies.IppbxServer
             {
                 ServerTrace.TraceInfo("AddRedialItem", "({0},{1})", UserID, entry.Number);
 
-                GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+                SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
                 try
                 {
                     ctx = GetCallContext(false);
@@ -73,7 +71,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public SStringList GetParallelCalls(int UserID)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -92,7 +90,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public void SetParallelCalls(int userID, SStringList numbers)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 string[] parallelNumbers = numbers.ToArray();
@@ -115,7 +113,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ServerTrace.TraceInfo("ResetDynamicUserPSK", "({0})", UserID);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -138,7 +136,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ServerTrace.TraceInfo("ResetDynamicPortPSK", "({0})", PortID);
 
-                GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+                SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -161,7 +159,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ServerTrace.TraceInfo("GetFastDialDestination", "({0})", mobileId);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -208,7 +206,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ClassTrace.TraceInfo("CreateFullSync", "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -230,7 +228,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ClassTrace.TraceInfo("GetAllPresentityContexts", "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -251,7 +249,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ClassTrace.TraceInfo("GetFreeStatusText", "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -272,7 +270,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ClassTrace.TraceInfo("SetFreeStatusText", "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -292,7 +290,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public void SetUserPresenceData(int iUserID, bool bIsAway, bool bDoNotDisturb, SDateTime dExpirationDate)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("SetUserPresenceData", "(UserID: {0}, isAway: {1}, bDoNotDisturb: {2}, Expiration {3})", iUserID, bIsAway, bDoNotDisturb, dExpirationDate);
@@ -314,7 +312,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public void GetUserPresenceData(int iUserID, out bool bIsAway, out bool bDoNotDisturb)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -338,7 +336,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             ServerTrace.TraceInfo("GetAllUserNumberMappings", "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -360,7 +358,7 @@ namespace TorveRia.Proxies.IppbxServer
         public bool IsCallAllowed(int iCallingPartyID, CallingPartyType eCallingPartyType, string sNumber, string sPublicAccessPrefix)
         {
             ServerTrace.TraceInfo("IsCallAllowed", "Number {0}, CallingPartyType {1}, CallingPartyID {2}, sPublicAccessPrefix {3}", sNumber, eCallingPartyType, iCallingPartyID, sPublicAccessPrefix);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -397,7 +395,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public SStringList GetUserMINs(int UserID)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -418,7 +416,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public void SetUserMINs(int UserID, SStringList MINs)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -440,7 +438,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public SyncPortsViewPrimaryCollection GetSyncPortsView()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetSyncPortsView", "()");
@@ -462,7 +460,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public int GetLocalSiteId()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -483,7 +481,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public ConnectedSiteEntry GetConnectedSite(Guid siteGuid)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetConnectedSite", "()");
@@ -510,7 +508,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public ConnectedSiteEntry GetConnectedSite(int siteId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetConnectedSite", "()");
@@ -537,7 +535,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public ConnectedSitePrimaryCollection GetConnectedSites()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetConnectedSites", "()");
@@ -559,7 +557,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public int GetSiteId(Guid siteGuid)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetSiteId", "()");
@@ -589,7 +587,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public Guid GetSiteGuid(int siteId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ClassTrace.TraceInfo("GetSiteGuid", "()");
@@ -626,7 +624,7 @@ namespace TorveRia.Proxies.IppbxServer
                 ServerTrace.TraceVerbose("GetNumberPossibleHits", "Number: {0}, SearchPublicNumbers: {1}, SearchInternalNumbers: {2}, SearchMobileNumbers: {3}, SearchExternalNumbers: {4}",
                     number, searchPublicNumbers, searchInternalNumbers, searchMobileNumbers, searchExternalNumbers);
             }
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
             try
             {
                 ctx = GetCallContext(false);
@@ -655,7 +653,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public int SetNewVoicemailNum(int userID, int number)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -678,7 +676,7 @@ namespace TorveRia.Proxies.IppbxServer
         public void SetDefaultForwardingEnabled(int userID, bool value)
         {
             ServerTrace.TraceInfo("SetDefaultForwardingEnabled", "UserID {0}, New Value {1}", userID, value);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -699,7 +697,7 @@ namespace TorveRia.Proxies.IppbxServer
         public void SetDefaultForwardingNumber(int userID, string value)
         {
             ServerTrace.TraceInfo("SetDefaultForwardingNumber", "UserID {0}, New Value {1}", userID, value);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -720,7 +718,7 @@ namespace TorveRia.Proxies.IppbxServer
         public void SetForwardOnBusyEnabled(int userID, bool value)
         {
             ServerTrace.TraceInfo("SetForwardOnBusyEnabled", "UserID {0}, New Value {1}", userID, value);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {
@@ -741,7 +739,7 @@ namespace TorveRia.Proxies.IppbxServer
         public void SetForwardOnBusyNumber(int userID, string value)
         {
             ServerTrace.TraceInfo("SetForwardOnBusyNumber", "UserID {0}, New Value {1}", userID, value);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext ctx = null;
 
             try
             {

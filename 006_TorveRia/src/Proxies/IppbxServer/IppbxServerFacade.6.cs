@@ -9,8 +9,6 @@ namespace TorveRia.Proxies.IppbxServer
     using TorroTia.Objects;
     using TorroTia.Security;
     using TorroTia.Tracing;
-    using SWAdminSharedLib.Objects;
-    using SWAdminSharedLib;
     using TorroTia.LibExceptions;
     using TorveRia.WCF;
     using TorveRia.Proxies;
@@ -19,6 +17,7 @@ namespace TorveRia.Proxies.IppbxServer
     using IpPbx.Configuration.Model.Entities;
     using IpPbx.Configuration.Model.Parameters;
     using IpPbx.Configuration.Model.Info;
+    using PersistentScriptVariable = TorveRia.Proxies.PersistentScriptVariable;
 
     public partial class IppbxServerFacade : IppbxServerFacadeBase
     {

@@ -22,7 +22,6 @@ using TorveRia.WSIppbxServerFacade;
 using TorveRia.WCF;
 
 //Ip
-using IpPbxWin32;
 using IpPbx.Configuration.Model.Info;
 
 #endregion ;
@@ -43,7 +42,7 @@ namespace TorveRia.Proxies.IppbxServer
             // If getting the context throws, there is nothing to release and the null-conditional
             // call skips it. Every service call in this class follows the same shape: get the
             // context, call, wrap any exception, release.
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -73,7 +72,7 @@ namespace TorveRia.Proxies.IppbxServer
                 userID,
                 value);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -98,7 +97,7 @@ namespace TorveRia.Proxies.IppbxServer
                 userID,
                 value);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -125,7 +124,7 @@ namespace TorveRia.Proxies.IppbxServer
                 "UserID {0}",
                 userID);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -150,7 +149,7 @@ namespace TorveRia.Proxies.IppbxServer
                 userID,
                 value);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -175,7 +174,7 @@ namespace TorveRia.Proxies.IppbxServer
                 userID,
                 value);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -200,7 +199,7 @@ namespace TorveRia.Proxies.IppbxServer
                 userID,
                 value);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -226,7 +225,7 @@ namespace TorveRia.Proxies.IppbxServer
                 "UserID {0}",
                 userID);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -251,7 +250,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// <returns>A concurrent dictionary of groups keyed by their ID</returns>
         internal ConcurrentDictionary<int, GroupEntry> GetAllGroups()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
 
             try
@@ -291,7 +290,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// <returns>True if the group could be updated, otherwise false.</returns>
         internal bool SetGroupCallDeliveryDisabledFlag(int groupId, int userId, bool value)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
 
             try
@@ -318,7 +317,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// all flags.</param>
         internal void ResetGroupCallDeliveryDisabledFlag(int? groupId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
 
             try
@@ -357,7 +356,7 @@ namespace TorveRia.Proxies.IppbxServer
                 "GetThumbprints",
                 "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -386,7 +385,7 @@ namespace TorveRia.Proxies.IppbxServer
                 "GetRootAndServerCertificate",
                 "()");
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -408,7 +407,7 @@ namespace TorveRia.Proxies.IppbxServer
         #region user system
         internal ICollection<SipCredentials> GetAllSipCredentials()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             // The stopwatch starts before the entry trace and before the context is taken, so the
             // logged time includes both and not only the server round trip.
             Stopwatch sw = Stopwatch.StartNew();
@@ -439,7 +438,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         internal ICollection<SipCredentials> GetUserSipCredentials(int userId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -457,7 +456,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         internal ICollection<NumMessages> GetAllMessageCounts()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -475,7 +474,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public NumMessages GetUserMessageCounts(int userId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -497,7 +496,7 @@ namespace TorveRia.Proxies.IppbxServer
             // The cast makes the call bind to the TraceInfo overload that takes a single object
             // argument.
             ServerTrace.TraceInfo((object)"GetUserEntriesUaCsta");
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -517,7 +516,7 @@ namespace TorveRia.Proxies.IppbxServer
         internal UserEntryUaCsta GetUserEntryUaCstaByUserId(int userId)
         {
             ServerTrace.TraceInfo("GetUserEntryUaCstaByUserId", "(userId: {0})", userId);
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -537,7 +536,7 @@ namespace TorveRia.Proxies.IppbxServer
         #region DCF Info system
         internal ICollection<DcfDeviceInfo> GetDcfDeviceInfos()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
 
             ClassTrace.TraceInfo("GetDcfDeviceInfos", "()");
@@ -565,7 +564,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         internal ICollection<DcfDeviceInfo> GetDcfDeviceInfosByUserId(int userId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 // This trace sits inside the try, so an exception while formatting or tracing is
@@ -587,7 +586,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public string GetDcfRegisterFailedContent(string hardwareId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -605,7 +604,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         internal DcfDeviceInfo UpdateDcfDeviceFromSipUserAgentInfo(string hardwareId, SipUserAgentInfo info)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -623,7 +622,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         internal DcfDeviceInfo UpdateDcfDeviceFromSipUserAgentString(string hardwareId, string userAgentString)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             try
             {
                 lReturn = GetCallContext(false);
@@ -649,7 +648,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// </summary>
         internal ICollection<UserSoftwareDevice> GetUserSoftwareDevices(int? userId)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
 
             ClassTrace.TraceInfo("GetUserSoftwareDevices",
@@ -683,7 +682,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// </summary>
         internal bool PutUserSoftwareDevice(UserSoftwareDevice device)
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             ClassTrace.TraceInfo("PutUserSoftwareDevice",
                 string.Format("(PutUserSoftwareDevice: {0}, {1})", device.UserId,
@@ -710,7 +709,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public ServiceSettingList GetServiceSettings( string service, string hostname )
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             ClassTrace.TraceInfo( "GetServiceSettings",
                                   "()" );
@@ -738,7 +737,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public void SetServiceSettings( ServiceSettingList settings )
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             ClassTrace.TraceInfo( "GetServiceSettings",
                                   "()" );
@@ -766,7 +765,7 @@ namespace TorveRia.Proxies.IppbxServer
                                             string hostName,
                                             string key )
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             ClassTrace.TraceInfo( "DeleteServiceSetting",
                                   "()" );
@@ -796,7 +795,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public ServerType GetCurrentServerType()
         {
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {
@@ -839,7 +838,7 @@ namespace TorveRia.Proxies.IppbxServer
             // service, as an empty array.
             ServerTrace.TraceInfo("WriteCallDetailRecords", "{0}", records.Count);
 
-            GarriTec<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
+            SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
 
             try
             {

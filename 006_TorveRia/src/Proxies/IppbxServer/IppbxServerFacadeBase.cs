@@ -7,6 +7,8 @@ namespace TorveRia.Proxies.IppbxServer
     using TorroTia.Exceptions;
     using TorroTia.Security; 
     using TorroTia.Tracing;
+
+    using TorveRia.WCF;
     using TorveRia.WSIppbxServerFacade;
 
     /// <summary>

@@ -3,10 +3,9 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using IpPbx.Cloud.Configuration.DataManager;
 using IpPbx.Cloud.Configuration.Model;
-using IpPbxCDSSharedLib.TypeLib;
-using TorveRia.Exceptions;
+using IpPbx.Configuration.Model;
+using IpPbx.Configuration.Model.Entities;
 using TorveRia.WSIppbxServerFacade;
 
 namespace TorveRia.Proxies.IppbxServer

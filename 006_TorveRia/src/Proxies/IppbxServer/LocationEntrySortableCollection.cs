@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using TorveRia.WSIppbxServerFacade;
 using System.ComponentModel;
 using System.Collections;
-using TorveRia.PbxConfig;
 
 
 namespace TorveRia.Proxies.IppbxServer

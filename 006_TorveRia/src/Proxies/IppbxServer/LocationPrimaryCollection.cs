@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using TorveRia.WSIppbxServerFacade;
 using TorroTia.Tracing;
-using TorveRia.PbxConfig;
 
 namespace TorveRia.Proxies.IppbxServer
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TorveRia.WSIppbxServerFacade;
-using TorveRia.PbxConfig;
 
 namespace TorveRia.Proxies.IppbxServer
 {

@@ -1,7 +1,7 @@
 using System;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.WSIppbxServerFacade.TNamesByNumberEnum;
+using static TorveRia.WSIppbxServerFacade.TNamesByNumberEnum;
 
 namespace TorveRia.Proxies.IppbxServer
 {

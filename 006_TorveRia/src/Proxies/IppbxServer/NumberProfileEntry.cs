@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-using TorveRia.WSIppbxServerFacade.TNumberProfileEnum;
+using static TorveRia.WSIppbxServerFacade.TNumberProfileEnum;
 
 using TorroTia.Exceptions;
 

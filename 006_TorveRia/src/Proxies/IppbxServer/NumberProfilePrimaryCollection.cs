@@ -1,5 +1,5 @@
 using System;
-using TorveRia.WSIppbxServerFacade.TNumberProfileEnum;
+using static TorveRia.WSIppbxServerFacade.TNumberProfileEnum;
 
 using TorroTia.Exceptions;
 

@@ -1,5 +1,5 @@
 using System;
-using TorveRia.WSIppbxServerFacade.TPBXPhonebookEnum;
+using static TorveRia.WSIppbxServerFacade.TPBXPhonebookEnum;
 using System.Text;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

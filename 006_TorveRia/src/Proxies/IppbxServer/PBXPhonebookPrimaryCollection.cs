@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
 using TorroTia.Tracing;
-using TorveRia.WSIppbxServerFacade.TPBXPhonebookEnum;
+using static TorveRia.WSIppbxServerFacade.TPBXPhonebookEnum;
 using TorveRia.WSIppbxServerFacade;
+using TPBXPhonebookEntry = TorveRia.WSIppbxServerFacade.TPBXPhonebookEnum.TPBXPhonebookEntry;
 
 
 namespace TorveRia.Proxies.IppbxServer

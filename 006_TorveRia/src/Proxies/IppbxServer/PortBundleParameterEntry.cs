@@ -7,7 +7,8 @@ using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorroTia.Utils;
 using TorroTia.WSConfigDataFacade;
-using TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum;
+using static TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum;
+using TPortBundleParameterEntry = TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum.TPortBundleParameterEntry;
 
 namespace TorveRia.Proxies.IppbxServer
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum;
+using static TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum;
 using TorveRia;
 using TorveRia.WSIppbxServerFacade;
 using TorroTia;
@@ -9,6 +9,7 @@ using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorroTia.Utils;
 using TorroTia.WSConfigDataFacade;
+using TPortBundleParameterEntry = TorveRia.WSIppbxServerFacade.TPortBundleParameterEnum.TPortBundleParameterEntry;
 
 
 namespace TorveRia.Proxies.IppbxServer

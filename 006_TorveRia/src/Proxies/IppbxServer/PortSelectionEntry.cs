@@ -3,7 +3,6 @@ using System.Text;
 
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
-using TorveRia.Helper;
 
 namespace TorveRia.Proxies.IppbxServer {
 	/// <summary>

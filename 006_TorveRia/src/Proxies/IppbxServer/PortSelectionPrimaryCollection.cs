@@ -2,7 +2,6 @@ using System;
 
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.Helper;
 
 namespace TorveRia.Proxies.IppbxServer {
 	/// <summary>

@@ -3,7 +3,7 @@ using System.Text;
 using TorroTia;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
-using TorveRia.WSIppbxServerFacade.TProviderProfileEnum;
+using static TorveRia.WSIppbxServerFacade.TProviderProfileEnum;
 
 
 namespace TorveRia.Proxies.IppbxServer

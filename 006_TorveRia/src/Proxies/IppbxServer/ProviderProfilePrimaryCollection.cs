@@ -2,7 +2,7 @@ using System;
 using TorroTia;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
-using TorveRia.WSIppbxServerFacade.TProviderProfileEnum;
+using static TorveRia.WSIppbxServerFacade.TProviderProfileEnum;
 
 namespace TorveRia.Proxies.IppbxServer
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TorveRia.Proxies.IppbxServer;
 using TorroTia.Exceptions;
 using TorroTia.Configuration;
-using TorveRia.WSIppbxServerFacade.TPublicAccessPrefixEnum;
+using static TorveRia.WSIppbxServerFacade.TPublicAccessPrefixEnum;
 
 namespace TorveRia.Proxies.IppbxServer
 {

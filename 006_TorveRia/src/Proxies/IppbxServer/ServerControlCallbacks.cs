@@ -1,4 +1,3 @@
-using IpPbxEnums.IpPbxIPPBXServer;
 using TorroTia.Tracing;
 
 namespace TorveRia.Proxies.IppbxServer

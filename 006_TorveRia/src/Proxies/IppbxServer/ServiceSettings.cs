@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 
 using IpPbx.Configuration.Model.Entities;
-using IpPbxWin32.Security;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;
 using TorveRia.Proxies.ChangeManagement;
 using TorveRia.WSCDS;

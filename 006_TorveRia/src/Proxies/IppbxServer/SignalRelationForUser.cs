@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TorveRia.SharedModelClasses.ComplexDataTypes;
 using TorveRia.WSIppbxServerFacade;
 using TorroTia.Config;
 

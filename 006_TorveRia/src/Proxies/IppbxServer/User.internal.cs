@@ -1,13 +1,13 @@
 using System;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;
-using TorveRia.ServerFacade;
 using TorveRia.WSCDS;
-using TorveRia.WSIppbxServerFacade.TInternalNumberEnum;
+using static TorveRia.WSIppbxServerFacade.TInternalNumberEnum;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Profiles;
 using TorroTia.Security;
 using TorroTia.Tracing;
+using TInternalNumberEntry = TorveRia.WSIppbxServerFacade.TInternalNumberEnum.TInternalNumberEntry;
 
 namespace TorveRia.Proxies.IppbxServer
 {

@@ -5,11 +5,10 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 
 using TorroTia.Exceptions;
-using TorveRia.Exceptions;
-using TorveRia.Interfaces.IppbxServer;
 
 using TorveRia.WSIppbxServerFacade;
-using TorveRia.WSIppbxServerFacade.TUserEnum;
+using static TorveRia.WSIppbxServerFacade.TUserEnum;
+using TUserEntry = TorveRia.WSIppbxServerFacade.TUserEnum.TUserEntry;
 
 
 namespace TorveRia.Proxies.IppbxServer

@@ -2,15 +2,11 @@ namespace TorveRia.Proxies.IppbxServer
 {
 	using System.ServiceModel;
 
-    using SwCommonClasses;
-	using SwCommonInterfaces.Interfaces;
-using TorveRia.Proxies.generic;
 	using TorveRia.Proxies.ComplexDataTypes;
 	
 	using TorveRia;
 	using CDSClient = TorveRia;
 	using TorveRia.WSIppbxServerFacade;
-	using TorveRia.DB;
 
 	/// <summary>
 	/// Has no members; instances carry no data.

@@ -1,5 +1,4 @@
 using System;
-using TorveRia.WSPSKFacade;
 using TorroTia.Exceptions;
 using TorveRia;
 using TorroTia.CDSData;

@@ -134,13 +134,13 @@ namespace TorveRia.Proxies.PhoneClient
             set { tCall.ViewedBy = value; }
         }
 
-        public WSPhoneClientFacade.VoiceMessage VoiceMessage
+        public IpPbx.Web.Model.VoiceMessage VoiceMessage
         {
             get { return tCall.VoiceMessage; }
             set { tCall.VoiceMessage = value; }
         }
 
-        public WSPhoneClientFacade.FaxMessage FaxMessage
+        public IpPbx.Web.Model.FaxMessage FaxMessage
         {
             get { return tCall.FaxMessage; }
             set { tCall.FaxMessage = value; }

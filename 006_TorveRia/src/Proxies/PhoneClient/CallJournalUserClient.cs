@@ -1,17 +1,19 @@
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
-using IpPbxWin32.SystemLib;
 using Newtonsoft.Json;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;
 using TorveRia.WSPhoneClientFacade;
-using TorveRia.WSPhoneClientFacade.TRedialItemEnum;
-using TorveRia.WSPhoneClientFacade.TUserPhoneCallbackRequestEnum;
-using TorveRia.WSPhoneClientFacade.TUserPhoneCallListEnum;
+using static TorveRia.WSPhoneClientFacade.TRedialItemEnum;
+using static TorveRia.WSPhoneClientFacade.TUserPhoneCallbackRequestEnum;
+using static TorveRia.WSPhoneClientFacade.TUserPhoneCallListEnum;
 using TorroTia.Tracing;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using TRedialItemEntry = TorveRia.WSPhoneClientFacade.TRedialItemEnum.TRedialItemEntry;
+using TUserPhoneCallListEntry = TorveRia.WSPhoneClientFacade.TUserPhoneCallListEnum.TUserPhoneCallListEntry;
+using TUserPhoneCallbackRequestEntry = TorveRia.WSPhoneClientFacade.TUserPhoneCallbackRequestEnum.TUserPhoneCallbackRequestEntry;
 
 namespace TorveRia.Proxies.PhoneClient
 {

@@ -8,11 +8,11 @@ namespace TorveRia.Proxies.PhoneClient
 	using TorveRia.Proxies.Users;
 	using TorveRia.WCF;
 	using TorveRia.WSPhoneClientFacade;
+    using IpPbx.Web.Model;
 
     using IpPbx.Configuration.Model;
     using IpPbx.Configuration.Model.Entities;
     using IpPbx.Configuration.Model.Info;
-    using Login;
     using TorroTia.Data;
     using TorroTia.Exceptions;
     using TorroTia.Security;
@@ -4719,7 +4719,7 @@ namespace TorveRia.Proxies.PhoneClient
 
         #region update call journal api
 
-        internal CallJournal GetCallJournal(int userId)
+        internal IpPbx.Configuration.Model.Info.CallJournal GetCallJournal(int userId)
         {
             ClassTrace.TraceInfo("SetUserVoiceMessageViewedAt", @"(UserId: {0})", userId);
             SWCFProxy<PhoneClientFacadeClient, IPhoneClientFacade>.CallContext ctx = null;

@@ -1,13 +1,14 @@
 using System;
 using System.Text;
 
-using TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum;
+using static TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia.WSPhoneClientFacade;
 using TorroTia.Security;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
+using TPhoneClientViewEntry = TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry;
 
 namespace TorveRia.Proxies.PhoneClient
 {

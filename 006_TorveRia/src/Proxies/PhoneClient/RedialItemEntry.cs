@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.WSPhoneClientFacade.TRedialItemEnum;
+using static TorveRia.WSPhoneClientFacade.TRedialItemEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using IpPbx.Configuration.Model.Info;
 using Newtonsoft.Json;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.Resources.Localization;
 using TorveRia.WSPhoneClientFacade;
 using TorroTia.Enums;
 using TorroTia.Exceptions;

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using TorveRia.WSPhoneClientFacade;
 
+using IpPbx.Web.Model;
+
 namespace TorveRia.Proxies.PhoneClient
 {
     /// <summary>

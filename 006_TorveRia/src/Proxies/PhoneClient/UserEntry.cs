@@ -1,6 +1,6 @@
 using System;
 
-using TorveRia.WSPhoneClientFacade.TUserEnum;
+using static TorveRia.WSPhoneClientFacade.TUserEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 
 using TorroTia;

@@ -5,7 +5,6 @@ namespace TorveRia.Proxies.PhoneClient
 	using TorveRia.WSPhoneClientFacade;
 	using System;
 
-	using TorveRia.Security;
 	using TorroTia.Security;
 
 	/// <summary>

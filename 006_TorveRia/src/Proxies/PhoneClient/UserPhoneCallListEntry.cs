@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using TorveRia.WSPhoneClientFacade.TUserPhoneCallListEnum;
+using static TorveRia.WSPhoneClientFacade.TUserPhoneCallListEnum;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using TorveRia.Proxies.ComplexDataTypes;

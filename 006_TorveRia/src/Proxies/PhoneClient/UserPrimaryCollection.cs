@@ -6,7 +6,7 @@ namespace TorveRia.Proxies.PhoneClient
 {
     #region UserEntry primary collection
 
-    public  class UserPrimaryCollection: TorveRia.Proxies.PhoneClient.SArrayListFacade
+    public  class UserPrimaryCollection: TorveRia.SArrayListFacade
     {
         internal bool valid;
 

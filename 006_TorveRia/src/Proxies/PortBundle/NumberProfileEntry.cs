@@ -3,10 +3,11 @@ using System.Timers;
 using System.Text;
 
 using TorveRia.WSPortBundle;
-using TorveRia.WSPortBundle.TNumberProfileEnum;
+using static TorveRia.WSPortBundle.TNumberProfileEnum;
 
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
+using TNumberProfileEntry = TorveRia.WSPortBundle.TNumberProfileEnum.TNumberProfileEntry;
 
 namespace TorveRia.Proxies.PortBundle
 {

@@ -6,6 +6,7 @@ using static TorveRia.WSPortBundle.TPortBundleParameterEnum;
 
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
+using TPortBundleParameterEntry = TorveRia.WSPortBundle.TPortBundleParameterEnum.TPortBundleParameterEntry;
 
 namespace TorveRia.Proxies.PortBundle
 {

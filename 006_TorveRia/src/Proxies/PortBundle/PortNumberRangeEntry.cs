@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System;
 using System.Threading;
+using TPortNumberRangeEntry = TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry;
 
 namespace TorveRia.Proxies.PortBundle;
 

@@ -4,6 +4,7 @@ using TorroTia.Exceptions;
 using TorroTia.Tracing;
 using System;
 using System.Threading;
+using TPortNumberRangeEntry = TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry;
 
 namespace TorveRia.Proxies.PortBundle;
 

@@ -1,7 +1,7 @@
 namespace TorveRia.Proxies.PortBundle
 {
 
-	using SObject = TorroTia.SObject;
+	using SObject = TorveRia.SObject;
 	using TorveRia.WSPortBundle;
 	using SBaseException = TorroTia.Exceptions.SBaseException;
 	using SConfigDataException = TorroTia.Exceptions.SConfigDataException;

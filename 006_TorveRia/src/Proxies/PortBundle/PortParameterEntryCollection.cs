@@ -1,7 +1,7 @@
 namespace TorveRia.Proxies.PortBundle
 {
 
-	using SArrayList = TorroTia.SArrayList;
+	using SArrayList = TorveRia.SArrayList;
 	using TorveRia.WSPortBundle;
 	using SSystemCodeException = TorroTia.Exceptions.SSystemCodeException;
 	using STraceInfo = TorroTia.Tracing.STraceInfo;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.Internals;
 
 using TorveRia.WSPortBundle;
 

@@ -4,7 +4,6 @@ using System.Threading;
 
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.Internals;
 
 using TorveRia;
 using TorveRia.WSPortBundle;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using TorveRia.WSPortBundle;
-using TorveRia.WSPortBundle.Utils;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
 

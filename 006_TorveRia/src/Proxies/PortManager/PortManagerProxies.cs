@@ -3,17 +3,14 @@ using System.Collections;
 using System.ComponentModel;
 
 using TorveRia.WSPortManagerFacade;
-using SWConfigDataCommonLib;
-using SWConfigDataCommonLib.SQL;
 using TorroTia;
 using TorroTia.Data;
 using TorroTia.Exceptions;
 using TorroTia.Security;
 using TorroTia.Tracing;
-using SWConfigDSharedLibrary.SWConfigDSharedLib.Data;
 using System.Collections.Generic;
-using TorveRia.WSPortManagerFacade.TLocationPAPEnum;
-using TorveRia.Proxies.Utility;
+using static TorveRia.WSPortManagerFacade.TLocationPAPEnum;
+using TLocationPAPEntry = TorveRia.WSPortManagerFacade.TLocationPAPEnum.TLocationPAPEntry;
 
 namespace TorveRia.Proxies.PortManager
 {

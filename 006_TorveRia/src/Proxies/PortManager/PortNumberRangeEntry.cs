@@ -12,7 +12,7 @@ namespace TorveRia.Proxies.PortManager
 	/// </summary>
 	public class PortNumberRangeEntry : SObject, IDisposable
 	{
-		protected static Tracing.STraceInfo	ClassTrace	= new Tracing.STraceInfo( Tracing.TraceModules.DBServices, typeof( PortNumberRangeEntry ) );
+		protected static TorroTia.Tracing.STraceInfo	ClassTrace	= new TorroTia.Tracing.STraceInfo( TorroTia.Tracing.TraceModules.DBServices, typeof( PortNumberRangeEntry ) );
 
 		#region Attributes
 		internal TorveRia.WSPortManagerFacade.TPortNumberRangeEnum.TPortNumberRangeEntry				m_TPortNumberRangeEntry;
@@ -394,7 +394,7 @@ namespace TorveRia.Proxies.PortManager
 	/// </summary>
 	public class PortNumberRangeEntryCollection : SArrayListFacade
 	{
-		protected static Tracing.STraceInfo	ClassTrace	= new Tracing.STraceInfo( Tracing.TraceModules.DBServices, typeof( PortNumberRangeEntryCollection ) );
+		protected static TorroTia.Tracing.STraceInfo	ClassTrace	= new TorroTia.Tracing.STraceInfo( TorroTia.Tracing.TraceModules.DBServices, typeof( PortNumberRangeEntryCollection ) );
 		
 		#region Attributes
 		private PortEntry			parentEntry;

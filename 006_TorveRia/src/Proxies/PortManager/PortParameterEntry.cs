@@ -1,7 +1,7 @@
 using System;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.WSPortManagerFacade.TPortParameterEnum;
+using static TorveRia.WSPortManagerFacade.TPortParameterEnum;
 
 namespace TorveRia.Proxies.PortManager
 {

@@ -1,6 +1,6 @@
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.WSPortManagerFacade.TPortParameterEnum;
+using static TorveRia.WSPortManagerFacade.TPortParameterEnum;
 
 namespace TorveRia.Proxies.PortManager
 {

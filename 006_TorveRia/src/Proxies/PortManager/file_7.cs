@@ -1,4 +1,3 @@
-using Port100SrvProxy = TorveRia.WSPortManagerFacade.PortManagerProxy;
 
 namespace TorveRia.Proxies.PortManager
 {

@@ -101,7 +101,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public SStringList GetSupportedClientVersions()
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -124,7 +124,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public int GetCurrentUserID()
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -146,7 +146,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public String GetCurrentUserName()
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -171,7 +171,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public void CheckVersion()
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -194,7 +194,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public bool HasRole(BuildInRoles eRole)
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -214,7 +214,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public SStringList GetPossibleIpPbxUserNames()
         { 
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -243,7 +243,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public void AddPublicNumber(PublicNumberEntry entry)
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -271,7 +271,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public void DeletePublicNumberEntry(int PublicNumberID)
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -292,7 +292,7 @@ namespace TorveRia.Proxies.PublicNumbers
 
         public void DeletePublicNumbers(ICollection<String> publicNumbers)
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
 
             try
             {
@@ -325,7 +325,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("ExecuteIDFilter");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     Clear();
@@ -359,7 +359,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("ExecuteInternalNumberIDFilter");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     Clear();
@@ -393,7 +393,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("ExecuteNumberFilter");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     Clear();
@@ -428,7 +428,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("ExecuteNumberListFilter");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     Clear();

@@ -15,7 +15,7 @@ namespace TorveRia.Proxies.PublicNumbers
     /// Shared base that holds the local entry collection and keeps it in step with the service
     /// through Update and Reload.
     /// </summary>
-    public abstract class PublicNumberEnumBase : IXVAVANEnum<PublicNumberEnumClient, IPublicNumberEnum>
+    public abstract class PublicNumberEnumBase : SWCFEnum<PublicNumberEnumClient, IPublicNumberEnum>
         {
         /// <summary>
         /// Static cache, shared by all instances and filled on first use by initOrderByList.
@@ -63,7 +63,7 @@ namespace TorveRia.Proxies.PublicNumbers
             {
                 if (_OrderByList == null)
                 {
-                    IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                    SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                     try
                     {
                         client = GetCallContext(false);
@@ -111,7 +111,7 @@ namespace TorveRia.Proxies.PublicNumbers
         /// </summary>
         internal virtual void Update(PublicNumberEntry entry, Boolean validateAndSave)
         {
-            IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+            SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
             try
             {
                 client = GetCallContext(false);
@@ -211,7 +211,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("Update");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     client = GetCallContext(false);
@@ -267,7 +267,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("Reload");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     client = GetCallContext(false);
@@ -378,7 +378,7 @@ namespace TorveRia.Proxies.PublicNumbers
             object mutex = MonitorEnter("getValueLists");
             try
             {
-                IXVAVANProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
+                SWCFProxy<PublicNumberEnumClient, IPublicNumberEnum>.CallContext client = null;
                 try
                 {
                     client = GetCallContext(false);

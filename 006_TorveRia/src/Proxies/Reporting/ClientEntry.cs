@@ -5,7 +5,7 @@ using TorroTia;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 using TorroTia.Database;
-using TorveRia.WSReportingFacade.TClientEnum;
+using static TorveRia.WSReportingFacade.TClientEnum;
 using TorveRia.Proxies.ComplexDataTypes;
 using TorveRia.Proxies;
 

@@ -4,7 +4,7 @@ using TorroTia;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 using TorroTia.Database;
-using TorveRia.WSReportingFacade.TClientEnum;
+using static TorveRia.WSReportingFacade.TClientEnum;
 
 namespace TorveRia.Proxies.Reporting
 {

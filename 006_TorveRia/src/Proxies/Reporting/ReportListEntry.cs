@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using TorveRia;
-using TorveRia.Proxies.SystemManagement;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using TorveRia;
-using TorveRia.Proxies.SystemManagement;
 using TorroTia;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;

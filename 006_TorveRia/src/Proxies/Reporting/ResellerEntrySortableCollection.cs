@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using TorveRia;
 using System.Collections.Generic;
-using IpPbxCDSSharedLib.Serialization;
 
 namespace TorveRia.Proxies.Reporting
 {

@@ -12,6 +12,7 @@ using TorroTia.ClientServerUtilities;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 using TorroTia.HardcodedDefaults;
+using TRoleMemberEntry = TorveRia.WSSecurity.TRoleMemberEnum.TRoleMemberEntry;
 
 namespace TorveRia.Proxies.Security {
             /// <summary>

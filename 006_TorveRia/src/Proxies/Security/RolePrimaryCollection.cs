@@ -759,7 +759,7 @@ namespace TorveRia.Proxies.Security
     
         public SStringList GetSupportedClientVersions()
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 // Each remote call borrows a call context and releases it in finally, including
@@ -785,7 +785,7 @@ namespace TorveRia.Proxies.Security
         
         public Int32 GetCurrentUserID()
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -807,7 +807,7 @@ namespace TorveRia.Proxies.Security
 
         public String GetCurrentUserName()
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -831,7 +831,7 @@ namespace TorveRia.Proxies.Security
 
         public void CheckVersion()
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -853,7 +853,7 @@ namespace TorveRia.Proxies.Security
 
         public Boolean HasRole(WSSecurity.BuildInRoles eRole)
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -875,7 +875,7 @@ namespace TorveRia.Proxies.Security
 
         public SStringList GetPossibleIpPbxUserNames()
         {
-            IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -909,7 +909,7 @@ namespace TorveRia.Proxies.Security
             object mutex = MonitorEnter("ExecuteFilter");
             try
 			{
-                TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+                TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
                 try
                 {
 
@@ -953,7 +953,7 @@ namespace TorveRia.Proxies.Security
             object mutex = MonitorEnter("ExecuteAllFilter");
             try
 			{
-                TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+                TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
                 try
                 {
 					// Same order as ExecuteFilter: clear first, then fetch, so a failure leaves an
@@ -997,7 +997,7 @@ namespace TorveRia.Proxies.Security
     ///	<summary>
     ///	Local instance of Role
     ///	</summary>
-    public abstract class RoleEnumBase: TorveRia.WCF.IXVAVANEnum<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>
+    public abstract class RoleEnumBase: TorveRia.WCF.SWCFEnum<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>
     {
         protected RolePrimaryCollection objectList;
        
@@ -1039,7 +1039,7 @@ namespace TorveRia.Proxies.Security
                 // so all RoleEnum instances share it for the life of the process.
                 if (_OrderByList == null)
                 {
-                    TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+                    TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
                     try
                     {
                         context = GetCallContext(false);
@@ -1099,7 +1099,7 @@ namespace TorveRia.Proxies.Security
         /// </summary>
         internal virtual void Update(RoleEntry entry, bool validateAndSave)
         {
-            TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+            TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
             try
             {
                 context = GetCallContext(false);
@@ -1203,7 +1203,7 @@ namespace TorveRia.Proxies.Security
             object mutex = MonitorEnter("Update");
             try
 			{
-                TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+                TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
                 try
                 {
                     context = GetCallContext(false);
@@ -1268,7 +1268,7 @@ namespace TorveRia.Proxies.Security
             object mutex = MonitorEnter("Reload");
             try
 			{
-                TorveRia.WCF.IXVAVANProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
+                TorveRia.WCF.SWCFProxy<TorveRia.WSSecurity.RoleEnumClient, TorveRia.WSSecurity.IRoleEnum>.CallContext context = null;
                 try
                 {
                     context = GetCallContext(false);

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 
-using IpPbxWin32;
 
 
 namespace TorveRia.Proxies.UserPhoneBook

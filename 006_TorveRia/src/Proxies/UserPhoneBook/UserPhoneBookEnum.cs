@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TorveRia.Data;
 using TorveRia.WCF;
-using TorveRia.Security;
 using TorveRia.Proxies;
 using TorveRia.Proxies.ChangeManagement;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;

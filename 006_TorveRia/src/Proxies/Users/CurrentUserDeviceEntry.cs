@@ -8,11 +8,9 @@ using TorroTia.ClientServer.Requests;
 using TorroTia.ClientServer.Responses;
 using TorveRia.WSUser;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.Proxies.BaseClasses;
 using TorroTia.Customisation;
 using TorroTia.Configuration.Server.ServerSettings.Effective;
 using TorroTia;
-using TorveRia.WSAccess;
 using System.Text;
 
 

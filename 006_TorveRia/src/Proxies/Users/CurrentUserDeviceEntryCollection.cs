@@ -7,10 +7,8 @@ using TorroTia.Interfaces;
 using TorroTia.ClientServer.Requests;
 using TorroTia.ClientServer.Responses;
 using TorveRia.WSUser;
-using TorveRia.Proxies.BaseClasses;
 using TorroTia.Configuration.Server.ServerSettings.Effective;
 using TorroTia;
-using TorveRia.WSAccess;
 
 
 

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.ServiceModel;
-using SW.App.Common;
-using SW.Common.Log;
-using TorveRia.Proxies.Common;
-using TorveRia.WSCdsChangeManagementFacade;
 using TorveRia.WSDlsFacade;
 using FaultException = System.ServiceModel.FaultException;
 

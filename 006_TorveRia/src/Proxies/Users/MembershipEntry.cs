@@ -9,6 +9,7 @@ using TorveRia.Proxies.Users;
 using TorveRia.WSUser;
 using static TorveRia.WSUser.TMembershipEnum;
 using TorroTia.Exceptions.UserExceptions;
+using TMembershipEntry = TorveRia.WSUser.TMembershipEnum.TMembershipEntry;
 
 namespace TorveRia.Proxies.Users
 {

@@ -1,3 +1,4 @@
+using TMembershipEntry = TorveRia.WSUser.TMembershipEnum.TMembershipEntry;
 namespace TorveRia.Proxies.Users
 {
 	using System;
@@ -7,11 +8,11 @@ namespace TorveRia.Proxies.Users
 	using TorroTia.Exceptions.UserExceptions;
 	using TorroTia.Tracing;
 	using TorveRia;
-	using TorveRia.Filters;
 	using TorveRia.Proxies;
 	using TorveRia.Proxies.Users;
 	using TorveRia.WSUser;
 	using static TorveRia.WSUser.TMembershipEnum;
+	using TMembershipEntry = TorveRia.WSUser.TMembershipEnum.TMembershipEntry;
 
 	/// <summary>
 	/// Collection of one user's memberships. It locks on the same UserEnum as its entries and keeps

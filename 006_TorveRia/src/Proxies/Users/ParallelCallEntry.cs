@@ -9,6 +9,7 @@ using TorveRia.Proxies.Users;
 using TorveRia.WSUser;
 using static TorveRia.WSUser.TParallelCallEnum;
 using TorroTia.Exceptions.UserExceptions;
+using TParallelCallEntry = TorveRia.WSUser.TParallelCallEnum.TParallelCallEntry;
 
 namespace TorveRia.Proxies.Users
 {

@@ -1,6 +1,7 @@
 using System;
 using TorroTia.Tracing;
 using TorroTia.Connection;
+using TorveRia.Proxies.PhoneClient;
 
 //About User Phone Call List 
 

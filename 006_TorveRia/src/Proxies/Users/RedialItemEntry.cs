@@ -5,13 +5,10 @@ using TorroTia;
 using TorroTia.Tracing;
 using TorroTia.Exceptions;
 
-using TorveRia.xsd.users.User.TypeDeclarations;
 using TorveRia.WSUser;
-using TorveRia.Proxies.CommonProxies;
 
 
 using TorveRia.Proxies.Users;
-using TorveRia.Proxies.Calls;
 
 
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using TorroTia.Log;
 using TorveRia.WSUser;
+using TorveRia.Proxies.Groups;
 
 namespace TorveRia.Proxies.Users
 {

@@ -6,6 +6,7 @@ using TorveRia.Proxies.ComplexDataTypes;
 
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
+using TorveRia.Proxies.Groups;
 
 namespace TorveRia.Proxies.Users
 {

@@ -9,10 +9,6 @@ using TorroTia.UsersLib;
 using TorroTia.LicensesLib;
 using TorroTia.DataQualityLib;
 using TorveRia.WSUser;
-using TorveRia.WSChangeBuffer;
-using TorveRia.WSData;
-using TorveRia.WSContainer;
-using TorveRia.WSLicense;
 
 namespace TorveRia.Proxies.Users
 {

@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using TorroTia.Exceptions;
-using TorveRia.WSUsers;
-using IpPbxCDSSharedLib;
+using TorveRia.Proxies.PhoneClient;
 
 namespace TorveRia.Proxies.Users
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using TorveRia.Proxies.PhoneClient;
 namespace TorveRia.Proxies.Users {
     
     

@@ -12,6 +12,7 @@ using System;
 using TorveRia.WSUser;
 using TorroTia.Tracing;
 using TorroTia.Log;
+using TorveRia.Proxies.PhoneClient;
 
 namespace TorveRia.Proxies.Users
 {

@@ -7,7 +7,6 @@ using TorroTia.Data.Ext;
 using TorroTia.Tracing;
 
 using TorveRia.WSCDS;
-using TorveRia.Web;
 using TorveRia.Proxies.ComplexDataTypes;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions

@@ -2,6 +2,7 @@ using TorveRia.WSCDS;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {
+    using Firmware = TorveRia.WSCDS.Firmware;
     /// <summary>
     /// Firmware change arguments, keyed to the "DcfFirmware" table.
     /// </summary>

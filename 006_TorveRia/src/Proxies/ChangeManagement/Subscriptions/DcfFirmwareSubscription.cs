@@ -3,6 +3,7 @@ using TorveRia.WSCDS;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {
+    using Firmware = TorveRia.WSCDS.Firmware;
 
     public class DcfFirmwareSubscription : CallbackSubscription
     {

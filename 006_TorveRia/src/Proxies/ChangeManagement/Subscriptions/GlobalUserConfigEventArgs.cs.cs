@@ -1,5 +1,4 @@
 using System;
-using TorveRia.Logic;
 using TorveRia.WSCDS;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions

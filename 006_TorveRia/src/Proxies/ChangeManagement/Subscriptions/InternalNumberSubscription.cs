@@ -6,8 +6,6 @@ using TorroTia.Data.Ext;
 using TorroTia.Tracing;
 
 using TorveRia.WSCDS;
-using TorveRia.Web;
-using TorveRia.Proxies.ChangeManagement.ModificationInfos;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {

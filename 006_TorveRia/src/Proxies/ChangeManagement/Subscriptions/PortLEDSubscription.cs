@@ -6,9 +6,7 @@ using TorroTia.Data.Ext;
 using TorroTia.Tracing;
 
 using TorveRia.WSCDS;
-using TorveRia.Web;
 using TorveRia.Proxies.ComplexDataTypes;
-using TorveRia.Proxies.ChangeManagement.ModificationInfos;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {

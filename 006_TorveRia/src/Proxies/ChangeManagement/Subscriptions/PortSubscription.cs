@@ -6,7 +6,6 @@ using TorroTia.Data.Ext;
 using TorroTia.Tracing;
 
 using TorveRia.WSCDS;
-using TorveRia.Web;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {

@@ -6,12 +6,6 @@ using System.Diagnostics;
 
 using TorveRia;
 using TorveRia.WSCDS;
-using TorveRia.CallCenter;
-using TorveRia.CallCenter.CallRecord.Event;
-using TorveRia.CallCenter.Message;
-using TorveRia.CallCenter.AudioPlaybackClient;
-using TorveRia.TelephonyProviderApps;
-using TorveRia.UserInterface.UiClient;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {

@@ -1,7 +1,3 @@
-using SW.App.Common;
-using SW.Common.Log;
-using TorveRia.Proxies.Common;
-using TorveRia.WSCdsChangeManagementFacade;
 
 namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 {

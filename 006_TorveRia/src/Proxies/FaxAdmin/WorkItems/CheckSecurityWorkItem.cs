@@ -1,5 +1,4 @@
 using System.Web.Services.Protocols;
-using IpPbxWin;
 using TorveRia.WSFaxAdminFacade;
 
 namespace TorveRia.Proxies.FaxAdmin.WorkItems

@@ -1,5 +1,4 @@
 using TorveRia.WSFaxClientFacade;
-using IpPbxWin;
 using TorveRia.WSFaxAdminFacade;
 
 namespace TorveRia.Proxies.FaxClient.WorkItems

@@ -1,5 +1,4 @@
 using TorveRia.WSFaxClientFacade;
-using IpPbxWin;
 
 namespace TorveRia.Proxies.FaxClient.WorkItems
 {

@@ -1,5 +1,4 @@
 using TorveRia.WSFaxJob;
-using IpPbxWin;
 
 namespace TorveRia.Proxies.FaxJobs.WorkItems
 {

@@ -1,5 +1,4 @@
 using System;
-using TorveRia.WSCDSFacade;
 using TorveRia.WSFileFacade;
 
 namespace TorveRia.Proxies.Files.WorkItems

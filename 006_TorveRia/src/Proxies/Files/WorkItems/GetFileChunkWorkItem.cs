@@ -5,7 +5,6 @@ using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Messaging;
 
 using TorroTia.Tracing;
-using TorveRia.WSCDSFacade;
 using TorveRia.WSFileFacade;
 
 namespace TorveRia.Proxies.Files.WorkItems

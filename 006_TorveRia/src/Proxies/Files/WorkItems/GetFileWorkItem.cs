@@ -3,7 +3,6 @@ using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Messaging;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using TorveRia.WSCDSFacade;
 using TorveRia.WSFileFacade;
 
 namespace TorveRia.Proxies.Files.WorkItems

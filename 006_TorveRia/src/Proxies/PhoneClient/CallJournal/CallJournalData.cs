@@ -124,9 +124,9 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
         
         public int Seconds { get; set; }
 
-        public WSPhoneClientFacade.VoiceMessage ToVoiceMessage()
+        public IpPbx.Web.Model.VoiceMessage ToVoiceMessage()
         {
-            WSPhoneClientFacade.VoiceMessage tMessage = new WSPhoneClientFacade.VoiceMessage()
+            IpPbx.Web.Model.VoiceMessage tMessage = new IpPbx.Web.Model.VoiceMessage()
                 {
                     UserId = UserId,
                     CallId = CallId,
@@ -140,7 +140,7 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
             return tMessage;
         }
 
-        public static LocalVoiceMessage FromVoiceMessage(WSPhoneClientFacade.VoiceMessage tMessage)
+        public static LocalVoiceMessage FromVoiceMessage(IpPbx.Web.Model.VoiceMessage tMessage)
         {
             if (tMessage == null)
                 return null;
@@ -172,9 +172,9 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
         public LocalFaxJobState Status { get; set; }
 
 
-        public WSPhoneClientFacade.FaxMessage ToFaxMessage()
+        public IpPbx.Web.Model.FaxMessage ToFaxMessage()
         {
-            WSPhoneClientFacade.FaxMessage tMessage = new WSPhoneClientFacade.FaxMessage()
+            IpPbx.Web.Model.FaxMessage tMessage = new IpPbx.Web.Model.FaxMessage()
                 {
                     JobId = JobId,
                     Pages = Pages,
@@ -185,7 +185,7 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
             return tMessage;
         }
 
-        public static LocalFaxMessage FromFaxMessage(WSPhoneClientFacade.FaxMessage tMessage)
+        public static LocalFaxMessage FromFaxMessage(IpPbx.Web.Model.FaxMessage tMessage)
         {
             if (tMessage == null)
                 return null;

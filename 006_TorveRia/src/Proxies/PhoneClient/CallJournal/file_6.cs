@@ -1,5 +1,4 @@
 using System;
-using IppbxSrvProxy = TorveRia.WSIppbxServerFacade.IppbxSrvProxy;
 
 namespace TorveRia.Proxies.PhoneClient.CallJournal
 {

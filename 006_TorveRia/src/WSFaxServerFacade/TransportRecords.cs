@@ -1,0 +1,37 @@
+// Transport records of this service that the code names and no generated file holds,
+// with the members the code uses.
+using System.Runtime.Serialization;
+
+using System;
+
+namespace TorveRia.WSFaxServerFacade
+{
+    [DataContract(Name = "TFaxServerInfo", Namespace = Transport.Namespace)]
+    public partial class TFaxServerInfo
+    {
+        [DataMember]
+        public string BuildNumber { get; set; }
+
+        [DataMember]
+        public string Host { get; set; }
+
+        [DataMember]
+        public string MajorVersion { get; set; }
+
+        [DataMember]
+        public string MinorVersion { get; set; }
+
+        [DataMember]
+        public string StringVersion { get; set; }
+
+        [DataMember]
+        public int Type { get; set; }
+    }
+
+    [DataContract(Name = "TSecurityToken", Namespace = Transport.Namespace)]
+    public partial class TSecurityToken
+    {
+        [DataMember]
+        public string m_SecurityKey { get; set; }
+    }
+}

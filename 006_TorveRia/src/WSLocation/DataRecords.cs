@@ -1,0 +1,30 @@
+// Transport records of this service that the code names and no generated file holds,
+// with the members the code uses.
+using System.Runtime.Serialization;
+
+using System;
+
+namespace TorveRia.WSLocation
+{
+    [DataContract(Name = "ResellerLocationEntry", Namespace = Transport.Namespace)]
+    public partial class ResellerLocationEntry
+    {
+        [DataMember]
+        public string DefaultPublicAccessPrefix { get; set; }
+
+        [DataMember]
+        public string ExternalNumberIDForUndeliverableCalls { get; set; }
+
+        [DataMember]
+        public string InternalNumberIDForUndeliverableCalls { get; set; }
+
+        [DataMember]
+        public int LocationID { get; set; }
+
+        [DataMember]
+        public string PublicAccessPrefixes { get; set; }
+
+        [DataMember]
+        public string SystemTimeZoneID { get; set; }
+    }
+}

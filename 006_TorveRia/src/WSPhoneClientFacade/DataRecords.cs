@@ -1,0 +1,193 @@
+// Transport records of this service that the code names and no generated file holds,
+// with the members the code uses.
+using System.Runtime.Serialization;
+
+using System;
+
+namespace TorveRia.WSPhoneClientFacade
+{
+    [DataContract(Name = "NameKeyList", Namespace = Transport.Namespace)]
+    public partial class NameKeyList
+    {
+        [DataMember]
+        public bool Created { get; set; }
+
+        [DataMember]
+        public string DisplayName { get; set; }
+
+        [DataMember]
+        public string Imported { get; set; }
+
+        [DataMember]
+        public int MaxNameKeyCount { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public NameKeyListEntry[] NameKeyListEntries { get; set; }
+
+        [DataMember]
+        public string Updated { get; set; }
+
+        [DataMember]
+        public int UserID { get; set; }
+    }
+
+    [DataContract(Name = "NameKeyListEntry", Namespace = Transport.Namespace)]
+    public partial class NameKeyListEntry
+    {
+        [DataMember]
+        public string Apply { get; set; }
+
+        [DataMember]
+        public string Command { get; set; }
+
+        [DataMember]
+        public bool DeleteForDial { get; set; }
+
+        [DataMember]
+        public bool DialImmediately { get; set; }
+
+        [DataMember]
+        public string DialNumber { get; set; }
+
+        [DataMember]
+        public bool DirectCall { get; set; }
+
+        [DataMember]
+        public bool HotkeyAlt { get; set; }
+
+        [DataMember]
+        public bool HotkeyCtrl { get; set; }
+
+        [DataMember]
+        public bool HotkeyShift { get; set; }
+
+        [DataMember]
+        public int IpPbxEntityID { get; set; }
+
+        [DataMember]
+        public int IpPbxEntityType { get; set; }
+
+        [DataMember]
+        public int IpPbxSelectedNumberID { get; set; }
+
+        [DataMember]
+        public int IpPbxSelectedNumberType { get; set; }
+
+        [DataMember]
+        public int IpPbxSiteID { get; set; }
+
+        [DataMember]
+        public string KeyCode { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public string NameKeyNumber { get; set; }
+
+        [DataMember]
+        public int PluginContactID { get; set; }
+
+        [DataMember]
+        public int PluginID { get; set; }
+
+        [DataMember]
+        public int PluginSelectedNumberID { get; set; }
+
+        [DataMember]
+        public string PropertyChanged { get; set; }
+
+        [DataMember]
+        public string ScanCode { get; set; }
+
+        [DataMember]
+        public string SelectedLabelSource { get; set; }
+
+        [DataMember]
+        public string SelectedNumberSource { get; set; }
+
+        [DataMember]
+        public string UserBitmap { get; set; }
+
+        [DataMember]
+        public string ValidateMaxLength { get; set; }
+    }
+
+    [DataContract(Name = "NumberHistoryList", Namespace = Transport.Namespace)]
+    public partial class NumberHistoryList
+    {
+        [DataMember]
+        public System.DateTime Created { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public NumberHistoryListEntry[] NumberHistoryListEntries { get; set; }
+
+        [DataMember]
+        public System.DateTime Updated { get; set; }
+
+        [DataMember]
+        public int UserID { get; set; }
+    }
+
+    [DataContract(Name = "UserPinAuthEntry", Namespace = Transport.Namespace)]
+    public partial class UserPinAuthEntry
+    {
+        [DataMember]
+        public string AutoLogin { get; set; }
+
+        [DataMember]
+        public string AutoLoginPhone { get; set; }
+
+        [DataMember]
+        public int FeatureProfileID { get; set; }
+
+        [DataMember]
+        public int LocationID { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string ObleRoPin { get; set; }
+
+        [DataMember]
+        public int UserID { get; set; }
+    }
+
+    [DataContract(Name = "UserProfileDataAdapter.HotKeyListName", Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Configuration.Controller.Adapter")]
+    public enum UserProfileDataAdapterHotKeyListName : int
+    {
+        [EnumMember]
+        @default = 0,
+    }
+
+    [DataContract(Name = "UserProfileDataAdapter.TabListName", Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Configuration.Controller.Adapter")]
+    public enum UserProfileDataAdapterTabListName : int
+    {
+        [EnumMember]
+        @default = 0,
+    }
+
+    [DataContract(Name = "UserProfileDataAdapter.UrlKeyListName", Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Configuration.Controller.Adapter")]
+    public enum UserProfileDataAdapterUrlKeyListName : int
+    {
+        [EnumMember]
+        @default = 0,
+    }
+
+    [DataContract(Name = "NumberHistoryListEntry", Namespace = Transport.Namespace)]
+    public partial class NumberHistoryListEntry
+    {
+        [DataMember]
+        public string DialNumber { get; set; }
+
+        [DataMember]
+        public int HistoryNumber { get; set; }
+    }
+}

@@ -1,0 +1,67 @@
+// Data contracts that the generated code of this service names and that were generated
+// only beside another service; the wire contract is the same.
+using System.Runtime.Serialization;
+namespace TorveRia.WSSecurity {
+
+    // As in TorveRia.WSConfigManager.
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TOrderBy", Namespace="http://schemas.datacontract.org/2004/07/SWConfigDataWSLib.Transport")]
+    public class TOrderBy : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool ascendingField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string columnNameField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ascending {
+            get {
+                return this.ascendingField;
+            }
+            set {
+                if ((this.ascendingField.Equals(value) != true)) {
+                    this.ascendingField = value;
+                    this.RaisePropertyChanged("ascending");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string columnName {
+            get {
+                return this.columnNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.columnNameField, value) != true)) {
+                    this.columnNameField = value;
+                    this.RaisePropertyChanged("columnName");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

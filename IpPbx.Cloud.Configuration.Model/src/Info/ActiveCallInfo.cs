@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IpPbx.Cloud.Configuration.Model.Info
+{
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Cloud.Configuration.Model.Info")]
+    public class ActiveCallInfo
+    {
+        [DataMember]
+        public string CalledPeer { get; set; }
+
+        [DataMember]
+        public string DestinationPeer { get; set; }
+
+        [DataMember]
+        public string OriginationPeer { get; set; }
+    }
+}

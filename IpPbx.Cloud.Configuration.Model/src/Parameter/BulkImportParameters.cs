@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IpPbx.Cloud.Configuration.Model.Parameter
+{
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Cloud.Configuration.Model.Parameter")]
+    public class BulkImportParameters
+    {
+    }
+}

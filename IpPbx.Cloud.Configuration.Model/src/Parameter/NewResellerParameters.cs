@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IpPbx.Cloud.Configuration.Model.Parameter
+{
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Cloud.Configuration.Model.Parameter")]
+    public class NewResellerParameters
+    {
+        [DataMember]
+        public string Validate { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IpPbx.Cloud.Configuration.Model.Parameter
+{
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Cloud.Configuration.Model.Parameter")]
+    public class NewTenantParameters
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Validate { get; set; }
+    }
+}

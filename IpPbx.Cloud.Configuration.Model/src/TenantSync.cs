@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IpPbx.Cloud.Configuration.Model
+{
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/IpPbx.Cloud.Configuration.Model")]
+    public class TenantSync
+    {
+        [DataMember]
+        public string DQLastSyncDone { get; set; }
+
+        [DataMember]
+        public string DQLastSyncStart { get; set; }
+
+        [DataMember]
+        public int TenantID { get; set; }
+    }
+}
