@@ -32,7 +32,7 @@ namespace IpPbx.Rest.Api.Controllers
 
         // GET: api/FileCategoryExtensions
         [ResponseType(typeof(List<FileCategoryExtension>))]
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get()
         {

@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Api.Controllers
         {}
 
         [ResponseType(typeof(ICollection<DcfPhoneKeyFunctionInfo>))]
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         public HttpResponseMessage Get([FromUri] string culture, [FromUri] string phone)
         {
             // Validation failures are thrown as ValidationException and caught below, so

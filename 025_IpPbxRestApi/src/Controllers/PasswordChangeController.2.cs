@@ -32,11 +32,11 @@ namespace IpPbx.Rest.Api.Controllers
         {
             try
             {
-                var result = await authHandler.ChangePassword(Request.CreateAuthRequest(newCredentials));
+                var result = await authHandler.ChangeUserPassword(newCredentials);
 
-                if (!result.Success)
+                if (!result.IsSuccess)
                 {
-                    logger.Error($"could not change password {result.Status}");
+                    logger.TraceError($"could not change password {result.ResultStatusCode}");
                     return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Cannot set password.");
                 }
 

@@ -29,7 +29,7 @@ namespace IpPbx.Rest.Api.Controllers
         /// </summary>
         /// <returns>SUCCESS</returns>
         [PublicAPI]
-        [TokenAuthoriziation(AccessLevel.Public)]
+        [TokenAuthorization(AccessLevel.Public)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Post(string username)
         {

@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Security.Authentication;
 using System.Web.Http;
 using System.Web.Http.Description;
+using IpPbx.Rest.Api.Infrastructure;
 using IpPbx.Rest.Api.Infrastructure.Tokens;
 using IpPbx.Rest.Domain;
 using IpPbx.Web.Model;

@@ -21,7 +21,7 @@ namespace IpPbx.Rest.Api.Controllers
         {}
 
         [ResponseType(typeof(string))]
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get(int tenantId)
         {

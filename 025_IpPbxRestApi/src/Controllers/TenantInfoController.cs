@@ -23,7 +23,7 @@ namespace IpPbx.Rest.Api.Controllers
         }
 
         [PublicAPI]
-        [TokenAuthoriziation(AccessLevel.Public)]
+        [TokenAuthorization(AccessLevel.Public)]
         [ResponseType(typeof(TenantInfo))]
         public HttpResponseMessage Get(string upn)
         {

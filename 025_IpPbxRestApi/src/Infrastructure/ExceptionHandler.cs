@@ -30,7 +30,7 @@ namespace IpPbx.Rest.Api.Infrastructure
 
         #region Class methods
 
-        public static HttpResponseMessage HandleIt(HttpRequestMessage request, string message, Exception e)
+        public static HttpResponseMessage HandleIt(this HttpRequestMessage request, string message, Exception e)
         {
             ExceptionDocument exceptionDocument;
             return HandleIt(request, message, e, out exceptionDocument);

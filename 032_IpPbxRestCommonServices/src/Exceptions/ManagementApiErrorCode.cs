@@ -31,5 +31,6 @@ namespace IpPbx.Rest.CommonServices.Exceptions
         DnsInvalidCredentials = 23,
         DnsInvalidZoneName = 24,
         OperationOnTargetNotAllowed = 25,
+        InvalidArgument = 26,
     }
 }

@@ -34,7 +34,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// The action is matched case-insensitively, so "Delete" and "EDIT" are accepted; any other
         /// value, or none, gets 400.
         /// </summary>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(ICollection<string>))]
         public HttpResponseMessage Post([FromUri] int trunkId,
                                         [FromUri] string action,

@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// <summary>
         /// Requires a service-admin token; the token check runs before the action body.
         /// </summary>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(AdministrationProfile))]
         public HttpResponseMessage GetByProfileId(int profileId)
         {
@@ -44,7 +44,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<AdministrationProfile>))]
         public HttpResponseMessage Get(int page = 1, int pageSize = 50)
         {

@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// <summary>
         /// Lists users paired with their profile; the token check runs before the action body.
         /// </summary>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<UsersWithAdministrationProfile>))]
         public HttpResponseMessage Get([FromUri] int page = 1, [FromUri] int pageSize = 50)
         {
@@ -43,7 +43,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<UsersWithAdministrationProfile>))]
         public HttpResponseMessage GetByUserId(int userId)
         {
@@ -62,7 +62,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Post(int profileId, int userId)
         {

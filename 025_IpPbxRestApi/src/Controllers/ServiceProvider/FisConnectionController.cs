@@ -31,7 +31,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// Check the connection and the credentials for the FIS server.
         /// </summary>
         /// <returns>True if the connection was successful otherwise Error.</returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(bool))]
         public HttpResponseMessage Get()
         {

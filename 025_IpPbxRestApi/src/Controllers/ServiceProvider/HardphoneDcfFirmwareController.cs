@@ -37,7 +37,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// get available dcf firmware infos
         /// </summary>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(IEnumerable<DcfFirmwareInfo>))]
         public HttpResponseMessage Get()
         {
@@ -60,7 +60,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// </summary>
         /// <param name="firmwareInfoUpdates"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         public HttpResponseMessage Post([FromBody] DcfFirmwareInfoUpdate[] firmwareInfoUpdates)
         {
             try
@@ -87,7 +87,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         public HttpResponseMessage Delete(int id)
         {
             try

@@ -39,7 +39,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<FirmwareFileInfo>))]
         public HttpResponseMessage Get([FromUri] int page = 1,
                                        [FromUri] int pageSize = 50)
@@ -57,7 +57,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(FirmwareReplacementInfo))]
         [SwaggerExtensions.MultipartParameter("part0", typeof(UploadFirmwareParameters))]
         [SwaggerExtensions.OctetStreamParameter(ParameterName = "part1")]

@@ -29,7 +29,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(MediaEncryptionSettings))]
         public HttpResponseMessage Get()
         {
@@ -45,7 +45,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Put(MediaEncryptionSettings mediaEncryptionSettings)
         {

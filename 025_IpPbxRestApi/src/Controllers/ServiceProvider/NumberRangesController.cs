@@ -22,7 +22,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(NumberRange))]
         public HttpResponseMessage Post(int trunkId, NumberRange numberRange)
         {
@@ -52,7 +52,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(NumberRange))]
         public HttpResponseMessage GetById(int trunkId, int numberRangeId)
         {
@@ -71,7 +71,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<NumberRange>))]
         public HttpResponseMessage Get(int trunkId)
         {

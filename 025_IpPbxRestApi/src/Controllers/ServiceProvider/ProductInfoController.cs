@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// Get product Information.
         /// </summary>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(ServiceProviderDomain.ProductInfo))]
         public HttpResponseMessage Get()
         {

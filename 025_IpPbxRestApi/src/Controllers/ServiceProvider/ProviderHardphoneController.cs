@@ -29,7 +29,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(ProviderHardphoneSettings))]
         public HttpResponseMessage Get()
         {
@@ -46,7 +46,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Put(ProviderHardphoneSettings settings)
         {

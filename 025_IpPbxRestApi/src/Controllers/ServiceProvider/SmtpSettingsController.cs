@@ -35,7 +35,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// Get the smtp settings.
         /// </summary>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(ServiceProviderDomain.SmtpSettings))]
         public HttpResponseMessage Get()
         {
@@ -58,7 +58,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// </summary>
         /// <param name="smtpSettings"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         public HttpResponseMessage Put(ServiceProviderDomain.SmtpSettings smtpSettings)
         {
             try

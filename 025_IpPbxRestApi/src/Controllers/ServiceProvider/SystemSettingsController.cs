@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// Get system settings.
         /// </summary>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(ServiceProviderDomain.SystemSettings))]
         public HttpResponseMessage Get()
         {
@@ -61,7 +61,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// </summary>
         /// <param name="systemSettings"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Put(ServiceProviderDomain.SystemSettings systemSettings)
         {

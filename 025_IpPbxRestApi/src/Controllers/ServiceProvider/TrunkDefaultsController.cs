@@ -25,7 +25,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(Trunk))]
         public HttpResponseMessage Get([FromUri] string type, [FromUri] string providerProfileId, [FromUri] int tenantId = 0)
         {

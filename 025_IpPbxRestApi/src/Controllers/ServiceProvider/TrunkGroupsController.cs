@@ -45,7 +45,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// <param name="page"></param>
         /// <param name="pageSize"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<TenantDomain.TrunkGroupInfo>))]
         public HttpResponseMessage Get(string name = "", [FromUri] int page = 1, [FromUri] int pageSize = 50)
         {

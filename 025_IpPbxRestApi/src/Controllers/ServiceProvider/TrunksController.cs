@@ -14,6 +14,8 @@ using Swashbuckle.Swagger.Annotations;
 using TorroTia.Tracing;
 using System.Diagnostics;
 using System.ComponentModel.DataAnnotations;
+using Trunk = IpPbx.Rest.Domain.ServiceProviderDomain.Trunk;
+using TrunkWrite = IpPbx.Rest.Domain.ServiceProviderDomain.TrunkWrite;
 
 namespace IpPbx.Rest.Api.Controllers.ServiceProvider
 {
@@ -28,7 +30,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(int))]
         public HttpResponseMessage Post(TrunkWrite trunk)
         {
@@ -54,7 +56,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         public HttpResponseMessage Put(int trunkId, TrunkWrite trunk)
         {
@@ -81,7 +83,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(Trunk))]
         [SwaggerOperation("Trunks_GetById")]
         public HttpResponseMessage Get([FromUri] int trunkId)
@@ -99,7 +101,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             }
         }
 
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(DomainList<ShortTrunkInfo>))]
         public HttpResponseMessage Get(string name = "", [FromUri] int page = 1, [FromUri] int pageSize = 50)
         {

@@ -42,7 +42,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         /// <param name="tenantId">Tenant Identifier</param>
         /// <param name="userId">User identifier</param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Post(int tenantId, int userId)

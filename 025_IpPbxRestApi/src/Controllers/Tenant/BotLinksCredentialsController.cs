@@ -11,8 +11,6 @@ using IpPbx.Rest.Domain;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.TenantDomain.Trunks;
 using JetBrains.Annotations;
-using Microsoft.Owin;
-using Microsoft.Owin.Infrastructure;
 using TorroTia.Tracing;
 
 namespace IpPbx.Rest.Api.Controllers.Tenant

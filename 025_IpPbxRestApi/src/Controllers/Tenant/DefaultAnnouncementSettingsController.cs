@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// </summary>
         /// <param name="tenantId">Tenant id for which is get list of default announcement settings</param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(DefaultAnnouncementSettings))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get(int tenantId)

@@ -65,7 +65,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <response code="200"> Success. </response>
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find tenant.</response>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         [ResponseType(typeof(DomainList<Domain.TenantDomain.File>))]
         public HttpResponseMessage Get(int tenantId)
@@ -97,7 +97,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find tenant.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(Guid))]
         [MultipartParameter("fileInfo", typeof(VoicemailFileInfo))]
         [OctetStreamParameter(ParameterName = "part1")]
@@ -178,7 +178,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// Download of one announcement file, sent as an octet-stream attachment named after the
         /// stored entry.
         /// </summary>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(byte[]))]
         [OctetStreamResponse()]
         [IpPbxRedirect(RedirectContext.Tenant)]
@@ -224,7 +224,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find tenant.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation(AccessLevel.ServiceAdmin)]
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(void))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Delete(int tenantId, Guid fileId)

@@ -30,7 +30,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <param name="macAddress"></param>
         /// <param name="actionStr"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         [ResponseType(typeof(DcfDeviceInfo))]
         public HttpResponseMessage Post([FromUri] int tenantId, string macAddress, [FromBody] string actionStr)

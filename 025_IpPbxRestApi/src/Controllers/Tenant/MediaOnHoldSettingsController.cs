@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// </summary>
         /// <param name="tenantId"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(MediaOnHoldSettings))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get(int tenantId)

@@ -25,7 +25,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         [ResponseType(typeof(bool))]
         public HttpResponseMessage Get(int tenantId, string name, int? id = null)

@@ -40,7 +40,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <param name="tenantId">Tenant id for which public number exists</param>
         /// <param name="numberId">Public number id to get</param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(PublicNumberInfo))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get(int tenantId, int numberId)
@@ -77,7 +77,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// Default value is 50. Optional parameter</param>
         /// <param name="number">Search criteria for public numbers</param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(DomainList<PublicNumberInfo>))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage GetByNumber(int tenantId, int page = 1, int pageSize = 50, string number = "")

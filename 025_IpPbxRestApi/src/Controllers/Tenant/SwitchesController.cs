@@ -28,7 +28,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// Requires user administration, a different level from the tenant bulk endpoints. The
         /// redirect uses the user context, so routing follows the user, not only the tenant.
         /// </summary>
-        [TokenAuthoriziation( AccessLevel.UserAdministration )]
+        [TokenAuthorization( AccessLevel.UserAdministration )]
         [IpPbxRedirect( RedirectContext.User )]
         [ResponseType( typeof( Configuration.Model.Parameters.ClientSettingParameters ) )]
         public HttpResponseMessage Get(int tenantId, int userId)

@@ -43,7 +43,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <param name="userId"></param>
         /// <param name="renameUserParameters"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(void))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Put(int tenantId, int userId, [FromBody]TenantDomain.RenameUserParameters renameUserParameters)

@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         {
         }
 
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Post(int tenantId, int[] userIds)
         {

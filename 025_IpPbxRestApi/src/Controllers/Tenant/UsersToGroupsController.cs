@@ -40,7 +40,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <param name="groupId"></param>
         /// <param name="userId"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(void))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Delete(int tenantId, int groupId, int userId)
@@ -73,7 +73,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <param name="page"></param>
         /// <param name="pageSize"></param>
         /// <returns></returns>
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(DomainList<TenantDomain.GroupMembershipInfo>))]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Get(int tenantId, int groupId, string name = "", int page = 1, int pageSize = 50)

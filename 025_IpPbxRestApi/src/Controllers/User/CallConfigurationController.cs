@@ -32,7 +32,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// Needs a token at the default level. The redirect attribute uses the user context, so the
         /// call can be forwarded to the server that holds this user.
         /// </summary>
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         [IpPbxRedirect(RedirectContext.User)]
         [ResponseType(typeof(CallConfiguration))]
         public HttpResponseMessage Get(int userId)

@@ -21,14 +21,14 @@ namespace IpPbx.Rest.Api.Controllers.User
             : base(dataProvidersFactory)
         {}
 
-        [TokenAuthoriziation(AccessLevel.UserAdministration)]
+        [TokenAuthorization(AccessLevel.UserAdministration)]
         [ResponseType(typeof(UserRole))]
         [IpPbxRedirect(RedirectContext.User)]
         public HttpResponseMessage Get()
         {
             try
             {
-                var currentUserRolesInfo = dataProvider.Roles.GetRoles();
+                var currentUserRolesInfo = dataProvider.Roles.GetRoles(dataProvider.GetCurrentUserId());
 
                 return Request.CreateResponse(HttpStatusCode.OK, currentUserRolesInfo);
             }

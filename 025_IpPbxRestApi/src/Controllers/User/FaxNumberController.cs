@@ -30,7 +30,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// Gets fax number db object.
         /// </summary>
         /// <param name="userId">Database user id</param>
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         [IpPbxRedirect(RedirectContext.User)]
         [ResponseType(typeof(Number))]
         public HttpResponseMessage Get(int userId)

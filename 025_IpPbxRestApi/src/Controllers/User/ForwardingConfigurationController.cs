@@ -14,6 +14,7 @@ using IpPbx.Web.Model;
 using TorroTia.Tracing;
 using JetBrains.Annotations;
 using TorveRia.WSPhoneClientFacade;
+using ForwardingConfiguration = IpPbx.Rest.Domain.UserDomain.ForwardingConfiguration;
 
 namespace IpPbx.Rest.Api.Controllers.User
 {

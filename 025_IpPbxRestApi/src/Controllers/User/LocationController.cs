@@ -49,7 +49,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find user.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         [ResponseType(typeof(Location))]
         [IpPbxRedirect(RedirectContext.User)]
         public HttpResponseMessage Get(int userId)

@@ -50,7 +50,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find user.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         [ResponseType(typeof(RedialConfiguration))]
         [IpPbxRedirect(RedirectContext.User)]
         public HttpResponseMessage Get(int userId)
@@ -82,7 +82,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find user.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         [ResponseType(typeof(RedialConfiguration))]
         [IpPbxRedirect(RedirectContext.User)]
         public HttpResponseMessage Put(int userId, RedialConfiguration configuration)

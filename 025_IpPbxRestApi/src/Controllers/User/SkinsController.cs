@@ -28,7 +28,7 @@ namespace IpPbx.Rest.Api.Controllers.User
     {
     }
 
-    [TokenAuthoriziation]
+    [TokenAuthorization]
     [IpPbxRedirect(RedirectContext.User)]
     [ResponseType(typeof (byte[]))]
     [OctetStreamResponse]
@@ -51,7 +51,7 @@ namespace IpPbx.Rest.Api.Controllers.User
       }
     }
 
-    [TokenAuthoriziation]
+    [TokenAuthorization]
     [ResponseType(typeof (Guid))]
     [MultipartParameter("fileInfo", typeof(SelectableFileInfo))]
     [OctetStreamParameter(ParameterName = "part1")]
@@ -77,7 +77,7 @@ namespace IpPbx.Rest.Api.Controllers.User
     /// Unlike preview and upload, deletion needs the UserAdministration access level, not just a
     /// valid token.
     /// </summary>
-    [TokenAuthoriziation(AccessLevel.UserAdministration)]
+    [TokenAuthorization(AccessLevel.UserAdministration)]
     [ResponseType(typeof(void))]
     [IpPbxRedirect(RedirectContext.User)]
     public HttpResponseMessage Delete(int userId, Guid fileId)

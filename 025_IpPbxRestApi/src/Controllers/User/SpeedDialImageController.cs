@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Api.Controllers.User
 		/// <summary>
 		/// Gets a speed dial image
 		/// </summary>
-		[TokenAuthoriziation(AccessLevel.UserAdministration)]
+		[TokenAuthorization(AccessLevel.UserAdministration)]
 		[ResponseType(typeof(byte[]))]
 		[IpPbxRedirect(RedirectContext.User)]
 		[OctetStreamResponse]

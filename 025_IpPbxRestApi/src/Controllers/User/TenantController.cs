@@ -50,8 +50,8 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// <response code="401">Unauthorized request, check credentials.</response>
         /// <response code="404">Cannot find user.</response>
         /// <response code="200"> Success. </response>
-        [TokenAuthoriziation]
-        [ResponseType(typeof(Tenant))]
+        [TokenAuthorization]
+        [ResponseType(typeof(Domain.UserDomain.Tenant))]
         [IpPbxRedirect(RedirectContext.User)]
         public HttpResponseMessage Get(int userId)
         {

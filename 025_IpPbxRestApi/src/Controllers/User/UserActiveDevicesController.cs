@@ -29,7 +29,7 @@ namespace IpPbx.Rest.Api.Controllers.User
 			: base(dataProvidersFactory)
         { }
 
-        [TokenAuthoriziation(AccessLevel.TenantAdministration)]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.User)]
         [ResponseType(typeof(ICollection<UserActiveDeviceInfo>))]
 	    public HttpResponseMessage Get([FromUri] int userId)

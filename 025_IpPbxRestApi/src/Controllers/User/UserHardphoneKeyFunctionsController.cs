@@ -28,7 +28,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         /// the culture format.
         /// </summary>
         [ResponseType(typeof(ICollection<DcfPhoneKeyFunctionInfo>))]
-        [TokenAuthoriziation]
+        [TokenAuthorization]
         public HttpResponseMessage Get([FromUri] string culture, [FromUri] string phone)
         {
             try

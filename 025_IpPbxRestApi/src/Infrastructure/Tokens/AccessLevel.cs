@@ -11,6 +11,11 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 		Public = 0,
 
 		/// <summary>
+		/// Any signed-in user: the default of <see cref="TokenAuthorizationAttribute"/>.
+		/// </summary>
+		AllUsers = UserAdministration,
+
+		/// <summary>
 		/// Values nest by OR: ServiceAdmin 16, TenantAdministration 16|4 = 20, UserAdministration
 		/// 20|2 = 22.
 		/// </summary>

@@ -7,6 +7,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 	using IpPbx.Rest.Domain.TenantDomain;
 	using IpPbx.Web.Model;
 
+	using TenantInfo = IpPbx.Rest.Domain.TenantDomain.TenantInfo;
+
 	public interface IAuthenticationHandler
 	{
 		AuthenticationResponse<AuthenticationResult> RefreshToken(string refreshToken);

@@ -34,11 +34,11 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 			Role = UserRole.User;
 			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsAdmin").Select(x => x.Value).FirstOrDefault(), out var result2) && result2)
 			{
-				Role = UserRole.Administrator;
+				Role = UserRole.Tenant;
 			}
 			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsProvider").Select(x => x.Value).FirstOrDefault(), out result2) && result2)
 			{
-				Role = UserRole.Provisioner;
+				Role = UserRole.ServiceProvider;
 			}
 			TenantDomain = jwtSecurityToken.Claims.Where(c => c.Type == "tenant_domain").Select(x => x.Value).FirstOrDefault();
 			if (string.IsNullOrEmpty(TenantDomain))

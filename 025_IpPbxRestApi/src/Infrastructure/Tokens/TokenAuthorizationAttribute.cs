@@ -43,7 +43,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
             AuthorizationStatus authorizationResult = IsAuthorized(actionContext);
             if (authorizationResult != AuthorizationStatus.Authorized)
             {
-                actionContext.Response = actionContext.Request.CreateErrorResponse(HttpStatusCode.Unauthorized, authorizationResult.Status);
+                actionContext.Response = actionContext.Request.CreateErrorResponse(
+                    authorizationResult == AuthorizationStatus.InsufficientRights ? HttpStatusCode.Forbidden : HttpStatusCode.Unauthorized, authorizationResult.Status);
             }
         }
 
@@ -130,21 +131,20 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 
                 case AccessLevel.ServiceAdmin:
 
-                    rigthts = (metadata.Role == UserRole.ServiceProvider)
-                        || (metadata.Role == UserRole.Payroll);
+                    rigthts = (metadata.Role == UserRole.ServiceProvider);
                     break;
 
                 case AccessLevel.TenantAdministration:
 
                     rigthts = (metadata.Role == UserRole.ServiceProvider)
-                        || (metadata.Role == UserRole.Payroll);
+                        || (metadata.Role == UserRole.Tenant);
 
                     break;
 
                 case AccessLevel.UserAdministration:
 
-                    rigthts = (metadata.Role == UserRole.Reseller)
-                        || (metadata.Role == UserRole.Payroll)
+                    rigthts = (metadata.Role == UserRole.User)
+                        || (metadata.Role == UserRole.Tenant)
                         || (metadata.Role == UserRole.ServiceProvider);
 
                     break;

@@ -1,0 +1,1 @@
+<%@ Application Inherits="IpPbx.Rest.Api.WebApiApplication" Language="C#" %>
