@@ -128,7 +128,7 @@ namespace TorveRia
         public int iMaxWaittimeForFlowControlTicket { get; set; }
 
         /// <summary>The server's type, once read from the phone client facade.</summary>
-        public WSIppbxServerFacade.ServerType? ServerType { get; set; }
+        public Proxies.GlobalConfig.ServerType? ServerType { get; set; }
 
         /// <summary>True for a user of a hosted tenant who acts for other users.</summary>
         public bool IsPowerCloudUser { get; set; }

@@ -11,7 +11,7 @@ namespace TorveRia
     /// Client (WinSHell) code using Service Objects should always
     /// use this baseclass.
     /// </summary>
-    public abstract class SProxyObject:SObject
+    public abstract partial class SProxyObject:SObject
     {
         /// <summary>
         /// Base for proxy objects built on serialisable service objects.

@@ -92,6 +92,9 @@ namespace TorroTia.Tracing
         public void TraceVerbose(string function, string format, params object[] args) { Write(TraceLevel.Verbose, function, format, args); }
         public void TraceVerbose(string message) { Write(TraceLevel.Verbose, Function, message, null); }
 
+        /// <summary>Writes out what the trace listeners still hold.</summary>
+        public void Flush() { System.Diagnostics.Trace.Flush(); }
+
         /// <summary>An error with its exception.</summary>
         public void Error(string message, Exception exception)
         {

@@ -25,6 +25,48 @@ namespace TorveRia.WSAdminFacade
     [DataContract(Name = "LicenseInfoCollections", Namespace = Transport.Namespace)]
     public partial class LicenseInfoCollections
     {
+        [DataMember] public DateTime? LastConnectedAt { get; set; }
+        [DataMember] public DateTimeOffset? LicenseDocumentDate { get; set; }
+        [DataMember] public DateTime? LicensedUntil { get; set; }
+        [DataMember] public ProfileLicenseInfo[] ProfileLicenses { get; set; }
+        [DataMember] public string SerialNumber { get; set; }
+        [DataMember] public string ServerType { get; set; }
+        [DataMember] public FeatureLicenseInfo[] TenantFeatureLicenses { get; set; }
+        [DataMember] public FeatureLicenseInfo[] UserAddOnFeatureLicenses { get; set; }
+    }
+
+    [DataContract(Name = "FeatureLicenseInfo", Namespace = Transport.Namespace)]
+    public partial class FeatureLicenseInfo
+    {
+        [DataMember] public string FeatureName { get; set; }
+        [DataMember] public string FeatureId { get; set; }
+        [DataMember] public int Amount { get; set; }
+        [DataMember] public string BssLicenseId { get; set; }
+        [DataMember] public DateTime? ExpirationDate { get; set; }
+        [DataMember] public string LicenseType { get; set; }
+        [DataMember] public VersionLimit VersionLimit { get; set; }
+    }
+
+    [DataContract(Name = "ProfileLicenseInfo", Namespace = Transport.Namespace)]
+    public partial class ProfileLicenseInfo
+    {
+        [DataMember] public string ProfileDisplayName { get; set; }
+        [DataMember] public string FeatureProfileBssId { get; set; }
+        [DataMember] public string GlobalFeatureProfileId { get; set; }
+        [DataMember] public int Amount { get; set; }
+        [DataMember] public string BssLicenseId { get; set; }
+        [DataMember] public DateTime? ExpirationDate { get; set; }
+        [DataMember] public string LicenseType { get; set; }
+        [DataMember] public VersionLimit VersionLimit { get; set; }
+    }
+
+    [DataContract(Name = "VersionLimit", Namespace = Transport.Namespace)]
+    public partial class VersionLimit
+    {
+        [DataMember] public int Build { get; set; }
+        [DataMember] public int Major { get; set; }
+        [DataMember] public int Minor { get; set; }
+        [DataMember] public int Revision { get; set; }
     }
 
     [DataContract(Name = "TenantPbxInstanceResellerInfo", Namespace = Transport.Namespace)]

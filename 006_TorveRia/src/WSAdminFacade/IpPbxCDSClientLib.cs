@@ -12,9 +12,9 @@ namespace TorveRia.WSAdminFacade {
 
         private void OnGetLcrRatesOperationCompleted(object arg)
         {
-            if ((this.ig != null)) {
+            if ((this.GetLcrRatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new GetLcrRatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetLcrRatesCompleted(this, new GetLcrRatesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -49,9 +49,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnRemoveLcrRateOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.RemoveLcrRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new RemoveLcrRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.RemoveLcrRateCompleted(this, new RemoveLcrRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -89,9 +89,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnSetLcrRateOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.SetLcrRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new SetLcrRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SetLcrRateCompleted(this, new SetLcrRateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -127,9 +127,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnAddLcrRateOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.AddLcrRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.AddLcrRateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -164,9 +164,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnIsPublicNumberConfiguredOnTrunkOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.IsPublicNumberConfiguredOnTrunkCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new IsPublicNumberConfiguredOnTrunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IsPublicNumberConfiguredOnTrunkCompleted(this, new IsPublicNumberConfiguredOnTrunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -201,9 +201,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnCheckPublicNumberForOverlappedDialingIntegrityOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.CheckPublicNumberForOverlappedDialingIntegrityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new CheckPublicNumberForOverlappedDialingIntegrityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CheckPublicNumberForOverlappedDialingIntegrityCompleted(this, new CheckPublicNumberForOverlappedDialingIntegrityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -245,9 +245,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnGetPublicNumberOwnerOperationCompleted(object arg) {
-            if ((this.im != null)) {
+            if ((this.GetPublicNumberOwnerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.im(this, new GetPublicNumberOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPublicNumberOwnerCompleted(this, new GetPublicNumberOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -282,9 +282,9 @@ namespace TorveRia.WSAdminFacade {
         }
         
         private void OnIsPinUnusedOperationCompleted(object arg) {
-            if ((this.io != null)) {
+            if ((this.IsPinUnusedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.io(this, new IsPinUnusedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IsPinUnusedCompleted(this, new IsPinUnusedCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -36,49 +36,49 @@ namespace TorveRia.WSAdminFacade
     public partial class TSCl9TotalLicenseSummary
     {
         [DataMember]
-        public string m_CTIResult { get; set; }
+        public uint m_CTIResult { get; set; }
 
         [DataMember]
-        public string m_ChannelResult { get; set; }
+        public uint m_ChannelResult { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalCTI { get; set; }
+        public uint m_EffectiveTotalCTI { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalChannels { get; set; }
+        public uint m_EffectiveTotalChannels { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalFaxChannel { get; set; }
+        public uint m_EffectiveTotalFaxChannel { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalFaxUser { get; set; }
+        public uint m_EffectiveTotalFaxUser { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalPhone { get; set; }
+        public uint m_EffectiveTotalPhone { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalTTSChannel { get; set; }
+        public uint m_EffectiveTotalTTSChannel { get; set; }
 
         [DataMember]
-        public string m_EffectiveTotalUsers { get; set; }
+        public uint m_EffectiveTotalUsers { get; set; }
 
         [DataMember]
-        public string m_FaxChannelResult { get; set; }
+        public uint m_FaxChannelResult { get; set; }
 
         [DataMember]
-        public string m_FaxUserResult { get; set; }
+        public uint m_FaxUserResult { get; set; }
 
         [DataMember]
-        public string m_PhoneResult { get; set; }
+        public uint m_PhoneResult { get; set; }
 
         [DataMember]
-        public string m_TTSChannelResult { get; set; }
+        public uint m_TTSChannelResult { get; set; }
 
         [DataMember]
-        public string m_UserResult { get; set; }
+        public uint m_UserResult { get; set; }
 
         [DataMember]
-        public bool m_bECRLicensesInstalled { get; set; }
+        public int m_bECRLicensesInstalled { get; set; }
     }
 
     [DataContract(Name = "TUserDevice", Namespace = Transport.Namespace)]

@@ -9,6 +9,14 @@ namespace TorveRia.WSAuth0
     [DataContract(Name = "ScacInitClientRequest", Namespace = Transport.Namespace)]
     public partial class ScacInitClientRequest
     {
+        [DataMember]
+        public string ClientId { get; set; }
+
+        [DataMember]
+        public string Domain { get; set; }
+
+        [DataMember]
+        public string Scope { get; set; }
     }
 
     [DataContract(Name = "ScacLoginReply", Namespace = Transport.Namespace)]
@@ -21,7 +29,7 @@ namespace TorveRia.WSAuth0
         public string AccessTokenExpiration { get; set; }
 
         [DataMember]
-        public int AccountId { get; set; }
+        public string AccountId { get; set; }
 
         [DataMember]
         public string Error { get; set; }
@@ -45,15 +53,53 @@ namespace TorveRia.WSAuth0
     [DataContract(Name = "ScacLoginRequest", Namespace = Transport.Namespace)]
     public partial class ScacLoginRequest
     {
+        [DataMember]
+        public string AccountId { get; set; }
+
+        [DataMember]
+        public Connection Connection { get; set; }
+
+        [DataMember]
+        public LoginMode LoginMode { get; set; }
     }
 
     [DataContract(Name = "ScacRemoveFromCacheRequest", Namespace = Transport.Namespace)]
     public partial class ScacRemoveFromCacheRequest
     {
+        [DataMember]
+        public string AccountId { get; set; }
     }
 
     [DataContract(Name = "ScacVersionInfo", Namespace = Transport.Namespace)]
     public partial class ScacVersionInfo
     {
+        [DataMember]
+        public string AssemblyVersion { get; set; }
+
+        [DataMember]
+        public string FileVersion { get; set; }
+    }
+
+    [DataContract(Name = "Connection", Namespace = Transport.Namespace)]
+    public enum Connection
+    {
+        [EnumMember]
+        Last,
+    }
+
+    [DataContract(Name = "LoginMode", Namespace = Transport.Namespace)]
+    public enum LoginMode
+    {
+        [EnumMember]
+        Default,
+
+        [EnumMember]
+        Silent,
+
+        [EnumMember]
+        NonSilent,
+
+        [EnumMember]
+        SilentWithAnyAccountId,
     }
 }

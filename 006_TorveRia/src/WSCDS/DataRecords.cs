@@ -57,13 +57,13 @@ namespace TorveRia.WSCDS
         public bool Enabled { get; set; }
 
         [DataMember]
-        public int FileID { get; set; }
+        public System.Guid FileID { get; set; }
 
         [DataMember]
-        public int FileType { get; set; }
+        public IpPbx.Cloud.Configuration.Model.FirmwareFileType FileType { get; set; }
 
         [DataMember]
-        public int PhoneID { get; set; }
+        public string PhoneID { get; set; }
 
         [DataMember]
         public string SupportsLogoOnDevice { get; set; }

@@ -16,7 +16,7 @@ namespace TorveRia.WSCDS
         public bool Created { get; set; }
 
         [DataMember]
-        public string DataModification { get; set; }
+        public TorveRia.WSCDS.DataModification DataModification { get; set; }
 
         [DataMember]
         public bool Deleted { get; set; }
@@ -113,7 +113,7 @@ namespace TorveRia.WSCDS
         public int LocationID { get; set; }
 
         [DataMember]
-        public string MaxVoiceRecLen { get; set; }
+        public int? MaxVoiceRecLen { get; set; }
 
         [DataMember]
         public string Name { get; set; }
@@ -128,7 +128,7 @@ namespace TorveRia.WSCDS
         public string RecordVoiceMessage { get; set; }
 
         [DataMember]
-        public string RecordingCodec { get; set; }
+        public byte RecordingCodec { get; set; }
 
         [DataMember]
         public bool RemoteInquiryEnabled { get; set; }
@@ -188,11 +188,8 @@ namespace TorveRia.WSCDS
     }
 
     [DataContract(Name = "TPBXPhonebookRichStatusEntry", Namespace = Transport.Namespace)]
-    public partial class TPBXPhonebookRichStatusEntry
+    public partial class TPBXPhonebookRichStatusEntry : TPBXPhonebookDataEntryBase
     {
-        [DataMember]
-        public string ToPhonebook { get; set; }
-
         [DataMember]
         public bool m_bUnconditionalForwarding { get; set; }
 
@@ -200,32 +197,58 @@ namespace TorveRia.WSCDS
         public bool m_bUnconditionalForwardingToVoiceMail { get; set; }
 
         [DataMember]
-        public string m_dCurrentBusyStateTill { get; set; }
+        public System.DateTime? m_dCurrentBusyStateTill { get; set; }
 
         [DataMember]
-        public string m_dNextBusyStateTill { get; set; }
+        public System.DateTime? m_dNextBusyStateTill { get; set; }
 
         [DataMember]
-        public string m_eCurrentBusyState { get; set; }
+        public ShowAs m_eCurrentBusyState { get; set; }
 
         [DataMember]
-        public string m_eNextBusyState { get; set; }
+        public ShowAs? m_eNextBusyState { get; set; }
 
         [DataMember]
         public string m_sAwayText { get; set; }
 
         [DataMember]
         public string m_sForwardingNumber { get; set; }
+
+        public WSUserPhoneBook.TPBXPhonebookRichStatusEntry ToPhonebook()
+        {
+            return new WSUserPhoneBook.TPBXPhonebookRichStatusEntry
+            {
+                m_EntityID = (WSUserPhoneBook.QualilifiedEntityID)this.m_EntityID,
+                m_lRefID = this.m_lRefID,
+                m_lTimeStamp = this.m_lTimeStamp,
+                m_bUnconditionalForwarding = this.m_bUnconditionalForwarding,
+                m_bUnconditionalForwardingToVoiceMail = this.m_bUnconditionalForwardingToVoiceMail,
+                m_dCurrentBusyStateTill = this.m_dCurrentBusyStateTill,
+                m_dNextBusyStateTill = this.m_dNextBusyStateTill,
+                m_eCurrentBusyState = (WSUserPhoneBook.ShowAs)(int)this.m_eCurrentBusyState,
+                m_eNextBusyState = (WSUserPhoneBook.ShowAs?)(int?)this.m_eNextBusyState,
+                m_sAwayText = this.m_sAwayText,
+                m_sForwardingNumber = this.m_sForwardingNumber
+            };
+        }
     }
 
     [DataContract(Name = "TPBXPhonebookStatusEntry2", Namespace = Transport.Namespace)]
-    public partial class TPBXPhonebookStatusEntry2
+    public partial class TPBXPhonebookStatusEntry2 : TPBXPhonebookDataEntryBase
     {
         [DataMember]
-        public string ToPhonebook { get; set; }
+        public int m_eStatus { get; set; }
 
-        [DataMember]
-        public string m_eStatus { get; set; }
+        public WSUserPhoneBook.TPBXPhonebookStatusEntry2 ToPhonebook()
+        {
+            return new WSUserPhoneBook.TPBXPhonebookStatusEntry2
+            {
+                m_EntityID = (WSUserPhoneBook.QualilifiedEntityID)this.m_EntityID,
+                m_lRefID = this.m_lRefID,
+                m_lTimeStamp = this.m_lTimeStamp,
+                m_eStatus = (WSUserPhoneBook.PhonebookStatus)(int)this.m_eStatus
+            };
+        }
     }
 
     [DataContract(Name = "TParallelCall", Namespace = Transport.Namespace)]

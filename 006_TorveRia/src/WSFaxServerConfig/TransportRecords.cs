@@ -9,6 +9,9 @@ namespace TorveRia.WSFaxServerConfig
     [DataContract(Name = "TFaxFwdTableViewEnum", Namespace = Transport.Namespace)]
     public partial class TFaxFwdTableViewEnum : TEnum
     {
+        [DataMember]
+        public TFaxFwdTableViewEntry[] FaxFwdTableViewEntries { get; set; }
+
         [DataContract(Name = "TFaxFwdTableViewEnum.TFaxFwdTableViewEntry", Namespace = Transport.Namespace)]
         public partial class TFaxFwdTableViewEntry
         {
@@ -16,7 +19,7 @@ namespace TorveRia.WSFaxServerConfig
             public string Length { get; set; }
 
             [DataMember]
-            public int m_DataRowId { get; set; }
+            public System.Guid m_DataRowId { get; set; }
 
             [DataMember]
             public string m_EmailForwardings { get; set; }

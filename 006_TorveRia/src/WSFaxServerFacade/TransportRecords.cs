@@ -32,6 +32,6 @@ namespace TorveRia.WSFaxServerFacade
     public partial class TSecurityToken
     {
         [DataMember]
-        public string m_SecurityKey { get; set; }
+        public System.Guid m_SecurityKey { get; set; }
     }
 }

@@ -23,6 +23,33 @@ namespace TorveRia.WSFirmware
 
             [DataMember]
             public string m_PhoneID { get; set; }
+
+            [DataMember]
+            public System.Guid m_DataRowId { get; set; }
+
+            [DataMember]
+            public bool m_Enabled { get; set; }
+
+            [DataMember]
+            public bool m_Enabled_Is_Null { get; set; }
+
+            [DataMember]
+            public bool m_EntryID_Is_Null { get; set; }
+
+            [DataMember]
+            public string m_FirmwareFile { get; set; }
+
+            [DataMember]
+            public bool m_FirmwareFile_Is_Null { get; set; }
+
+            [DataMember]
+            public string m_FirmwareVersion { get; set; }
+
+            [DataMember]
+            public bool m_FirmwareVersion_Is_Null { get; set; }
+
+            [DataMember]
+            public bool m_PhoneID_Is_Null { get; set; }
         }
     }
 }

@@ -71,4 +71,5 @@ namespace TorveRia.WSIppbxServerFacade
         [DataMember]
         public int? UserID { get; set; }
     }
+
 }

@@ -21,9 +21,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnGetRecordingCodecsOperationCompleted(object arg) {
-            if ((this.zh != null)) {
+            if ((this.GetRecordingCodecsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zh(this, new GetRecordingCodecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRecordingCodecsCompleted(this, new GetRecordingCodecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -58,9 +58,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnGetUserParallelCallsOperationCompleted(object arg) {
-            if ((this.zi != null)) {
+            if ((this.GetUserParallelCallsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zi(this, new GetUserParallelCallsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserParallelCallsCompleted(this, new GetUserParallelCallsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -95,9 +95,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnGetAllowedInternalNumbersOperationCompleted(object arg) {
-            if ((this.zj != null)) {
+            if ((this.GetAllowedInternalNumbersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zj(this, new GetAllowedInternalNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllowedInternalNumbersCompleted(this, new GetAllowedInternalNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -132,9 +132,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnResetLoginIDOperationCompleted(object arg) {
-            if ((this.zk != null)) {
+            if ((this.ResetLoginIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zk(this, new ResetLoginIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetLoginIDCompleted(this, new ResetLoginIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -170,9 +170,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnResetDynamicUserPSKOperationCompleted(object arg) {
-            if ((this.zl != null)) {
+            if ((this.ResetDynamicUserPSKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zl(this, new ResetDynamicUserPSKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetDynamicUserPSKCompleted(this, new ResetDynamicUserPSKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -208,9 +208,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnResetDynamicPortPSKOperationCompleted(object arg) {
-            if ((this.zm != null)) {
+            if ((this.ResetDynamicPortPSKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zm(this, new ResetDynamicPortPSKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetDynamicPortPSKCompleted(this, new ResetDynamicPortPSKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -246,9 +246,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnFullSyncOperationCompleted(object arg) {
-            if ((this.zn != null)) {
+            if ((this.FullSyncCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FullSyncCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -280,9 +280,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnGetAllPresenceContextsOperationCompleted(object arg) {
-            if ((this.zo != null)) {
+            if ((this.GetAllPresenceContextsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zo(this, new GetAllPresenceContextsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllPresenceContextsCompleted(this, new GetAllPresenceContextsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -316,9 +316,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnGetAllUserNumberMappingsOperationCompleted(object arg) {
-            if ((this.zp != null)) {
+            if ((this.GetAllUserNumberMappingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zp(this, new GetAllUserNumberMappingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllUserNumberMappingsCompleted(this, new GetAllUserNumberMappingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -362,9 +362,9 @@ namespace TorveRia.WSIppbxServerFacade {
         }
 
         private void OnIsCallAllowedOperationCompleted(object arg) {
-            if ((this.zq != null)) {
+            if ((this.IsCallAllowedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zq(this, new IsCallAllowedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsCallAllowedCompleted(this, new IsCallAllowedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -124,7 +124,7 @@ namespace TorveRia.WSIppbxServerFacade
         public int m_ExternalNumberHits { get; set; }
 
         [DataMember]
-        public string m_InternalNumberHits { get; set; }
+        public int m_InternalNumberHits { get; set; }
 
         [DataMember]
         public bool m_IsExactMatch { get; set; }
@@ -133,7 +133,7 @@ namespace TorveRia.WSIppbxServerFacade
         public int m_MobileNumberHits { get; set; }
 
         [DataMember]
-        public string m_PublicNumberHits { get; set; }
+        public int m_PublicNumberHits { get; set; }
     }
 
     [DataContract(Name = "TPresenceContext", Namespace = Transport.Namespace)]

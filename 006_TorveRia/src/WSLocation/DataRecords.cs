@@ -13,10 +13,10 @@ namespace TorveRia.WSLocation
         public string DefaultPublicAccessPrefix { get; set; }
 
         [DataMember]
-        public string ExternalNumberIDForUndeliverableCalls { get; set; }
+        public int ExternalNumberIDForUndeliverableCalls { get; set; }
 
         [DataMember]
-        public string InternalNumberIDForUndeliverableCalls { get; set; }
+        public int InternalNumberIDForUndeliverableCalls { get; set; }
 
         [DataMember]
         public int LocationID { get; set; }

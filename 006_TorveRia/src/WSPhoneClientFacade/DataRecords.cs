@@ -10,7 +10,7 @@ namespace TorveRia.WSPhoneClientFacade
     public partial class NameKeyList
     {
         [DataMember]
-        public bool Created { get; set; }
+        public System.DateTime Created { get; set; }
 
         [DataMember]
         public string DisplayName { get; set; }
@@ -41,7 +41,7 @@ namespace TorveRia.WSPhoneClientFacade
         public string Apply { get; set; }
 
         [DataMember]
-        public string Command { get; set; }
+        public int Command { get; set; }
 
         [DataMember]
         public bool DeleteForDial { get; set; }
@@ -56,58 +56,58 @@ namespace TorveRia.WSPhoneClientFacade
         public bool DirectCall { get; set; }
 
         [DataMember]
-        public bool HotkeyAlt { get; set; }
+        public bool? HotkeyAlt { get; set; }
 
         [DataMember]
-        public bool HotkeyCtrl { get; set; }
+        public bool? HotkeyCtrl { get; set; }
 
         [DataMember]
-        public bool HotkeyShift { get; set; }
+        public bool? HotkeyShift { get; set; }
 
         [DataMember]
-        public int IpPbxEntityID { get; set; }
+        public int? IpPbxEntityID { get; set; }
 
         [DataMember]
-        public int IpPbxEntityType { get; set; }
+        public TorroTia.Enums.QualilifiedEntityType IpPbxEntityType { get; set; }
 
         [DataMember]
-        public int IpPbxSelectedNumberID { get; set; }
+        public int? IpPbxSelectedNumberID { get; set; }
 
         [DataMember]
-        public int IpPbxSelectedNumberType { get; set; }
+        public TorroTia.Enums.QualilifiedEntityNumberType IpPbxSelectedNumberType { get; set; }
 
         [DataMember]
-        public int IpPbxSiteID { get; set; }
+        public int? IpPbxSiteID { get; set; }
 
         [DataMember]
-        public string KeyCode { get; set; }
+        public int KeyCode { get; set; }
 
         [DataMember]
         public string Label { get; set; }
 
         [DataMember]
-        public string NameKeyNumber { get; set; }
+        public int NameKeyNumber { get; set; }
 
         [DataMember]
-        public int PluginContactID { get; set; }
+        public string PluginContactID { get; set; }
 
         [DataMember]
-        public int PluginID { get; set; }
+        public string PluginID { get; set; }
 
         [DataMember]
-        public int PluginSelectedNumberID { get; set; }
+        public string PluginSelectedNumberID { get; set; }
 
         [DataMember]
         public string PropertyChanged { get; set; }
 
         [DataMember]
-        public string ScanCode { get; set; }
+        public int ScanCode { get; set; }
 
         [DataMember]
-        public string SelectedLabelSource { get; set; }
+        public TorroTia.Enums.NamekeyContactDataSource SelectedLabelSource { get; set; }
 
         [DataMember]
-        public string SelectedNumberSource { get; set; }
+        public TorroTia.Enums.NamekeyContactDataSource SelectedNumberSource { get; set; }
 
         [DataMember]
         public string UserBitmap { get; set; }
@@ -189,5 +189,20 @@ namespace TorveRia.WSPhoneClientFacade
 
         [DataMember]
         public int HistoryNumber { get; set; }
+    }
+
+    [DataContract(Name = "HotKeyConfiguration", Namespace = Transport.Namespace)]
+    public partial class HotKeyConfiguration
+    {
+    }
+
+    [DataContract(Name = "UrlKeyConfiguration", Namespace = Transport.Namespace)]
+    public partial class UrlKeyConfiguration
+    {
+    }
+
+    [DataContract(Name = "PhoneSettingProgKeyConfiguration", Namespace = Transport.Namespace)]
+    public partial class PhoneSettingProgKeyConfiguration
+    {
     }
 }

@@ -45,7 +45,7 @@ namespace TorveRia.WSPhoneClientFacade
     public partial class TNumberStatus
     {
         [DataMember]
-        public string eStatus { get; set; }
+        public TorveRia.WSPhoneClientFacade.ENumberStatus eStatus { get; set; }
 
         [DataMember]
         public string sNumber { get; set; }

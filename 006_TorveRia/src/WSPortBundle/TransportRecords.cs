@@ -124,16 +124,16 @@ namespace TorveRia.WSPortBundle
             public bool m_ProviderSettingsName_Is_Null { get; set; }
 
             [DataMember]
-            public string m_TPortBundleLineOutNumReplEnum { get; set; }
+            public TorveRia.WSPortBundle.TPortBundleLineOutNumReplEnum m_TPortBundleLineOutNumReplEnum { get; set; }
 
             [DataMember]
-            public string m_TPortBundleParameterEnum { get; set; }
+            public TorveRia.WSPortBundle.TPortBundleParameterEnum m_TPortBundleParameterEnum { get; set; }
 
             [DataMember]
-            public string m_TPortEnum { get; set; }
+            public TorveRia.WSPortBundle.TPortEnum m_TPortEnum { get; set; }
 
             [DataMember]
-            public string m_TRoutedNumberEnum { get; set; }
+            public TorveRia.WSPortBundle.TRoutedNumberEnum m_TRoutedNumberEnum { get; set; }
         }
     }
 }

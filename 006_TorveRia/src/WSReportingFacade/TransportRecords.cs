@@ -43,13 +43,13 @@ namespace TorveRia.WSReportingFacade
             public bool m_Name_Is_Null { get; set; }
 
             [DataMember]
-            public string m_PeriodBegin { get; set; }
+            public System.DateTime m_PeriodBegin { get; set; }
 
             [DataMember]
             public bool m_PeriodBegin_Is_Null { get; set; }
 
             [DataMember]
-            public string m_PeriodEnd { get; set; }
+            public System.DateTime m_PeriodEnd { get; set; }
 
             [DataMember]
             public bool m_PeriodEnd_Is_Null { get; set; }
@@ -79,13 +79,13 @@ namespace TorveRia.WSReportingFacade
             public bool m_Signature_Is_Null { get; set; }
 
             [DataMember]
-            public string m_Status { get; set; }
+            public short m_Status { get; set; }
 
             [DataMember]
             public bool m_Status_Is_Null { get; set; }
 
             [DataMember]
-            public string m_TReportDocEnum { get; set; }
+            public TorveRia.WSReportingFacade.TReportDocEnum m_TReportDocEnum { get; set; }
         }
     }
 }

@@ -70,12 +70,12 @@ namespace TorveRia.WSUser {
         private void OnreloadEnumOperationCompleted(object arg) {
             // Without a subscribed handler nothing is raised, and the outcome of the call,
             // including any Error, is discarded.
-            if ((this.anr != null)) {
+            if ((this.reloadEnumCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // arg is the InvokeCompletedEventArgs built by InvokeAsync. Results is passed on
                 // whole, with the return value at index 0 and the returned tEnum at index 1, as in
                 // the blocking call.
-                this.anr(this, new reloadEnumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reloadEnumCompleted(this, new reloadEnumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace TorveRia.WSUser {
         private void OngetValueListsOperationCompleted(object arg) {
             // As with the other operations, a completion with no handler attached is dropped along
             // with its Error.
-            if ((this.ans != null)) {
+            if ((this.getValueListsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ans(this, new getValueListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getValueListsCompleted(this, new getValueListsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,11 +169,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OndeleteUserEntryOperationCompleted(object arg) {
-            if ((this.ant != null)) {
+            if ((this.deleteUserEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // deleteUserEntry returns nothing, so plain AsyncCompletedEventArgs is used
                 // without Results. Error is the only way a failure reaches the handler.
-                this.ant(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserEntryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,10 +215,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OnClearOperationCompleted(object arg) {
-            if ((this.anu != null)) {
+            if ((this.ClearCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Clear has no result, so only Error, Cancelled and UserState reach the handler.
-                this.anu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClearCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByNameFilterOperationCompleted(object arg) {
-            if ((this.anv != null)) {
+            if ((this.getEnumByNameFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anv(this, new getEnumByNameFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByNameFilterCompleted(this, new getEnumByNameFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByLocationFilterOperationCompleted(object arg) {
-            if ((this.anw != null)) {
+            if ((this.getEnumByLocationFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anw(this, new getEnumByLocationFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByLocationFilterCompleted(this, new getEnumByLocationFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByProfileFilterOperationCompleted(object arg) {
-            if ((this.anx != null)) {
+            if ((this.getEnumByProfileFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anx(this, new getEnumByProfileFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByProfileFilterCompleted(this, new getEnumByProfileFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByInternalNameFilterOperationCompleted(object arg) {
-            if ((this.any != null)) {
+            if ((this.getEnumByInternalNameFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.any(this, new getEnumByInternalNameFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByInternalNameFilterCompleted(this, new getEnumByInternalNameFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumUserIDFilterOperationCompleted(object arg) {
-            if ((this.anz != null)) {
+            if ((this.getEnumUserIDFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.anz(this, new getEnumUserIDFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumUserIDFilterCompleted(this, new getEnumUserIDFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,10 +560,10 @@ namespace TorveRia.WSUser {
         private void OngetEnumBySipUserNameOperationCompleted(object arg)
         {
             // A completion with no handler attached is discarded here too, including any Error.
-            if ((this.aoa != null))
+            if ((this.getEnumBySipUserNameCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoa(this, new getEnumBySipUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumBySipUserNameCompleted(this, new getEnumBySipUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,10 +621,10 @@ namespace TorveRia.WSUser {
         
         private void OngetEnumByNameOrH323AliasOperationCompleted(object arg)
         {
-            if ((this.aob != null))
+            if ((this.getEnumByNameOrH323AliasCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aob(this, new getEnumByNameOrH323AliasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByNameOrH323AliasCompleted(this, new getEnumByNameOrH323AliasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -13,12 +13,12 @@ namespace TorveRia.WSUser {
 		/// </summary>
 		private void OngetEnumByH323AliasOperationCompleted(object arg)
 		{
-			if ((this.aoc != null))
+			if ((this.getEnumByH323AliasCompleted != null))
 			{
 				// The base class always hands in InvokeCompletedEventArgs here. Any other object
 				// would throw InvalidCastException.
 				InvokeCompletedEventArgs args = ((InvokeCompletedEventArgs)(arg));
-				this.aoc(this, new getEnumByH323AliasCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				this.getEnumByH323AliasCompleted(this, new getEnumByH323AliasCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
         
@@ -88,11 +88,11 @@ namespace TorveRia.WSUser {
         private void OngetEnumByVanityNumberNameOperationCompleted(object arg) {
             // If aod is null when the reply arrives, the result and any Error are dropped and
             // nothing else reports the failure.
-            if ((this.aod != null)) {
+            if ((this.getEnumByVanityNumberNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded unchanged, so the handler can tell
                 // a fault or a cancel from a real reply.
-                this.aod(this, new getEnumByVanityNumberNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByVanityNumberNameCompleted(this, new getEnumByVanityNumberNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByUsersWithFaxNumberOperationCompleted(object arg) {
-            if ((this.aoe != null)) {
+            if ((this.getEnumByUsersWithFaxNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoe(this, new getEnumByUsersWithFaxNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByUsersWithFaxNumberCompleted(this, new getEnumByUsersWithFaxNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,11 +208,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumBySipUserIDOperationCompleted(object arg) {
-            if ((this.aof != null)) {
+            if ((this.getEnumBySipUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aof is checked just before use. A handler removed after the reply is queued is
                 // therefore skipped, not invoked.
-                this.aof(this, new getEnumBySipUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumBySipUserIDCompleted(this, new getEnumBySipUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,10 +263,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByObleRoPinOperationCompleted(object arg) {
-            if ((this.aog != null)) {
+            if ((this.getEnumByObleRoPinCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // When aog is null, a failed PIN lookup gives no sign at all.
-                this.aog(this, new getEnumByObleRoPinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByObleRoPinCompleted(this, new getEnumByObleRoPinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,10 +317,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByAutoLoginPhoneOperationCompleted(object arg) {
-            if ((this.aoh != null)) {
+            if ((this.getEnumByAutoLoginPhoneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aoh gets Cancelled set when CancelAsync is called with this call's userState.
-                this.aoh(this, new getEnumByAutoLoginPhoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByAutoLoginPhoneCompleted(this, new getEnumByAutoLoginPhoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,11 +363,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OnremoveUserFromDataSetOperationCompleted(object arg) {
-            if ((this.aoi != null)) {
+            if ((this.removeUserFromDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aoi receives removeUserFromDataSetCompletedEventArgs, whose Error must be
                 // checked before the result is used.
-                this.aoi(this, new removeUserFromDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUserFromDataSetCompleted(this, new removeUserFromDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,10 +409,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByNTAccountNameOperationCompleted(object arg) {
-            if ((this.aoj != null)) {
+            if ((this.getEnumByNTAccountNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If aoj is null, the result of this lookup is dropped.
-                this.aoj(this, new getEnumByNTAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByNTAccountNameCompleted(this, new getEnumByNTAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,11 +454,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByLongestNumberOperationCompleted(object arg) {
-            if ((this.aok != null)) {
+            if ((this.getEnumByLongestNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aok must be set before getEnumByLongestNumberAsync is called, or the reply goes
                 // unseen.
-                this.aok(this, new getEnumByLongestNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByLongestNumberCompleted(this, new getEnumByLongestNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,10 +507,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByNTAccountNameOperationCompleted(object arg) {
-            if ((this.aol != null)) {
+            if ((this.addUserByNTAccountNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aol receives the array result through addUserByNTAccountNameCompletedEventArgs.
-                this.aol(this, new addUserByNTAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByNTAccountNameCompleted(this, new addUserByNTAccountNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,10 +555,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OngetEnumByGroupIDOperationCompleted(object arg) {
-            if ((this.aom != null)) {
+            if ((this.getEnumByGroupIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If aom is null, the group enumeration result is dropped.
-                this.aom(this, new getEnumByGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEnumByGroupIDCompleted(this, new getEnumByGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,11 +602,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByUserIDOperationCompleted(object arg) {
-            if ((this.aon != null)) {
+            if ((this.addUserByUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // aon must be set before the async add is started, or the added entry is never
                 // seen.
-                this.aon(this, new addUserByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByUserIDCompleted(this, new addUserByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -651,10 +651,10 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByNameOperationCompleted(object arg) {
-            if ((this.aoo != null)) {
+            if ((this.addUserByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If aoo is null, the add result and any fault are lost.
-                this.aoo(this, new addUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByNameCompleted(this, new addUserByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -77,9 +77,9 @@ namespace TorveRia.WSUser {
             // With no handler in aop the completion is dropped, including any error or
             // cancellation. A caller that needs the outcome must attach a handler before starting
             // the call.
-            if ((this.aop != null)) {
+            if ((this.addUserBySIPUserNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aop(this, new addUserBySIPUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserBySIPUserNameCompleted(this, new addUserBySIPUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserBySIPUserIDOperationCompleted(object arg) {
-            if ((this.aoq != null)) {
+            if ((this.addUserBySIPUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoq(this, new addUserBySIPUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserBySIPUserIDCompleted(this, new addUserBySIPUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,9 +168,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserBySIPUserIDOrUserNameOperationCompleted(object arg) {
-            if ((this.aor != null)) {
+            if ((this.addUserBySIPUserIDOrUserNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aor(this, new addUserBySIPUserIDOrUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserBySIPUserIDOrUserNameCompleted(this, new addUserBySIPUserIDOrUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByH323NameOperationCompleted(object arg) {
-            if ((this.aos != null)) {
+            if ((this.addUserByH323NameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aos(this, new addUserByH323NameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByH323NameCompleted(this, new addUserByH323NameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByObleRoPinOperationCompleted(object arg) {
-            if ((this.aot != null)) {
+            if ((this.addUserByObleRoPinCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aot(this, new addUserByObleRoPinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByObleRoPinCompleted(this, new addUserByObleRoPinCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnaddUserByAutoLoginPhoneOperationCompleted(object arg) {
-            if ((this.aou != null)) {
+            if ((this.addUserByAutoLoginPhoneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aou(this, new addUserByAutoLoginPhoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserByAutoLoginPhoneCompleted(this, new addUserByAutoLoginPhoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnGetRedialItemsOperationCompleted(object arg) {
-            if ((this.aov != null)) {
+            if ((this.GetRedialItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aov(this, new GetRedialItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRedialItemsCompleted(this, new GetRedialItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,11 +371,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OnDeleteRedialItemsOperationCompleted(object arg) {
-            if ((this.aow != null)) {
+            if ((this.DeleteRedialItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no result value, so plain AsyncCompletedEventArgs carry only the error,
                 // the cancel flag and userState.
-                this.aow(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRedialItemsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnAddRedialItemOperationCompleted(object arg) {
-            if ((this.aox != null)) {
+            if ((this.AddRedialItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aox(this, new AddRedialItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddRedialItemCompleted(this, new AddRedialItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnDeleteRedialItemOperationCompleted(object arg) {
-            if ((this.aoy != null)) {
+            if ((this.DeleteRedialItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteRedialItemCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace TorveRia.WSUser {
         }
         
         private void OnGetSituationsOperationCompleted(object arg) {
-            if ((this.aoz != null)) {
+            if ((this.GetSituationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aoz(this, new GetSituationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSituationsCompleted(this, new GetSituationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,11 +544,11 @@ namespace TorveRia.WSUser {
         }
         
         private void OnSetSituationsOperationCompleted(object arg) {
-            if ((this.apa != null)) {
+            if ((this.SetSituationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result value exists here either, so the handler in apa sees only error,
                 // cancel flag and userState.
-                this.apa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSituationsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -35,11 +35,11 @@ namespace TorveRia.WSUser {
 		
 		private void OnGetAssignedUserCountsForFeatureProfileOperationCompleted(object arg) {
 			// If no handler is attached, the outcome is dropped, including any error.
-			if ((this.aqd != null)) {
+			if ((this.GetAssignedUserCountsForFeatureProfileCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Error, Cancelled and UserState pass through unchanged. The raw result array goes
 				// to the event args, which read the value from it.
-				this.aqd(this, new GetAssignedUserCountsForFeatureProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetAssignedUserCountsForFeatureProfileCompleted(this, new GetAssignedUserCountsForFeatureProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -88,9 +88,9 @@ namespace TorveRia.WSUser {
 		}
 		
 		private void OnGetIpPbxUserByOwnerSIDOperationCompleted(object arg) {
-			if ((this.aqe != null)) {
+			if ((this.GetIpPbxUserByOwnerSIDCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aqe(this, new GetIpPbxUserByOwnerSIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetIpPbxUserByOwnerSIDCompleted(this, new GetIpPbxUserByOwnerSIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -133,11 +133,11 @@ namespace TorveRia.WSUser {
 		}
 		
 		private void OnSetADOwnerOperationCompleted(object arg) {
-			if ((this.aqf != null)) {
+			if ((this.SetADOwnerCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Nothing is returned, so plain AsyncCompletedEventArgs carries only the error,
 				// cancel flag and state.
-				this.aqf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.SetADOwnerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -175,9 +175,9 @@ namespace TorveRia.WSUser {
 		}
 		
 		private void OnDeleteADOwnerOperationCompleted(object arg) {
-			if ((this.aqg != null)) {
+			if ((this.DeleteADOwnerCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aqg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteADOwnerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -219,9 +219,9 @@ namespace TorveRia.WSUser {
 		}
 		
 		private void OnGetADOwnerOperationCompleted(object arg) {
-			if ((this.aqh != null)) {
+			if ((this.GetADOwnerCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aqh(this, new GetADOwnerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetADOwnerCompleted(this, new GetADOwnerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -261,9 +261,9 @@ namespace TorveRia.WSUser {
 		}
 		
 		private void OnAutoAssignADOwnersOperationCompleted(object arg) {
-			if ((this.aqi != null)) {
+			if ((this.AutoAssignADOwnersCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aqi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AutoAssignADOwnersCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

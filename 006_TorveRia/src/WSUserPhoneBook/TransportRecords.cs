@@ -33,11 +33,8 @@ namespace TorveRia.WSUserPhoneBook
     }
 
     [DataContract(Name = "TPBXPhonebookRichStatusEntry", Namespace = Transport.Namespace)]
-    public partial class TPBXPhonebookRichStatusEntry
+    public partial class TPBXPhonebookRichStatusEntry : TPBXPhonebookDataEntryBase
     {
-        [DataMember]
-        public string ToPhonebook { get; set; }
-
         [DataMember]
         public bool m_bUnconditionalForwarding { get; set; }
 
@@ -45,16 +42,16 @@ namespace TorveRia.WSUserPhoneBook
         public bool m_bUnconditionalForwardingToVoiceMail { get; set; }
 
         [DataMember]
-        public string m_dCurrentBusyStateTill { get; set; }
+        public System.DateTime? m_dCurrentBusyStateTill { get; set; }
 
         [DataMember]
-        public string m_dNextBusyStateTill { get; set; }
+        public System.DateTime? m_dNextBusyStateTill { get; set; }
 
         [DataMember]
-        public string m_eCurrentBusyState { get; set; }
+        public ShowAs m_eCurrentBusyState { get; set; }
 
         [DataMember]
-        public string m_eNextBusyState { get; set; }
+        public ShowAs? m_eNextBusyState { get; set; }
 
         [DataMember]
         public string m_sAwayText { get; set; }
@@ -67,19 +64,16 @@ namespace TorveRia.WSUserPhoneBook
     public partial class TPBXPhonebookSiteData
     {
         [DataMember]
-        public int m_EntityID { get; set; }
+        public TorveRia.WSUserPhoneBook.QualilifiedEntityID m_EntityID { get; set; }
 
         [DataMember]
         public string m_MasterServer { get; set; }
     }
 
     [DataContract(Name = "TPBXPhonebookStatusEntry2", Namespace = Transport.Namespace)]
-    public partial class TPBXPhonebookStatusEntry2
+    public partial class TPBXPhonebookStatusEntry2 : TPBXPhonebookDataEntryBase
     {
         [DataMember]
-        public string ToPhonebook { get; set; }
-
-        [DataMember]
-        public string m_eStatus { get; set; }
+        public PhonebookStatus m_eStatus { get; set; }
     }
 }

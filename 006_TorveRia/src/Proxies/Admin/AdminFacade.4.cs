@@ -687,7 +687,7 @@ namespace TorveRia.Proxies.Admin
         /// <param name="page">Current page</param>
         /// <param name="pageSize">Number of logs on a page</param>
         /// <param name="totalCount">Retrieves overall number of changeLogEntries</param>
-        public ICollection<ChangeLogEntry> GetLicenseSystemChangeLogWebView(DateTime start, DateTime end, int? page, int? pageSize, out int totalCount)
+        public ICollection<IpPbx.Configuration.Model.ChangeLogEntry> GetLicenseSystemChangeLogWebView(DateTime start, DateTime end, int? page, int? pageSize, out int totalCount)
         {
             SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext call = null;
             try

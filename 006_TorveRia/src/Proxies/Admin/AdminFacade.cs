@@ -641,7 +641,7 @@ namespace TorveRia.Proxies.Admin
             {
                 cCtx = GetCallContext( false );
                 // Argument fixed at 0, as with the other full-list views.
-                TTrunkGroupAdminView1.TTrunkGroupAdminView1Enum trunkGroupView1Enum = cCtx.m_Client.GetTrunkGroupAdminView1( 0 );
+                TTrunkGroupAdminView1Enum trunkGroupView1Enum = cCtx.m_Client.GetTrunkGroupAdminView1( 0 );
                 TrunkGroupAdminView1PrimaryCollection coll = new TrunkGroupAdminView1PrimaryCollection( trunkGroupView1Enum.TrunkGroupAdminView1Entries );
                 return coll;
             }
@@ -664,7 +664,7 @@ namespace TorveRia.Proxies.Admin
             {
                 cCtx = GetCallContext( false );
                 // Argument fixed at 0, as with the other full-list views.
-                TTrunkAdminView1.TTrunkAdminView1Enum trunkView1Enum  = cCtx.m_Client.GetTrunkAdminView1( 0 );
+                TTrunkAdminView1Enum trunkView1Enum  = cCtx.m_Client.GetTrunkAdminView1( 0 );
                 TrunkAdminView1PrimaryCollection      coll            = new TrunkAdminView1PrimaryCollection( trunkView1Enum.TrunkAdminView1Entries );
                 return coll;
             }
@@ -685,7 +685,7 @@ namespace TorveRia.Proxies.Admin
             try
             {
                 cCtx = GetCallContext( false );
-                TTrunkAdminView1.TTrunkAdminView1Enum trunkView1Enum  = cCtx.m_Client.GetTrunkAdminView1ByMatchingPublicNumber( PublicNumber );
+                TTrunkAdminView1Enum trunkView1Enum  = cCtx.m_Client.GetTrunkAdminView1ByMatchingPublicNumber( PublicNumber );
                 TrunkAdminView1PrimaryCollection      coll            = new TrunkAdminView1PrimaryCollection( trunkView1Enum.TrunkAdminView1Entries );
                 return coll;
             }
@@ -706,7 +706,7 @@ namespace TorveRia.Proxies.Admin
             try
             {
                 cCtx = GetCallContext( false );
-                TNumberMappingAdminView.TNumberMappingAdminView1Enum numberMappingView1Enum = cCtx.m_Client.GetNumberMappingsAdminView1();
+                TNumberMappingAdminViewEnum numberMappingView1Enum = cCtx.m_Client.GetNumberMappingsAdminView1();
                 NumberMappingAdminViewPrimaryCollection coll = new NumberMappingAdminViewPrimaryCollection( numberMappingView1Enum.NumberMappingAdminViewEntries );
                 return coll;
             }
@@ -728,7 +728,7 @@ namespace TorveRia.Proxies.Admin
             try
             {
                 cCtx = GetCallContext( false );
-                TRoutingTableAdminView.TRoutingTableAdminView1Enum routingTableView1Enum = cCtx.m_Client.GetRoutingTableAdminView1();
+                TRoutingTableAdminView1Enum routingTableView1Enum = cCtx.m_Client.GetRoutingTableAdminView1();
                 RoutingTableAdminView1PrimaryCollection           coll                   = new RoutingTableAdminView1PrimaryCollection( routingTableView1Enum.RoutingTableAdminView1Entries );
                 return coll;
             }
@@ -755,7 +755,7 @@ namespace TorveRia.Proxies.Admin
                 TAutomaticRoutingTableAdminViewEnum cAutomaticRoutingTable_Enum;
                 // Both tables come from one server call. The automatic routing table is returned
                 // through the out parameter and is assigned only on success.
-                TRoutingTableAdminView.TRoutingTableAdminView1Enum routingTableView1Enum = cCtx.m_Client.GetRoutingTableAdminView2( out cAutomaticRoutingTable_Enum );
+                TRoutingTableAdminView1Enum routingTableView1Enum = cCtx.m_Client.GetRoutingTableAdminView2( out cAutomaticRoutingTable_Enum );
                 RoutingTableAdminView1PrimaryCollection coll = new RoutingTableAdminView1PrimaryCollection( routingTableView1Enum.RoutingTableAdminView1Entries );
                 cAutomaticRoutingTable = new AutomaticRoutingTableAdminViewPrimaryCollection( cAutomaticRoutingTable_Enum.AutomaticRoutingTableAdminViewEntries );
                 return coll;
@@ -779,7 +779,7 @@ namespace TorveRia.Proxies.Admin
             {
                 cCtx = GetCallContext( false );
                 // Port argument fixed at 0.
-                TNumberRangeAdminView.TNumberRangeAdminView1Enum ltEntries = cCtx.m_Client.GetPortNumberRangesAdminView1( 0 );
+                TNumberRangeAdminViewEnum ltEntries = cCtx.m_Client.GetPortNumberRangesAdminView1( 0 );
                 NumberRangeAdminViewPrimaryCollection coll = new NumberRangeAdminViewPrimaryCollection( ltEntries.NumberRangeAdminViewEntries );
                 return coll;
             }
@@ -819,7 +819,7 @@ namespace TorveRia.Proxies.Admin
             try
             {
                 cCtx = GetCallContext( false );
-                TSignalRelationView.TSignalRelationViewEnum ltEntries = cCtx.m_Client.GetSignalRelationView( UserID, GroupID );
+                TSignalRelationViewEnum ltEntries = cCtx.m_Client.GetSignalRelationView( UserID, GroupID );
                 SignalRelationViewPrimaryCollection coll = new SignalRelationViewPrimaryCollection( ltEntries.SignalRelationViewEntries );
                 return coll;
             }

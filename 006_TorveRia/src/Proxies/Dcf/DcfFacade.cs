@@ -334,7 +334,7 @@ namespace TorveRia.Proxies.Dcf
                 int totalCount;
                 // totalCount is required by the service signature but is dropped here. Callers get
                 // only the returned page of devices.
-                DcfDeviceInfo[] deviceInfos = callCtx.m_Client.GetDcfDeviceInfos(new UserDcfDeviceQueryParameters() { UserId = userId, DcfDeviceType = DcfDeviceType.Phone }, out totalCount);
+                DcfDeviceInfo[] deviceInfos = callCtx.m_Client.GetDcfDeviceInfos(new UserDcfDeviceQueryParameters() { UserId = userId, DcfDeviceType = DcfDeviceType.DeskPhone }, out totalCount);
                 return new DcfDeviceInfoList(deviceInfos);
             }
             catch (Exception ex)

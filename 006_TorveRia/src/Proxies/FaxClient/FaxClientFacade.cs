@@ -265,7 +265,7 @@ namespace TorveRia.Proxies.FaxClient
             {
                 ctx = GetCallContext(false);
 
-                var hasRole = ctx.m_Client.HasRole(eRole);
+                var hasRole = ctx.m_Client.HasRole((WSFaxJob.BuildInRoles)eRole);
 
                 return hasRole;
             }

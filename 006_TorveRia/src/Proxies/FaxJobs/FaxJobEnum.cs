@@ -512,7 +512,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxServerQueueView retVal = m_Context.m_Client.getFaxServerQueueView(PriorityMask, StatusMask);
+                TFaxServerQueueViewEnum retVal = m_Context.m_Client.getFaxServerQueueView(PriorityMask, StatusMask);
                 return new FaxServerQueueViewPrimaryCollection(retVal.FaxServerQueueViewEntries);
             }
             catch (Exception ex)
@@ -536,7 +536,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxAdminJobQueueView retVal = m_Context.m_Client.getFaxAdminJobQueueView(StatusMask, Top, OldestOnTop);
+                TFaxAdminJobQueueViewEnum retVal = m_Context.m_Client.getFaxAdminJobQueueView(StatusMask, Top, OldestOnTop);
                 return new FaxAdminJobQueueViewPrimaryCollection(retVal.FaxAdminJobQueueViewEntries);
             }
             catch (Exception ex)
@@ -557,7 +557,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxClientInboxView retVal = m_Context.m_Client.getFaxclientInboxView(StatusMask);
+                TFaxClientInboxViewEnum retVal = m_Context.m_Client.getFaxclientInboxView(StatusMask);
                 return new FaxClientInboxViewPrimaryCollection(retVal.FaxClientInboxViewEntries);
             }
             catch (Exception ex)
@@ -578,7 +578,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxClientOutboxView retVal = m_Context.m_Client.getFaxclientOutboxView(StatusMask);
+                TFaxClientOutboxViewEnum retVal = m_Context.m_Client.getFaxclientOutboxView(StatusMask);
                 return new FaxClientOutboxViewPrimaryCollection(retVal.FaxClientOutboxViewEntries);
             }
             catch (Exception ex)
@@ -599,7 +599,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxClientArchiveView retVal = m_Context.m_Client.getFaxclientArchiveView(StatusMask);
+                TFaxClientArchiveViewEnum retVal = m_Context.m_Client.getFaxclientArchiveView(StatusMask);
                 return new FaxClientArchiveViewPrimaryCollection(retVal.FaxClientArchiveViewEntries);
             }
             catch (Exception ex)
@@ -620,7 +620,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxPrinterGatewayView retVal = m_Context.m_Client.getFaxPrinterGatewayView(StatusMask, strPrinterGatewayName);
+                TFaxPrinterGatewayViewEnum retVal = m_Context.m_Client.getFaxPrinterGatewayView(StatusMask, strPrinterGatewayName);
                 return new FaxPrinterGatewayViewPrimaryCollection(retVal.FaxPrinterGatewayViewEntries);
             }
             catch (Exception ex)
@@ -641,7 +641,7 @@ namespace TorveRia.Proxies.FaxJobs
             try
             {
                 m_Context = GetCallContext(false);
-                TFaxJournal retVal = m_Context.m_Client.getFaxJournal(LimitDateUtc, LimitCount);
+                TFaxJournalEnum retVal = m_Context.m_Client.getFaxJournal(LimitDateUtc, LimitCount);
                 return new FaxJournalPrimaryCollection(retVal.FaxJournalEntries);
             }
             catch (Exception ex)

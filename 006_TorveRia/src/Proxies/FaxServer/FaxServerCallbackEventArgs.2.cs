@@ -22,6 +22,11 @@ namespace TorveRia.Proxies.FaxServer
 		{
 		}
 
+		internal FaxServerCallbackEventArgs( int entityID, TorveRia.WSCDS.SubscriptionType subscriptionType ) : 
+			base( subscriptionType, entityID )
+		{
+		}
+
 
 	}// class FaxServerCallbackEventArgs
 

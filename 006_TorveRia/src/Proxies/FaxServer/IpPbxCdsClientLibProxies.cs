@@ -95,7 +95,7 @@ namespace TorveRia.Proxies.IppbxServer {
         InternalNumber = entry.Number,
         Address = entry.Number,
         IsFax = entry.IsFaxNumber,
-        Type = (entry.IsUserIDNull == true) ? AddressType.ExternalInternal : AddressType.Internal
+        Type = (entry.IsUserIDNull == true) ? AddressType.GroupInternal : AddressType.UserInternal
       };
 
       // The indexer overwrites any existing entry, so adding the same InternalNumberID twice
@@ -370,7 +370,7 @@ namespace TorveRia.Proxies.IppbxServer {
           Address = mapping.PublicNumber,
           InternalNumber = mapping.Number,
           IsFax = mapping.IsFaxNumber,
-          Type = (mapping.GroupID.HasValue == true) ? AddressType.Group : AddressType.User,
+          Type = (mapping.GroupID.HasValue == true) ? AddressType.GroupPublic : AddressType.UserPublic,
           PublicNumberID = mapping.PublicNumberID, PublicNumber = mapping.PublicNumber
         };
         mappings[mapping.PublicNumberID] = addressMapEntry;
@@ -384,7 +384,7 @@ namespace TorveRia.Proxies.IppbxServer {
         addressMapEntry.Address = mapping.PublicNumber;
         addressMapEntry.InternalNumber = mapping.Number;
         addressMapEntry.IsFax = mapping.IsFaxNumber;
-        addressMapEntry.Type = (mapping.GroupID.HasValue == true) ? AddressType.Group : AddressType.User;
+        addressMapEntry.Type = (mapping.GroupID.HasValue == true) ? AddressType.GroupPublic : AddressType.UserPublic;
 
         // The Address field has already been set to the new public number, so the old key must
         // come from PublicNumber. That field is updated only after the old key has been removed.

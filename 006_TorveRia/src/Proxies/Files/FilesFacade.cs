@@ -342,7 +342,7 @@ namespace TorveRia.Proxies.Files
             {
                 context = GetCallContext(false);
                 ClassTrace.TraceInfo("GetAllFiles", "()");
-                CompleteFileList FullList = context.m_Client.GetCompleteFileList();
+                TFileListEnum FullList = context.m_Client.GetCompleteFileList();
                 return new FileListPrimaryCollection(FullList.FileListEntries);
             }
             catch (Exception e)
@@ -995,10 +995,10 @@ namespace TorveRia.Proxies.Files
             FileCache.EntryStatus CacheFileStatus = FileCache.GetFile(fileListEntry.FileID, fileListEntry.LastModificationUTC.DateTime, true, out localFile);
             ClassTrace.TraceInfo("GetIpPbxFile", "() CacheFileStatus: {0}", CacheFileStatus.ToString());
             byte[] FileBuffer;
-            // Any status other than updated means the cached copy is missing or does not match
-            // LastModificationUTC, so the file is downloaded again. When the status is updated,
+            // Any status other than Valid means the cached copy is missing or does not match
+            // LastModificationUTC, so the file is downloaded again. When the status is Valid,
             // the server is not contacted at all.
-            if (CacheFileStatus != FileCache.EntryStatus.updated)
+            if (CacheFileStatus != FileCache.EntryStatus.Valid)
             {
                 ClassTrace.TraceInfo("GetIpPbxFile", "Current DownloadChunkSize is {0}", DownloadChunkSizeInBytes);
 

@@ -511,7 +511,7 @@ namespace TorveRia.Proxies.GlobalConfig
                 {
                     // Cached for the LibManager's lifetime, so a server-side change made elsewhere
                     // is not seen until the cache is replaced.
-                    m_LibManager.ServerType = m_LibManager.GetPhoneClientFacade().GetServerInfo().ServerType;
+                    m_LibManager.ServerType = (ServerType)m_LibManager.GetPhoneClientFacade().GetServerInfo().ServerType;
                 }
                 return m_LibManager.ServerType.Value;
             }

@@ -1,6 +1,7 @@
 using System;
 using TorroTia.Exceptions;
 using TorveRia;
+using TorveRia.WSPSKFacade;
 using TorroTia.CDSData;
 using TorroTia.Security;
 using TorroTia.Tracing;

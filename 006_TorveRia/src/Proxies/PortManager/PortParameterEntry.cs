@@ -8,7 +8,7 @@ namespace TorveRia.Proxies.PortManager
     /// <summary>
     /// Generic Entry. Holds parameters of a Port entry
     /// </summary>
-    public class PortParameterEntry : Proxies.SObject, IDisposable
+    public class PortParameterEntry : SObject, IDisposable
     {
         #region Class Members
 	    protected static new STraceInfo ClassTrace =

@@ -214,7 +214,7 @@ namespace TorveRia.Proxies.UserPhoneBook
         }
         sFileName = m_colFileEntry[cEntityId].Name;
         var iStatusFlags = FileCache.GetFile(m_colFileEntry[cEntityId].FileID, m_colFileEntry[cEntityId].LastModificationUTC.DateTime, true, out referencePath);
-        if (iStatusFlags == FileCache.EntryStatus.Uptodate)
+        if (iStatusFlags == FileCache.EntryStatus.Valid)
         {
           bModified = false;
           UserPhoneBookEnum.ClassTrace.TraceInfo("GetFilePathOfAvatar", "Returning: {0}, Modified: {1}", referencePath, bModified);
@@ -250,7 +250,7 @@ namespace TorveRia.Proxies.UserPhoneBook
         }
         var iStatusFlags = FileCache.GetFile(m_colFileEntry[cEntityId].FileID, m_colFileEntry[cEntityId].LastModificationUTC.DateTime, true, out referencePath);
 
-        if (iStatusFlags == FileCache.EntryStatus.Uptodate)
+        if (iStatusFlags == FileCache.EntryStatus.Valid)
         {
           UserPhoneBookEnum.ClassTrace.TraceInfo("GetFilePathOfAvatar", "Returning: {0}", referencePath);
           return referencePath;

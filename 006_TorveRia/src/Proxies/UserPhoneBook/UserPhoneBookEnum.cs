@@ -658,6 +658,43 @@ namespace TorveRia.Proxies.UserPhoneBook
             }
         }
 
+        internal LibManager LibManager
+        {
+            get { return m_LibManager; }
+        }
+
+        /// <summary>
+        /// Reads the PBX phonebook elements for the ClientPhonebookManager: all of them, or those
+        /// changed since the given server time stamp.
+        /// </summary>
+        internal TPBXEditablePhonebookEntryData[] GetPBXPhonebookElements(out TPBXPhonebookExternalNumberData[] numbers, out TPBXPhonebookUserData[] users,
+            out TPBXPhonebookSiteData[] sites, out TPBXPhonebookUserEmailAddressData[] emailAddresses, out long[] deletedEntries,
+            out TPBXPhonebookStatusEntry2[] statusEntries, out TPBXPhonebookRichStatusEntry[] richStatusEntries, out long serverTimeStamp,
+            int userID, bool allEntries, long clientTimeStamp)
+        {
+            CallContext callContext = null;
+            try
+            {
+                callContext = GetCallContext(false);
+                TPBXPhonebookInternalNumberData[] internalNumbers;
+                TPBXPhonebookPublicNumberData[] publicNumbers;
+                TPBXPhonebookGroupData[] groups;
+                long serverProcessRef;
+                return callContext.m_Client.GetPBXPhonebookElementsEx(out numbers, out internalNumbers, out publicNumbers, out users, out groups, out sites,
+                    out emailAddresses, out deletedEntries, out statusEntries, out richStatusEntries, out serverTimeStamp, out serverProcessRef,
+                    userID, allEntries, true, true, clientTimeStamp);
+            }
+            catch (Exception ex)
+            {
+                throw SSoapException.getException(ex, ClassTrace, this.m_LibManager);
+            }
+            finally
+            {
+                if (callContext != null)
+                    callContext.Release();
+            }
+        }
+
         internal int GetLocalSiteId()
         {
             CallContext callContext = null;

@@ -5,6 +5,7 @@ using System.Linq;
 using TorveRia.Proxies.ChangeManagement.Subscriptions;
 using TorveRia.WSCDS;
 using TorveRia.WSIppbxServerFacade;
+using IpPbx.Configuration.Model.Entities;
 
 namespace TorveRia.Proxies.PhoneClient.Extensions
 {
