@@ -4,13 +4,16 @@ using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.ManagementAPI.Services.Implementation;
 using IpPbx.UC.ManagementAPI.Session;
 using IpPbx.UC.ManagementAPI.Session.Licensing;
-using IpPbx.UC.Portal.App_Start.ModelMappings;
+using IpPbx.UC.Portal.Infrastructure.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using IpPbx.UC.ManagementAPI.Client;
 using IpPbx.UC.Portal.Parsers;
 using Microsoft.AspNet.Identity.Owin;
 using Microsoft.Web.Infrastructure.DynamicModuleHelper;
 using Ninject;
 using Ninject.Web.Common;
 using System;
+using System.Net.Http;
 using System.Web;
 using System.Web.WebPages;
 
@@ -69,14 +72,19 @@ namespace IpPbx.UC.Portal.App_Start
         {
             // The concrete type is the singleton and the interface resolves to it, so both names
             // share one instance.
-            kernel.Bind<GlobalConfigurationSettings>().ToSelf().InSingletonScope();
-            kernel.Bind<IGlobalConfigurationSettings>().ToMethod(context => context.Kernel.Get<GlobalConfigurationSettings>());
+            // The settings are read from appsettings.json (GlobalConfigurationSettings.Current); the
+            // "mgmt" HttpClient of the REST factory points at their ManagementServiceUri.
+            kernel.Bind<IGlobalConfiguration>().ToMethod(context => GlobalConfigurationSettings.Current);
+            kernel.Bind<VelbeNo.UC.ManagementAPI.IGlobalConfigurationSettings>().ToMethod(context => GlobalConfigurationSettings.Current);
+            var managementApi = new ServiceCollection().AddManagementApi(GlobalConfigurationSettings.Current).BuildServiceProvider();
+            kernel.Bind<IHttpClientFactory>().ToConstant(managementApi.GetRequiredService<IHttpClientFactory>());
+            kernel.Bind<IApiCallMonitor>().ToConstant(managementApi.GetRequiredService<IApiCallMonitor>());
 
             kernel.Bind<RestApiFactory>().ToSelf().InSingletonScope();
             kernel.Bind<IRestApiFactory>().ToMethod(context => context.Kernel.Get<RestApiFactory>());
 
-            kernel.Bind<CipherUtiliy>().ToSelf().InSingletonScope();
-            kernel.Bind<ICipherUtiliy>().ToMethod(context => context.Kernel.Get<CipherUtiliy>());
+            kernel.Bind<CipherUtility>().ToSelf().InSingletonScope();
+            kernel.Bind<ICipherUtility>().ToMethod(context => context.Kernel.Get<CipherUtility>());
 
             kernel.Bind<ManagementService>().ToSelf().InSingletonScope();
             kernel.Bind<IManagementService>().ToMethod(context => context.Kernel.Get<ManagementService>());
@@ -86,24 +94,25 @@ namespace IpPbx.UC.Portal.App_Start
 
             // These services are rebuilt on every resolve from the current session's tenant id and
             // access token, so none may be cached across requests or users.
-            BindToService<IUsersService>(kernel, context => new UsersService(context.TenantId, context.ClientFactory));
-            BindToService<IGroupsService>(kernel, context => new GroupsService(context.TenantId, context.ClientFactory));
-            BindToService<INumbersService>(kernel, context => new NumbersService(context.TenantId, context.ClientFactory));
-            BindToService<IPhoneBookService>(kernel, context => new PhoneBookService(context.TenantId, context.ClientFactory));
+            BindToService<IUsersService>(kernel, context => new UsersService(context.ClientFactory));
+            BindToService<IGroupsService>(kernel, context => new GroupsService(context.ClientFactory));
+            BindToService<INumbersService>(kernel, context => new NumbersService(context.ClientFactory));
             BindToService<ILocationsService>(kernel, context => new LocationsService(context.TenantId, context.ClientFactory));
-            BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.TenantId, context.ClientFactory));
-            BindToService<IUserNumbersService>(kernel, context => new UserNumbersService(context.TenantId, context.ClientFactory));
-            BindToService<IDeskPhoneService>(kernel, context => new DeskPhoneService(context.TenantId, context.ClientFactory));
-            BindToService<IVelvodexPhoneService>(kernel, context => new VelvodexPhoneService(context.TenantId, context.ClientFactory));
-            BindToService<IButtonsService>(kernel, context => new ButtonsService(context.TenantId, context.ClientFactory));
-            BindToService<IFilesService>(kernel, context => new FilesService(context.TenantId, context.ClientFactory));
-            BindToService<IFirmwaresService>(kernel, context => new FirmwaresService(context.TenantId, context.ClientFactory));
-            BindToService<ITrunksService>(kernel, context => new TrunkService(context.TenantId, context.ClientFactory));
-            BindToService<ISystemSettingsService>(kernel, context => new SystemSettingsService(context.TenantId, context.ClientFactory));
-            BindToService<ICallDetailRecordsService>(kernel, context => new CallDetailRecordsService(context.TenantId, context.ClientFactory));
-            BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ReadOnlyUserRelationshipsService(context.TenantId, context.ClientFactory));
-            BindToService<IConferenceRoomsService>(kernel, context => new ConferenceRoomsService(context.TenantId, context.ClientFactory));
-            BindToService<ILicensingService>(kernel, context => new LicensingService(context.TenantId, context.ClientFactory));
+            BindToService<IUserNumbersService>(kernel, context => new UserNumbersService(context.ClientFactory));
+            BindToService<IDeskPhoneService>(kernel, context => new DeskPhoneService(context.ClientFactory));
+            BindToService<IVelvodexPhoneService>(kernel, context => new VelvodexPhoneService(context.ClientFactory));
+            BindToService<IButtonsService>(kernel, context => new ButtonsService(context.ClientFactory));
+            BindToService<IFilesService>(kernel, context => new FilesService(context.ClientFactory));
+            BindToService<IFirmwaresService>(kernel, context => new FirmwaresService(context.ClientFactory));
+            BindToService<ITrunksService>(kernel, context => new TrunksService(context.ClientFactory));
+            BindToService<ISystemSettingsService>(kernel, context => new SystemSettingsService(context.ClientFactory));
+            BindToService<ICallDetailRecordsService>(kernel, context => new CallDetailRecordsService(context.ClientFactory));
+            BindToService<IConferenceRoomsService>(kernel, context => new ConferenceRoomsService(context.ClientFactory));
+            BindToService<ILicensingService>(kernel, context => new LicensingService(context.ClientFactory));
+            // Services of the current service layer that the screens in the build take.
+            BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.ClientFactory));
+            BindToService<IPersonalPhonebookService>(kernel, context => new PersonalPhonebookService(context.ClientFactory));
+            BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.Implementation.UserRelationshipsService(context.ClientFactory));
             
             // Licensing alerts need the singleton management service together with the current
             // session, not a per-token client.
@@ -156,18 +165,9 @@ namespace IpPbx.UC.Portal.App_Start
             {
                 var config = new MapperConfiguration(cfg =>
                 {
-                    cfg.AddProfile(new MappingProfile(GetService<IGlobalConfigurationSettings>()));
-                    cfg.AddProfile<GroupsMappingProfile>();
-                    cfg.AddProfile<PhoneBookMappingProfile>();
-                    cfg.AddProfile<NumbersMappingProfile>();
-                    cfg.AddProfile<DeskPhonesMappingProfile>();
-                    cfg.AddProfile<ButtonsMappingProfile>();
-                    cfg.AddProfile<CallFowardingMappingProfile>();
-                    cfg.AddProfile<GeneralSettingsMappingProfile>();
-                    cfg.AddProfile<HomeMappingProfile>();
-                    cfg.AddProfile<CallDetailRecordsConfigMappingProfile>();
-                    cfg.AddProfile<TrunksMappingProfile>();
-                    cfg.AddProfile<UserClientPreferencesMappingProfile>();
+                    // Every mapping profile built into the portal (one generation of each is
+                    // built; the older App_Start copies stay out).
+                    cfg.AddMaps(typeof(NinjectWebCommon).Assembly);
                     // Resolvers and converters the profiles ask for are built by the kernel, so
                     // they may take injected dependencies, including the per-session services
                     // above.

@@ -10,10 +10,11 @@ using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.Portal.Models;
 using IpPbx.UC.Portal.Models.Account;
 using Microsoft.Owin.Security;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
 
 namespace IpPbx.UC.Portal.Controllers
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Read-only session state lets concurrent requests from one browser run without waiting for an
     /// exclusive session lock.
@@ -182,7 +183,7 @@ namespace IpPbx.UC.Portal.Controllers
             var session = await sessionManager.GetSessionAsync(ClaimsPrincipal.Current.Identities.First());
             if (session != null)
             {
-                sessionManager.RemoveSession(session);
+                await sessionManager.LogoutAsync(session.AccessToken);
 
                 AuthenticationManager.SignOut("ApplicationCookie");
             }
@@ -263,7 +264,7 @@ namespace IpPbx.UC.Portal.Controllers
                 // The CPE name wins when both are posted; the other name is used only when it is
                 // null.
                 var username = model.CpeUsername ?? model.VelvodexOnUsername;
-                await managementService.ResetPassword(username);
+                await managementService.PasswordResetRequestCreate(new ManagementAPI.Client.Models.IpPbx.Web.Model.UserPasswordResetRequestCreate { UserEmailAddress = username });
             }
             catch (InvalidEmailException e)
             {

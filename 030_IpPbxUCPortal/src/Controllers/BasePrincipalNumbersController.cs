@@ -7,6 +7,7 @@ using AutoMapper;
 using IpPbx.UC.Logging;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Extensions;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.Shared;
 using IpPbx.UC.Portal.Resources;
 using IpPbx.UC.ManagementAPI.Services;
@@ -91,7 +92,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 // Existing mappings keep their internal number, so only public number suggestions
                 // for it are loaded.
-                numberMapping.SuggestedPublicNumbers = await numbersService.GetPublicNumberSuggestions(numberMapping.InternalNumber);
+                numberMapping.SuggestedPublicNumbers = await numbersService.GetPublicNumberSuggestions(numberMapping.InternalNumber, "");
             }
         }
 

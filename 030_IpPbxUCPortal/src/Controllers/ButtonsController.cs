@@ -227,7 +227,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 var userFiles = await filesService.GetUserFiles(CurrentUserId, "Bitmaps");
                 var fileToRemove = userFiles.First(userFile => userFile.Name == fileId);
-                await filesService.DeleteFile(fileToRemove.Id);
+                await filesService.DeleteFile(fileToRemove.Id, fileToRemove.Scope);
 
                 return SuccessfullOperation(Resources.Resources.Common_ApplicationRemoveFileSuccess);
             }, exception => Resources.Resources.Common_ApplicationRemoveFileError, nameof(RemoveUserBitmap));

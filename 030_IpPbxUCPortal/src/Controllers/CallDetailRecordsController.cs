@@ -12,6 +12,7 @@ using IpPbx.UC.Logging;
 using IpPbx.UC.Portal.Resources;
 using AutoMapper;
 using CdrConfigurationViewModel = IpPbx.UC.Portal.Models.CallDetailRecords.CallDetailRecordsConfigurationViewModel;
+using CallDetailRecordsStorage = IpPbx.UC.Portal.Models.GeneralSettings.CallDetailRecordsStorage;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -215,7 +216,7 @@ namespace IpPbx.UC.Portal.Controllers
             logger.LogMethodEnter("CdrExport");
             try
             {
-                var fileResponse = await callDetailRecordsService.ExportCallDetailRecords(exportViewModel.Year, exportViewModel.Month);
+                var fileResponse = await callDetailRecordsService.ExportCallDetailRecords(exportViewModel.Year, exportViewModel.Month, false);
                 // The cast assumes the service returns a MemoryStream; any other stream type
                 // throws here and is reported as an export failure by the catch.
                 byte[] fileBytes = ((System.IO.MemoryStream)fileResponse.Stream).ToArray();

@@ -4,7 +4,6 @@ using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.Users;
 using IpPbx.UC.Portal.Resources;
-using IpPbx.UC.Portal.Security;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using System;
@@ -21,7 +20,7 @@ using IpPbx.UC.Logging;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(SecurityPermission.UserAdminRO, SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
     public class CallForwardingController : BaseController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(CallForwardingController));
@@ -55,7 +54,7 @@ namespace IpPbx.UC.Portal.Controllers
             return result;
         }
 
-        [AuthorizeRole(SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         [HttpPost]
         public async Task<ActionResult> SaveCallForwardingSettings(CallForwardingViewModel viewModel)
         {
@@ -77,7 +76,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         [HttpPost]
         public async Task<ActionResult> SaveVoicemailSettings(VoicemailSettingsViewModel viewModel, string tab)
         {
@@ -102,7 +101,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> GetAnnouncementContent(string voicemailId)
         {
             logger.LogMethodEnter(nameof(GetAnnouncementContent));
@@ -132,7 +131,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         [HttpPost]
         public async Task<ActionResult> UploadNewVoicemail(HttpPostedFileBase file)
         {
@@ -144,7 +143,7 @@ namespace IpPbx.UC.Portal.Controllers
 
                 if (file != null)
                 {
-                    var fileInfo = new UserDomain.VoicemailFileInfo()
+                    var fileInfo = new UserDomain.SelectableFileInfo()
                     {
                         Name = Path.GetFileName(file.FileName),
                         Culture = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName
@@ -167,7 +166,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(SecurityPermission.UserAdminRW, SecurityPermission.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> RemoveAnnouncement(string fileId, string fileScope)
         {
             logger.LogMethodEnter(nameof(RemoveAnnouncement));

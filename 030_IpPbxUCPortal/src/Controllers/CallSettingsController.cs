@@ -13,7 +13,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// administrators.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleList.UserAdminRO, RoleList.UserAdminRW, RoleList.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
     public class CallSettingsController : BaseController
     {
         private readonly IUsersService usersService;
@@ -53,7 +53,7 @@ namespace IpPbx.UC.Portal.Controllers
         {
             // Only UserAdminRO is checked here. For other callers the codec-filter model stays
             // null, and the view has to cope with the missing section.
-            bool isUserAdmin = ManagementSession.HasAnyRoles(RoleList.UserAdminRO);
+            bool isUserAdmin = ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRO);
             UserCodecFilterSettingsViewModel codecFilterSettings = null;
             if (isUserAdmin)
             {
@@ -65,7 +65,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(RoleList.UserAdminRW, RoleList.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> SaveCallSignaling(UserCallSignalingViewModel model)
         {
@@ -78,13 +78,13 @@ namespace IpPbx.UC.Portal.Controllers
                 await usersService.UpdateCallSignalingSettings(selectedUserId, mappedModel);
 
                 // Both save actions report success with the same generic user-edited message.
-                return SuccessfulOperation(string.Format(Resources.Resources.Common_SuccessfullyEdited,
+                return SuccessfullOperation(string.Format(Resources.Resources.Common_SuccessfullyEdited,
                    Resources.Resources.Users_User, ManagementSession.SelectedUsername));
             }, string.Format(Resources.Resources.Common_UnsuccessfullEdit, Resources.Resources.Users_User), nameof(SaveCallSignaling));
         }
 
         [HttpPost]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> SaveCodecFilter(UserCodecFilterSettingsViewModel model)
         {
@@ -94,7 +94,7 @@ namespace IpPbx.UC.Portal.Controllers
                 var mappedModel = Mapper.Map<ManagementAPI.Client.Models.UserDomain.UserCodecFilterSettings>(model);
                 await usersService.UpdateCodecFilterSettings(selectedUserId, mappedModel);
 
-                return SuccessfulOperation(string.Format(Resources.Resources.Common_SuccessfullyEdited,
+                return SuccessfullOperation(string.Format(Resources.Resources.Common_SuccessfullyEdited,
                    Resources.Resources.Users_User, ManagementSession.SelectedUsername));
             }, string.Format(Resources.Resources.Common_UnsuccessfullEdit, Resources.Resources.Users_User), nameof(SaveCodecFilter));
         }

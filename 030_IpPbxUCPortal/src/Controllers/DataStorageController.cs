@@ -4,7 +4,6 @@ using IpPbx.UC.Logging;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Portal.Resources;
-using IpPbx.UC.Portal.Security;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -13,16 +12,16 @@ namespace IpPbx.UC.Portal.Controllers
     /// check their own, narrower roles.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW,
-                   Roles.System.ServerPropertyAdminRO,
-                   Roles.System.ServerPropertyAdminRW,
-                   Roles.System.FirmwareAdminRO,
-                   Roles.System.FirmwareAdminRW,
-                   Roles.GeneralSetting.CallDetailsRecordRW,
-                   Roles.User.UserAdminRO,
-                   Roles.User.UserAdminRW,
-                   Roles.ConferenceRoom.ConferenceRoomDel,
-                   Roles.MultiTenancy.Admin)]
+    [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW,
+                   Models.RoleTypes.ServerPropertyAdminRO,
+                   Models.RoleTypes.ServerPropertyAdminRW,
+                   Models.RoleTypes.FirmwareAdminRO,
+                   Models.RoleTypes.FirmwareAdminRW,
+                   Models.RoleTypes.CallDetailsRecordRW,
+                   Models.RoleTypes.UserAdminRO,
+                   Models.RoleTypes.UserAdminRW,
+                   Models.RoleTypes.ConferenceRoomDel,
+                   Models.RoleTypes.Admin)]
     public class DataStorageController : BaseController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(DataStorageController));

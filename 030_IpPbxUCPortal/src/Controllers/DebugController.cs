@@ -1,6 +1,5 @@
 using AutoMapper;
 using IpPbx.UC.ManagementAPI.Client;
-using IpPbx.UC.Portal.Configuration;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using System.Web.Mvc;
 using System.Web.SessionState;

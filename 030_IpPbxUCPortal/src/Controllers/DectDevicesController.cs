@@ -21,7 +21,7 @@ using System.Web.Mvc;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(UserRoles.UserAdminRW, UserRoles.UserAdminRO, UserRoles.UserSelf, UserRoles.ServerPropertyAdminRW)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserSelf, Models.RoleTypes.ServerPropertyAdminRW)]
     public class DectDevicesController : BaseController
     {
         private readonly IDectService dectService;
@@ -40,7 +40,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW, UserRoles.UserAdminRO, UserRoles.ServerPropertyAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminRO, Models.RoleTypes.ServerPropertyAdminRW)]
         public async Task<ActionResult> Index()
         {
             logger.LogMethodEnter(nameof(Index));
@@ -114,7 +114,7 @@ namespace IpPbx.UC.Portal.Controllers
 
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> CreateDectSystem(NewDectSystemViewModel model)
         {
@@ -132,7 +132,7 @@ namespace IpPbx.UC.Portal.Controllers
 
                 logger.LogMethodLeaving(nameof(CreateDectSystem));
 
-                return SuccessfulOperation(Resources.Resources.DectSystem_SuccesfullyCreated);
+                return SuccessfullOperation(Resources.Resources.DectSystem_SuccesfullyCreated);
             }
             catch (Exception exception)
             {
@@ -142,7 +142,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public ActionResult CreateDectSystemPopup()
         {
             logger.LogMethodEnter(nameof(CreateDectSystemPopup));
@@ -163,7 +163,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> BulkDeleteDectSystems(List<int> ids)
         {
@@ -174,7 +174,7 @@ namespace IpPbx.UC.Portal.Controllers
                 await dectService.DeleteDectSystems(ids);
 
                 logger.LogMethodLeaving(nameof(BulkDeleteDectSystems));
-                return SuccessfulOperation(Resources.Resources.DectSystems_BulkRemoval_Message);
+                return SuccessfullOperation(Resources.Resources.DectSystems_BulkRemoval_Message);
             }
             catch (Exception exception)
             {
@@ -184,7 +184,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> EditDectSystem(int id)
         {
             logger.LogMethodEnter(nameof(EditDectSystem));
@@ -206,7 +206,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> EditDectSystem([Bind(Prefix = "Body")]DectSystemsPageViewModel model)
         {
@@ -247,14 +247,14 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> DeleteDectSystem(int id, string name)
         {
             var jsonResult = await JsonResultAction(async () =>
             {
                 await dectService.DeleteDectSystem(id);
-                return SuccessfulOperation(
+                return SuccessfullOperation(
                     string.Format(
                         Resources.Resources.DectSystem_Removal_Message,
                         name));
@@ -268,7 +268,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> RevokeAssignment(int baseStationId, int dectSystemId)
         {
@@ -290,7 +290,7 @@ namespace IpPbx.UC.Portal.Controllers
                     await dectService.SetDectSystemIdNull(dectBaseStationModel);
                 }
 
-                return SuccessfulOperation(Resources.Resources.DectSystems_RevokeAssingment_Successful);
+                return SuccessfullOperation(Resources.Resources.DectSystems_RevokeAssingment_Successful);
             }
             catch (Exception exception)
             {
@@ -331,7 +331,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> EditDectBaseStation(int id)
         {
             logger.LogMethodEnter(nameof(EditDectBaseStation));
@@ -357,7 +357,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> EditDectBaseStation([Bind(Prefix = "Body")]DectBaseStationViewModel model)
         {
@@ -400,7 +400,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public ActionResult ImportDectBaseStationPopup()
         {
             logger.LogMethodEnter(nameof(ImportDectBaseStationPopup));
@@ -427,7 +427,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> UploadDectBaseStationsFile(HttpPostedFileBase importFile)
         {
             logger.LogMethodEnter(nameof(UploadDectBaseStationsFile));
@@ -513,7 +513,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> AssignDectSystems(List<DectBaseStationCreateModel> entries)
         {
@@ -539,7 +539,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> CreateDectBaseStationPopup()
         {
             logger.LogMethodEnter(nameof(CreateDectBaseStationPopup));
@@ -589,7 +589,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> DeleteBaseStation(int id, string name)
         {
@@ -598,7 +598,7 @@ namespace IpPbx.UC.Portal.Controllers
                 // The base station is deleted by its name, not by id; the id parameter is not
                 // used.
                 await dectService.DeleteBaseStation(name);
-                return SuccessfulOperation(
+                return SuccessfullOperation(
                     string.Format(
                         Resources.Resources.DectBaseStation_Removal_Message,
                         name));
@@ -612,7 +612,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> BulkDeleteBaseStations(List<string> ids)
         {
@@ -623,7 +623,7 @@ namespace IpPbx.UC.Portal.Controllers
                 await dectService.DeleteBaseStations(ids);
 
                 logger.LogMethodLeaving(nameof(BulkDeleteBaseStations));
-                return SuccessfulOperation(Resources.Resources.DectBaseStation_BulkRemoval_Message);
+                return SuccessfullOperation(Resources.Resources.DectBaseStation_BulkRemoval_Message);
             }
             catch (Exception exception)
             {
@@ -633,7 +633,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [ValidateAntiForgeryToken]
         public async Task<ActionResult> CreateDectBaseStation(DectBaseStationViewModel model)
         {
@@ -645,7 +645,7 @@ namespace IpPbx.UC.Portal.Controllers
                     var editModel = Mapper.Map<DectBaseStationCreateModel>(model);
                     await dectService.CreateDectBaseStationAsync(editModel);
 
-                    return SuccessfulOperation(Resources.Resources.DectBaseStation_SucessfullyCreated);
+                    return SuccessfullOperation(Resources.Resources.DectBaseStation_SucessfullyCreated);
                 },
                 GetCreateDectBaseStationErrorResult,
                 nameof(CreateDectBaseStation));
@@ -671,7 +671,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> IsMacAddressUnique(string macAddress)
         {
             return await ValidationAction(async () =>
@@ -685,21 +685,21 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> GetProvisioningUrlAjax()
         {
             return await JsonResultAction(async () =>
             {
                 var systemSettings = await systemService.GetSystemSettings();
                 var url = systemSettings.ProvisioningSettings.ProvisioningUrl;
-                return SuccessfulOperation(url);
+                return SuccessfullOperation(url);
             },
             exception => Resources.Resources.VelvodexPhoneTab_CreatePinError,
             nameof(GetProvisioningUrlAjax));
         }
 
         [HttpPost]
-        [AuthorizeRole(UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> VerifySari(string Sari)
         {
             return await JsonResultAction(() =>

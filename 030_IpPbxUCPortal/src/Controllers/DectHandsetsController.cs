@@ -1,6 +1,5 @@
 using AutoMapper;
 using IpPbx.UC.Logging;
-using IpPbx.UC.Logging.Paths;
 using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.ManagementAPI.Client.Models.DataProviders.TenantDataProviders.HardphoneImport;
 using IpPbx.UC.ManagementAPI.Client.Models.IpPbx.Configuration.Model.Entities;
@@ -59,7 +58,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpGet]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> CreateDectHandsetPopup(int? userId) {
             return await PopupOpenAction(OpenCreateDectHandsetPopup, "CreateDectHandsetWizard", null);
 
@@ -93,7 +92,7 @@ namespace IpPbx.UC.Portal.Controllers {
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> CreateDectHandset(DectHandsetAssignmentViewModel model){
             return await JsonResultWithCustomErrorAction(CreateDectHandset, GetCreateDectHandsetErrorResult);
 
@@ -101,7 +100,7 @@ namespace IpPbx.UC.Portal.Controllers {
                 var handsetParameters   = Mapper.Map<NewHardphone>(model);
                 var deviceInfo          = await dectHandsetService.Create(handsetParameters);
                 var message             = string.Format(IPME_Resources.Common_SuccessfullyCreated, IPME_Resources.DectHandset_Entry, deviceInfo.Ipei);
-                return SuccessfulOperation(message);
+                return SuccessfullOperation(message);
             }
         }
 
@@ -122,7 +121,7 @@ namespace IpPbx.UC.Portal.Controllers {
 
         #region Device Handling
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW, ManagementAPI.Session.UserRoles.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> GetAssignedDectHandsets([DataSourceRequest]DataSourceRequest request){
             
             return await GridReadAction(GetDectHandsets, request);
@@ -134,7 +133,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW, ManagementAPI.Session.UserRoles.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> GetUnassignedDectHandsets([DataSourceRequest]DataSourceRequest request){
             return await GridReadAction(GetDectHandsets, request);
 
@@ -155,52 +154,52 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> DeleteDectHandset(string id){
             return await JsonResultAction(DeleteHandset, string.Format(IPME_Resources.DectHandsets_RemovalError_Message, id));
 
             async Task<JsonResult> DeleteHandset() {
                 await dectHandsetService.DeleteDectHandset(id);
-                return SuccessfulOperation(string.Format(IPME_Resources.DectHandsets_Removal_Message, id));
+                return SuccessfullOperation(string.Format(IPME_Resources.DectHandsets_Removal_Message, id));
             }
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> UnassignDectHandset(string handsetIpei, int userId){
             return await JsonResultAction(UnassignHandset, string.Format(IPME_Resources.DectHandsets_UnassignError_Message, handsetIpei));
 
             async Task<JsonResult> UnassignHandset() {
                 await dectHandsetService.UnassignDectHandset(handsetIpei, userId);
-                return SuccessfulOperation(string.Format(IPME_Resources.DectHandsets_Unassign_Message, handsetIpei));
+                return SuccessfullOperation(string.Format(IPME_Resources.DectHandsets_Unassign_Message, handsetIpei));
             }
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> BulkDeleteDectHandsets(List<string> ids) {
             return await JsonResultAction(BulkDeleteHandsets, IPME_Resources.DectHandsets_BulkRemovalError_Message);
 
             async Task<JsonResult> BulkDeleteHandsets() {
                 await dectHandsetService.BulkDeleteDectHandsets(ids);
-                return SuccessfulOperation(IPME_Resources.DectHandsets_BulkRemoval_Message);
+                return SuccessfullOperation(IPME_Resources.DectHandsets_BulkRemoval_Message);
             }
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> BulkUnassignDectHandsets(List<string> ids) {
             return await JsonResultAction(BulkUnassignHandsets, IPME_Resources.DectHandsets_BulkUnassignError_Message);
 
             async Task<JsonResult> BulkUnassignHandsets() {
                 await dectHandsetService.BulkUnassignDectHandsets(ids);
-                return SuccessfulOperation(IPME_Resources.DectHandsets_BulkUnassign_Message);
+                return SuccessfullOperation(IPME_Resources.DectHandsets_BulkUnassign_Message);
             }
         }
         #endregion
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [OutputCache(Location = System.Web.UI.OutputCacheLocation.None, NoStore = true)]
         public async Task<ActionResult> VerifyIpei(string handsetIpei) {
             return await JsonResultAction(VerifyNewIpei, IPME_Resources.Common_ApplicationApiError);
@@ -273,7 +272,7 @@ namespace IpPbx.UC.Portal.Controllers {
         private void SetEditDectHandsetViewActions(EditDectHandsetViewModel viewModel, int userId, string handsetIpei) {
             IManagementSession session = ManagementSession;
             var isCurrentUser = session.UserId == userId;
-            var isUserAdmin = session.HasAnyRoles(UserRoles.UserAdminRW);
+            var isUserAdmin = session.HasAnyRoles(Models.RoleTypes.UserAdminRW);
 
             var updateConfigurationAction = HttpPostActionInfo("UpdatePhoneConfiguration");
             updateConfigurationAction.HasAccess = updateConfigurationAction.HasAccess && (isCurrentUser || isUserAdmin);
@@ -341,7 +340,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpGet]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW, ManagementAPI.Session.UserRoles.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public ActionResult OpenEditKeyWindow(string functionKey, int userId, int speedDialId) {
             if (functionKey == "SpeedDial") {
                 return RedirectToAction("EditSpeedDialPopup", GetControllerName<ButtonsController>(), new {
@@ -360,7 +359,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
         
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW, ManagementAPI.Session.UserRoles.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> UpdatePhoneConfiguration(UserDcfKeysModuleViewModel model) {
             return await JsonResultAction(UpdateConfiguration, IPME_Resources.DectHandset_Configuration_FailedEdit);
 
@@ -401,7 +400,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpGet]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public ActionResult InitializeDectHandsetsPopup(string handsetIpei) {
             Logger.LogMethodEnter();
 
@@ -421,7 +420,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> GetDectHandsetsPopupEntries([DataSourceRequest]DataSourceRequest request, string handsetIpei) {
             return await GridReadAction(GetHandsets, request);
 
@@ -436,7 +435,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpGet]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> DisplayMovePopup(DectHandsetInfoViewModel model) {
             return await PopupOpenAction(OpenMoveWizard, "MoveDectHandsetWizard");
 
@@ -468,7 +467,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> MoveDectHandset(MoveDectHandsetViewModel model) {
             return await JsonResultWithCustomErrorAction(MoveUserDevice, exception => GetMoveDectHandsetErrorResult(exception, model.HandsetIpei));
 
@@ -482,7 +481,7 @@ namespace IpPbx.UC.Portal.Controllers {
                     await dectHandsetService.UpdateDectHandset(model.HandsetIpei, model.PhoneId, model.DestinationDectSystemId);
                 }
 
-                return SuccessfulOperation(string.Format(IPME_Resources.DectHandsets_Move_Message, IPME_Resources.DectHandset_Entry, model.HandsetIpei));
+                return SuccessfullOperation(string.Format(IPME_Resources.DectHandsets_Move_Message, IPME_Resources.DectHandset_Entry, model.HandsetIpei));
             }
             
         }
@@ -504,7 +503,7 @@ namespace IpPbx.UC.Portal.Controllers {
         private static readonly string[] UploadFileAllowedExtensions = { ".csv", ".CSV" };
 
         [HttpGet]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public ActionResult CreateImportDectHandsetsPopup() {
             Logger.LogMethodEnter();
             try {
@@ -526,7 +525,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> UploadDectHandsetsFile(HttpPostedFileBase importFile) {
             Logger.LogMethodEnter();
             try {
@@ -592,7 +591,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         [HttpPost]
-        [AuthorizeRole(ManagementAPI.Session.UserRoles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> AssignUsers(List<BaseDectHandsetViewModel> entries) { 
             Logger.LogMethodEnter();
             try {

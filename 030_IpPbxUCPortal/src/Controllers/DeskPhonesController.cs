@@ -21,7 +21,6 @@ using System.Threading.Tasks;
 using System.Web.Mvc;
 using IpPbx.UC.ManagementAPI.Client.Models.IpPbx.Configuration.Model.Entities;
 using IpPbx.UC.ManagementAPI.Models.Users;
-using IpPbx.UC.Portal.Models.Buttons;
 using IpPbx.UC.Portal.Resources;
 
 namespace IpPbx.UC.Portal.Controllers
@@ -73,7 +72,7 @@ namespace IpPbx.UC.Portal.Controllers
                 var session = ManagementSession;
                 var velvodexPhoneCredentials = await usersService.GetVelvodexPhoneCredentials(session.SelectedUserId);
                 var viewModel = GetDeskPhonesPageViewModel(Resources.Resources.DeskPhones_User_Description, nameof(GetUserDeskPhones), session.SelectedUserId);
-                var phoneCredentialsModel = mapper.Map<EditVelvodexPhoneCredentialsViewModel>(velvodexPhoneCredentials);
+                var phoneCredentialsModel = mapper.Map<VelvodexPhoneCredentialsViewModel>(velvodexPhoneCredentials);
                 phoneCredentialsModel.UpdateCredentialsAction = HttpPostActionInfo(nameof(UpdateVelvodexPhoneCredentials));
                 phoneCredentialsModel.NextAvailablePinAction = HttpGetActionInfo(nameof(UsersController.GetNextAvailableVelvodexPhonePin), "Users");
                 var viewModels = new UserDeskPhonesViewModel()
@@ -115,7 +114,7 @@ namespace IpPbx.UC.Portal.Controllers
                 DeleteAction = HttpPostActionInfo(nameof(DeleteDeskPhone)),
                 MoveAction = HttpGetActionInfo(nameof(DisplayMovePopup)),
                 Description = description,
-                IsAdminUser = IsLoggedInUserAdmin(),
+                IsAdminUser = IsLoggedInUserAdminRole(),
                 IsInUserDeskphonesContext = isInUserDeskphonesContext
             };
         }
@@ -226,7 +225,7 @@ namespace IpPbx.UC.Portal.Controllers
             try
             {
                 logger.LogMethodEnter(nameof(DeleteDeskPhone));
-                await deskPhoneService.DeleteDeskPhoneAsync(id);
+                await deskPhoneService.DeleteDeskPhone(id);
                 logger.LogMethodLeaving(nameof(DeleteDeskPhone));
                 return SuccessfullOperation(Resources.Resources.DeskPhones_Removal_Message);
             }

@@ -9,6 +9,7 @@ using IpPbx.UC.ManagementAPI.Client.Models.IpPbx.Configuration.Model.Entities;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.DeskPhones;
 using IpPbx.UC.Portal.Models.DeskPhonesImport;
 using IpPbx.UC.Portal.Resources;
@@ -20,7 +21,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// Every action here needs read-write user administration, because importing creates phones and
     /// assigns them to users.
     /// </summary>
-    [AuthorizeRole(AuthorizeRoles.UserAdminRW)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
     public class DeskPhonesImportController : BaseController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(DeskPhonesImportController));
@@ -87,7 +88,7 @@ namespace IpPbx.UC.Portal.Controllers
                 }
 
                 // send file to api management
-                var result = await deskPhoneService.UploadDeskphoneFile(importFile);
+                var result = await deskPhoneService.UploadDeskphoneFile(importFile.AsFormFile());
                 // An upload in which nothing parsed is treated as an error and the assign page is
                 // never shown; FailedEntries may be null in that log line, which is why it uses
                 // the null-conditional.

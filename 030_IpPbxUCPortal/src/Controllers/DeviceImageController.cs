@@ -14,7 +14,7 @@ namespace IpPbx.UC.Portal.Controllers;
 /// <summary>
 /// Returns the image content for the given image id.
 /// </summary>
-[AuthorizeRole(Roles.UserAdminRO, Roles.UserSelf)]
+[AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserSelf)]
 public class DeviceImageController : BaseController
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using AutoMapper;
-using IpPbx.UC.ManagementAPI.Client.Models.ServiceProviderDomain;
+using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models;
@@ -19,7 +19,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// read-write roles only.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(AuthorizeRoles.CommonServerPropertyAdminRW, AuthorizeRoles.ServerPropertyAdminRO, AuthorizeRoles.ServerPropertyAdminRW, AuthorizeRoles.FirmwareAdminRO, AuthorizeRoles.FirmwareAdminRW)]
+    [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRO, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.FirmwareAdminRO, Models.RoleTypes.FirmwareAdminRW)]
     public class FirmwaresController : BaseController
     {
         private readonly IFirmwaresService service;
@@ -72,7 +72,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// </summary>
         /// <returns>Json result with operation status</returns>
         [HttpPost]
-        [AuthorizeRole(AuthorizeRoles.CommonServerPropertyAdminRW, AuthorizeRoles.ServerPropertyAdminRW, AuthorizeRoles.FirmwareAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.FirmwareAdminRW)]
         public async Task<ActionResult> SaveFirmware(EditFirmwareViewModel model)
         {
             return await JsonResultAction(
@@ -93,7 +93,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// Gets the edit firmware popup.
         /// </summary>
         /// <returns>Popup view</returns>
-        [AuthorizeRole(AuthorizeRoles.CommonServerPropertyAdminRW, AuthorizeRoles.ServerPropertyAdminRW, AuthorizeRoles.FirmwareAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.FirmwareAdminRW)]
         public async Task<ActionResult> DisplayFirmwareDialog(string vendorId, string deviceTypeId)
         {
             // The vendor id and device type id together select which firmware entry is loaded into

@@ -6,16 +6,13 @@ using System.Web;
 using System.Web.Mvc;
 using AutoMapper;
 using IpPbx.UC.Logging;
-using IpPbx.UC.ManagementAPI.Client.Exceptions;
 using IpPbx.UC.ManagementAPI.Client.Models;
-using IpPbx.UC.ManagementAPI.Client.Models.Requests;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Portal.Models.Shared;
 using IpPbx.UC.Portal.Resources;
-using Microsoft.Ajax.Utilities;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -121,7 +118,7 @@ namespace IpPbx.UC.Portal.Controllers
                 params1.Action = "Persist";
 
                 await s3Service.PutConfiguration(params1);
-                return SuccessfulOperation(Resources.Resources.S3_SuccessfullEdit);
+                return SuccessfullOperation(Resources.Resources.S3_SuccessfullEdit);
 
             },
             Resources.Resources.S3_UnsuccessfullEdit,"SaveS3Configuration");
@@ -150,7 +147,7 @@ namespace IpPbx.UC.Portal.Controllers
 
                     await fileDataLocationService.PutFileDataLocation(categories);
                 }
-                return SuccessfulOperation(Resources.Resources.DataStorage_TargetStorage_SuccessfullEdit);
+                return SuccessfullOperation(Resources.Resources.DataStorage_TargetStorage_SuccessfullEdit);
 
             },
             Resources.Resources.DataStorage_TargetStorage_UnsuccessfullEdit, "SaveTargetStorageConfiguration");
@@ -178,7 +175,7 @@ namespace IpPbx.UC.Portal.Controllers
                 // A non-empty message in the result counts as failure even though no exception was
                 // thrown.
                 return operationResult.Message.IsNullOrWhiteSpace() ?
-                    SuccessfulOperation(Resources.Resources.DataStorage_FileSystemConfig_SuccessfullEdit) :
+                    SuccessfullOperation(Resources.Resources.DataStorage_FileSystemConfig_SuccessfullEdit) :
                     ErrorResult(Resources.Resources.DataStorage_FileSystemConfig_UnsuccessfullEdit);
             },
             Resources.Resources.DataStorage_FileSystemConfig_UnsuccessfullEdit, "SaveFileSystemConfiguration");
@@ -261,7 +258,7 @@ namespace IpPbx.UC.Portal.Controllers
                 await s3Service.DeleteConfiguration();
 
 
-                return SuccessfulOperation(Resources.Resources.S3_Configuration_Delete_Success);
+                return SuccessfullOperation(Resources.Resources.S3_Configuration_Delete_Success);
             },
             Resources.Resources.S3_Configuration_Delete_Error, "DeleteS3Connection");
         }

@@ -12,8 +12,8 @@ namespace IpPbx.UC.Portal.Controllers
 	/// areas, and each of those controllers does its own role check.
 	/// </summary>
 	[VelvodexAuthorize]
-    [AuthorizeRole(AuthorizeRoles.CommonServerPropertyAdminRW, AuthorizeRoles.ServerPropertyAdminRO, AuthorizeRoles.ServerPropertyAdminRW, AuthorizeRoles.FirmwareAdminRO, AuthorizeRoles.FirmwareAdminRW,
-        AuthorizeRoles.CallDetailsRecordRW, AuthorizeRoles.UserAdminRO, AuthorizeRoles.UserAdminRW, AuthorizeRoles.ConferenceRoomDel, AuthorizeRoles.Admin)]
+    [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRO, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.FirmwareAdminRO, Models.RoleTypes.FirmwareAdminRW,
+        Models.RoleTypes.CallDetailsRecordRW, Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.ConferenceRoomDel, Models.RoleTypes.Admin)]
     public class GeneralSettingsController : BaseController
     {
         static ILogger logger = LogManager.GetLogger(typeof(GeneralSettingsController));

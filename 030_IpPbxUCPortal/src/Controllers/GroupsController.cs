@@ -1,10 +1,12 @@
 using IpPbx.UC.Logging;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
+using IpPbx.UC.ManagementAPI.Client.Models.IpPbx.Configuration.Model.Entities;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.DataProviders;
 using IpPbx.UC.Portal.ErrorHandlers;
 using IpPbx.UC.Portal.Extensions;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.Groups;
 using IpPbx.UC.Portal.Models.Shared;
 using IpPbx.UC.Portal.Models.Users;
@@ -84,7 +86,7 @@ namespace IpPbx.UC.Portal.Controllers
                 var model = new CreateGroupViewModel()
                 {
                     ShowInPhonebook = true,
-                    AvailableUsers = mapper.Map<IEnumerable<UserMembershipViewModel>>(users)
+                    AvailableUsers = mapper.Map<IEnumerable<Models.Groups.GroupMembershipViewModel>>(users)
                                                 .OrderBy(user => user.UserName).ToList(),
                     Relationships = new List<RelationshipViewModel>(),
                     AddRelationshipAction = HttpGetActionInfo("AddRelationshipOnGroupCreation")
@@ -288,8 +290,8 @@ namespace IpPbx.UC.Portal.Controllers
 
         private void PopulateAvailableUsers(EditGroupViewModel viewModel, IEnumerable<UserWebInfo> users)
         {
-            var availableUsers = mapper.Map<IEnumerable<UserMembershipViewModel>>(users);
-            // Except compares with UserMembershipViewModel's own equality, so an assigned user
+            var availableUsers = mapper.Map<IEnumerable<Models.Groups.GroupMembershipViewModel>>(users);
+            // Except compares with Models.Groups.GroupMembershipViewModel's own equality, so an assigned user
             // drops out only if it counts as equal to the mapped one.
             viewModel.AvailableUsers = availableUsers.Except(viewModel.AssignedUsers)
                                                      .OrderBy(user => user.UserName);

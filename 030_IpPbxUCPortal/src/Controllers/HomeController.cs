@@ -42,13 +42,10 @@ namespace IpPbx.UC.Portal.Controllers
                 // selected in the session.
                 if (IsLoggedInUserAdminRole())
                 {
-                    var cloudHomeInfo = await userService.GetUserAdminHomeInfo();
+                    var cloudHomeInfo = await userService.GetUserAdminHomeInfo(managementSession);
                     var homeModel = new HomeViewModel()
                     {
-                        VelvodexWareVersion = cloudHomeInfo.ApplicationVersion,
-                        GroupsNumber = cloudHomeInfo.GroupsCount,
-                        ConfiguredUsersNumber = cloudHomeInfo.UsersCount,
-                        RegisteredUsersNumber = cloudHomeInfo.UsersLoggedOnCount,
+                        HomeInfo = mapper.Map<List<UserAdminHomeInfoViewModel>>(cloudHomeInfo),
                         CreateUserAction = HttpGetActionInfo(controllerActionName: "CreateUserPopup",
                                                              controllerName: "Users"),
                         SelectUserAction = HttpGetActionInfo(controllerActionName: "Index",

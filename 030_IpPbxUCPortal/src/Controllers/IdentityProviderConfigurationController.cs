@@ -90,7 +90,7 @@ namespace IpPbx.UC.Portal.Controllers
                             return ErrorResult(messageTemp);
                         }
                         await identityProviderService.SaveConfigurationAsync(configuration);
-                        return SuccessfulOperation(Resources.Resources.IdentityProviderConfiguration_Save_Successful);
+                        return SuccessfullOperation(Resources.Resources.IdentityProviderConfiguration_Save_Successful);
                     },
                 Resources.Resources.IdentityProviderConfiguration_Save_Unsuccessful, nameof(CreateIdentityProviderConfiguration));
         }
@@ -114,7 +114,7 @@ namespace IpPbx.UC.Portal.Controllers
                         }
                     }
                     await identityProviderService.SaveConfigurationAsync(configuration);
-                    return SuccessfulOperation(Resources.Resources.IdentityProviderConfiguration_Save_Successful);
+                    return SuccessfullOperation(Resources.Resources.IdentityProviderConfiguration_Save_Successful);
                 },
                 Resources.Resources.IdentityProviderConfiguration_Save_Unsuccessful, nameof(EditIdentityProviderConfiguration));
         }
@@ -189,7 +189,7 @@ namespace IpPbx.UC.Portal.Controllers
                 config.Enabled = !config.Enabled;
                 await identityProviderService.SaveConfigurationAsync(config);
                 
-                return SuccessfulOperation("");
+                return SuccessfullOperation("");
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace IpPbx.UC.Portal.Controllers
                 logger.LogMethodLeaving();
                 // Formats the enum value, so the message shows its member name, or the plain
                 // number if the id has no defined member.
-                return SuccessfulOperation(string.Format(Resources.Resources.IdentityProvider_Removal_Message, (FederationEndpointType)id));
+                return SuccessfullOperation(string.Format(Resources.Resources.IdentityProvider_Removal_Message, (FederationEndpointType)id));
             }
             catch (Exception ex)
             {

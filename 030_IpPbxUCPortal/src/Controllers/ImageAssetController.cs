@@ -15,7 +15,7 @@ using File = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.File;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleConstants.UserAdminRO, RoleConstants.UserAdminRW, RoleConstants.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
     public class ImageAssetController : BaseController
     {
         private readonly IFilesService filesService;
@@ -49,7 +49,7 @@ namespace IpPbx.UC.Portal.Controllers
                 var files = await filesService.GetUserFiles(imageAssetUserId, "Bitmaps");
                 var bitmapFile = files.First(userFile => userFile.Name == fileId);
                 await filesService.DeleteFile(bitmapFile.Id, "User");
-                return SuccessfulOperation(Resources.Resources.Common_ApplicationRemoveFileSuccess);
+                return SuccessfullOperation(Resources.Resources.Common_ApplicationRemoveFileSuccess);
             }, exception => Resources.Resources.Common_ApplicationRemoveFileError);
         }
 

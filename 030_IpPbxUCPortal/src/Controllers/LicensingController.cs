@@ -14,9 +14,9 @@ using System.Web.Mvc;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeInstallation(ManagementAPI.Services.Installation.Enums.VelvodexInstallationType.CloudLicensed,
-        ManagementAPI.Services.Installation.Enums.VelvodexInstallationType.OnPrem)]
-    [AuthorizeRole(Role.LicenseAdminRO, Role.LicenseAdminRW)]
+    [AuthorizeInstallation(Models.Shared.InstallationTypes.CloudLicensed,
+        Models.Shared.InstallationTypes.OnPrem)]
+    [AuthorizeRole(Models.RoleTypes.LicenseAdminRO, Models.RoleTypes.LicenseAdminRW)]
     public class LicensingController : BaseController
     {
         private static ILogger logger = LogManager.GetLogger(typeof(LicensingController));
@@ -68,7 +68,7 @@ namespace IpPbx.UC.Portal.Controllers
             mappedLicensingViewModel.UserAddOnFeatureLicenses.DisplayLicensingPopupAction = HttpGetActionInfo(nameof(DisplayLicensingPopup));
             mappedLicensingViewModel.TenantFeatureLicenses.DisplayLicensingPopupAction = HttpGetActionInfo(nameof(DisplayLicensingPopup));
             mappedLicensingViewModel.TenantFeatureLicenses.DisplayLicensingPopupAction.HasAccess = false;
-            mappedLicensingViewModel.TenantFeatureLicensesIsVisible = ManagementSession.HasAnyRoles(Role.LicenseAdminRO, Role.LicenseAdminRW);
+            mappedLicensingViewModel.TenantFeatureLicensesIsVisible = ManagementSession.HasAnyRoles(Models.RoleTypes.LicenseAdminRO, Models.RoleTypes.LicenseAdminRW);
             return mappedLicensingViewModel;
         }
 
@@ -142,7 +142,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.LicenseAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.LicenseAdminRW)]
         public async Task<ActionResult> GenerateActivationKey()
         {
             return await JsonResultAction(async () =>
@@ -153,7 +153,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.LicenseAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.LicenseAdminRW)]
         public async Task<ActionResult> SendActivationRequest()
         {
             return await JsonResultAction(async () =>
@@ -166,7 +166,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.LicenseAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.LicenseAdminRW)]
         public async Task<ActionResult> SendEvaluationActivationRequest()
         {
             return await JsonResultAction(async () =>
@@ -179,7 +179,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.LicenseAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.LicenseAdminRW)]
         public async Task<ActionResult> RefreshLicenseInformation()
         {
             return await JsonResultAction(async () =>
@@ -198,7 +198,7 @@ namespace IpPbx.UC.Portal.Controllers
             logger.LogMethodLeaving(nameof(UpdateLicensingAlerts));
         }
 
-        [AuthorizeRole(Role.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> DisplayLicensingPopup(LicenseInfoViewModel licenseInfo, LicenseInfoType licenseType)
         {
             return await PopupOpenAction(async () =>
@@ -215,7 +215,7 @@ namespace IpPbx.UC.Portal.Controllers
         {
             viewModel.AssignedUserIds = addOnFeatureUsers.ToList();
             var allUsers = (await usersService.GetUsersAsync(false));
-            var allUserViewModels = mapper.Map<IEnumerable<Models.Shared.UserMembershipViewModel>>(allUsers);
+            var allUserViewModels = mapper.Map<IEnumerable<Models.Groups.GroupMembershipViewModel>>(allUsers);
             viewModel.AssignedUsers = allUserViewModels.Where(sel => viewModel.AssignedUserIds.Contains(sel.UserId));
             viewModel.AvailableUsers = allUserViewModels
                 .Except(viewModel.AssignedUsers)
@@ -254,7 +254,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> ChangeUserProfile(UserProfileChangeViewModel changeRequest)
         {
             return await JsonResultAction(async () =>

@@ -12,7 +12,7 @@ namespace IpPbx.UC.Portal.Controllers;
 /// <summary>
 /// Controller for maintenance . For admin Admin and UserSelf
 /// </summary>
-[AuthorizeRole(Roles.Admin, Roles.UserSelf)]
+[AuthorizeRole(Models.RoleTypes.Admin, Models.RoleTypes.UserSelf)]
 public class MaintenanceController : BaseController
 {
     /// <summary>

@@ -31,7 +31,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// The class admits any of the three roles so the page opens for each; each grid action narrows
     /// this to the roles allowed to read its own log.
     /// </summary>
-    [AuthorizeRole(Role.ChangeLogRO, Role.ServerPropertyAdminRO, Role.SecurityAdmin)]
+    [AuthorizeRole(Models.RoleTypes.ChangeLogRO, Models.RoleTypes.ServerPropertyAdminRO, Models.RoleTypes.SecurityAdmin)]
     [Route("Maintenance/Logs/[action]")]
     public class MaintenanceLogsController : BaseController
     {
@@ -86,7 +86,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.ServerPropertyAdminRO, Role.SecurityAdmin)]
+        [AuthorizeRole(Models.RoleTypes.ServerPropertyAdminRO, Models.RoleTypes.SecurityAdmin)]
         public async Task<ActionResult> GetFederationLog([DataSourceRequest] DataSourceRequest request, DateFromToViewModel model)
         {
             string clientTimeZoneId = HttpContext.Session.GetTimeZoneId();
@@ -184,7 +184,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.ChangeLogRO)]
+        [AuthorizeRole(Models.RoleTypes.ChangeLogRO)]
         public async Task<ActionResult> GetChangeLog([DataSourceRequest] DataSourceRequest request, DateFromToViewModel model)
         {
             string clientTimeZoneId = HttpContext.Session.GetTimeZoneId();

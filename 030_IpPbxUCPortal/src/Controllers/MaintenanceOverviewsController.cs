@@ -24,7 +24,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// Class-level roles gate the controller, and individual actions narrow access further with
     /// their own AuthorizeRole attributes.
     /// </summary>
-    [AuthorizeRole(Role.Admin, Role.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.Admin, Models.RoleTypes.UserSelf)]
     [Route("Maintenance/Overviews/[action]")]
     public class MaintenanceOverviewsController : BaseController
     {
@@ -46,7 +46,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(Role.Admin)]
+        [AuthorizeRole(Models.RoleTypes.Admin)]
         public async Task<ActionResult> Index()
         {
             try
@@ -100,7 +100,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.ActiveCallsAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.ActiveCallsAdminRO)]
         public async Task<ActionResult> GetActiveCalls([DataSourceRequest]DataSourceRequest request, string search)
         {
             // Filtering happens here on the server and the grid gets everything as one page, which
@@ -158,7 +158,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.ActiveCallsAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.ActiveCallsAdminRW)]
         public async Task<ActionResult> DisconnectActiveCall(int id)
         {
             try
@@ -259,7 +259,7 @@ namespace IpPbx.UC.Portal.Controllers
             return await JsonResultAction(async () =>
             {
                 await maintenanceService.RefreshServiceHealth();
-                return SuccessfulOperation(Resources.Resources.ServiceHealth_RefreshSuccess);
+                return SuccessfullOperation(Resources.Resources.ServiceHealth_RefreshSuccess);
             }, Resources.Resources.ServiceHealth_RefreshFailed, nameof(RefreshServiceHealth));
         }
 
@@ -280,7 +280,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Role.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> GetActiveDevices([DataSourceRequest]DataSourceRequest request, string search)
         {
             // As with active calls, the device list is filtered on the server and returned as a

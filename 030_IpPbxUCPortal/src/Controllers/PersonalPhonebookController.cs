@@ -14,7 +14,7 @@ using System.Web.Mvc;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleConstants.UserAdminRO, RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.ServerPropertyAdminRO, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.PersonalPhonebookAdminRO, RoleConstants.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRO, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.PersonalPhonebookAdminRO, Models.RoleTypes.UserSelf)]
     public class PersonalPhonebookController : BaseController
     {
         private readonly IPersonalPhonebookService personalPhonebookService;
@@ -59,7 +59,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         private void SetActionPermissioning(PersonalPhonebookPageViewModel model)
         {
-            bool isCurrentUserOrAdmin = CurrentUserId == ManagementSession.UserId || ManagementSession.RoleSet.HasAnyRoles(new string[3] { RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW });
+            bool isCurrentUserOrAdmin = CurrentUserId == ManagementSession.UserId || ManagementSession.RoleSet.HasAnyRoles(new string[3] { Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW });
             model.CreatePhonebookEntryAction.HasAccess &= isCurrentUserOrAdmin;
             model.EditPhonebookEntryAction.HasAccess &= isCurrentUserOrAdmin;
             model.DeletePhonebookEntryAction.HasAccess &= isCurrentUserOrAdmin;
@@ -81,7 +81,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> DisplayPhonebookEntryDialog(int? id)
         {
             return await PopupOpenAction(async () =>
@@ -99,7 +99,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> SavePersonalPhonebookEntry(PersonalPhonebookEntryViewModel model)
         {
             return await JsonResultAction(async () =>
@@ -117,31 +117,31 @@ namespace IpPbx.UC.Portal.Controllers
                     successMessage = string.Format(Resources.Resources.Common_SuccessfullyCreated, Resources.Resources.Personal_Phonebook_Entry, model.Name);
                 }
 
-                return SuccessfulOperation(successMessage);
+                return SuccessfullOperation(successMessage);
             }, model.EditMode ?
                 string.Format(Resources.Resources.Common_UnsuccessfullEdit, Resources.Resources.Personal_Phonebook_Entry) :
                 string.Format(Resources.Resources.Common_UnsuccessfullCreate, Resources.Resources.Personal_Phonebook_Entry));
         }
 
         [HttpPost]
-        [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> DeletePhonebookEntry(int id)
         {
             return await JsonResultAction(async () =>
             {
                 await personalPhonebookService.DeletePhonebookEntry(id, CurrentUserId);
-                return SuccessfulOperation(Resources.Resources.PersonalPhonebook_Removal_Message);
+                return SuccessfullOperation(Resources.Resources.PersonalPhonebook_Removal_Message);
             }, Resources.Resources.PersonalPhonebook_Removal_Error);
         }
 
         [HttpPost]
-        [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> DeleteBulkPhonebookEntries(List<int> ids)
         {
             return await JsonResultAction(async () =>
             {
                 await personalPhonebookService.DeletePhonebookEntries(ids, CurrentUserId);
-                return SuccessfulOperation(Resources.Resources.PersonalPhonebook_BulkRemoval_Message);
+                return SuccessfullOperation(Resources.Resources.PersonalPhonebook_BulkRemoval_Message);
             }, Resources.Resources.PersonalPhonebook_BulkRemoval_Error);
         }
 

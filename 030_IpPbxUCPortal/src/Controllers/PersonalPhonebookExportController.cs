@@ -5,14 +5,13 @@ using IpPbx.UC.Portal.Models.PhoneBookExport;
 using IpPbx.UC.ManagementAPI.Services;
 using System;
 using System.Web.Mvc;
-using IpPbx.UC.Portal.Helpers;
 using System.Threading.Tasks;
 using System.Globalization;
 
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
     public class PersonalPhonebookExportController : BaseController
     {
         private readonly IPersonalPhonebookService personalPhonebookService;

@@ -1,6 +1,6 @@
 using AutoMapper;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
-using IpPbx.UC.Portal.Models.Enumerables;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.PhoneBookImport;
 using IpPbx.UC.Portal.Models.Shared;
 using IpPbx.UC.Portal.Resources;
@@ -15,7 +15,7 @@ using System.Web.Mvc;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleConstants.UserAdminRW, RoleConstants.ServerPropertyAdminRW, RoleConstants.PersonalPhonebookAdminRW, RoleConstants.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.PersonalPhonebookAdminRW, Models.RoleTypes.UserSelf)]
     public class PersonalPhonebookImportController : BaseController
     {
         private readonly IPersonalPhonebookService personalPhonebookService;
@@ -31,9 +31,9 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await JsonResultAction(async () =>
             {
-                var duplicateEntries = await personalPhonebookService.UploadImportFile(ManagementSession.SelectedUserId, importFile);
+                var duplicateEntries = await personalPhonebookService.UploadImportFile(ManagementSession.SelectedUserId, importFile.AsFormFile());
                 var result = duplicateEntries.Any() ? GetDuplicateEntriesMessage(duplicateEntries.Select(entry => entry.CsvLinePosition)) : string.Empty;
-                return SuccessfulOperation(result);
+                return SuccessfullOperation(result);
             }, Resources.Resources.PhonebookImport_UnsuccessfulUpload);
         }
 
@@ -43,8 +43,8 @@ namespace IpPbx.UC.Portal.Controllers
             return await JsonResultAction(async () =>
             {
                 var importParameters = Mapper.Map<PersonalPhonebookImportParameters>(importViewModel);
-                var report = await personalPhonebookService.ImportPhonebookEntries(ManagementSession.SelectedUserId, importViewModel.ImportFile, importParameters);
-                return SuccessfulOperation(string.Format(Resources.Resources.PhonebookImport_ReportResult, report.Added.Length,
+                var report = await personalPhonebookService.ImportPhonebookEntries(ManagementSession.SelectedUserId, importViewModel.ImportFile.AsFormFile(), importParameters);
+                return SuccessfullOperation(string.Format(Resources.Resources.PhonebookImport_ReportResult, report.Added.Length,
                     report.Updated.Length, report.Deleted, report.Skipped.Length, report.Failed.Length));
             }, Resources.Resources.PhonebookImport_UnsuccessfulImport);
         }

@@ -8,14 +8,11 @@ using IpPbx.UC.Portal.Parsers;
 using IpPbx.UC.Portal.Resources;
 using Kendo.Mvc.UI;
 using Kendo.Mvc.Extensions;
-using IpPbx.UC.Portal.Helpers.Extenstions.Web;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Web.Mvc;
-using AdModel = IpPbx.UC.ManagementAPI.Client.Models.ActiveDirectory;
-using AdLookUp = IpPbx.UC.ManagementAPI.Client.Models.ActiveDirectory.Lookup;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -173,7 +170,7 @@ namespace IpPbx.UC.Portal.Controllers
             return new PhonebookPopupViewModel
             {
                 ReadAction = HttpGetActionInfo(action, null, routeValues),
-                IsAdminUser = IsLoggedInUserAdmin()
+                IsAdminUser = IsLoggedInUserAdminRole()
             };
         }
 
@@ -192,10 +189,10 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await GridReadAction<GlobalPhonebookEntryViewModel>(async () =>
             {
-                bool isAdminUser = IsLoggedInUserAdmin();
+                bool isAdminUser = IsLoggedInUserAdminRole();
                 // Admin status is passed on so the service can decide which global entries a
                 // non-admin may see.
-                var userPhonebook = await phoneBookService.GetUserPhonebook(isAdminUser);
+                var userPhonebook = await phoneBookService.GetUserPhonebook(ManagementSession.SelectedUserId, isAdminUser);
 
                 return mapper.Map<IEnumerable<GlobalPhonebookEntryViewModel>>(userPhonebook.GlobalPhonebook);
             }, request, logName: "GetPhonebookPopupEntries");
@@ -234,7 +231,7 @@ namespace IpPbx.UC.Portal.Controllers
 
             try
             {
-                var itemToSave = mapper.Map<IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.PhoneBookItemInfo>(model);
+                var itemToSave = mapper.Map<IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.GlobalPhoneBookItemInfo>(model);
 
                 await phoneBookService.Create(itemToSave);
 
@@ -307,7 +304,7 @@ namespace IpPbx.UC.Portal.Controllers
                     throw new ArgumentException("The model id does not have a value.");
                 }
 
-                var itemToUpdate = mapper.Map<IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.PhoneBookItemInfo>(model);
+                var itemToUpdate = mapper.Map<IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.GlobalPhoneBookItemInfo>(model);
                 await phoneBookService.UpdatePhoneBookItem(itemToUpdate);
 
                 logger.LogMethodLeaving("EditPhonebookEntry");

@@ -1,3 +1,4 @@
+using Kendo.Mvc.Extensions;
 using AutoMapper;
 using System;
 using System.Web;
@@ -12,21 +13,17 @@ using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.ManagementAPI.Session;
 using IpPbx.UC.Portal.Controllers.Attributes;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
-using IpPbx.UC.Portal.Helpers;
-using IpPbx.UC.Portal.License;
-using IpPbx.UC.Portal.Models.Common;
 using IpPbx.UC.Portal.Models.DeskPhones;
-using IpPbx.UC.Portal.Properties;
 using IpPbx.UC.Portal.Resources;
-using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using ManagementClientModel = IpPbx.UC.ManagementAPI.Client.Models;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
 using Logger = IpPbx.UC.Logging;
 
 
 namespace IpPbx.UC.Portal.Controllers
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Controller contains actions for phone manager configuration page
     /// </summary>

@@ -1,3 +1,4 @@
+using IpPbx.UC.Portal.Models.ProfileSidebar;
 using System;
 using System.IO;
 using System.Diagnostics.CodeAnalysis;
@@ -6,21 +7,17 @@ using System.Web;
 using System.Web.Mvc;
 using AutoMapper;
 using IpPbx.UC.ManagementAPI;
-using IpPbx.UC.ManagementAPI.Models.IpPbx.Web.Constants;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
-using IpPbx.UC.Portal.Helpers;
-using IpPbx.UC.Portal.License;
-using IpPbx.UC.Portal.Models.ProfileSidebar;
-using IpPbx.UC.Portal.Properties;
 using IpPbx.UC.Portal.Resources;
 using ManagementClientModel = IpPbx.UC.ManagementAPI.Client.Models;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
 using IpPbx.UC.Logging;
 
 namespace IpPbx.UC.Portal.Controllers
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Controller containing actions for the User profile sidebar
     /// </summary>

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 
 namespace IpPbx.UC.Portal.Controllers
 {
-    [AuthorizeRole(Role.Admin, Role.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.Admin, Models.RoleTypes.UserSelf)]
     public class QuickAccessController : BaseController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(QuickAccessController));

@@ -141,8 +141,8 @@ namespace IpPbx.UC.Portal.Controllers
                 }
                 await service.UpdateTrunkGroup(edit);
                 return model.Id.HasValue
-                    ? SuccessfulOperation(Resources.Resources.AddReplacement_SuccessfullyEdited)
-                    : SuccessfulOperation(Resources.Resources.AddReplacement_SuccessfullyCreated);
+                    ? SuccessfullOperation(Resources.Resources.AddReplacement_SuccessfullyEdited)
+                    : SuccessfullOperation(Resources.Resources.AddReplacement_SuccessfullyCreated);
             }
             catch (Exception)
             {
@@ -163,7 +163,7 @@ namespace IpPbx.UC.Portal.Controllers
                     edit.LineOutNumReplacements.Remove(item);
                 }
                 await service.UpdateTrunkGroup(edit);
-                return SuccessfulOperation(Resources.Resources.NumberReplacements_BulkRemoval_Message);
+                return SuccessfullOperation(Resources.Resources.NumberReplacements_BulkRemoval_Message);
             }, Resources.Resources.NumberReplacements_RemovalError_Message, nameof(BulkDeleteReplacements));
         }
 
@@ -181,7 +181,7 @@ namespace IpPbx.UC.Portal.Controllers
                 }
 
                 await service.UpdateTrunkGroup(edit);
-                return SuccessfulOperation(Resources.Resources.RoutingRecord_BulkRemoval_Message);
+                return SuccessfullOperation(Resources.Resources.RoutingRecord_BulkRemoval_Message);
             }, Resources.Resources.RoutingRecord_BulkRemovalError_Message, nameof(BulkDeleteRecords));
         }
 
@@ -197,7 +197,7 @@ namespace IpPbx.UC.Portal.Controllers
                 number = item.Number;
                 edit.LineOutNumReplacements.Remove(item);
                 await service.UpdateTrunkGroup(edit);
-                return SuccessfulOperation(Resources.Resources.NumberReplacement_Removal_Message);
+                return SuccessfullOperation(Resources.Resources.NumberReplacement_Removal_Message);
             }, Resources.Resources.NumberReplacement_RemovalError_Message, nameof(DeleteReplacement));
         }
 
@@ -211,7 +211,7 @@ namespace IpPbx.UC.Portal.Controllers
                 var item = edit.Routings.Find(x => x.RoutingEntryId == id);
                 edit.Routings.Remove(item);
                 await service.UpdateTrunkGroup(edit);
-                return SuccessfulOperation(Resources.Resources.RoutingRecord_Removal_Message);
+                return SuccessfullOperation(Resources.Resources.RoutingRecord_Removal_Message);
             }, Resources.Resources.RoutingRecord_RemovalError_Message, nameof(DeleteRoutingRecord));
         }
 
@@ -339,8 +339,8 @@ namespace IpPbx.UC.Portal.Controllers
 
                 await service.UpdateTrunkGroup(edit);
                 return model.RoutingEntryId.HasValue
-                    ? SuccessfulOperation(Resources.Resources.RoutingRecord_Edited)
-                    : SuccessfulOperation(Resources.Resources.RoutingRecord_Added);
+                    ? SuccessfullOperation(Resources.Resources.RoutingRecord_Edited)
+                    : SuccessfullOperation(Resources.Resources.RoutingRecord_Added);
             }
             catch (Exception)
             {

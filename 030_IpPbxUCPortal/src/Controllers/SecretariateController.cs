@@ -19,7 +19,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// requires UserAdminRW.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleList.UserAdminRO, RoleList.UserAdminRW)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW)]
     public class SecretariateController : BaseController
     {
         private readonly ISecretariateService secretariateService;
@@ -49,7 +49,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> OpenAddRelationPopup(string relationType)
         {
             return await PopupOpenAction(async () =>
@@ -73,7 +73,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> SaveRelation(SecretariateRelationEditViewModel model)
         {
             return await JsonResultAction(async () =>
@@ -94,7 +94,7 @@ namespace IpPbx.UC.Portal.Controllers
             // otherwise each warning is localized and sent along with the same success message.
             if (!result.WarningMessages.Any())
             {
-                return SuccessfulOperation(successMessage);
+                return SuccessfullOperation(successMessage);
             }
             var warning = new SecretariateWarning();
             return SuccessResult(result.WarningMessages.Select(sel => warning.Localize(sel)), successMessage);
@@ -116,7 +116,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> GetRelationInfo(int partnerUserId, string relationType)
         {
             var relation = await secretariateService.GetRelationInfo(CurrentUserId, partnerUserId, relationType);
@@ -125,7 +125,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpGet]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> EditRelation(int partnerUserId)
         {
             return await ViewRetrieveAction(async () =>
@@ -158,7 +158,7 @@ namespace IpPbx.UC.Portal.Controllers
             return model;
         }
 
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> GetRelation(int partnerUserId)
         {
             var relation = await secretariateService.GetRelation(CurrentUserId, partnerUserId);
@@ -208,13 +208,13 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(RoleList.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> DeleteRelation(int partnerUserId, string partnerUserName)
         {
             return await JsonResultAction(async () =>
             {
                 await secretariateService.DeleteRelation(CurrentUserId, partnerUserId);
-                return SuccessfulOperation(string.Format(Resources.Resources.EditUser_Secretariate_RemoveRelation, partnerUserName));
+                return SuccessfullOperation(string.Format(Resources.Resources.EditUser_Secretariate_RemoveRelation, partnerUserName));
             }, string.Format(Resources.Resources.EditUser_Secretariate_RemoveRelationError, partnerUserName), nameof(DeleteRelation));
         }
     }

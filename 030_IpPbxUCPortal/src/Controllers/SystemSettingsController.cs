@@ -13,7 +13,6 @@ using AutoMapper;
 using IpPbx.UC.ManagementAPI.Client.Models.ServiceProviderDomain;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
-using IpPbx.UC.Portal.Helper;
 using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Logging;
 using IpPbx.UC.ManagementAPI;
@@ -24,6 +23,8 @@ using IpPbx.UC.Portal.Resources;
 using Kendo.Mvc.Extensions;
 using Kendo.Mvc.UI;
 using Newtonsoft.Json.Linq;
+using SmtpSettings = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.SmtpSettings;
+using SystemSettings = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.SystemSettings;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -125,9 +126,12 @@ namespace IpPbx.UC.Portal.Controllers
             model.GetAnnouncementContentAction = HttpGetActionInfo(nameof(GetAnnouncementContent));
         }
 
+        /// <summary>The file category of the voicemail announcements among the tenant's audio files.</summary>
+        private const string AnnouncementsFileCategory = "Announcements";
+
         private async Task<IEnumerable<GlobalVoicemailFile>> GetAnnouncementFileList()
         {
-            var files = await systemSettingsService.GetGlobalVoicemailConfigurationFiles();
+            var files = await systemSettingsService.GetGlobalAudioFiles(AnnouncementsFileCategory);
             return mapper.Map<IEnumerable<GlobalVoicemailFile>>(files);
         }
 
@@ -184,7 +188,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 if (!string.IsNullOrEmpty(voicemailId))
                 {
-                    var voicemailFile = await systemSettingsService.LoadGlobalVoicemailFileContent(voicemailId);
+                    var voicemailFile = await systemSettingsService.LoadGlobalAudioFileContent(voicemailId);
                     // Quotes are stripped so the name cannot break the quoted filename in the
                     // download header.
                     var fileName = voicemailFile.Filename.Replace("\"", "");
@@ -221,12 +225,12 @@ namespace IpPbx.UC.Portal.Controllers
                     // Only the file name part is kept, so a client-sent full path is reduced to
                     // its last segment; the culture is the two-letter UI language of the request,
                     // e.g. "de".
-                    var voicemailFileInfo = new VoicemailFileInfo
+                    var voicemailFileInfo = new SelectableFileInfo
                     {
                         Name = Path.GetFileName(file.FileName),
                         Culture = CultureInfo.CurrentUICulture.TwoLetterISOLanguageName
                     };
-                    await systemSettingsService.UploadGlobalVoicemailFile(voicemailFileInfo, file.InputStream, true);
+                    await systemSettingsService.UploadGlobalAudioFile(voicemailFileInfo, file.InputStream, true, AnnouncementsFileCategory);
                 }
 
                 var files = await GetAnnouncementFileList();

@@ -89,7 +89,7 @@ namespace IpPbx.UC.Portal.Controllers
                         viewModel.DirectContact = null;
                     }
                     await technicalContactService.PutTechnicalContactConfiguration(viewModel);
-                    return SuccessfulOperation(Resources.Resources.TechnicalContact_Save_Successful);
+                    return SuccessfullOperation(Resources.Resources.TechnicalContact_Save_Successful);
                 },
                 Resources.Resources.TechnicalContact_Save_Unsuccessful, nameof(PostTechnicalContact));
         

@@ -8,7 +8,6 @@ using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Portal.Resources;
-using IpPbx.UC.Portal.Security;
 using System.Linq;
 using System.Collections.Generic;
 using IpPbx.UC.Portal.Models.Trunks;
@@ -18,9 +17,9 @@ using Kendo.Mvc.UI;
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW,
-                   Roles.System.ServerPropertyAdminRO,
-                   Roles.System.ServerPropertyAdminRW
+    [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW,
+                   Models.RoleTypes.ServerPropertyAdminRO,
+                   Models.RoleTypes.ServerPropertyAdminRW
     )]
     public class TrunkRecordingDataStorageController : BaseController
     {
@@ -75,7 +74,7 @@ namespace IpPbx.UC.Portal.Controllers
         #region Trunk Groups Grid
 
         [HttpPost]
-        [AuthorizeRole(Roles.Trunk.TrunkAdminRO, Roles.TrunkGroup.TrunkGroupAdminRW, Roles.MultiTenancy.TenantAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.TrunkAdminRO, Models.RoleTypes.TrunkGroupAdminRW, Models.RoleTypes.TenantAdminRW)]
         public async Task<ActionResult> GetTrunkGroups([DataSourceRequest]DataSourceRequest request)
         {
             return await GridReadAction<TrunkGroupInfoViewModel>(async () =>
@@ -99,9 +98,9 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 await UpdateTrunkRecordingConfiguration(model);
                 // Without a per-group list only the global configuration is saved.
-                if (model.EnabledCallRecordings == null) return SuccessfulOperation(Resources.Resources.TrunkRecording_SuccessfullEdit);
+                if (model.EnabledCallRecordings == null) return SuccessfullOperation(Resources.Resources.TrunkRecording_SuccessfullEdit);
                 await UpdateTrunkGroupProperties(model);
-                return SuccessfulOperation(Resources.Resources.TrunkRecording_SuccessfullEdit);
+                return SuccessfullOperation(Resources.Resources.TrunkRecording_SuccessfullEdit);
             }, Resources.Resources.TrunkRecording_UnsuccessfullEdit, nameof(SaveTrunkRecordingConfiguration));
         }
 

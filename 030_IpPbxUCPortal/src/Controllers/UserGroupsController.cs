@@ -19,7 +19,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// memberships narrow this to GroupRW with their own attribute.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(RoleList.GroupRO, RoleList.GroupRW, RoleList.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.GroupRO, Models.RoleTypes.GroupRW, Models.RoleTypes.UserSelf)]
     public class UserGroupsController : BaseController
     {
         private readonly IUserGroupsService userGroupsService;
@@ -45,7 +45,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
         
         [HttpPost]
-        [AuthorizeRole(RoleList.GroupRW)]
+        [AuthorizeRole(Models.RoleTypes.GroupRW)]
         public async Task<ActionResult> GetAvailableGroups([DataSourceRequest] DataSourceRequest request)
         {
             return await GridReadAction<UserGroupViewModel>(async () =>
@@ -63,7 +63,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
         
         [HttpGet]
-        [AuthorizeRole(RoleList.GroupRW)]
+        [AuthorizeRole(Models.RoleTypes.GroupRW)]
         public ActionResult OpenAssignUserToGroupPopup()
         {
             return PopupOpenAction(() =>
@@ -82,25 +82,25 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(RoleList.GroupRW)]
+        [AuthorizeRole(Models.RoleTypes.GroupRW)]
         public async Task<ActionResult> AssignUserToGroup(int[] groupIds)
         {
             return await JsonResultAction(async () =>
             {
                 await userGroupsService.AssignUserToGroups(ManagementSession.SelectedUserId, groupIds);
-                return SuccessfulOperation(Resources.Resources.EditUser_UserGroups_AssignToGroups_SuccessMessage);
+                return SuccessfullOperation(Resources.Resources.EditUser_UserGroups_AssignToGroups_SuccessMessage);
             },Resources.Resources.EditUser_UserGroups_AssignToGroups_ErrorMessage,nameof(AssignUserToGroup));
         }
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(RoleList.GroupRW)]
+        [AuthorizeRole(Models.RoleTypes.GroupRW)]
         public async Task<ActionResult> RemoveUserFromGroup(int id, string name)
         {
             return await JsonResultAction(async () =>
             {
                 await userGroupsService.RemoveUserFromGroup(ManagementSession.SelectedUserId, id);
-                return SuccessfulOperation(string.Format(Resources.Resources.EditUser_UserGroups_RemoveFromGroup_SuccessMessage, name));
+                return SuccessfullOperation(string.Format(Resources.Resources.EditUser_UserGroups_RemoveFromGroup_SuccessMessage, name));
             }, string.Format(Resources.Resources.EditUser_UserGroups_RemoveFromGroup_ErrorMessage, name), nameof(RemoveUserFromGroup));
         }
     }

@@ -18,7 +18,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// narrows the roles again with its own AuthorizeRole.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.NumberAdminRO, Roles.NumberAdminRW, Roles.UserAdminRW, Roles.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.NumberAdminRO, Models.RoleTypes.NumberAdminRW, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
     public class UserNumbersController : BasePrincipalNumbersController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(UserNumbersController));
@@ -40,7 +40,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 var session = ManagementSession;
                 var currentUserId = session.SelectedUserId;
-                var isNumberAdminRW = session.HasAnyRoles(Roles.NumberAdminRW);
+                var isNumberAdminRW = session.HasAnyRoles(Models.RoleTypes.NumberAdminRW);
 
                 var ctiConfig = await userNumbersService.GetCtiConfiguration(currentUserId);
 
@@ -82,7 +82,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         [HttpPost]
         public async Task<ActionResult> UpdateFaxForwardingConfiguration(FaxForwardingViewModel model)
         {
@@ -107,7 +107,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         public ActionResult EditFaxForwardingEmailPopup(FaxForwardingEmailViewModel model)
         {
             logger.LogMethodEnter(nameof(EditFaxForwardingEmailPopup));
@@ -133,7 +133,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         public async Task<ActionResult> AddFaxForwardingPrinterPopup(int[] printerIds)
         {
             logger.LogMethodEnter(nameof(AddFaxForwardingPrinterPopup));
@@ -168,7 +168,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// CTI settings are saved with UserAdminRW, not NumberAdminRW, unlike the fax and number
         /// edits in this controller.
         /// </summary>
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [HttpPost]
         public async Task<ActionResult> UpdateCtiConfiguration(CtiConfigurationViewModel model)
         {
@@ -202,21 +202,21 @@ namespace IpPbx.UC.Portal.Controllers
         /// These overrides exist only to put a stricter role on the base action. Removing one would
         /// let any role allowed at class level call it.
         /// </summary>
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         public override Task<ActionResult> EditNumberPopup(int id, NumberMappingViewModel numberMapping)
         {
             return base.EditNumberPopup(id, numberMapping);
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         public override Task<ActionResult> EditNumber(EditNumberMappingViewModel model)
         {
             return base.EditNumber(model);
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.NumberAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.NumberAdminRW)]
         public override Task<ActionResult> DeleteNumber(int id, NumberMappingViewModel numberMapping)
         {
             return base.DeleteNumber(id, numberMapping);
@@ -226,14 +226,14 @@ namespace IpPbx.UC.Portal.Controllers
         /// Alternative numbers need UserAdminRW, while numbers and fax numbers need NumberAdminRW.
         /// </summary>
         [HttpPost]
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public override Task<ActionResult> AddAlternativeNumber(int id, string internalNumber)
         {
             return base.AddAlternativeNumber(id, internalNumber);
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public override Task<ActionResult> DeleteAlternativeNumber(int id, string internalNumber)
         {
             return base.DeleteAlternativeNumber(id, internalNumber);

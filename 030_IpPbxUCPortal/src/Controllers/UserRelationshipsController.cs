@@ -13,7 +13,7 @@ namespace IpPbx.UC.Portal.Controllers
     /// UserAdminRW.
     /// </summary>
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.UserAdminRO, Roles.UserAdminRW)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW)]
     public class UserRelationshipsController : BasePrincipalRelationshipsController
     {
         public UserRelationshipsController(
@@ -41,21 +41,21 @@ namespace IpPbx.UC.Portal.Controllers
         /// These overrides only narrow the base action to UserAdminRW; without them the UserAdminRO
         /// role could change relationships.
         /// </summary>
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [HttpPost]
         public override Task<ActionResult> AddRelationship(int principalId, RelationshipViewModel editedRelation, PrincipalType principalType)
         {
             return base.AddRelationship(principalId, editedRelation, principalType);
         }
 
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [HttpPost]
         public override Task<ActionResult> EditRelationship(EditRelationshipViewModel editRelationshipViewModel)
         {
             return base.EditRelationship(editRelationshipViewModel);
         }
 
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [HttpPost]
         public override Task<ActionResult> DeleteRelationship(EditRelationshipViewModel editRelationshipViewModel)
         {

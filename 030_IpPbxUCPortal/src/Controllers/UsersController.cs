@@ -7,10 +7,10 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Web.Mvc;
 using IpPbx.UC.Logging;
-using IpPbx.UC.Portal.Communicators;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.ErrorHandlers;
 using IpPbx.UC.Portal.Extensions;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.Users;
 using IpPbx.UC.Portal.Resources;
 using IpPbx.UC.ManagementAPI;
@@ -23,11 +23,14 @@ using Kendo.Mvc.UI;
 
 using ILogger = IpPbx.UC.Logging.ILogger;
 using IpPbx.UC.Portal.Models.UserLicensing;
+using IpPbx.UC.Portal.Models.Shared;
+using SystemSettings = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.SystemSettings;
+using SmtpSettings = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.SmtpSettings;
 
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.UserAdminRO, Roles.UserAdminRW, Roles.UserAdminDel, Roles.UserSelf)]
+    [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminDel, Models.RoleTypes.UserSelf)]
     public class UsersController : BaseController
     {
         private static ILogger logger = LogManager.GetLogger(typeof(UsersController));
@@ -62,7 +65,7 @@ namespace IpPbx.UC.Portal.Controllers
         {
             logger.LogMethodEnter(nameof(Index));
 
-            if (!ManagementSession.HasAnyRoles(Roles.UserAdminRO, Roles.UserAdminRW, Roles.UserAdminDel))
+            if (!ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminDel))
             {
                 logger.LogMethodLeaving(nameof(Index));
                 return RedirectToAction("EditUser", "Users");
@@ -83,7 +86,7 @@ namespace IpPbx.UC.Portal.Controllers
             return result;
         }
 
-        [AuthorizeRole(Roles.UserAdminRO, Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW)]
         public ActionResult SelectUser(int id, string name)
         {
             logger.LogMethodEnter(nameof(SelectUser));
@@ -177,7 +180,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// <summary>
         /// Delete user
         /// </summary>
-        [AuthorizeRole(Roles.UserAdminRW, Roles.UserAdminDel)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminDel)]
         [HttpPost]
         public async Task<ActionResult> DeleteUser(int id)
         {
@@ -210,7 +213,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// <summary>
         ///     Create User Popup Action
         /// </summary>
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> CreateUserPopup()
         {
             return await this.PopupOpenAction<CreateTenantUserViewModel>(async () =>
@@ -224,7 +227,7 @@ namespace IpPbx.UC.Portal.Controllers
                     CallingRightsId = defaultValues.CallingRightsId,
                     LocationId = defaultValues.LocationId,
                     CanEditUserProfile = true,
-                    IsUserAdministrator = ManagementSession.HasAnyRoles(Roles.UserAdminRW, Roles.UserAdminRO)
+                    IsUserAdministrator = ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminRO)
                 };
 
                 await SetUserValuesLists(viewModel);
@@ -248,13 +251,13 @@ namespace IpPbx.UC.Portal.Controllers
         private async Task SetWelcomeEmailTabAvailability(CreateTenantUserViewModel model)
         {
             SmtpSettings smtpSettings = await systemSettingsService.GetSmtpSettings();
-            model.WelcomeEmailTabAvailable = smtpSettings.EnableSmtp;
+            model.WelcomeEmailTabAvailable = smtpSettings.MailMode != MailMode.Off;
         }
 
         /// <summary>
         ///     Create User
         /// </summary>
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         [HttpPost]
         public async Task<ActionResult> CreateUser(CreateTenantUserViewModel model)
         {
@@ -353,7 +356,7 @@ namespace IpPbx.UC.Portal.Controllers
             });
         }
 
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> GetNextAvailableVelvodexPhonePin()
         {
             return await JsonResultAction(async () =>
@@ -370,7 +373,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// </summary>
         /// <param name="ids"> List of local users ids </param>
         [HttpPost]
-        [AuthorizeRole(Roles.UserAdminRW, Roles.UserAdminDel)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserAdminDel)]
         public async Task<ActionResult> DeleteBulkUsers(List<int> ids)
         {
             return await JsonResultAction(async () =>
@@ -388,7 +391,7 @@ namespace IpPbx.UC.Portal.Controllers
             }, exception => Resources.Resources.Users_BulkRemoval_Error);
         }
 
-        [AuthorizeRole(Roles.UserAdminRO, Roles.UserAdminRW, Roles.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> EditUser()
         {
             logger.LogMethodEnter(nameof(EditUser));
@@ -426,7 +429,7 @@ namespace IpPbx.UC.Portal.Controllers
         private async Task<User> GetUserInfoFromSession()
         {
             User userInfo;
-            if (ManagementSession.HasAnyRoles(Roles.UserAdminRO, Roles.UserAdminRW))
+            if (ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRO, Models.RoleTypes.UserAdminRW))
             {
                 userInfo = await userService.GetUserById(ManagementSession.SelectedUserId);
             }
@@ -481,7 +484,7 @@ namespace IpPbx.UC.Portal.Controllers
                 userEditModel.GetRelationshipsAction.Controller = GetControllerName<ReadOnlyUsersRelationshipsController>();
             }
 
-            userEditModel.IsUserAdministrator = ManagementSession.HasAnyRoles(Roles.UserAdminRO);
+            userEditModel.IsUserAdministrator = ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRO);
             userEditModel.CanEditUserProfile = userEditModel.CanEditUser && !(userEditModel.Id == ManagementSession.UserId);
         }
 
@@ -515,7 +518,7 @@ namespace IpPbx.UC.Portal.Controllers
 
             for (int securityAdminLevel = requiredSecurityLevel; securityAdminLevel <= 6; securityAdminLevel++)
             {
-                allowedRolesList.Add($"{Roles.SecurityAdminLevelRole}{securityAdminLevel}");
+                allowedRolesList.Add($"{Models.RoleTypes.SecurityAdminLevel}{securityAdminLevel}");
             }
 
             return ManagementSession.HasAnyRoles(allowedRolesList.ToArray());
@@ -526,7 +529,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// </summary>     
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> EditUser(EditUserViewModel model)
         {
             return await JsonResultAction(
@@ -552,7 +555,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [ValidateAntiForgeryToken]
-        [AuthorizeRole(Roles.UserAdminRW, Roles.UserSelf)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> EditNonAdminUser(EditUserViewModel model)
         {
             return await JsonResultAction(
@@ -569,7 +572,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// <summary>
         ///     AddCertificatePassword view action
         /// </summary>     
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public ActionResult AddRootCertificatePassword(int userId)
         {
             logger.LogMethodEnter(nameof(AddRootCertificatePassword));
@@ -590,7 +593,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.UserAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> SendWelcomeEmail(int userId)
         {
             return await JsonResultAction(

@@ -11,17 +11,16 @@ using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Portal.Resources;
-using IpPbx.UC.Portal.Security;
 using SelectableFile = IpPbx.UC.ManagementAPI.Client.Models.UserDomain.SelectableFile;
 
 
 namespace IpPbx.UC.Portal.Controllers
 {
     [VelvodexAuthorize]
-    [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW,
-                   Roles.System.ServerPropertyAdminRO,
-                   Roles.System.ServerPropertyAdminRW,
-                   Roles.GeneralSetting.ServerDisableCallsLogins)]
+    [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW,
+                   Models.RoleTypes.ServerPropertyAdminRO,
+                   Models.RoleTypes.ServerPropertyAdminRW,
+                   Models.RoleTypes.ServerDisableCallsLogins)]
     public class VoiceMessageController : BaseController
     {
         private readonly ISystemSettingsService systemSettingsService;
@@ -71,7 +70,7 @@ namespace IpPbx.UC.Portal.Controllers
                 model.GlobalVoicemailConfiguration.InstallationType = ManagementSession.InstallationType;
                 model.GlobalVoicemailConfiguration.SaveSettingsAction = HttpPostActionInfo(nameof(SaveSettings));
                 // Read-only roles can open the page, but only these two roles get edit controls.
-                model.GlobalVoicemailConfiguration.UserHasWritePermissions = ManagementSession.RoleSet.HasRoles(Roles.System.CommonServerPropertyAdminRW, Roles.System.ServerPropertyAdminRW);
+                model.GlobalVoicemailConfiguration.UserHasWritePermissions = ManagementSession.RoleSet.HasRoles(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW);
                 return CreateView(model.GlobalVoicemailConfiguration, Resources.Resources.Navigation_DataAndStorage_VoiceMessages, "../VoiceMessage/VoiceMessagePage");
             }, nameof(Index));
         }
@@ -91,7 +90,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// redraw it without reloading.
         /// </summary>
         [HttpGet]
-        [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW, Roles.System.ServerPropertyAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW)]
         public async Task<ActionResult> RemoveAnnouncement(string fileId)
         {
             return await JsonResultAction(async () =>
@@ -131,7 +130,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW, Roles.System.ServerPropertyAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW)]
         public async Task<ActionResult> UploadNewVoicemail(HttpPostedFileBase file)
         {
             return await JsonResultAction(async () =>
@@ -142,7 +141,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW, Roles.System.ServerPropertyAdminRW)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW)]
         public async Task<ActionResult> UploadNewMusicOnHoldFile(HttpPostedFileBase file)
         {
             return await JsonResultAction(async () =>
@@ -175,7 +174,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// null decides which store is written.
         /// </summary>
         [HttpPost]
-        [AuthorizeRole(Roles.System.CommonServerPropertyAdminRW, Roles.System.ServerPropertyAdminRW, Roles.GeneralSetting.ServerDisableCallsLogins)]
+        [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW, Models.RoleTypes.ServerDisableCallsLogins)]
         public async Task<ActionResult> SaveSettings(GlobalVoicemailConfigurationViewModel model)
         {
             return await JsonResultAction(async () =>
@@ -207,7 +206,7 @@ namespace IpPbx.UC.Portal.Controllers
                     await messageService.PutVoiceMessageSettings(messageSettings);
                 }
 
-                return SuccessfulOperation(Resources.Resources.EditSystemSettings_SuccessfullEdit);
+                return SuccessfullOperation(Resources.Resources.EditSystemSettings_SuccessfullEdit);
             }, Resources.Resources.EditSystemSettings_UnsuccessfullEdit, nameof(SaveSettings));
         }
 
@@ -215,7 +214,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// Remote validation endpoints; they return true, or a message naming the maximum in MB.
         /// </summary>
         [HttpPost]
-        [AuthorizeRole(Roles.User.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> IsVoiceMessageQuotaPerUserInMegaBytesValid(int voiceMessageQuotaPerUserInMegaBytes)
         {
             return await JsonResultAction(async () =>
@@ -228,7 +227,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.User.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> IsVoiceMessageQuotaPerGroupInMegaBytesValid(int voiceMessageQuotaPerGroupInMegaBytes)
         {
             return await JsonResultAction(async () =>
@@ -241,7 +240,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole(Roles.User.UserAdminRO)]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRO)]
         public async Task<ActionResult> IsVoiceMessageRetentionInDaysValid(int voiceMessageRetentionInDays)
         {
             // A null maximum means retention is unlimited, so any value passes.

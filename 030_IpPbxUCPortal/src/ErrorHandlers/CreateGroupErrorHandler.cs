@@ -1,8 +1,9 @@
 using IpPbx.UC.ManagementAPI;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
 
 namespace IpPbx.UC.Portal.ErrorHandlers
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Fills the two message hooks of the group base handler, the generic create failure and the
     /// duplicate name case.

@@ -3,7 +3,6 @@ using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.ManagementAPI.Client.Models;
 using IpPbx.UC.Portal.Models;
 using IpPbx.UC.Portal.Resources;
-using IpPbx.UC.Portal.Models.InstallationMode;
 using IpPbx.UC.ManagementAPI.Client.Models.ServiceProviderDomain;
 
 namespace IpPbx.UC.Portal.ErrorHandlers

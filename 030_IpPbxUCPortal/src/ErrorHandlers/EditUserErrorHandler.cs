@@ -1,12 +1,12 @@
 using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.ManagementAPI.Client.Models;
 using IpPbx.UC.Portal.Models;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
-using IpPbx.UC.Portal.Models.InstallationMode;
 using IpPbx.UC.ManagementAPI.Client.Models.ServiceProviderDomain;
 
 namespace IpPbx.UC.Portal.ErrorHandlers
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     internal class EditUserErrorHandler : BaseUserErrorHandler
     {
         /// <summary>

@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using System.Web.Mvc.Html;
 using IpPbx.UC.ManagementAPI;
 using IpPbx.UC.Portal.App_Start;
+using VelbeNo.UC.ManagementAPI;
 using IpPbx.UC.Portal.HtmlHelpers.Builders;
 using IpPbx.UC.Portal.HtmlHelpers.Builders.Components;
 using IpPbx.UC.Portal.HtmlHelpers.Builders.Components.Navigation;

@@ -15,6 +15,9 @@ namespace IpPbx.UC.ManagementAPI.Services
     public interface ITrunksService
     {
         Task<IEnumerable<ShortTrunkInfo>> GetAllTrunks();
+
+        /// <summary>The tenant's trunk groups (as ITrunkGroupsService gives them), for the trunks page's second grid.</summary>
+        Task<IEnumerable<TrunkGroupInfo>> GetAllTrunkGroups();
         
         Task<Trunk> GetTrunk(int id);
         

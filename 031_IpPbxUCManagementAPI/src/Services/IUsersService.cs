@@ -48,6 +48,12 @@ namespace IpPbx.UC.ManagementAPI.Services
         Task<bool> IsUniqueEmail(int? userId, string? email);
         Task<bool> IsUniqueDisplayName(int? userId, string? displayName);
         Task<bool> IsUniqueLogin(int? userId, string? login);
+
+        /// <summary>Whether no other user has this desk phone login PIN.</summary>
+        Task<bool> IsVelvodexPhonePinUnique(int? userId, string velvodexPhonePin);
+
+        /// <summary>A desk phone login PIN (5 digits) that no user has yet.</summary>
+        Task<string> GetNextAvailableVelvodexPhonePin();
         Task<bool> IsUserPinUnique(int? userId, string? userPin);
         Task<bool> IsUniqueSipUserName(int? userId, string? userName);
         /// <summary>
@@ -85,6 +91,19 @@ namespace IpPbx.UC.ManagementAPI.Services
         /// The result is untyped.
         /// </summary>
         Task<object> RemoveVoicemail(int userId, string fileId);
+
+        /// <summary>The content of one of the user's voicemail announcement files.</summary>
+        Task<FileResponse> GetVoicemailFileById(int userId, string fileId);
+
+        /// <summary>The user's switches (own number suppressed, second call, transfer on hook-on).</summary>
+        Task<CallProperties> GetCallProperties(int userId);
+
+        Task UpdateCallProperties(int userId, CallProperties callProperties);
+
+        /// <summary>The user's client preferences (as IClientPreferencesService gives them).</summary>
+        Task<ClientPreferences> GetClientPreferences(int userId);
+
+        Task UpdateClientPreferences(int userId, ClientPreferences clientPreferences);
         
         // Others
         Task<bool> IsRemoteInquiryPinValid(int userId, string remoteInquiryPin);

@@ -46,5 +46,16 @@ namespace IpPbx.UC.ManagementAPI.Session
         /// Shortcut for the same check on RoleSet.
         /// </summary>
         bool HasAnyRoles(params string[] roles);
+
+        /// <summary>
+        /// The user whose screens the portal shows (the signed-in user until an admin selects
+        /// another one), and the trunk group selected on the trunk screens.
+        /// </summary>
+        int SelectedUserId { get; set; }
+        string SelectedUsername { get; set; }
+        int SelectedTrunkGroupId { get; set; }
+        string SelectedTrunkGroup { get; set; }
+
+        void SelectUser(int userId, string username);
     }
 }

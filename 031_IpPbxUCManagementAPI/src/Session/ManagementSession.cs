@@ -40,5 +40,16 @@ namespace IpPbx.UC.ManagementAPI.Session
             // only for logout.
             return RoleSet.HasAnyRoles(roles);
         }
+
+        public int SelectedUserId { get; set; }
+        public string SelectedUsername { get; set; }
+        public int SelectedTrunkGroupId { get; set; }
+        public string SelectedTrunkGroup { get; set; }
+
+        public void SelectUser(int userId, string username)
+        {
+            SelectedUserId = userId;
+            SelectedUsername = username;
+        }
     }
 }

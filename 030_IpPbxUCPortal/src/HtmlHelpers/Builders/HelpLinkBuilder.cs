@@ -1,5 +1,6 @@
 using System.Threading;
 using IpPbx.UC.ManagementAPI;
+using VelbeNo.UC.ManagementAPI;
 
 namespace IpPbx.UC.Portal.HtmlHelpers.Builders
 {

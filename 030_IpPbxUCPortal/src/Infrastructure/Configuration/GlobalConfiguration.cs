@@ -9,8 +9,12 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
     /// <summary>
     /// Bound from the "globalConfiguration" section of appsettings.json.
     /// </summary>
-    public class GlobalConfiguration : IGlobalConfiguration
+    public class GlobalConfiguration : IGlobalConfiguration, VelbeNo.UC.ManagementAPI.IGlobalConfigurationSettings
     {
+        List<string> VelbeNo.UC.ManagementAPI.IGlobalConfigurationSettings.NonEditableUsers => GetNonEditableUsers();
+
+        string VelbeNo.UC.ManagementAPI.IGlobalConfigurationSettings.HelpLink => HelpLinkUrl;
+
         public const string GlobalConfigurationSection = "globalConfiguration";
         public int SccPort { get; set; }
 
@@ -65,7 +69,9 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
             }
             
             return Users.NonEditable
-                .Split(";", StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
+                .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(user => user.Trim())
+                .Where(user => user.Length > 0)
                 .ToList();
         }
 

@@ -84,8 +84,16 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
         }
 
         /// <summary>
-        /// Uses the entry assembly's folder, or the working directory when no assembly location is
-        /// available.
+        /// The largest upload the portal takes (the MaxRequestLength setting); 0 when it is not set.
+        /// </summary>
+        public static int GetMaxRequestLength()
+        {
+            return Current?.MaxRequestLength ?? 0;
+        }
+
+        /// <summary>
+        /// Uses the entry assembly's folder, or the application's folder when there is no entry
+        /// assembly (as under ASP.NET).
         /// </summary>
         private static string GetConfigFilePath()
         {
@@ -98,7 +106,7 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
             }
             else
             {
-                directory = Directory.GetCurrentDirectory();
+                directory = System.AppDomain.CurrentDomain.BaseDirectory;
             }
 
             return directory;

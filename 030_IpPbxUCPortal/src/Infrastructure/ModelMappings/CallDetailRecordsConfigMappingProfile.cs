@@ -1,15 +1,7 @@
 using System.IO;
 using AutoMapper;
 using IpPbx.UC.Portal.Models.CallDetailRecords;
-using IpPbx.UC.Portal.Services;
-using IpPbx.UC.Portal.Services.Interfaces;
-using IpPbx.UC.Portal.Services.Interfaces.Models;
-using IpPbx.UC.Portal.Services.Interfaces.Models.ApplyMode;
-using IpPbx.UC.Portal.Services.Interfaces.Models.CallEventLogging;
-using IpPbx.UC.Portal.Services.Interfaces.Providers;
-using IpPbx.UC.Portal.Services.Providers;
 using Settings = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.CallDetailRecordsConfiguration;
-using IpPbx.UC.Portal.Services.Interfaces.Models.CallDetailRecords;
 using ModeType = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.AnonymizationModeType;
 
 namespace IpPbx.UC.Portal.Infrastructure.ModelMappings;

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using IpPbx.UC.Portal.Models.Annotations;
+
 using IpPbx.UC.Portal.Models.DataAnnotations;
 using IpPbx.UC.Portal.Resources;
 

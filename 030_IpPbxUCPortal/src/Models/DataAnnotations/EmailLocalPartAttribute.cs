@@ -1,10 +1,11 @@
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Resources = IpPbx.UC.Portal.Resources.Resources;
 
 namespace IpPbx.UC.Portal.Models.DataAnnotations
 {
+    using Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Checks only the part before '@' by appending a fixed domain and running the standard address
     /// check.

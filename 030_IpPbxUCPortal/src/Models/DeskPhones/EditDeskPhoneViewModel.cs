@@ -281,7 +281,7 @@ namespace IpPbx.UC.Portal.Models.DeskPhones
         #region Properties
 
         public DeskPhonesPageViewModel CertifiedPhonesModel { get; set; }
-        public EditVelvodexPhoneCredentialsViewModel VelvodexPhoneCredentials { get; set; }
+        public VelvodexPhoneCredentialsViewModel VelvodexPhoneCredentials { get; set; }
 
         #endregion
 

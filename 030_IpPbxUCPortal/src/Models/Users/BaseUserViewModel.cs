@@ -2,7 +2,6 @@ namespace IpPbx.UC.Portal.Models.Users
 {
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
-    using IpPbx.UC.ManagementAPI.Client.Models.TelephonyDomain;
     using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
     using IpPbx.UC.ManagementAPI.Client.Models.UserDomain;
     using IpPbx.UC.Portal.Resources;

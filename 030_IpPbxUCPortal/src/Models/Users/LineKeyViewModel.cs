@@ -1,12 +1,10 @@
 namespace IpPbx.UC.Portal.Models.Users
 {
+    using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.Web.Mvc;
-    using IpPbx.UC.ManagementAPI.Client.Models.LocationDomain;
-    using IpPbx.UC.ManagementAPI.Client.Models.TelephonyDomain;
-    using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
     using IpPbx.UC.ManagementAPI.Client.Models.UserDomain;
     using IpPbx.UC.Portal.Models.DataAnnotations;
     using IpPbx.UC.Portal.Models.Shared;

@@ -11,6 +11,11 @@ public class TrunksService : BaseService, ITrunksService
     {
     }
 
+    public Task<IEnumerable<TrunkGroupInfo>> GetAllTrunkGroups()
+    {
+        return new TrunkGroupsService(clientFactory).GetAllTrunkGroups();
+    }
+
     public async Task<IEnumerable<ShortTrunkInfo>> GetAllTrunks()
     {
         var parameters = new TenantTrunks.TenantTrunksGetParameters { Page = Constants.DefaultPageNumber, PageSize = Constants.DefaultPageSize };

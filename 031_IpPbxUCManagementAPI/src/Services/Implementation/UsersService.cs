@@ -190,6 +190,18 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
 			return await ValidateProperty(userId, login, "IsUniqueLogin");
 		}
 
+		public async Task<bool> IsVelvodexPhonePinUnique(int? userId, string velvodexPhonePin)
+		{
+			return await ValidateProperty(userId, velvodexPhonePin, "IsUniqueVelvodexPhonePin");
+		}
+
+		public async Task<string> GetNextAvailableVelvodexPhonePin()
+		{
+			var response = await new TenantRequests.VelvodexPhonePin(this.clientFactory)
+				.VelvodexPhonePin_GetAsync(new TenantRequests.VelvodexPhonePin.VelvodexPhonePinGetParameters { PinLength = 5 });
+			return response.Value;
+		}
+
 		/// <summary>
 		/// Sends one value to the tenant validation endpoint, which checks it under the rule name
 		/// given. The principal id is null when checking for a user that does not exist yet. The
@@ -496,6 +508,38 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
 				FileContent = fileContent
 			};
 			await new UserRequests.UserImage(this.clientFactory).UserImage_PostAsync(parameters, null);
+		}
+
+		public async Task<CallProperties> GetCallProperties(int userId)
+		{
+			var response = await new UserRequests.CallProperties(this.clientFactory)
+				.CallProperties_GetAsync(new UserRequests.CallProperties.CallProperties_Get_Parameters { userId = userId });
+			return response.Value;
+		}
+
+		public async Task UpdateCallProperties(int userId, CallProperties callProperties)
+		{
+			await new UserRequests.CallProperties(this.clientFactory)
+				.CallProperties_PutAsync(new UserRequests.CallProperties.CallProperties_Put_Parameters { userId = userId, callProperties = callProperties });
+		}
+
+		public Task<ClientPreferences> GetClientPreferences(int userId)
+		{
+			return new ClientPreferencesService(this.clientFactory).GetClientPreferences(userId);
+		}
+
+		public Task UpdateClientPreferences(int userId, ClientPreferences clientPreferences)
+		{
+			return new ClientPreferencesService(this.clientFactory).UpdateClientPreferences(userId, clientPreferences);
+		}
+
+		public async Task<FileResponse> GetVoicemailFileById(int userId, string fileId)
+		{
+			// The file's route is the one its upload and deletion use, read as a file.
+			var parameters = new UserRequests.VoicemailFile.VoicemailFileDeleteParameters { UserId = userId, FileId = fileId };
+			var response = await this.clientFactory.Get<UserRequests.VoicemailFile.VoicemailFileDeleteParameters, FileResponse>()
+				.GetFileAsync("/ippbx/api/v1.0/users/{UserId}/voicemail/file/{fileId}", parameters);
+			return response.Value;
 		}
 
 		public async Task<FileResponse> GetUserImage(int userId)

@@ -3,10 +3,11 @@ using System.Web;
 using System.Web.Mvc;
 using IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces;
 using IpPbx.UC.Portal.Resources;
-using Resources_Resources = IpPbx.UC.Portal.Resources.Resources;
 
 namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
 {
+    using Resources_Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Three-step wizard for importing desk phones: select a file, assign users, then view the
     /// result. Only the first step has server-rendered content.

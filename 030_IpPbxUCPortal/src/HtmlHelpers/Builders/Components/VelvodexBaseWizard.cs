@@ -5,10 +5,11 @@ using System.Web.Mvc;
 using System.Web.Mvc.Html;
 using Kendo.Mvc.UI;
 using Kendo.Mvc.UI.Fluent;
-using Resources_Resources = IpPbx.UC.Portal.Resources.Resources;
 
 namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
 {
+    using Resources_Resources = IpPbx.UC.Portal.Resources.Resources;
+
     /// <summary>
     /// Base for modal wizards: a Kendo tab strip inside a form with an anti-forgery token, plus a
     /// client script object named after WizardName that drives tab navigation.

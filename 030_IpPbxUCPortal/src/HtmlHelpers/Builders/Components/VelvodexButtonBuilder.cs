@@ -6,7 +6,6 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
     using IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces;
-    using IpPbx.UC.Portal.HtmlHelpers.Extensions;
 
     /// <summary>
     /// Wraps a Kendo Button; its HTML attributes are gathered in a dictionary and only applied when

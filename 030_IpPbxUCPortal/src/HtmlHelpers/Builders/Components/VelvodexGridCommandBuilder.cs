@@ -6,7 +6,6 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
     using IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces;
     using IpPbx.UC.Portal.HtmlHelpers.Builders.Models;
     using IpPbx.UC.Portal.Models.Shared;
-    using Kendo.Mvc.Infrastructure;
     using Kendo.Mvc.UI;
     using Kendo.Mvc.UI.Fluent;
 

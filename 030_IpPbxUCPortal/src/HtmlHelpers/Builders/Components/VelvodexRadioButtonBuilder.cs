@@ -3,6 +3,7 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces;
+using Kendo.Mvc.UI;
 using Kendo.Mvc.UI.Fluent;
 
 namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components

@@ -10,6 +10,7 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
     using IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces;
     using IpPbx.UC.Portal.HtmlHelpers.Builders.Models;
     using IpPbx.UC.Portal.Resources;
+    using IpPbx.UC.Portal.Infrastructure.Configuration;
 
     /// <summary>
     /// Composes a drop-down of existing files, a hidden file input, upload and remove buttons, and

@@ -1,4 +1,3 @@
-using IpPbx.UC.Portal.Extensions.Html;
 using IpPbx.UC.Portal.HtmlHelpers.Builders.Components;
 using Kendo.Mvc.UI.Fluent;
 using System;

@@ -1,0 +1,1 @@
+<%@ Application Inherits="IpPbx.UC.Portal.MvcApplication" Language="C#" %>

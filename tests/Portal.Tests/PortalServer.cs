@@ -1,0 +1,113 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Portal.Tests
+{
+    /// <summary>
+    /// The portal (030) served by tools/serve-web.sh on a free port, with MGMT_API_ADDR pointing at
+    /// a small local HttpListener that plays the REST API's routes the test hands it.
+    /// </summary>
+    public sealed class PortalServer : IDisposable
+    {
+        private readonly Process serve;
+        private readonly HttpListener api;
+
+        public PortalServer(Func<HttpListenerRequest, (int Status, string Json)> answer)
+        {
+            var apiPort = FreePort();
+            api = new HttpListener();
+            api.Prefixes.Add($"http://localhost:{apiPort}/");
+            api.Start();
+            Task.Run(() => AnswerApi(answer));
+
+            Port = FreePort();
+            var root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "Backend.sln")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            var start = new ProcessStartInfo("bash", $"tools/serve-web.sh 030_IpPbxUCPortal {Port}")
+            {
+                WorkingDirectory = root,
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            };
+            start.EnvironmentVariables["MGMT_API_ADDR"] = $"http://localhost:{apiPort}/";
+            serve = Process.Start(start);
+            serve.BeginErrorReadLine();
+            serve.BeginOutputReadLine();
+            Client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true })
+            {
+                BaseAddress = new Uri($"http://127.0.0.1:{Port}/"),
+                Timeout = TimeSpan.FromMinutes(3),
+            };
+            for (var i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (new TcpClient("127.0.0.1", Port))
+                    {
+                        return;
+                    }
+                }
+                catch (SocketException)
+                {
+                    Thread.Sleep(200);
+                }
+            }
+        }
+
+        public int Port { get; private set; }
+
+        public HttpClient Client { get; private set; }
+
+        private async Task AnswerApi(Func<HttpListenerRequest, (int Status, string Json)> answer)
+        {
+            while (api.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = await api.GetContextAsync();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                var (status, json) = answer(context.Request);
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "application/json";
+                var bytes = System.Text.Encoding.UTF8.GetBytes(json ?? string.Empty);
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            Client.Dispose();
+            if (!serve.HasExited)
+            {
+                serve.Kill();
+                serve.WaitForExit(10000);
+            }
+            api.Close();
+        }
+    }
+}
