@@ -13,7 +13,6 @@ using IpPbx.Configuration.Model.RedirectProvisioningService;
 using IpPbx.Rest.CommonServices.Exceptions;
 using IpPbx.Rest.CommonServices.RedirectProvisioningService.Models;
 using IpPbx.Rest.Domain.Infrastructure;
-using IpPbx.Rest.Domain.ManagementDomain;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;
 using IpPbx.Web.Model;
@@ -24,21 +23,23 @@ using TorveRia.Proxies.Files;
 using TorveRia.Proxies.Groups;
 using TorveRia.Proxies.InternalNumbers;
 using TorveRia.Proxies.PhoneClient;
-using TorveRia.Proxies.Tenants;
 using TorveRia.Proxies.Users;
-using TorveRia.Proxies.Voicemail;
 using TorveRia.WSPhoneClientFacade;
 using TorroTia.Config;
 using TorroTia.Enums;
 using TorroTia.Exceptions;
 using TorroTia.Tracing;
-using ProfileEntry = TorveRia.WSPhoneClientFacade.ProfileEntry;
+using ProfileEntry = IpPbx.Web.Model.ProfileEntry;
 using LineKeyConfiguration = IpPbx.Web.Model.LineKeyConfiguration;
 using Forwarding = IpPbx.Web.Model.Forwarding;
 using ForwardingConfiguration = IpPbx.Web.Model.ForwardingConfiguration;
 using Device = IpPbx.Configuration.Model.RedirectProvisioningService.Device;
 using DevicesRegistrationInfo = IpPbx.Configuration.Model.RedirectProvisioningService.DevicesRegistrationInfo;
 using DeviceRegistrationResponse = IpPbx.Rest.CommonServices.RedirectProvisioningService.Models.DeviceRegistrationResponse;
+using Feature = TorroTia.Config.Feature;
+using FileScope = TorveRia.Proxies.Files.FileScope;
+using InternalNumberEntry = TorveRia.Proxies.InternalNumbers.InternalNumberEntry;
+using NumberType = IpPbx.Rest.Domain.TenantDomain.NumberType;
 
 namespace IpPbx.Rest.Domain
 {
@@ -49,7 +50,7 @@ namespace IpPbx.Rest.Domain
 		/// Only the first public number is kept; if there are none, PublicNumber is null. userId is
 		/// not used.
 		/// </summary>
-		public static UserDomain.Number ToDomainNumber(this TorveRia.WSPhoneClientFacade.Number number, int userId)
+		public static UserDomain.Number ToDomainNumber(this IpPbx.Web.Model.Number number, int userId)
 		{
 			return new UserDomain.Number
 			{
@@ -328,7 +329,7 @@ namespace IpPbx.Rest.Domain
 				entry.ValueInt = functionalPermission.Enabled ? 1 : 0;
 		}
 
-		public static Forwarding ToDocumentModel(this TorveRia.WSPhoneClientFacade.Forwarding doc)
+		public static Forwarding ToDocumentModel(this IpPbx.Web.Model.Forwarding doc)
 		{
 			return new Forwarding
 			{
@@ -352,7 +353,7 @@ namespace IpPbx.Rest.Domain
 			};
 		}
 
-		public static ForwardingConfiguration ToDocumentModel(this TorveRia.WSPhoneClientFacade.ForwardingConfiguration doc)
+		public static ForwardingConfiguration ToDocumentModel(this IpPbx.Web.Model.ForwardingConfiguration doc)
 		{
 			return new ForwardingConfiguration
 			{

@@ -20,13 +20,13 @@ namespace IpPbx.Rest.Domain
         /// A MAC address is required for the Hsds and Hfa5x0 device types, and an empty one is
         /// rejected by its format check.
         /// </summary>
-        [MacAddress(allowEmpty: false)]
+        [MacAddress(required: true)]
         [RequiredIf("dcfDeviceType", new object[] { DcfDeviceType.Hsds, DcfDeviceType.Hfa5x0 }, AllowEmptyStrings = false, ErrorMessage = "MacAddress is Required")]
         public string macAddress { get; set; }
 
         // DECT parameters
         [RequiredIf("dcfDeviceType", DcfDeviceType.DectS1, AllowEmptyStrings = false, ErrorMessage = "Ipei is Required")]
-        [Ipei(allowEmpty: false)]
+        [Ipei(required: true)]
         public string ipei { get; set; }
 
         /// <summary>

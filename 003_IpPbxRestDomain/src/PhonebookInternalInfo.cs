@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using IpPbx.Rest.Domain.TenantDomain;
 
 namespace IpPbx.Rest.Domain
 {

@@ -6,6 +6,8 @@ using JetBrains.Annotations;
 using TorveRia;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.WSAdminFacade;
+using DefaultVoiceTranscriptionEnabled = TorveRia.Proxies.GlobalConfig.DefaultVoiceTranscriptionEnabled;
+using RecordingCodec = IpPbx.Rest.Domain.TenantDomain.RecordingCodec;
 
 namespace IpPbx.Rest.Domain.DataProviders
 {
@@ -30,7 +32,7 @@ namespace IpPbx.Rest.Domain.DataProviders
 		/// </summary>
 		/// <param name="libManager">Library entrance</param>
 		/// <param name="readOnly">Whether to create a read-only entry that can assure that the data is loaded across all devices.</param>
-		public GlobalConfiguration([NotNull] LibManager libManager, bool readOnly)
+		public GlobalConfiguration([NotNull] LibManager libManager, bool readOnly = false)
 		{
 			this.adminFacade = libManager.GetAdminFacade();
 			this.globalConfigEnum = libManager.GetGlobalConfigEnum();

@@ -4,6 +4,7 @@ using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Web.Model;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.Proxies.Groups;
+using DefaultVoiceTranscriptionEnabled = IpPbx.Web.Model.DefaultVoiceTranscriptionEnabled;
 
 namespace IpPbx.Rest.Domain.DataProviders
 {

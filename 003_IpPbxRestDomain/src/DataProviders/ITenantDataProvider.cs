@@ -23,7 +23,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         /// </summary>
         /// <param name="name">Name to check.</param>
         /// <param name="entityType">Entity type.</param>
-        bool IsNameUnique(string name, WSAdminFacade.EntityIdentifierType entityType, int id = 0);
+        bool IsNameUnique(string name, TorveRia.WSAdminFacade.EntityIdentifierType entityType, int id = 0);
 
         // DataProviders
         ICallingRightsProfileDP CallingRights { get; }

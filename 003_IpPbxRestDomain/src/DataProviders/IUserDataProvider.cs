@@ -54,7 +54,7 @@ namespace IpPbx.Rest.Domain.DataProviders
 
         Tenant GetTenantInfo(int userId);
         int GetCurrentUserId();
-        bool HasRole(WSPhoneClientFacade.BuildInRoles role);
+        bool HasRole(TorveRia.WSPhoneClientFacade.BuildInRoles role);
         UserHomeScreenInfo GetHomeScreenInfo(int userId);
         /// <summary>
         /// The file name is returned through the out parameter along with the stream.

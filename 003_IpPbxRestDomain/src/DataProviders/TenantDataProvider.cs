@@ -7,6 +7,12 @@ using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.WSAdminFacade;
+using IFunctionalPermissionsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.IFunctionalPermissionsDP;
+using IGroupsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.IGroupsDP;
+using IRelationsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.IRelationsDP;
+using FunctionalPermissionsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.FunctionalPermissionsDP;
+using GroupsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.GroupsDP;
+using RelationsDP = IpPbx.Rest.Domain.DataProviders.TenantDataProviders.RelationsDP;
 
 namespace IpPbx.Rest.Domain.DataProviders
 {

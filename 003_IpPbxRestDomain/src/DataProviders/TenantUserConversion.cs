@@ -23,6 +23,19 @@ using TorveRia.Proxies.Users;
 using TorveRia.WCF;
 using TorveRia.WSPhoneClientFacade;
 using TorroTia.Exceptions;
+using User = IpPbx.Rest.Domain.UserDomain.User;
+using UserEntry = TorveRia.Proxies.Users.UserEntry;
+using CodecUserPreferenceModeType = TorveRia.Proxies.Users.CodecUserPreferenceModeType;
+using FileScope = TorveRia.Proxies.Files.FileScope;
+using ForwardingState = IpPbx.Rest.Domain.UserDomain.ForwardingState;
+using InternalNumberEntry = TorveRia.Proxies.Users.InternalNumberEntry;
+using LoginDeviceType = TorveRia.Proxies.GlobalConfig.LoginDeviceType;
+using MembershipEntry = TorveRia.Proxies.Users.MembershipEntry;
+using PasswordPolicyEnabled = TorveRia.Proxies.Admin.PasswordPolicyEnabled;
+using RecordingCodec = TorveRia.Proxies.GlobalConfig.RecordingCodec;
+using SIPAuthMode = TorveRia.Proxies.GlobalConfig.SIPAuthMode;
+using SignalRelationEntry = TorveRia.Proxies.Admin.SignalRelationEntry;
+using UserMediaEncryptionType = TorveRia.Proxies.Users.UserMediaEncryptionType;
 
 namespace IpPbx.Rest.Domain.DataProviders
 {

@@ -5,6 +5,7 @@ using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.WSInternalNumber;
+using InternalCollisionInfo = IpPbx.Configuration.Model.Info.InternalCollisionInfo;
 
 namespace IpPbx.Rest.Domain.Helpers
 {

@@ -446,9 +446,9 @@ namespace IpPbx.Rest.Domain.Infrastructure
 
 		public CSpecialRelation GetSpecialRelation(int partnerUserId)
 		{
-			// Returns the first Boss or Secretary relation with this partner, or null when there
+			// Returns the first Manager or Secretariate relation with this partner, or null when there
 			// is none.
-			return userSettings.m_SpecialRelation.FirstOrDefault(rel => rel.PartnerUserId == partnerUserId && (rel.RelationType == (uint) SecretariateRelationType.Boss || rel.RelationType == (uint) SecretariateRelationType.Secretary));
+			return userSettings.m_SpecialRelation.FirstOrDefault(rel => rel.PartnerUserId == partnerUserId && (rel.RelationType == (uint) SecretariateRelationType.Manager || rel.RelationType == (uint) SecretariateRelationType.Secretariate));
         }
 
 		public void DeleteRelation(int partnerUserId, SecretariateRelationType relationType)

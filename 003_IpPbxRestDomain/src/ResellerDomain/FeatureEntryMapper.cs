@@ -5,10 +5,6 @@ using TorveRia;
 using TorveRia.Proxies.FeatureProfiles;
 using TorroTia.Tracing;
 using System.Diagnostics;
-using CommonServices;
-using CommonServices.Domain;
-using CommonServices.Messages.Message;
-using Configuration.Api.TenantLocation;
 
 namespace IpPbx.Rest.Domain.ResellerDomain {
     /// <summary>

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
-using IpPbx.Rest.Domain.HttpMapping;
 using IpPbx.Rest.Domain.Infrastructure;
 using TorveRia;
 using TorveRia.Proxies.FeatureProfiles;
-using CommonServices.Messages.Message;
-using CommonServices.Domain;
 
 namespace IpPbx.Rest.Domain.ResellerDomain {
 

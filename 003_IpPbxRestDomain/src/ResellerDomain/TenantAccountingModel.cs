@@ -1,6 +1,4 @@
 using System;
-using CommonServices.Domain.Enums;
-using CommonServices.Domain;
 
 namespace IpPbx.Rest.Domain.ResellerDomain
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CommonServices;
-using CommonServices.Domain;
 
 namespace IpPbx.Rest.Domain.ResellerDomain
 {

@@ -1,6 +1,7 @@
 using System;
 using IpPbx.Rest.CommonServices.FirmwareInfoService.Models;
 using TorveRia.WSDcfFacade;
+using FirmwareDcf = IpPbx.Configuration.Model.Entities.FirmwareDcf;
 
 namespace IpPbx.Rest.Domain.ServiceProviderDomain
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using HttpPatchSupport;
 using IpPbx.Rest.Domain.Extensions.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using HttpPatchSupport;
 using IpPbx.Rest.Domain.Extensions.DataAnnotations;
 
 namespace IpPbx.Rest.Domain.TenantDomain

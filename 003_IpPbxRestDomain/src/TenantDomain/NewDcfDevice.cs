@@ -16,7 +16,7 @@ namespace IpPbx.Rest.Domain.TenantDomain
         /// <summary>
         /// AllowEmptyStrings false makes an empty string count as missing.
         /// </summary>
-        [RequiredIf("dcfDeviceType", DcfDeviceType.Ninety00, DcfDeviceType.NinetyEight00, AllowEmptyStrings = false, ErrorMessage = "MacAddress is Required")]
+        [RequiredIf("dcfDeviceType", new object[] { DcfDeviceType.Ninety00, DcfDeviceType.NinetyEight00 }, AllowEmptyStrings = false, ErrorMessage = "MacAddress is Required")]
         [MacAddress(false)]
         public string macAddress { get; set; }
 

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using HttpPatchSupport;
 
 namespace IpPbx.Rest.Domain.TenantDomain
 {

@@ -1,6 +1,5 @@
 using System;
 using TorveRia.Proxies.PhoneClient;
-using IpPbx.Rest.Domain.Exceptions;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.Infrastructure;
 

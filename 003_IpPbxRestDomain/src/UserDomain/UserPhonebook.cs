@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using TorveRia.WSPhonebookFacade;
 
 namespace IpPbx.Rest.Domain.UserDomain
 {

@@ -1,5 +1,4 @@
 using System;
-using CommonServices.Validators;
 using IpPbx.Rest.Domain.Helpers;
 using TorveRia;
 using IpPbx.Rest.Domain.TenantDomain;

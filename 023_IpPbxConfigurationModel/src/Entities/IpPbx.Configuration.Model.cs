@@ -291,6 +291,21 @@ namespace IpPbx.Configuration.Model.Entities {
         DectHandset = 4,
 
         All = 4369,
+
+        // Names the REST domain models and data providers use (part 003).
+        Unknown = 0,
+        SalesInfo = 8,
+        AllRequiringManagement = DeskPhone | DectBase | DectHandset,
+        Hardphone = DeskPhone,
+        Handset = DectHandset,
+        DectBaseStation = DectBase,
+        // Device models that the new-device models name; each gets its own value.
+        Hsds = 0x10000,
+        Hfa5x0 = 0x20000,
+        Ninety00 = 0x40000,
+        NinetyEight00 = 0x80000,
+        DectS1 = 0x100000,
+        Lxxx = 0x200000,
     }
 
     public enum PresenceStatusSyncMode

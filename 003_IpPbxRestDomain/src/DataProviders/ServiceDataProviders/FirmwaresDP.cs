@@ -11,6 +11,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using IpPbx.Configuration.Model.Info;
 using TorveRia.Proxies.Files;
+using FirmwareFileType = IpPbx.Rest.Domain.ServiceProviderDomain.FirmwareFileType;
+using FirmwareDcf = IpPbx.Configuration.Model.Entities.FirmwareDcf;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {

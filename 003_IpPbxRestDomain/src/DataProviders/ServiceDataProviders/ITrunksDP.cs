@@ -1,5 +1,8 @@
 using IpPbx.Rest.Domain.ServiceProviderDomain;
 using IpPbx.Rest.Domain.TenantDomain;
+using Trunk = IpPbx.Rest.Domain.ServiceProviderDomain.Trunk;
+using TrunkType = IpPbx.Rest.Domain.ServiceProviderDomain.TrunkType;
+using TrunkWrite = IpPbx.Rest.Domain.ServiceProviderDomain.TrunkWrite;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {

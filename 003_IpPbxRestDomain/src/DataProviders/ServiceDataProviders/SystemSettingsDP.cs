@@ -8,6 +8,14 @@ using TorveRia.Proxies.Admin;
 using TorveRia.Proxies.Dcf;
 using TorveRia.Proxies.GlobalConfig;
 using TorroTia.Security;
+using SystemSettings = IpPbx.Rest.Domain.ServiceProviderDomain.SystemSettings;
+using GlobalVoicemailConfiguration = IpPbx.Rest.Domain.ServiceProviderDomain.GlobalVoicemailConfiguration;
+using LoginSettings = IpPbx.Rest.Domain.ServiceProviderDomain.LoginSettings;
+using AuthenticationSettings = IpPbx.Rest.Domain.ServiceProviderDomain.AuthenticationSettings;
+using LoginDeviceSettings = IpPbx.Rest.Domain.ServiceProviderDomain.LoginDeviceSettings;
+using ProvisioningSettings = IpPbx.Rest.Domain.ServiceProviderDomain.ProvisioningSettings;
+using LoginDeviceType = TorveRia.Proxies.GlobalConfig.LoginDeviceType;
+using RecordingCodec = IpPbx.Rest.Domain.ServiceProviderDomain.RecordingCodec;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {

@@ -12,6 +12,14 @@ using TorveRia.Proxies.Admin;
 using TorveRia.Proxies.Locations;
 using TorveRia.Proxies.PortBundle;
 using TorroTia.Exceptions;
+using Trunk = IpPbx.Rest.Domain.ServiceProviderDomain.Trunk;
+using TrunkType = IpPbx.Rest.Domain.ServiceProviderDomain.TrunkType;
+using TrunkWrite = IpPbx.Rest.Domain.ServiceProviderDomain.TrunkWrite;
+using SipCredentialsFullWrite = IpPbx.Rest.Domain.ServiceProviderDomain.SipCredentialsFullWrite;
+using MediaEncryptionType = IpPbx.Rest.Domain.ServiceProviderDomain.MediaEncryptionType;
+using NumberRange = IpPbx.Rest.Domain.ServiceProviderDomain.NumberRange;
+using PortBundleType = TorveRia.Proxies.PortBundle.PortBundleType;
+using SipCredentialsFull = IpPbx.Rest.Domain.ServiceProviderDomain.SipCredentialsFull;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {

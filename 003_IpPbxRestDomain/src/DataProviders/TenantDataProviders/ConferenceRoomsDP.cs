@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using IpPbx.Rest.Domain.Infrastructure;
-using IpPbx.Rest.Domain.Infrastructure.Logging;
 using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia;
 using TorveRia.Data;

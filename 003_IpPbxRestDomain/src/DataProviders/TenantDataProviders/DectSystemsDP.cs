@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using IpPbx.Rest.Domain.Facades;
 using IpPbx.Configuration.Model.Entities;
 using System.Linq;
 

@@ -1,15 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.IO;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
-using IpPbxBLOB64;
 using TorveRia.Proxies.Files;
 using TorroTia.Exceptions;
 using FileCategory = IpPbx.Rest.Domain.TenantDomain.FileCategory;
 using FileScope = IpPbx.Rest.Domain.TenantDomain.FileScope;
+using File = IpPbx.Rest.Domain.TenantDomain.File;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {
@@ -20,6 +22,33 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
     internal class FilesDP : DataProvider, IFilesDP
     {
         public FilesDP(DataProviderContext dpc) : base(dpc) { }
+
+        /// <summary>
+        /// Stores the content under the file's name, scope, category and user. A file of the same
+        /// name there is only replaced when mustOverwrite is set, and then Guid.Empty is returned.
+        /// </summary>
+        public Guid CreateFile(File file, Stream fileContent, bool mustOverwrite)
+        {
+            if (file.Name.LastIndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+                throw new ValidationException("The filename is containing invalid characters.");
+
+            var filesFacade = libManager.GetFilesFacade();
+            var category = new TenantDataProviderConversion().FileCategoryToPredefindedFileCategory(file.Category).First();
+            var scope = (TorveRia.Proxies.Files.FileScope)file.Scope;
+            var existing = filesFacade.GetFileList(file.Name, scope, category, file.UserId, true);
+            if (existing.Count > 0 && !mustOverwrite)
+                throw new DuplicateException("File already exists. Set 'mustOverwrite' to 'true'");
+
+            byte[] buffer;
+            using (var memoryStream = new MemoryStream())
+            {
+                fileContent.CopyTo(memoryStream);
+                buffer = memoryStream.ToArray();
+            }
+
+            var entry = filesFacade.AddIpPbxFile(file.Name, scope, category, file.UserId, file.Hidden, file.Private, file.Description ?? string.Empty, file.SystemFile, false, file.Culture ?? string.Empty, buffer, mustOverwrite);
+            return existing.Count > 0 ? Guid.Empty : entry.FileID;
+        }
 
         public File GetFileById(Guid fileId)
         {

@@ -5,7 +5,6 @@ using IpPbx.Rest.CommonServices.FirmwareInfoService.Models;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbxCDSClientLib;
-using IpPbxCDSSharedLib.Exceptions.InputParameterExceptions;
 using TorroTia.Tracing;
 using System;
 using System.Collections.Generic;

@@ -58,7 +58,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
             // Add other home screen info values
             adminHomeScreenInfo.Add(new UserAdminHomeInfo(UserAdminHomeInfoKey.ApplicationVersion, applicationVersion));
             this.DetermineCloudConnection(adminHomeScreenInfo, this.AdminFacade);
-            adminHomeScreenInfo.Add(new UserAdminHomeInfo(UserAdminHomeInfoKey.UserCount, entitiesCountInfo.UsersCount.ToString()));
+            adminHomeScreenInfo.Add(new UserAdminHomeInfo(UserAdminHomeInfoKey.UsersCount, entitiesCountInfo.UsersCount.ToString()));
             adminHomeScreenInfo.Add(new UserAdminHomeInfo(UserAdminHomeInfoKey.UsersLoggedOnCount, entitiesCountInfo.UsersLoggedOnCount.ToString()));
             adminHomeScreenInfo.Add(new UserAdminHomeInfo(UserAdminHomeInfoKey.GroupsCount, entitiesCountInfo.GroupsCount.ToString()));
 

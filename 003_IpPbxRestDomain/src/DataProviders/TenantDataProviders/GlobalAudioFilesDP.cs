@@ -14,7 +14,6 @@ using IpPbx.Rest.Domain.UserDomain;
 using TorveRia.Proxies.Files;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.Proxies.Users;
-using TorveRia.WSTenant;
 
 using FileScope = TorveRia.Proxies.Files.FileScope;
 using Tuple = System.Tuple;

@@ -198,7 +198,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 Scope = TenantDomain.FileScope.Global,
             };
 
-            return this.dataProvider.Files.CreateFile(tenantId, file, fileContent, mustOverwrite);
+            return this.dataProvider.Files.CreateFile(file, fileContent, mustOverwrite);
         }
 
         private File ToFile(KeyValuePair<string, FileListEntry> pair)

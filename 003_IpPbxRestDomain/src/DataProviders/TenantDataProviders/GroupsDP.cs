@@ -5,7 +5,6 @@ using System.Linq;
 using IpPbx.Configuration.Model;
 using IpPbx.Rest.Domain.Helpers;
 using IpPbx.Rest.Domain.Infrastructure;
-using IpPbx.Rest.Domain.SystemDomain;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;
 using TorveRia.Data;
@@ -15,9 +14,11 @@ using TorveRia.Proxies.Groups;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.Proxies.Users;
 using TorveRia.WSGroup;
-using CdsExtensions = IpPbx.Rest.Domain.Extensions.CdsExtensions;
+using CdsExtensions = IpPbx.Rest.Domain.CdsExtensions;
 using GroupEnumExtensions = IpPbx.Rest.Domain.Extensions.GroupEnumExtensions;
 using LibManagerExtensions = IpPbx.Rest.Domain.Extensions.LibManagerExtensions;
+using MembershipEntry = TorveRia.Proxies.Groups.MembershipEntry;
+using ValueLists = TorveRia.Proxies.Groups.ValueLists;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

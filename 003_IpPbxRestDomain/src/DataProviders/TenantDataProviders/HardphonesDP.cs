@@ -25,6 +25,8 @@ using TorveRia.Proxies.Dcf;
 using DcfDeviceInfo = IpPbx.Rest.Domain.UserDomain.DcfDeviceInfo;
 using ConfigurationDcfDeviceInfo = IpPbx.Configuration.Model.Info.DcfDeviceInfo;
 using UpdateDcfDeviceParameters = IpPbx.Configuration.Model.Parameters.UpdateDcfDeviceParameters;
+using IRedirectProvisioningService = IpPbx.Rest.Domain.Infrastructure.IRedirectProvisioningService;
+using MacAddressAttribute = IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using File = IpPbx.Rest.Domain.TenantDomain.File;
+using FileCategory = IpPbx.Rest.Domain.TenantDomain.FileCategory;
+using FileScope = IpPbx.Rest.Domain.TenantDomain.FileScope;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -1,6 +1,5 @@
 using IpPbx.Rest.Domain.DataProviders.UserDataProviders;
 using TorveRia;
-using TorveRia.Module;
 using System;
 using System.IO;
 

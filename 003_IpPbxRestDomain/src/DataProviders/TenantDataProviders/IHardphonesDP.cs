@@ -6,6 +6,8 @@ using IpPbx.Rest.Domain.DataProviders.TenantDataProviders.HardphoneImport;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;
+using DcfDeviceInfo = IpPbx.Rest.Domain.UserDomain.DcfDeviceInfo;
+using UpdateDcfDeviceParameters = IpPbx.Rest.Domain.TenantDomain.UpdateDcfDeviceParameters;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -18,7 +18,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// internalNumberId is nullable so a number can be checked before it is stored; when given
         /// it identifies the number being edited.
         /// </summary>
-        InternalNumberValidationOutcome ValidateInternalNumber(string internalNumber, int? internalNumberId);
+        InternalNumberValidationOutcome ValidateInternalNumber(string internalNumber, int? internalNumberId = null);
         /// <summary>
         /// Same nullable pattern as ValidateInternalNumber.
         /// </summary>

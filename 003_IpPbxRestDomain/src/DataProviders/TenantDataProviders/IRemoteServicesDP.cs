@@ -1,7 +1,6 @@
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Parameters;
 using IpPbx.Rest.Domain.TenantDomain;
-using IpPbx.Web.Model.Details;
 using TorveRia.WSAdminFacade;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders

@@ -2,7 +2,6 @@ using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Configuration.Model.Parameters;
 using IpPbx.Rest.Domain.TenantDomain;
-using IpPbx.Web.Model.Details;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

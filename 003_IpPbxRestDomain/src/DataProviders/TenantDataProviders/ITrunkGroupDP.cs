@@ -1,6 +1,5 @@
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Rest.Domain.TenantDomain;
-using Trunk = TorveRia.WSAdminFacade.Trunk;
 using IpPbx.Rest.Domain.TenantDomain.Trunks;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders

@@ -1,5 +1,4 @@
 using IpPbx.Rest.Domain.TenantDomain;
-using Trunk = TorveRia.WSAdminFacade.Trunk;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

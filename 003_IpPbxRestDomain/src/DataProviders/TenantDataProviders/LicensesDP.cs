@@ -9,6 +9,7 @@ using IpPbx.Rest.Domain.TenantDomain;
 
 using TorveRia.Proxies.Admin;
 using TorveRia.WSAdminFacade;
+using LicenseType = IpPbx.Rest.Domain.TenantDomain.LicenseType;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

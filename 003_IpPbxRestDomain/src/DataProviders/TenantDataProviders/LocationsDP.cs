@@ -4,7 +4,6 @@ using System.Linq;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Rest.CommonServices.Exceptions;
-using IpPbx.Rest.CommonServices.Tenant;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
@@ -15,6 +14,8 @@ using TorveRia.Proxies.InternalNumbers;
 using TorveRia.Proxies.Locations;
 using TorveRia.Proxies.PortBundle;
 using TorveRia.Proxies.Users;
+using InternalNumberEntry = TorveRia.Proxies.InternalNumbers.InternalNumberEntry;
+using ValueLists = TorveRia.Proxies.Locations.ValueLists;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -13,10 +13,11 @@ using TorroTia.Tracing;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Rest.Domain.TenantDomain;
-using IpPbx.Rest.Domain.Facades;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.CommonServices;
 using IpPbx.Rest.CommonServices.PowerCloudApiService;
+using CodecPreferenceModeType = TorveRia.Proxies.PortBundle.CodecPreferenceModeType;
+using PortBundleType = TorveRia.Proxies.PortBundle.PortBundleType;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -6,12 +6,9 @@ using System.Net.Http;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.TenantDomain.Trunks;
-using IpPbx.Rest.Domain.TenantDomain.Users;
-using IpPbx.Rest.CommonServices.Extensions;
 using IpPbx.Rest.CommonServices.Exceptions;
 using TorveRia.Proxies.PortBundle;
 using TorveRia;
-using TorveRia.Proxies.Devices;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
-using IpPbx.Rest.Domain.Validators.CommonValidations;
 using IpPbx.Rest.Domain.DataProviders.TenantDataProviders.PhoneBookImport;
 using TorveRia.Proxies.EditablePhonebook;
 

@@ -13,8 +13,7 @@ using TorveRia.Proxies.Admin;
 using TorveRia.Proxies.InternalNumbers;
 using TorroTia.Helpers;
 
-using InternalNumber = IpPbx.Rest.Domain.TenantDomain.InternalNumber;
-using InternalNumberInfo = IpPbx.Rest.Domain.TenantDomain.InternalNumberInfo;
+using InternalNumberInfo = IpPbx.Rest.Domain.InternalNumberInfo;
 
 #endregion
 

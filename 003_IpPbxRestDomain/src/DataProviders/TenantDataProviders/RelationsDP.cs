@@ -7,6 +7,8 @@ using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Configuration.Model.Entities;
 using TorroTia.Enums;
+using SignalRelationEntry = TorveRia.Proxies.Admin.SignalRelationEntry;
+using SignalType = TorveRia.Proxies.Admin.SignalType;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {

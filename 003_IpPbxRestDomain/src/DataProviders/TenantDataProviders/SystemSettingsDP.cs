@@ -15,6 +15,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
     using TorveRia.Proxies.GlobalConfig;
     using TorveRia.WSAdminFacade;
     using AdminFacade = TorveRia.Proxies.Admin.AdminFacade;
+    using ProvisioningSettings = IpPbx.Rest.Domain.TenantDomain.ProvisioningSettings;
+    using RecordingCodec = IpPbx.Rest.Domain.TenantDomain.RecordingCodec;
 
     internal class SystemSettingsDP : DataProvider, ISystemSettingsDP
     {
@@ -27,7 +29,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public UnrestrictedSystemSettings GetUnrestrictedSystemSettings()
         {
-            var globalConfiguration = new GlobalConfiguration(libManager, readOnlyNeeded: true);
+            var globalConfiguration = new GlobalConfiguration(libManager, readOnly: true);
             return new UnrestrictedSystemSettings()
             {
                 MessagingSystem = globalConfiguration.MessagingSystem,
@@ -37,7 +39,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public IpPbx.Rest.Domain.TenantDomain.SystemSettings GetAdminSystemSettings()
         {
-            var globalConfiguration = new GlobalConfiguration(libManager, readOnlyNeeded: true);
+            var globalConfiguration = new GlobalConfiguration(libManager, readOnly: true);
             return new IpPbx.Rest.Domain.TenantDomain.SystemSettings()
             {
                 AuthenticationSettings = GetAuthenticationSettings(),

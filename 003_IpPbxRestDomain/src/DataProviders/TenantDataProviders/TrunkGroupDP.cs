@@ -14,6 +14,7 @@ using TorveRia.Proxies;
 using TorveRia.Proxies.AccessProfiles;
 using TorveRia.Proxies.PortBundle;
 using TorroTia.Tracing;
+using PortBundleType = IpPbx.Configuration.Model.Info.PortBundleType;
 
 namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 {
@@ -107,9 +108,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // Only profiles with exactly two items are considered: a deny rule for called party
             // "+" and an allow rule for an empty called party. The first profile matching both
             // rules wins.
-            foreach (var profile in clRO.PrimaryCollection.Cast<AccessProfiles.AccessProfileEntry>().Where(x => x.AccessProfileItemEntryCollection.Count == 2).ToList())
+            foreach (var profile in clRO.PrimaryCollection.Cast<TorveRia.Proxies.AccessProfiles.AccessProfileEntry>().Where(x => x.AccessProfileItemEntryCollection.Count == 2).ToList())
             {
-                var items = profile.AccessProfileItemEntryCollection.Cast<AccessProfiles.AccessProfileItemEntry>().ToList();
+                var items = profile.AccessProfileItemEntryCollection.Cast<TorveRia.Proxies.AccessProfiles.AccessProfileItemEntry>().ToList();
                 if (items.Any(item => item.Deny && item.CalledParty == "+"))
                 {
                     if (items.Any(item => !item.Deny && item.CalledParty == ""))
@@ -215,7 +216,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             switch (property.Name)
             {
-                case TrunkGroupProperty.PropertyName.EnableCallRecording:
+                case TrunkGroupPropertyName.EnableCallRecording:
                     if (!property.BoolValue.HasValue)
                     {
                         throw new ManagementApiException(System.Net.HttpStatusCode.BadRequest, "BoolValue required for property 'EnableCallRecording'");
@@ -257,7 +258,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
             var entry = trunk.ToEntry(pbEntry);
             // When no encryption block is sent, media encryption defaults to none.
-            entry.MediaEncryptionType = (UserMediaEncryptionType)(trunk.TrunkEncryption != null ? trunk.TrunkEncryption.MediaEncryptionType : MediaEncryptionType.No_Encryption);
+            entry.MediaEncryptionType = (UserMediaEncryptionType)(trunk.TrunkEncryption != null ? trunk.TrunkEncryption.MediaEncryptionType : MediaEncryptionType.No);
 
             pbEntry.PortEntryCollection.Add(entry);
             pbEntry.Update(true);
@@ -397,7 +398,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // The first duplicate in the routing table ends the check. In that case
             // IsBotLinkDuplicate stays unset.
-            foreach (Admin.RoutingTableAdminView1Entry routingTableEntityEntry in libManager.GetAdminFacade().GetRoutingTableAdminView1())
+            foreach (TorveRia.Proxies.Admin.RoutingTableAdminView1Entry routingTableEntityEntry in libManager.GetAdminFacade().GetRoutingTableAdminView1())
             {
                 if (routingEntry.IsADuplicateOf(routingTableEntityEntry))
                 {

@@ -19,6 +19,9 @@ using TorveRia.Proxies.Users;
 using TorveRia.WSAdminFacade;
 using TorroTia.Tracing;
 using Proxies = TorveRia.Proxies;
+using File = System.IO.File;
+using FileScope = TorveRia.Proxies.Files.FileScope;
+using SIPAuthMode = TorveRia.Proxies.Users.SIPAuthMode;
 
 public class UserDP : DataProvider, IUserDP
 {
@@ -135,7 +138,7 @@ public class UserDP : DataProvider, IUserDP
             // Any outcome other than Valid is rejected, and the outcome name is put into the
             // message.
             var validationOutcome = dataProvider.PhoneNumbers.ValidateInternalNumber (newUser.InternalNumber);
-            if (validationOutcome != InternalNumberValidationOutcome.Valid)
+            if (validationOutcome != InternalNumberValidationOutcome.OK)
             {
                 throw new ValidationException (string.Format ("Cannot create user! Invalid Internal Number: {0}; reason: {1}",
                     newUser.InternalNumber, validationOutcome));

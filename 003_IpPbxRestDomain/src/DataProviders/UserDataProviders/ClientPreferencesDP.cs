@@ -10,6 +10,9 @@ using IpPbx.Rest.Domain.UserDomain;
 using TorveRia.Proxies.Files;
 using TorveRia.Proxies.PhoneClient;
 using TorveRia.WSPhoneClientFacade;
+using AppMode = TorveRia.Proxies.PhoneClient.AppMode;
+using FileScope = TorveRia.Proxies.Files.FileScope;
+using LoginDeviceType = TorveRia.Proxies.PhoneClient.LoginDeviceType;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {

@@ -48,7 +48,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         /// Address and Data mean different things per type: e-mail address and attachment type, or
         /// printer name and gateway name.
         /// </summary>
-        private void AddEntryToConfiguration(TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo entry, FaxForwardingConfiguration faxForwardingConfig)
+        private void AddEntryToConfiguration(IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo entry, FaxForwardingConfiguration faxForwardingConfig)
         {
             switch (entry.Type)
             {
@@ -129,9 +129,9 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             }
         }
 
-        private ICollection<TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo> GetFaxForwardingEntries(int userId, FaxForwardingConfiguration faxForwardingConfig)
+        private ICollection<IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo> GetFaxForwardingEntries(int userId, FaxForwardingConfiguration faxForwardingConfig)
         {
-            var faxForwardingEntries = new List<TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo>();
+            var faxForwardingEntries = new List<IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo>();
 
             if (faxForwardingConfig.EnableFaxClientForwarding)
             {
@@ -150,18 +150,18 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             return faxForwardingEntries;
         }
 
-        private TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo GetFaxClientFaxForwardingEntry(int userId)
+        private IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo GetFaxClientFaxForwardingEntry(int userId)
         {
-            return new TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo()
+            return new IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo()
             {
                 UserId = userId,
                 Type = FaxClientFaxForwarding
             };
         }
 
-        private TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo GetEmailFaxForwardingEntry(FaxForwardingEmail email, int userId)
+        private IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo GetEmailFaxForwardingEntry(FaxForwardingEmail email, int userId)
         {
-            return new TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo()
+            return new IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo()
             {
                 UserId = userId,
                 Type = EmailFaxForwarding,
@@ -170,9 +170,9 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             };
         }
 
-        private TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo GetPrinterFaxForwardingEntry(FaxForwardingPrinter printer, int userId)
+        private IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo GetPrinterFaxForwardingEntry(FaxForwardingPrinter printer, int userId)
         {
-            return new TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo()
+            return new IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo()
             {
                 UserId = userId,
                 Type = PrinterFaxForwarding,
@@ -185,7 +185,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         /// Entries are compared on UserId, Type, Address and Data only; FaxForwardingId is ignored
         /// because new entries do not have one yet.
         /// </summary>
-        private bool IsSameFaxForwardingEntry(TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo updatedEntry, TorveRia.WSFaxServerFacade.FaxForwardingEntryInfo currentEntry)
+        private bool IsSameFaxForwardingEntry(IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo updatedEntry, IpPbx.Configuration.Model.Info.FaxForwardingEntryInfo currentEntry)
         {
             return updatedEntry.UserId == currentEntry.UserId &&
                 updatedEntry.Type == currentEntry.Type &&

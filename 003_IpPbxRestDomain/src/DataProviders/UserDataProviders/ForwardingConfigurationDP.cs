@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using TorveRia.Proxies;
 using TorveRia.Proxies.PhoneClient;
-using cds = TorveRia.WSPhoneClientFacade;
+using cds = IpPbx.Web.Model;
 using webModel = IpPbx.Web.Model;
 using VelvodexDomain = IpPbx.Rest.Domain.UserDomain;
 using IpPbx.Rest.Domain.Extensions;
@@ -79,7 +79,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                     forwarding.Unconditional.State = VelvodexDomain.ForwardingState.Disabled;
                     break;
 
-                case cds.ForwardingState.VoiceMail:
+                case cds.ForwardingState.ToVoiceMail:
                     forwarding.Unconditional.State = VelvodexDomain.ForwardingState.ToVoiceMail;
                     break;
 
@@ -94,7 +94,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                     forwarding.NoReply.State = VelvodexDomain.ForwardingState.Disabled;
                     break;
 
-                case cds.ForwardingState.VoiceMail:
+                case cds.ForwardingState.ToVoiceMail:
                     forwarding.NoReply.State = VelvodexDomain.ForwardingState.ToVoiceMail;
                     break;
 
@@ -109,7 +109,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                     forwarding.Busy.State = VelvodexDomain.ForwardingState.Disabled;
                     break;
 
-                case cds.ForwardingState.VoiceMail:
+                case cds.ForwardingState.ToVoiceMail:
                     forwarding.Busy.State = VelvodexDomain.ForwardingState.ToVoiceMail;
                     break;
 

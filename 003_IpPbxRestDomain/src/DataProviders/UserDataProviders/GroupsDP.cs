@@ -2,10 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using IpPbx.Rest.Domain.Extensions;
-using IpPbx.Rest.Domain.Extensions.Validation;
 using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.UserDomain;
-using PhoneClient = TorveRia.WSPhoneClientFacade;
+using PhoneClient = IpPbx.Web.Model;
 using Cds = TorveRia.Proxies.Groups;
 using VelvodexDomain = IpPbx.Rest.Domain.UserDomain;
 

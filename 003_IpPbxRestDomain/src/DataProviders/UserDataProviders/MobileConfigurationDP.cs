@@ -4,7 +4,6 @@ using IpPbx.Configuration.Model.Entities;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia.Proxies.Dcf;
-using TorveRia.XSD.GlobalConfig;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {
@@ -30,14 +29,14 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             string serverAddress;
             if (DataProviderContext.libManager.GetInstallationType() == InstallationType.VelvodexOn)
             {
-                var provUrl = Dcf2Facade.GetProvisioningUrl();
+                var provUrl = DcfFacade.GetProvisioningUrl();
                 // Only the host of the provisioning URL is used, so its port and path are dropped.
                 // A non-empty but malformed URL makes the Uri constructor throw.
                 serverAddress = !string.IsNullOrEmpty(provUrl) ? new Uri(provUrl).Host : string.Empty;
             }
             else
             {
-                serverAddress = Dcf2Facade.GetServerAddress();
+                serverAddress = DcfFacade.GetServerAddress();
             }
 
             var remoteConnectorHostAndPort = remoteConnectorConfig.Enabled &&

@@ -11,6 +11,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PhoneKeyFunction = IpPbx.Configuration.Model.Entities.PhoneKeyFunction;
+using DcfDeviceInfo = IpPbx.Configuration.Model.Info.DcfDeviceInfo;
+using MacAddressAttribute = IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {

@@ -9,7 +9,8 @@ using IpPbx.Rest.Domain.Infrastructure;
 using IpPbx.Rest.Domain.UserDomain;
 using TorveRia.Proxies.PhoneClient;
 using PhoneFacade = TorveRia.Proxies.PhoneClient.PhoneClientFacade;
-using DcfFacade = TorveRia.Proxies.Dcf.Dcf2Facade;
+using DcfFacade = TorveRia.Proxies.Dcf.DcfFacade;
+using IpPbxBLOB;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {
@@ -32,7 +33,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         private readonly SecretariateConversion secretariateConversion;
         private const int MaximumOfSecretariates = 1;
 
-        public SecretariateDP(DataProviderContext dpc, IUserDataProvider dataProvider, IRelationsDP tenantRelationsDP, INumberMappingsDP numberMappingsDP) : base(dpc)
+        public SecretariateDP(DataProviderContext dpc, IUserDataProvider dataProvider, TenantDataProviders.IRelationsDP tenantRelationsDP, INumberMappingsDP numberMappingsDP) : base(dpc)
         {
             this.secretariateConversion = new SecretariateConversion(dataProvider, libManager.GetFilesFacade(), tenantRelationsDP, numberMappingsDP);
         }

@@ -10,7 +10,7 @@ using IpPbx.Rest.Domain.UserDomain;
 using TorveRia.Proxies.PhoneClient;
 using TorroTia.Exceptions;
 using LibPhoneClientFacade = TorveRia.Proxies.PhoneClient.PhoneClientFacade;
-using LibNumberType = TorveRia.WSPhoneClientFacade.NumberType;
+using LibNumberType = IpPbx.Web.Model.NumberType;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders {
     /// <summary>

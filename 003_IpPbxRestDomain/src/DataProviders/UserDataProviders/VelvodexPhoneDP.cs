@@ -4,6 +4,8 @@ using TorveRia.Proxies.PhoneClient;
 using TorveRia.Proxies.Users;
 using TorroTia.Exceptions;
 using NotFoundException = IpPbx.Rest.Domain.Infrastructure.NotFoundException;
+using CodecUserPreferenceModeType = TorveRia.Proxies.Users.CodecUserPreferenceModeType;
+using UserEntry = TorveRia.Proxies.Users.UserEntry;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {

@@ -12,6 +12,9 @@ using System.IO;
 using System.Linq;
 using TorveRia.Proxies.PhoneClient;
 using TorveRia.WSPhoneClientFacade;
+using RecordingCodec = IpPbx.Rest.Domain.TenantDomain.RecordingCodec;
+using VoiceMessageQuotaHandling = IpPbx.Rest.Domain.TenantDomain.VoiceMessageQuotaHandling;
+using RemoteInquiryConfiguration = IpPbx.Web.Model.RemoteInquiryConfiguration;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 {

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Rest.Domain.UserDomain;
+using UserDcfPhoneKey = IpPbx.Rest.Domain.UserDomain.UserDcfPhoneKey;
 
 namespace IpPbx.Rest.Domain.Extensions.DataAnnotations
 {

@@ -1,6 +1,5 @@
 using System;
 
-using IpPbx.Rest.Domain.Models.ActiveCall;
 
 namespace IpPbx.Rest.Domain.Extensions.Info
 {

@@ -1,13 +1,8 @@
 using IpPbx.Rest.Domain.Infrastructure;
-using IpPbx.Rest.Domain.Utilities;
-using IpPbx.Web.Model.CallingRights;
 using IpPbxCDSSharedLib.DesignConstants;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using TorveRia.Proxies.PortBundle;
-using TorveRia.Proxies.PortGroupAttendant;
-using TorveRia.ServiceInterface;
-using TorveRia.Util.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using TorveRia.Proxies.Trunks;
 
 namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 {

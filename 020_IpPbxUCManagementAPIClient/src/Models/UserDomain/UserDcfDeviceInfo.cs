@@ -8,5 +8,6 @@ namespace IpPbx.UC.ManagementAPI.Client.Models.UserDomain
         public DcfDeviceTypeInfo DeviceTypeInfo { get; set; }
         public UserDcfPhoneKey[] Keys { get; set; }
         public int KeysModule { get; set; }
+        public global::System.Collections.Generic.Dictionary<string, string> LocalizedFunctionKeyLabels { get; set; }
     }
 }

@@ -125,7 +125,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders.HardphoneImport
     /// Records the raw row number, not its text, so FailedEntries holds the row numbers of rows the
     /// reader flagged.
     /// </summary>
-    private void OnBadDataFound(IReadingContext context)
+    private void OnBadDataFound(ReadingContext context)
     {
       result.FailedEntries.Add(context.RawRow);
     }

@@ -5,6 +5,7 @@ using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;
 using TorroTia.Tracing;
+using NumberType = IpPbx.Rest.Domain.TenantDomain.NumberType;
 
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 {
@@ -72,7 +73,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 
 		private void SaveFirstSpeedDialSettings(int userId, SecretariateSpeedDialOption option, string firstSpeedDialNumber, string firstSpeedDialLabel)
 		{
-			if (option == SecretariateSpeedDialOption.Skip)
+			if (option == SecretariateSpeedDialOption.Unchanged)
 			{
 				return;
 			}

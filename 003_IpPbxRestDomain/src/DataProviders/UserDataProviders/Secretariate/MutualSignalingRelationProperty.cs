@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using IpPbx.Rest.Domain.DataProviders.TenantDataProviders.TenantRelations;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;

@@ -1,5 +1,4 @@
 using System;
-using IpPbx.Rest.Domain.DataProviders.TenantDataProviders.Forwarding;
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.UserDomain;
 using TorroTia.Tracing;

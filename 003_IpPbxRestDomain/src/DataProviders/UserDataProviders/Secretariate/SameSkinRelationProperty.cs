@@ -49,7 +49,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 
 		public override void Set(SecretariateRelation secretariateRelation, SecretariateOperationResult result)
 		{
-			if (secretariateRelation.SkinSettings == null || secretariateRelation.SkinSettings.SkinSettingsOption == SecretariateSkinSettingsOption.Skip)
+			if (secretariateRelation.SkinSettings == null || secretariateRelation.SkinSettings.SkinSettingsOption == SecretariateSkinSettingsOption.Unchanged)
 			{
 				return;
 			}

@@ -4,10 +4,10 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
     using System.Collections.Generic;
     using System.Linq;
     using TorveRia.Proxies.Files;
-    using IpPbx.Features;
     using IpPbx.Rest.Domain.DataProviders.TenantDataProviders;
     using IpPbx.Rest.Domain.UserDomain;
     using UserDomain;
+    using IpPbxBLOB;
 
     /// <summary>
     /// Class for creating and updating secretariate relations

@@ -3,10 +3,8 @@ using System;
 namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 {
     using TorveRia.Proxies.Files;
-    using IpPbx.Features;
     using IpPbx.Rest.Domain.DataProviders.TenantDataProviders;
     using IpPbx.Rest.Domain.UserDomain;
-    using IpPbx.Web.Model.Files;
 
     /// <summary>
     /// Class holding helper properties for secretariate relationship
