@@ -26,7 +26,7 @@ namespace TorveRia
         {
             this.LibManager = libManager;
 
-            ResultType = userInfo.Locked ? FederationResultType.UserLocked : FederationResultType.UserSuccess;
+            ResultType = userInfo.Locked ? FederationResultType.UserLocked : FederationResultType.Success;
             UserId = userInfo.UserId;
             Username = userInfo.Name;
             // Both this and AccountId take the federation account id.

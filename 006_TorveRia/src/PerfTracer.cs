@@ -120,6 +120,14 @@ namespace TorveRia
         }
 
 
+        /// <summary>
+        /// The level the timings belong to: they are written when the switch is set above it,
+        /// that is to Verbose.
+        /// </summary>
+        private static class TraceLevel
+        {
+            internal const System.Diagnostics.TraceLevel Performance = System.Diagnostics.TraceLevel.Info;
+        }
     }
 #pragma warning restore 1591
 }

@@ -10,16 +10,16 @@ namespace IpPbx.Cloud.Configuration.Model
         public bool Enabled { get; set; }
 
         [DataMember]
-        public int FileID { get; set; }
+        public Guid FileID { get; set; }
 
         [DataMember]
-        public int FileType { get; set; }
+        public FirmwareFileType FileType { get; set; }
 
         [DataMember]
-        public int PhoneID { get; set; }
+        public string PhoneID { get; set; }
 
         [DataMember]
-        public string SupportsLogoOnDevice { get; set; }
+        public bool SupportsLogoOnDevice { get; set; }
 
         [DataMember]
         public string Url { get; set; }

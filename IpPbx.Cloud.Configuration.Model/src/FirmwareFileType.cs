@@ -21,5 +21,13 @@ namespace IpPbx.Cloud.Configuration.Model
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         UnifyLogo = 4,
+
+        // The other names the DLS facades use: DlsFacade reads the phone firmware and logo that
+        // DlsAdminFacade stores.
+        CloudConnectorBoxFirmware = CloudConnectorBox_Firmware,
+
+        Firmware = UnifyFirmware,
+
+        Logo = UnifyLogo,
     }
 }

@@ -87,6 +87,7 @@ namespace TorroTia.Tracing
 
         public void TraceInfo(string function, string format, params object[] args) { Write(TraceLevel.Info, function, format, args); }
         public void TraceInfo(string message) { Write(TraceLevel.Info, Function, message, null); }
+        public void TraceInfo(object message) { Write(TraceLevel.Info, Function, message?.ToString(), null); }
         public void TraceInfo(long instance, string message) { Write(TraceLevel.Info, Function, "[" + instance + "] " + message, null); }
 
         public void TraceVerbose(string function, string format, params object[] args) { Write(TraceLevel.Verbose, function, format, args); }

@@ -1,5 +1,6 @@
 using System;
 
+using IpPbxWin32.NetworkUtility;
 
 using TorveRia.WSAccessProfile;
 

@@ -379,6 +379,20 @@ namespace TorveRia.Proxies
 				Add(valueItem);
 			}
 		}
+		internal ValueList(TorveRia.WSFirmware.TValueList list)
+		{
+			m_lSimpleList = new SimpleValueList(list.valueList.Length);
+			Name = list.Name;
+			foreach(TorveRia.WSFirmware.TValueEntry entry in list.valueList)
+			{
+				ValueItem valueItem;
+				if (entry.SiteID == 0)
+					valueItem = new ValueItem(entry.Value, entry.Text, entry.Description);
+				else
+					valueItem = new GlobalValueItem(entry.Value, entry.Text, entry.Description, entry.SiteID);
+				Add(valueItem);
+			}
+		}
 		internal ValueList(TorveRia.WSInternalNumber.TValueList list)
 		{
 			m_lSimpleList = new SimpleValueList(list.valueList.Length);
@@ -658,6 +672,14 @@ namespace TorveRia.Proxies
 			}
 		}
 		
+		internal ValueListCollection(TorveRia.WSFirmware.TValueList[] tLists)
+		{
+			foreach(TorveRia.WSFirmware.TValueList list in tLists)
+			{
+				Dictionary.Add(list.Name, new ValueList(list));
+			}
+		}
+
 		internal ValueListCollection(TorveRia.WSInternalNumber.TValueList[] tLists)
 		{
 			foreach(TorveRia.WSInternalNumber.TValueList list in tLists)

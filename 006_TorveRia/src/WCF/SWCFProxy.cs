@@ -30,6 +30,7 @@ namespace TorveRia.WCF
         private bool m_ServerRequestTimeoutRead;
 
         private readonly ConcurrentBag<TClient> m_Pool = new ConcurrentBag<TClient>();
+        private readonly ConcurrentDictionary<TClient, DateTime> m_ReturnedAt = new ConcurrentDictionary<TClient, DateTime>();
         private bool m_Disposed;
 
         protected SWCFProxy() : this(null) { }
@@ -125,7 +126,10 @@ namespace TorveRia.WCF
         private void Return(TClient client)
         {
             if (!m_Disposed && client.State == CommunicationState.Opened)
+            {
+                m_ReturnedAt[client] = DateTime.UtcNow;
                 m_Pool.Add(client);
+            }
             else
                 CloseClient(client);
         }
@@ -148,9 +152,39 @@ namespace TorveRia.WCF
         /// <summary>Closes the pooled clients; the facade can be used again afterwards.</summary>
         public virtual void FreeForReuse()
         {
+            CloseAConnection();
+        }
+
+        /// <summary>Closes the pooled clients that have been idle for longer than maxIdle; the others stay.</summary>
+        public void CloseOldConnections(TimeSpan maxIdle)
+        {
+            var keep = new System.Collections.Generic.List<TClient>();
             TClient client;
+            DateTime returnedAt;
             while (m_Pool.TryTake(out client))
+            {
+                if (m_ReturnedAt.TryGetValue(client, out returnedAt) && DateTime.UtcNow - returnedAt <= maxIdle && client.State == CommunicationState.Opened)
+                    keep.Add(client);
+                else
+                {
+                    m_ReturnedAt.TryRemove(client, out returnedAt);
+                    CloseClient(client);
+                }
+            }
+            foreach (TClient kept in keep)
+                m_Pool.Add(kept);
+        }
+
+        /// <summary>Closes the pooled clients (the connections) of this facade.</summary>
+        protected void CloseAConnection()
+        {
+            TClient client;
+            DateTime returnedAt;
+            while (m_Pool.TryTake(out client))
+            {
+                m_ReturnedAt.TryRemove(client, out returnedAt);
                 CloseClient(client);
+            }
         }
 
         public virtual void Dispose()

@@ -5,6 +5,7 @@ namespace TorveRia.WSAccessProfile {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using IpPbxWin32.NetworkUtility;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]

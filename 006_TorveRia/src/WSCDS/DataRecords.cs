@@ -13,41 +13,41 @@ namespace TorveRia.WSCDS
         public bool ReloadFeatureProfiles { get; set; }
 
         [DataMember]
-        public System.Tuple<int, System.Guid>[] UserAddOnFeatureIdsAdded { get; set; }
+        public TupleOfintguid[] UserAddOnFeatureIdsAdded { get; set; }
 
         [DataMember]
-        public System.Tuple<int, System.Guid>[] UserAddOnFeatureIdsRemoved { get; set; }
+        public TupleOfintguid[] UserAddOnFeatureIdsRemoved { get; set; }
 
         [DataMember]
-        public System.Tuple<int, int>[] UserFeatureProfileIds { get; set; }
+        public TupleOfintint[] UserFeatureProfileIds { get; set; }
     }
 
     [DataContract(Name = "NumMessages", Namespace = Transport.Namespace)]
     public partial class NumMessages
     {
         [DataMember]
-        public string Groups { get; set; }
+        public System.Collections.Generic.Dictionary<int, WSIppbxServerFacade.NumGroupMessages> Groups { get; set; }
 
         [DataMember]
-        public string NewIncoming { get; set; }
+        public int NewIncoming { get; set; }
 
         [DataMember]
-        public string NewVoiceMessages { get; set; }
+        public int NewVoiceMessages { get; set; }
 
         [DataMember]
-        public string NewVoicemails { get; set; }
+        public int NewVoicemails { get; set; }
 
         [DataMember]
-        public string Outgoing { get; set; }
+        public int Outgoing { get; set; }
 
         [DataMember]
-        public string TotalIncoming { get; set; }
+        public int TotalIncoming { get; set; }
 
         [DataMember]
         public int UserId { get; set; }
 
         [DataMember]
-        public string VoiceMessages { get; set; }
+        public int VoiceMessages { get; set; }
     }
 
     [DataContract(Name = "Firmware", Namespace = Transport.Namespace)]
@@ -66,12 +66,27 @@ namespace TorveRia.WSCDS
         public string PhoneID { get; set; }
 
         [DataMember]
-        public string SupportsLogoOnDevice { get; set; }
+        public bool SupportsLogoOnDevice { get; set; }
 
         [DataMember]
         public string Url { get; set; }
 
         [DataMember]
         public string Version { get; set; }
+    }
+
+    // System.Tuple<int, int> and System.Tuple<int, Guid> as data contracts carry them.
+    [DataContract(Name = "TupleOfintint", Namespace = "http://schemas.datacontract.org/2004/07/System")]
+    public partial class TupleOfintint
+    {
+        [DataMember] public int m_Item1 { get; set; }
+        [DataMember] public int m_Item2 { get; set; }
+    }
+
+    [DataContract(Name = "TupleOfintguid", Namespace = "http://schemas.datacontract.org/2004/07/System")]
+    public partial class TupleOfintguid
+    {
+        [DataMember] public int m_Item1 { get; set; }
+        [DataMember] public System.Guid m_Item2 { get; set; }
     }
 }

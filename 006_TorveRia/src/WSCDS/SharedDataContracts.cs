@@ -3,37 +3,6 @@
 using System.Runtime.Serialization;
 namespace TorveRia.WSCDS {
 
-    // As in TorveRia.WSFaxSrvAPI.
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1434")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.pbxvendor.example")]
-    public class TInternalNumber {
-        
-        private uint dwIdField;
-        
-        private string szNameField;
-        
-        public uint dwId {
-            get {
-                return this.dwIdField;
-            }
-            set {
-                this.dwIdField = value;
-            }
-        }
-        
-        public string szName {
-            get {
-                return this.szNameField;
-            }
-            set {
-                this.szNameField = value;
-            }
-        }
-    }
-
     // As in TorveRia.WSIppbxServerFacade.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
     [System.SerializableAttribute()]
@@ -187,6 +156,8 @@ namespace TorveRia.WSCDS {
     }
 
     // As in TorveRia.WSUserPhoneBook.
+    [System.Runtime.Serialization.DataContractAttribute(Name="TPBXPhonebookUserEmailAddressData", Namespace="http://schemas.datacontract.org/2004/07/SelneRioWSLib.Server.Phonebook" +
+        "Manager")]
     [System.SerializableAttribute()]
     public class TPBXPhonebookUserEmailAddressData : TPBXPhonebookDataEntryBase {
         /// <summary>
@@ -254,6 +225,19 @@ namespace TorveRia.WSCDS {
                 }
             }
         }
+
+        public WSUserPhoneBook.TPBXPhonebookUserEmailAddressData ToPhonebook()
+        {
+            return new WSUserPhoneBook.TPBXPhonebookUserEmailAddressData
+            {
+                m_EntityID = (WSUserPhoneBook.QualilifiedEntityID)this.m_EntityID,
+                m_lRefID = this.m_lRefID,
+                m_lTimeStamp = this.m_lTimeStamp,
+                m_cUserID = (WSUserPhoneBook.QualilifiedEntityID)this.m_cUserID,
+                m_iType = this.m_iType,
+                m_strAddress = this.m_strAddress
+            };
+        }
     }
 
     // As in TorveRia.WSIppbxServerFacade.
@@ -320,6 +304,8 @@ namespace TorveRia.WSCDS {
 
     // As in TorveRia.WSPresMgr.
     // As in TorveRia.WSUserPhoneBook.
+    [System.Runtime.Serialization.DataContractAttribute(Name="QualilifiedEntityID", Namespace="http://schemas.datacontract.org/2004/07/IpPbxCDSSharedServiceLib.CommonModul" +
+        "es")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -378,6 +364,8 @@ namespace TorveRia.WSCDS {
     }
 
     // As in TorveRia.WSUserPhoneBook.
+    [System.Runtime.Serialization.DataContractAttribute(Name="TPBXPhonebookDataEntryBase", Namespace="http://schemas.datacontract.org/2004/07/SWConfigDataWSLib.Server.Phonebo" +
+        "okManager")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -474,6 +462,8 @@ namespace TorveRia.WSCDS {
     }
 
     // As in TorveRia.WSConfigManager.
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityID", Namespace="http://schemas.datacontract.org/2004/07/IpPbxCDSSharedServiceLib.CommonModu" +
+        "les")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(QualilifiedEntityID))]
     public class EntityID : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

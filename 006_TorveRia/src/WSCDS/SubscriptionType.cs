@@ -264,5 +264,23 @@ namespace TorveRia.WSCDS {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         MsTeamsDirectRoutingUser = 85,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CallProfileItem = 86,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EditablePhoneBook = 87,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserPhoneBook = 88,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserQuotas = 89,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Tenant = 90,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserExtensions = 91,
     }
 }

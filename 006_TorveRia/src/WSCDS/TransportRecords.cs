@@ -25,20 +25,45 @@ namespace TorveRia.WSCDS
         public int EntityID { get; set; }
 
         [DataMember]
-        public int NotifyCount { get; set; }
+        public long NotifyCount { get; set; }
 
         [DataMember]
-        public int? NotifyId { get; set; }
+        public ulong? NotifyId { get; set; }
 
         [DataMember]
         public System.Guid SubscriptionID { get; set; }
+    }
+
+    [DataContract(Name = "TInternalNumber", Namespace = Transport.Namespace)]
+    public partial class TInternalNumber
+    {
+        [DataMember]
+        public int InternalNumberID { get; set; }
+
+        [DataMember]
+        public int? UserID { get; set; }
+
+        [DataMember]
+        public int? GroupID { get; set; }
+
+        [DataMember]
+        public byte[] Pin { get; set; }
+    }
+
+    public partial class TSignalRelation
+    {
+        [DataMember]
+        public int SigRelID { get; set; }
+
+        [DataMember]
+        public int? UserId { get; set; }
     }
 
     [DataContract(Name = "TCtiSetting", Namespace = Transport.Namespace)]
     public partial class TCtiSetting
     {
         [DataMember]
-        public int ControlledDeviceType { get; set; }
+        public int? ControlledDeviceType { get; set; }
 
         [DataMember]
         public int UserID { get; set; }
@@ -73,14 +98,14 @@ namespace TorveRia.WSCDS
     public partial class TGlobalUserConfig
     {
         [DataMember]
-        public bool ServerDefaultVoiceTranscriptionEnabled { get; set; }
+        public int ServerDefaultVoiceTranscriptionEnabled { get; set; }
     }
 
     [DataContract(Name = "TGroup", Namespace = Transport.Namespace)]
     public partial class TGroup
     {
         [DataMember]
-        public string AllowMemCalls { get; set; }
+        public bool AllowMemCalls { get; set; }
 
         [DataMember]
         public string AnnouncementFile { get; set; }
@@ -107,7 +132,7 @@ namespace TorveRia.WSCDS
         public bool IsEveryoneGroup { get; set; }
 
         [DataMember]
-        public string LastCalledPosition { get; set; }
+        public int LastCalledPosition { get; set; }
 
         [DataMember]
         public int LocationID { get; set; }
@@ -119,13 +144,13 @@ namespace TorveRia.WSCDS
         public string Name { get; set; }
 
         [DataMember]
-        public string PlayAnnouncement { get; set; }
+        public bool PlayAnnouncement { get; set; }
 
         [DataMember]
         public int ProfileID { get; set; }
 
         [DataMember]
-        public string RecordVoiceMessage { get; set; }
+        public bool RecordVoiceMessage { get; set; }
 
         [DataMember]
         public byte RecordingCodec { get; set; }
@@ -152,13 +177,13 @@ namespace TorveRia.WSCDS
     public partial class TMembership
     {
         [DataMember]
-        public string CallDeliveryDisabled { get; set; }
+        public bool CallDeliveryDisabled { get; set; }
 
         [DataMember]
         public int GroupID { get; set; }
 
         [DataMember]
-        public string Position { get; set; }
+        public int Position { get; set; }
 
         [DataMember]
         public int UserID { get; set; }
@@ -168,10 +193,10 @@ namespace TorveRia.WSCDS
     public partial class TMessageCount
     {
         [DataMember]
-        public string NumMessages { get; set; }
+        public NumMessages NumMessages { get; set; }
 
         [DataMember]
-        public string VoiceMailChanged { get; set; }
+        public bool VoiceMailChanged { get; set; }
     }
 
     [DataContract(Name = "TMobileIdentificationNumber", Namespace = Transport.Namespace)]
@@ -258,7 +283,7 @@ namespace TorveRia.WSCDS
         public int EntryID { get; set; }
 
         [DataMember]
-        public int? UserID { get; set; }
+        public int UserID { get; set; }
     }
 
     [DataContract(Name = "TPhoneBook", Namespace = Transport.Namespace)]
@@ -358,7 +383,7 @@ namespace TorveRia.WSCDS
     public partial class TUserNTAccount
     {
         [DataMember]
-        public int? UserID { get; set; }
+        public int UserID { get; set; }
     }
 
     [DataContract(Name = "TUserPresenceData", Namespace = Transport.Namespace)]
@@ -386,5 +411,10 @@ namespace TorveRia.WSCDS
     [DataContract(Name = "TVoicemailCounter", Namespace = Transport.Namespace)]
     public partial class TVoicemailCounter
     {
+        [DataMember]
+        public int NewVoicemail { get; set; }
+
+        [DataMember]
+        public int UserID { get; set; }
     }
 }

@@ -294,6 +294,17 @@ namespace TorveRia.WSAccessProfile {
             }
         }
         
+        // The names of the older ASMX schema, which IpPbxCDSClientLib.WebAccessManagement writes.
+        public string m_ColumnName {
+            get { return this.columnName; }
+            set { this.columnName = value; }
+        }
+        
+        public TorveRia.WSAccessProfile.TOrderByDirection m_OrderDirection {
+            get { return this.ascending ? TorveRia.WSAccessProfile.TOrderByDirection.eAscending : TorveRia.WSAccessProfile.TOrderByDirection.eDescending; }
+            set { this.ascending = value == TorveRia.WSAccessProfile.TOrderByDirection.eAscending; }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -342,6 +353,11 @@ namespace TorveRia.WSAccessProfile {
                 }
             }
         }
+        
+        // The lists of the older ASMX schema, which IpPbxCDSClientLib.WebAccessManagement reads.
+        public TorveRia.WSAccessProfile.TAccessProfileEnum[] m_AccessProfileEnum { get; set; }
+        
+        public TorveRia.WSAccessProfile.TAccessProfileItemEnum[] m_AccessProfileItemEnum { get; set; }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
         [System.SerializableAttribute()]

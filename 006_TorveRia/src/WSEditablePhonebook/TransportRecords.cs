@@ -56,7 +56,7 @@ namespace TorveRia.WSEditablePhonebook
         public TEditablePhonebookEntry[] EditablePhonebookDeletedEntries { get; set; }
 
         [DataMember]
-        public WSEditablePhonebook.TEditablePhonebookEntry[] EditablePhonebookEntries { get; set; }
+        public TEditablePhonebookEntry[] EditablePhonebookEntries { get; set; }
 
         [DataContract(Name = "TEditablePhonebookEnum.TEditablePhonebookEntry", Namespace = Transport.Namespace)]
         public partial class TEditablePhonebookEntry

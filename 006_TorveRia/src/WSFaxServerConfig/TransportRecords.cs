@@ -75,21 +75,21 @@ namespace TorveRia.WSFaxServerConfig
     public partial class TFaxServerInfo
     {
         [DataMember]
-        public string BuildNumber { get; set; }
+        public uint BuildNumber { get; set; }
 
         [DataMember]
         public string Host { get; set; }
 
         [DataMember]
-        public string MajorVersion { get; set; }
+        public uint MajorVersion { get; set; }
 
         [DataMember]
-        public string MinorVersion { get; set; }
+        public uint MinorVersion { get; set; }
 
         [DataMember]
         public string StringVersion { get; set; }
 
         [DataMember]
-        public int Type { get; set; }
+        public uint Type { get; set; }
     }
 }

@@ -254,6 +254,28 @@ namespace TorveRia.WSInternalNumber {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
         [System.Runtime.Serialization.DataContractAttribute(Name="TInternalNumberEnum.TInternalNumberEntry", Namespace="http://schemas.datacontract.org/2004/07/SelneRioWSLib.Transport.Groups")]
         public class TInternalNumberEntry : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+
+            // Members of the entry that the internal number proxy reads and the copy above lacked.
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public int m_UserID { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public bool m_UserID_Is_Null { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public byte[] m_Pin { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public bool m_Pin_Is_Null { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public bool m_IsFaxNumber { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public bool m_IsFaxNumber_Is_Null { get; set; }
+
+            [System.Runtime.Serialization.DataMemberAttribute()]
+            public TPublicNumberEnum m_TPublicNumberEnum { get; set; }
             
             [System.NonSerializedAttribute()]
             private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

@@ -13,35 +13,35 @@ namespace TorveRia.WSIppbxServerFacade
         public string Number { get; set; }
 
         [DataMember]
-        public int? UserID { get; set; }
+        public int UserID { get; set; }
     }
 
     [DataContract(Name = "NumMessages", Namespace = Transport.Namespace)]
     public partial class NumMessages
     {
         [DataMember]
-        public string Groups { get; set; }
+        public System.Collections.Generic.Dictionary<int, NumGroupMessages> Groups { get; set; }
 
         [DataMember]
-        public string NewIncoming { get; set; }
+        public int NewIncoming { get; set; }
 
         [DataMember]
-        public string NewVoiceMessages { get; set; }
+        public int NewVoiceMessages { get; set; }
 
         [DataMember]
-        public string NewVoicemails { get; set; }
+        public int NewVoicemails { get; set; }
 
         [DataMember]
-        public string Outgoing { get; set; }
+        public int Outgoing { get; set; }
 
         [DataMember]
-        public string TotalIncoming { get; set; }
+        public int TotalIncoming { get; set; }
 
         [DataMember]
         public int UserId { get; set; }
 
         [DataMember]
-        public string VoiceMessages { get; set; }
+        public int VoiceMessages { get; set; }
     }
 
     [DataContract(Name = "NumberMapping", Namespace = Transport.Namespace)]

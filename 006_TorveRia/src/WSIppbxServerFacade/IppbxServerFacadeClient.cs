@@ -954,7 +954,7 @@ namespace TorveRia.WSIppbxServerFacade
 	        return Channel.GetAllUserIdsAsync();
 	    }
 
-		public TUserEnum.TUserEntry[] GetUserView(int QueryType, object value, bool CheckPermission) {
+		public TUserEnum.TUserEntry[] GetUserView(int QueryType, object value = null, bool CheckPermission = true) {
 	        return Channel.GetUserView(QueryType, value, CheckPermission);
 	    }
 

@@ -22,9 +22,22 @@ namespace TorveRia.WSLocation
         public int LocationID { get; set; }
 
         [DataMember]
-        public string PublicAccessPrefixes { get; set; }
+        public PublicAccessPrefix[] PublicAccessPrefixes { get; set; }
 
         [DataMember]
         public string SystemTimeZoneID { get; set; }
+    }
+
+    [DataContract(Name = "PublicAccessPrefix", Namespace = Transport.Namespace)]
+    public partial class PublicAccessPrefix
+    {
+        [DataMember]
+        public int LocationID { get; set; }
+
+        [DataMember]
+        public string Prefix { get; set; }
+
+        [DataMember]
+        public int PublicAccessPrefixID { get; set; }
     }
 }

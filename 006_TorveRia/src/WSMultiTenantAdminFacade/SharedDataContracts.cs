@@ -14,6 +14,8 @@ namespace TorveRia.WSMultiTenantAdminFacade {
     }
 
     // As in TorveRia.WSIppbxServerFacade.
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="InternalNumber", Namespace="http://schemas.datacontract.org/2004/07/SWConfigDataLib.Datamanager.IpPbxServe" +
+        "r")]
     [global::System.SerializableAttribute()]
     public partial class InternalNumber : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

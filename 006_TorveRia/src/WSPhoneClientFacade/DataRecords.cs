@@ -16,7 +16,7 @@ namespace TorveRia.WSPhoneClientFacade
         public string DisplayName { get; set; }
 
         [DataMember]
-        public string Imported { get; set; }
+        public System.DateTime? Imported { get; set; }
 
         [DataMember]
         public int MaxNameKeyCount { get; set; }
@@ -28,7 +28,7 @@ namespace TorveRia.WSPhoneClientFacade
         public NameKeyListEntry[] NameKeyListEntries { get; set; }
 
         [DataMember]
-        public string Updated { get; set; }
+        public System.DateTime Updated { get; set; }
 
         [DataMember]
         public int UserID { get; set; }
@@ -41,7 +41,7 @@ namespace TorveRia.WSPhoneClientFacade
         public string Apply { get; set; }
 
         [DataMember]
-        public int Command { get; set; }
+        public int? Command { get; set; }
 
         [DataMember]
         public bool DeleteForDial { get; set; }
@@ -80,7 +80,7 @@ namespace TorveRia.WSPhoneClientFacade
         public int? IpPbxSiteID { get; set; }
 
         [DataMember]
-        public int KeyCode { get; set; }
+        public int? KeyCode { get; set; }
 
         [DataMember]
         public string Label { get; set; }
@@ -98,10 +98,13 @@ namespace TorveRia.WSPhoneClientFacade
         public string PluginSelectedNumberID { get; set; }
 
         [DataMember]
-        public string PropertyChanged { get; set; }
+        public int NameKeyListEntryID { get; set; }
 
         [DataMember]
-        public int ScanCode { get; set; }
+        public int NameKeyListID { get; set; }
+
+        [DataMember]
+        public int? ScanCode { get; set; }
 
         [DataMember]
         public TorroTia.Enums.NamekeyContactDataSource SelectedLabelSource { get; set; }
@@ -112,8 +115,6 @@ namespace TorveRia.WSPhoneClientFacade
         [DataMember]
         public string UserBitmap { get; set; }
 
-        [DataMember]
-        public string ValidateMaxLength { get; set; }
     }
 
     [DataContract(Name = "NumberHistoryList", Namespace = Transport.Namespace)]
@@ -139,7 +140,7 @@ namespace TorveRia.WSPhoneClientFacade
     public partial class UserPinAuthEntry
     {
         [DataMember]
-        public string AutoLogin { get; set; }
+        public bool AutoLogin { get; set; }
 
         [DataMember]
         public string AutoLoginPhone { get; set; }

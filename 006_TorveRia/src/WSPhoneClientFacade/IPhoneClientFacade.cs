@@ -5,6 +5,10 @@ namespace TorveRia.WSPhoneClientFacade {
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WSPhoneClientFacade.IPhoneClientFacade")]
     public interface IPhoneClientFacade {
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPhoneClientFacade/GetCallJournalInternal", ReplyAction="http://tempuri.org/IPhoneClientFacade/GetCallJournalInternalResponse", ProtectionLevel=System.Net.Security.ProtectionLevel.None)]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IPhoneClientFacade/GetCallJournalInternalTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions", ProtectionLevel=System.Net.Security.ProtectionLevel.None)]
+        TCallJournalData GetCallJournalInternal(int userId, bool onlyNew, System.DateTime lastModified);
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPhoneClientFacade/PutGroupVoiceMailConfiguration", ReplyAction="http://tempuri.org/IPhoneClientFacade/PutGroupVoiceMailConfigurationResponse", ProtectionLevel=System.Net.Security.ProtectionLevel.None)]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IPhoneClientFacade/PutGroupVoiceMailConfigurationTExceptionFault" +
             "", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions", ProtectionLevel=System.Net.Security.ProtectionLevel.None)]

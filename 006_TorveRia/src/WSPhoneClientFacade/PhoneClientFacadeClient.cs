@@ -195,6 +195,10 @@ namespace TorveRia.WSPhoneClientFacade {
         public IpPbx.Configuration.Model.Info.CallJournal GetCallJournal(int userId) {
             return base.Channel.GetCallJournal(userId);
         }
+        
+        public TCallJournalData GetCallJournalInternal(int userId, bool onlyNew, System.DateTime lastModified) {
+            return base.Channel.GetCallJournalInternal(userId, onlyNew, lastModified);
+        }
 
         public IpPbx.Configuration.Model.Entities.NetPromoterScoreAllowed GetNetPromoterScoreAllowed() {
             return base.Channel.GetNetPromoterScoreAllowed();

@@ -11,6 +11,10 @@ namespace TorveRia.WSPhoneClientFacade {
     [System.Runtime.Serialization.DataContractAttribute(Name="Call", Namespace="http://schemas.datacontract.org/2004/07/IpPbx.Web.Model")]
     [System.SerializableAttribute()]
     public class Call : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+
+        // The change time of the call, which the local call journal keeps to fetch only newer changes.
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime LastModified { get; set; }
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;

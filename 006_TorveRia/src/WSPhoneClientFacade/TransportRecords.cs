@@ -10,13 +10,13 @@ namespace TorveRia.WSPhoneClientFacade
     public partial class TCallJournalData
     {
         [DataMember]
-        public string CallIds { get; set; }
+        public int[] CallIds { get; set; }
 
         [DataMember]
         public WSPhoneClientFacade.Call[] Calls { get; set; }
 
         [DataMember]
-        public string FaxJobIds { get; set; }
+        public int[] FaxJobIds { get; set; }
 
         [DataMember]
         public int UserId { get; set; }
@@ -111,7 +111,7 @@ namespace TorveRia.WSPhoneClientFacade
         public string SipRealm { get; set; }
 
         [DataMember]
-        public int SipUserID { get; set; }
+        public string SipUserID { get; set; }
 
         [DataMember]
         public string SipUserName { get; set; }

@@ -1198,13 +1198,13 @@ namespace TorveRia.WSPortBundle {
     public class TProviderProfileEnum : TorveRia.WSIppbxServerFacade.TEnum {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private TorveRia.WSIppbxServerFacade.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesDeletedEntriesField;
+        private TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesDeletedEntriesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private TorveRia.WSIppbxServerFacade.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesEntriesField;
+        private TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesEntriesField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TorveRia.WSIppbxServerFacade.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesDeletedEntries {
+        public TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesDeletedEntries {
             get {
                 return this.ProviderProfilesDeletedEntriesField;
             }
@@ -1217,7 +1217,7 @@ namespace TorveRia.WSPortBundle {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TorveRia.WSIppbxServerFacade.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesEntries {
+        public TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry[] ProviderProfilesEntries {
             get {
                 return this.ProviderProfilesEntriesField;
             }

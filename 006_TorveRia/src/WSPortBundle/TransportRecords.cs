@@ -100,7 +100,7 @@ namespace TorveRia.WSPortBundle
             public bool m_PortBundleID_Is_Null { get; set; }
 
             [DataMember]
-            public IpPbx.Configuration.Model.Info.PortBundleType m_PortBundleType { get; set; }
+            public short m_PortBundleType { get; set; }
 
             [DataMember]
             public bool m_PortBundleType_Is_Null { get; set; }

@@ -136,6 +136,8 @@ namespace TorveRia.WSPortManagerFacade {
     }
 
     // As in TorveRia.WSIppbxServerFacade.
+    [System.Runtime.Serialization.DataContractAttribute(Name="TPortBundleLineOutNumReplEnum", Namespace="http://schemas.datacontract.org/2004/07/SelneRioWSLib.Transport.IppbxS" +
+        "erver")]
     public class TPortBundleLineOutNumReplEnum : TEnum
     {
         [OptionalField]
@@ -470,6 +472,8 @@ namespace TorveRia.WSPortManagerFacade {
     }
 
     // As in TorveRia.WSIppbxServerFacade.
+    [System.Runtime.Serialization.DataContractAttribute(Name="TPortBundleParameterEnum", Namespace="http://schemas.datacontract.org/2004/07/SelneRioWSLib.Transport.IppbxS" +
+        "erver")]
     public class TPortBundleParameterEnum : TEnum
     {
         [OptionalField]
@@ -1004,6 +1008,8 @@ namespace TorveRia.WSPortManagerFacade {
     }
 
     // As in TorveRia.WSIppbxServerFacade.
+    [System.Runtime.Serialization.DataContractAttribute(Name="TPortEnum", Namespace="http://schemas.datacontract.org/2004/07/SelneRioWSLib.Transport.Ippb" +
+        "xServer")]
     [System.SerializableAttribute()]
     public partial class TPortEnum : TEnum {
         [System.Runtime.Serialization.OptionalFieldAttribute()]

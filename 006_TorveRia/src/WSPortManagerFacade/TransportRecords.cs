@@ -36,9 +36,6 @@ namespace TorveRia.WSPortManagerFacade
     public partial class TLocationPAPEntry
     {
         [DataMember]
-        public string Length { get; set; }
-
-        [DataMember]
         public System.Guid m_DataRowId { get; set; }
 
         [DataMember]
@@ -69,12 +66,15 @@ namespace TorveRia.WSPortManagerFacade
     [DataContract(Name = "TLocationPAPEnum", Namespace = Transport.Namespace)]
     public partial class TLocationPAPEnum : TEnum
     {
+        [DataMember]
+        public TLocationPAPEntry[] LocationPAPDeletedEntries { get; set; }
+
+        [DataMember]
+        public TLocationPAPEntry[] LocationPAPEntries { get; set; }
+
         [DataContract(Name = "TLocationPAPEnum.TLocationPAPEntry", Namespace = Transport.Namespace)]
         public partial class TLocationPAPEntry
         {
-            [DataMember]
-            public string Length { get; set; }
-
             [DataMember]
             public System.Guid m_DataRowId { get; set; }
 
@@ -101,6 +101,15 @@ namespace TorveRia.WSPortManagerFacade
 
             [DataMember]
             public bool m_PublicAccessPrefixID_Is_Null { get; set; }
+        }
+    }
+
+    public partial class TPortEnum
+    {
+        public partial class TPortEntry
+        {
+            [DataMember]
+            public TLocationPAPEnum m_TLocationPAPEnum { get; set; }
         }
     }
 }

@@ -4,6 +4,8 @@ using System.Runtime.Serialization;
 namespace TorveRia.WSPresMgr {
 
     // As in TorveRia.WSUserPhoneBook.
+    [System.Runtime.Serialization.DataContractAttribute(Name="QualilifiedEntityID", Namespace="http://schemas.datacontract.org/2004/07/IpPbxCDSSharedServiceLib.CommonModul" +
+        "es")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -62,6 +64,8 @@ namespace TorveRia.WSPresMgr {
     }
 
     // As in TorveRia.WSConfigManager.
+    [System.Runtime.Serialization.DataContractAttribute(Name="EntityID", Namespace="http://schemas.datacontract.org/2004/07/IpPbxCDSSharedServiceLib.CommonModu" +
+        "les")]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(QualilifiedEntityID))]
     public class EntityID : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

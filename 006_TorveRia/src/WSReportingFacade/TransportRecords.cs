@@ -9,12 +9,12 @@ namespace TorveRia.WSReportingFacade
     [DataContract(Name = "TReportListEnum", Namespace = Transport.Namespace)]
     public partial class TReportListEnum : TEnum
     {
+        [DataMember]
+        public TReportListEntry[] ReportListEntries { get; set; }
+
         [DataContract(Name = "TReportListEnum.TReportListEntry", Namespace = Transport.Namespace)]
         public partial class TReportListEntry
         {
-            [DataMember]
-            public string Length { get; set; }
-
             [DataMember]
             public string m_CompanyName { get; set; }
 

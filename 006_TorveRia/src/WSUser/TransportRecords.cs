@@ -20,10 +20,10 @@ namespace TorveRia.WSUser
     public partial class TPhoneCallEnum : TEnum
     {
         [DataMember]
-        public object[] PhoneCallsDeletedEntries { get; set; }
+        public TPhoneCallEntry[] PhoneCallsDeletedEntries { get; set; }
 
         [DataMember]
-        public object[] PhoneCallsEntries { get; set; }
+        public TPhoneCallEntry[] PhoneCallsEntries { get; set; }
     }
 
     [DataContract(Name = "TUserSipCredentialsShort", Namespace = Transport.Namespace)]
@@ -33,7 +33,7 @@ namespace TorveRia.WSUser
         public string SipRealm { get; set; }
 
         [DataMember]
-        public int SipUserID { get; set; }
+        public string SipUserID { get; set; }
 
         [DataMember]
         public string SipUserName { get; set; }

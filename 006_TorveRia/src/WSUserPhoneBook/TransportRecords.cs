@@ -18,8 +18,6 @@ namespace TorveRia.WSUserPhoneBook
     [DataContract(Name = "TPBXPhonebookGroupData", Namespace = Transport.Namespace)]
     public partial class TPBXPhonebookGroupData
     {
-        [DataMember]
-        public string Length { get; set; }
     }
 
     [DataContract(Name = "TPBXPhonebookInternalNumberData", Namespace = Transport.Namespace)]

@@ -9,7 +9,11 @@ namespace IpPbx.Cloud.Configuration.Model.Parameter
         [DataMember]
         public string Name { get; set; }
 
-        [DataMember]
-        public string Validate { get; set; }
+        /// <summary>Throws when the parameters cannot make a tenant: a tenant needs a name.</summary>
+        public void Validate()
+        {
+            if (string.IsNullOrWhiteSpace(Name))
+                throw new ArgumentException("The tenant needs a name.", nameof(Name));
+        }
     }
 }

@@ -18,6 +18,7 @@ using TorroTia.Tracing;
 using TorroTia.Security;
 
 using IpPbx.Cloud.Configuration.Model.Info;
+using BuildInRoles = TorveRia.WSDlsFacade.BuildInRoles;
 
 namespace TorveRia.Proxies.Dls
 {

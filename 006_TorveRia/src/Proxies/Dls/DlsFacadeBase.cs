@@ -164,7 +164,7 @@ namespace TorveRia.Proxies.Dls
                 ClassTraceBase.TraceError("GetServerRequestTimeout", "Failed - Returning min. value! Error: {0}", ex.Message);
 
                 // return something
-                return TorveRia.Configuration.LibManager.MinRequestTimeout;
+                return TorveRia.LibManager.MinRequestTimeout;
             }
         }
         #endregion

@@ -16,6 +16,15 @@ namespace TorveRia.Proxies.Files
     protected static STraceInfo ClassTrace = new STraceInfo(TraceModules.SCONFIGDATA, typeof(FileListPrimaryCollection));
     internal bool valid;
 
+    /// <summary>Enumerates the entries typed, as the callers' foreach (var entry in ...) reads them.</summary>
+    public new IEnumerator<FileListEntry> GetEnumerator()
+    {
+      foreach (FileListEntry entry in (IEnumerable)this)
+      {
+        yield return entry;
+      }
+    }
+
     /// <summary>
     /// Filters a data tier list by a culture.<br />
     /// The culture parameter starts with <c>en</c> for backwards compatibility,<br/>

@@ -37,6 +37,7 @@ namespace TorveRia.Proxies.Files
         DCFCustomProvisioning,
         RemoteConnectorConfigFile,
         DcfDeviceIssuerFile,
+        CloudConnectorBoxFirmware,
 
         /// <summary>
         /// Upper bound marker, equal to the number of real categories; keep it last.

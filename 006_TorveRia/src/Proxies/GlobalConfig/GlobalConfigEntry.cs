@@ -217,6 +217,12 @@ namespace TorveRia.Proxies.GlobalConfig
             }
         }
 
+        public virtual void SetMailServerNull() { MailServer = null; }
+
+        public virtual void SetSMTPUserNull() { SMTPUser = null; }
+
+        public virtual void SetVoiceMailSenderAddressNull() { VoiceMailSenderAddress = null; }
+
 
         public virtual bool SmtpWithTls { get; set; }
 

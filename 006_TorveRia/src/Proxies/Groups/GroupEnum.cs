@@ -458,7 +458,7 @@ namespace TorveRia.Proxies.Groups {
             CallContext ccontext = null;
             try {
                 ccontext = GetCallContext(false);
-                TDataEnum.TPublicNumbersWithOwnersView tResult = ccontext.m_Client.GetPublicNumberWithOwnerView();
+                TPublicNumbersWithOwnersViewEnum tResult = ccontext.m_Client.GetPublicNumberWithOwnerView();
                 return new PublicNumbersWithOwnersViewPrimaryCollection(tResult.PublicNumbersWithOwnersViewEntries);
             } catch (Exception ex) {
                 throw SSoapException.getException(ex, ClassTrace, m_LibManager);
@@ -475,7 +475,7 @@ namespace TorveRia.Proxies.Groups {
             CallContext ccontext = null;
             try {
                 ccontext = GetCallContext(false);
-                TDataEnum.TInternalNumbersWithOwnersView tResult = ccontext.m_Client.GetInternalNumberWithOwnerView();
+                TInternalNumbersWithOwnersViewEnum tResult = ccontext.m_Client.GetInternalNumberWithOwnerView();
                 return new InternalNumbersWithOwnersViewPrimaryCollection(tResult.InternalNumbersWithOwnersViewEntries);
             } catch (Exception ex) {
                 throw SSoapException.getException(ex, ClassTrace, m_LibManager);

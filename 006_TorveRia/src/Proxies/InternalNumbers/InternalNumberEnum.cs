@@ -14,6 +14,7 @@ using TorveRia.Data;
 using TorveRia.WCF;
 using TorveRia.WSInternalNumber;
 using static TorveRia.WSInternalNumber.TInternalNumberEnum;
+using TInternalNumberEntry = TorveRia.WSInternalNumber.TInternalNumberEnum.TInternalNumberEntry;
 
 namespace TorveRia.Proxies.InternalNumbers
 {

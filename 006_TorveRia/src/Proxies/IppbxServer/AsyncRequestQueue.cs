@@ -385,7 +385,7 @@ namespace TorveRia.Proxies.IppbxServer
 					FilesFacade filesFacade = facade.LibManager.GetFilesFacade();
 					// User id takes precedence over group id; with neither set, the file is stored
 					// with IpPbx scope.
-					FileScope fileScope = Parameters.UserId.HasValue ? FileScope.Private : Parameters.GroupId.HasValue ? FileScope.Group : FileScope.IpPbx;
+					FileScope fileScope = Parameters.UserId.HasValue ? FileScope.User : Parameters.GroupId.HasValue ? FileScope.Group : FileScope.Global;
 					// Name is "VM" + call id + "_" + user id + "." + extension. Path.GetExtension
 					// already includes the dot, so call 42 for user 7 with "a.wav" gives
 					// "VM42_7..wav"; with no user id the middle part is empty.
@@ -446,7 +446,7 @@ namespace TorveRia.Proxies.IppbxServer
 					FilesFacade filesFacade = facade.LibManager.GetFilesFacade();
 					// Same scope and naming rules as voice messages, including the "VM" prefix and
 					// the VoiceMessage category.
-					FileScope fileScope = Parameters.UserId.HasValue ? FileScope.Private : Parameters.GroupId.HasValue ? FileScope.Group : FileScope.IpPbx;
+					FileScope fileScope = Parameters.UserId.HasValue ? FileScope.User : Parameters.GroupId.HasValue ? FileScope.Group : FileScope.Global;
 					FileListEntry entry = filesFacade.AddIpPbxFile(string.Format("VM{0}_{1}.{2}", Parameters.CallId, Parameters.UserId, Path.GetExtension(MessageFile.FullName)), fileScope,
 						PreDefinedFileCategory.VoiceMessage.ToString(), Parameters.UserId.GetValueOrDefault(),
 						Parameters.GroupId.GetValueOrDefault(), true,

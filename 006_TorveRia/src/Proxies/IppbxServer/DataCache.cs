@@ -2179,7 +2179,7 @@ namespace TorveRia.Proxies.IppbxServer
                     // quota for an uncached user keeps the value from the server.
                     if (userList.TryGetValue(quota.UserId, out var userEntry))
                     {
-                        quota.VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteMessagesOnNewArrival
+                        quota.VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteOldRecording
                             ? VoiceMessageQuotaHandlingInfo.DeleteMessagesOnNewArrival
                             : VoiceMessageQuotaHandlingInfo.DeleteOldRecording;
                     }
@@ -2366,7 +2366,7 @@ namespace TorveRia.Proxies.IppbxServer
             removeMobileEntries(tUserEntry.m_UserID);
             if (userEntry.MobileExtensionEnabled)
             {
-                foreach (var min in userList[tUserEntry.m_UserID].MobileIdentificationNumberEntryCollection)
+                foreach (MobileIdentificationNumberEntry min in userList[tUserEntry.m_UserID].MobileIdentificationNumberEntryCollection)
                 {
                     mobileIdentificationNumberMap[min.MIN] = min;
                 }
@@ -3093,7 +3093,7 @@ namespace TorveRia.Proxies.IppbxServer
                 // well.
                 if (userEntry.VoiceMessageQuotaHandlingChanged && quotaList.TryGetValue(userEntry.UserID, out queueItem))
                 {
-                    queueItem.VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteMessagesOnNewArrival
+                    queueItem.VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteOldRecording
                         ? VoiceMessageQuotaHandlingInfo.DeleteMessagesOnNewArrival : VoiceMessageQuotaHandlingInfo.DeleteOldRecording;
                     ClassTrace.Trace("OnUserStaticChanged", $"VoiceMessageQuotaHandling has new value: {queueItem.VoiceMessageQuotaHandling}");
                 }
@@ -3505,7 +3505,7 @@ namespace TorveRia.Proxies.IppbxServer
             }
         }
 
-        private void onParallelCallChanged(ParallelCallSubscription sender, ParallelCallEventArgs args)
+        private void onParallelCallChanged(object sender, ParallelCallEventArgs args)
         {
             int userID = args.ParallelCallConfig.UserID;
             UserEntry userEntry = null;
@@ -3579,7 +3579,7 @@ namespace TorveRia.Proxies.IppbxServer
             }
         }
 
-        private void onGroupConfigChanged(GroupSubscription sender, GroupEventArgs args)
+        private void onGroupConfigChanged(object sender, GroupEventArgs args)
         {
             int groupId = args.GroupConfig.GroupID;
             GroupEntry groupEntry = null;
@@ -3725,7 +3725,7 @@ namespace TorveRia.Proxies.IppbxServer
             }
         }
 
-        private void onNTAccountChanged(UserNTAccountSubscription sender, UserNTAccountEventArgs args)
+        private void onNTAccountChanged(object sender, UserNTAccountEventArgs args)
         {
             if (args.Deleted)
             {
@@ -3809,7 +3809,7 @@ namespace TorveRia.Proxies.IppbxServer
             }
         }
 
-        private void onSignalRelationChanged(SignalRelationSubscription sender, SignalRelationEventArgs args)
+        private void onSignalRelationChanged(object sender, SignalRelationEventArgs args)
         {
             try
             {
@@ -3940,7 +3940,7 @@ namespace TorveRia.Proxies.IppbxServer
             }
         }
 
-        private void onPSKChanged(UserStaticPSKSubscription sender, UserStaticPSKEventArgs args)
+        private void onPSKChanged(object sender, UserStaticPSKEventArgs args)
         {
             if (args.Deleted)
             {
@@ -4308,7 +4308,7 @@ namespace TorveRia.Proxies.IppbxServer
             ClassTrace.Trace("OnUserQuotaInfoChanged", args.QuotaInfo.GetSummary());
             if (userList.TryGetValue(args.QuotaInfo.UserId, out var userEntry))
             {
-                quotaList[args.QuotaInfo.UserId].VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteMessagesOnNewArrival
+                quotaList[args.QuotaInfo.UserId].VoiceMessageQuotaHandling = userEntry.VoiceMessageQuotaHandling == VoiceMessageQuotaHandling.DeleteOldRecording
                     ? VoiceMessageQuotaHandlingInfo.DeleteMessagesOnNewArrival
                     : VoiceMessageQuotaHandlingInfo.DeleteOldRecording;
             }

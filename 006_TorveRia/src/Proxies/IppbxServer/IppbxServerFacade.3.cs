@@ -606,7 +606,7 @@ public partial class IppbxServerFacade : IppbxServerFacadeBase
                 lock (dm)
                 {
                     var dataset = new DataSetIppbxServer();
-                    dm.fillDataSetWithNamesFromNumber(ref dataset, Number, fillMatchType: true, UserID: UserID);
+                    dm.fillDataSetWithNamesFromNumber(ref dataset, Number, showHidden: true, UserID: UserID);
                     collection = new NamesByNumberPrimaryCollection(TranportClassFactory.CreateNameByNumberList(dataset));
                     ServerTrace.TraceInfo("GetNamesByNumber", "Local database access");
                 }

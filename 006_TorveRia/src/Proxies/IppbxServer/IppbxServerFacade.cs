@@ -646,7 +646,7 @@ namespace TorveRia.Proxies.IppbxServer
         /// A null userId is passed to the service unchanged. In both traces it shows as an empty
         /// user ID, since formatting a null int? gives an empty string.
         /// </summary>
-        internal ICollection<UserSoftwareDevice> GetUserSoftwareDevices(int? userId)
+        internal ICollection<UserSoftwareDevice> GetUserSoftwareDevices(int? userId = null)
         {
             SWCFProxy<IppbxServerFacadeClient, IIppbxServerFacade>.CallContext lReturn = null;
             Stopwatch sw = Stopwatch.StartNew();
@@ -800,7 +800,7 @@ namespace TorveRia.Proxies.IppbxServer
             try
             {
                 lReturn = GetCallContext( false );
-                return lReturn.m_Client.GetCurrentServerType();
+                return (ServerType)lReturn.m_Client.GetCurrentServerType();
             }
             catch (Exception e)
             {

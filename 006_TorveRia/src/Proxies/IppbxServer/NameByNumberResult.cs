@@ -101,7 +101,7 @@ namespace TorveRia.Proxies.IppbxServer
 
             if (entry.GroupID > 0)
             {
-                Group group = cache.GetGroup(entry.GroupID);
+                GroupEntry group = cache.GetGroup(entry.GroupID);
                 if(group != null)
                 {
                     name = group.Name;

@@ -363,7 +363,7 @@ namespace TorveRia.Proxies.IppbxServer
 
 		private void checkCAPIController()
 		{
-			if ((this.PortBundleType & (PortBundleType.ISDN_BRI | PortBundleType.ISDN_PRI)) == 0)
+			if ((this.PortBundleType & PortBundleType.ISDN) == 0)
 			{
 				throw new TorroTia.Exceptions.SArgumentException(string.Format("CAPIController not valid for PortBundleType {0}", this.PortBundleType));
 			}

@@ -22,7 +22,7 @@ namespace TorveRia.Proxies.IppbxServer
         public bool IsNumberInRange(string number)
         {
             string tmp;
-            if (NumberType == PortNumberRangeType.RangeTypTelephoneNumber)
+            if (NumberType == PortNumberRangeType.RangeTypISDN)
             {
                 // A null or empty HeadNumber leaves it out of the prefix, so the prefix is "+"
                 // followed by country code and area code.

@@ -642,7 +642,7 @@ namespace TorveRia.Proxies.Locations
             try
             {
                 context = GetCallContext(false);
-                TimeZoneInformation[] tzi = context.m_Client.GetAllSystemTimezones();
+                TTimeZoneInformation[] tzi = context.m_Client.GetAllSystemTimezones();
                 return new STimeZoneInformationList(tzi);
             }
             catch (Exception e)

@@ -1271,7 +1271,7 @@ namespace TorveRia.Proxies.PhoneClient
                 OnChangeReceived(this, args);
         }
 
-        private void onPSKChanged(UserStaticPSKSubscription sender, UserStaticPSKEventArgs args)
+        private void onPSKChanged(object sender, UserStaticPSKEventArgs args)
         {
             if (OnChangeReceived != null)
                 OnChangeReceived(this, args);

@@ -276,18 +276,18 @@ namespace TorveRia.Proxies.PhoneClient
                 CallbackOnBusyRequestList = proxy.GetCallbackOnBusyRequests(UserId);
 
                 LineKeyList = proxy.GetLineKeyConfiguration(UserId);
-                LineKeyList.TraceLineKeyListContent(ClassTrace, nameof(LoadAll));
+                LineKeyList.TraceLineKeyListContent(ClassTrace, nameof(Load));
 
                 TabInfoList = new(proxy.GetTabConfiguration(UserId));
-                TabInfoList.TraceTabInfoListContent(ClassTrace, nameof(LoadAll));
+                TabInfoList.TraceTabInfoListContent(ClassTrace, nameof(Load));
 
                 HotKeyInfoList = new(proxy.GetHotKeys(UserId, UserProfileDataAdapterHotKeyListName.@default, out int dl));
                 HotKeyInfoList.DefinedLength = dl;
-                HotKeyInfoList.TraceHotKeyListContent(ClassTrace, nameof(LoadAll));
+                HotKeyInfoList.TraceHotKeyListContent(ClassTrace, nameof(Load));
 
                 var count = proxy.GetMaxNameKeyCount(UserId);
                 NameKeyList = proxy.GetNameKeyList(UserId, count);
-                NameKeyList.TraceNameKeyListContent(ClassTrace, nameof(LoadAll));
+                NameKeyList.TraceNameKeyListContent(ClassTrace, nameof(Load));
 
                 // UrlKeyList: Build the ConcurrentDictionary for URL key sets
                 var col = proxy.GetUrlKeys(UserId, out var len);
@@ -303,7 +303,7 @@ namespace TorveRia.Proxies.PhoneClient
                 foreach (var entry in c)
                 {
                     KeyValuePairs[entry.Key] = entry;
-                    ClassTrace.TraceVerbose(nameof(LoadAll), $"Key: {entry.Key},   ValueString: {entry.ValueString} ValueInt: {entry.ValueInt}");
+                    ClassTrace.TraceVerbose(nameof(Load), $"Key: {entry.Key},   ValueString: {entry.ValueString} ValueInt: {entry.ValueInt}");
                 }
 
                 RingingSoundList = new(proxy.GetRingingSounds(UserId));
@@ -316,7 +316,7 @@ namespace TorveRia.Proxies.PhoneClient
                     foreach (var entry in ps)
                     {
                         PhoneSettings[entry.PhoneType] = entry;
-                        ClassTrace.TraceVerbose(nameof(LoadAll), $"Phone Settings: " + entry.PhoneType);
+                        ClassTrace.TraceVerbose(nameof(Load), $"Phone Settings: " + entry.PhoneType);
                         STrace.WriteBlock(ClassTrace, TraceLevel.Verbose, JsonConvert.SerializeObject(entry, Formatting.Indented));
                     }
 

@@ -4221,7 +4221,7 @@ namespace TorveRia.Proxies.PhoneClient
         public static string GetPhoneSettingDefaultJson(string phoneType)
         {
 	        var settings = new PhoneSettingDto();
-            Data.DataCacheUserClientData.SetPhoneSettingToDefault(settings, phoneType);
+            DataCacheUserClientData.SetPhoneSettingToDefault(settings, phoneType);
 	        var result = Newtonsoft.Json.JsonConvert.SerializeObject(settings);
 
 	        if (PhoneClientFacade.ClassTrace.TraceSwitch.Level < TraceLevel.Verbose)
@@ -4718,6 +4718,28 @@ namespace TorveRia.Proxies.PhoneClient
 		#endregion
 
         #region update call journal api
+
+        /// <summary>
+        /// The calls, faxes and voice messages of the user changed since lastModified (all of them
+        /// for DateTime.MinValue), as the local call journal merges them.
+        /// </summary>
+        internal TCallJournalData GetCallJournalInternal(int userId, bool onlyNew, DateTime lastModified)
+        {
+            SWCFProxy<PhoneClientFacadeClient, IPhoneClientFacade>.CallContext ctx = null;
+            try
+            {
+                ctx = GetCallContext(false);
+                return ctx.m_Client.GetCallJournalInternal(userId, onlyNew, lastModified);
+            }
+            catch (Exception e)
+            {
+                throw SSoapException.getException(e, ClassTrace, m_LibManager);
+            }
+            finally
+            {
+                ctx?.Release();
+            }
+        }
 
         internal IpPbx.Configuration.Model.Info.CallJournal GetCallJournal(int userId)
         {

@@ -76,6 +76,16 @@ namespace TorveRia.Proxies.PhoneClient
       SetTransportObject( TEntry );
     }
 
+    /// <summary>
+    /// Wraps a copy of the same entry as the user service sends it.
+    /// </summary>
+    internal UserPhoneCallListEntry( WSUser.TUserPhoneCallListEnum.TUserPhoneCallListEntry TEntry )
+    {
+      TUserPhoneCallListEntry copy = new TUserPhoneCallListEntry();
+      ChangeManagement.Subscriptions.CallbackEventArgs.ApplyPropertyValues( copy, TEntry );
+      SetTransportObject( copy );
+    }
+
 
     internal virtual TUserPhoneCallListEntry TUserPhoneCallListEntry
     {

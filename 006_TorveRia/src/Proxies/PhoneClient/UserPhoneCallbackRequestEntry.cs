@@ -292,6 +292,15 @@ namespace TorveRia.Proxies.PhoneClient
 			// server data rather than being reset.
 			SetTransportObject(TEntry);
 		}
+		/// <summary>
+		/// Wraps a copy of the same entry as the user service sends it.
+		/// </summary>
+		internal UserPhoneCallbackRequestEntry(WSUser.TUserPhoneCallbackRequestEnum.TUserPhoneCallbackRequestEntry TEntry)
+		{
+			TUserPhoneCallbackRequestEnum.TUserPhoneCallbackRequestEntry copy = new TUserPhoneCallbackRequestEnum.TUserPhoneCallbackRequestEntry();
+			ChangeManagement.Subscriptions.CallbackEventArgs.ApplyPropertyValues(copy, TEntry);
+			SetTransportObject(copy);
+		}
 		public virtual UserPhoneCallbackRequestEntry Clone()
 		{
 			// Starting from the default constructor gives the clone an empty m_DataRowId, so it

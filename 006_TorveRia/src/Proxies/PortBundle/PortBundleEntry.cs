@@ -3,7 +3,7 @@ using TPortBundleEntry = TorveRia.WSPortBundle.TPortBundleEnum.TPortBundleEntry;
 namespace TorveRia.Proxies.PortBundle
 {
     /// <summary>One trunk group (port bundle) of a PortBundleEnum.</summary>
-    public class PortBundleEntry : PortBundleEntryBase
+    public partial class PortBundleEntry : PortBundleEntryBase
     {
         public PortBundleEntry() : base() { }
 

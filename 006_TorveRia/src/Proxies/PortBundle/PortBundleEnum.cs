@@ -13,7 +13,7 @@ namespace TorveRia.Proxies.PortBundle
     /// Trunk groups (port bundles) enumeration: the filters load the bundles into
     /// PrimaryCollection; entries changed there are written back by Update.
     /// </summary>
-    public class PortBundleEnum : PortBundleEnumBase
+    public partial class PortBundleEnum : PortBundleEnumBase
     {
         private static string ms_BaseURL = "ConfigDataStore/CPortBundleEnumImpl";
         private static long ms_ProxyCounter;
@@ -123,7 +123,7 @@ namespace TorveRia.Proxies.PortBundle
 
         public void ExecuteTypeFilter(PortBundleType portBundleType)
         {
-            Load(client => client.getEnumByType(portBundleType, orderByList == null ? null : orderByList.ToWSPortBundleTOrderBy()));
+            Load(client => client.getEnumByType((IpPbx.Configuration.Model.Info.PortBundleType)portBundleType, orderByList == null ? null : orderByList.ToWSPortBundleTOrderBy()));
         }
 
         public void ExecuteAllFilter()

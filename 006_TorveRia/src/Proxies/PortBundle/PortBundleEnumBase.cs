@@ -292,7 +292,7 @@ namespace TorveRia.Proxies.PortBundle
 				TorveRia.WCF.SWCFProxy<PortBundleEnumClient, TorveRia.WSPortBundle.IPortBundleEnum>.CallContext ctx=null;
 				try {
 					ctx=GetCallContext(false);
-					TValueListCollection tColl =  ctx.m_Client.getValueLists((uint)valueLists);
+					TValueList[] tColl =  ctx.m_Client.getValueLists((uint)valueLists);
 					return new ValueListCollection(tColl);
 				}
 				catch(Exception ex){

@@ -1002,10 +1002,10 @@ PortNumberRangeEntry
 
         /* BNetzA Numbers usually are presented in ISO or International Format (E.164),
          * whereas DPsP may present dialed numbers as national rendering.
-         * So we assume that NumberType of testing port was declared as NumberType ==  PortNumberRangeType.RangeTypNumberSeries
+         * So we assume that NumberType of testing port was declared as NumberType ==  PortNumberRangeType.RangeTypISDN
          * and take a differenct path....   */
 
-        if (NumberType == PortNumberRangeType.RangeTypNumberSeries)
+        if (NumberType == PortNumberRangeType.RangeTypISDN)
         {
             string E164Prefix;
 

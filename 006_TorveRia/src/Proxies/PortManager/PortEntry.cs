@@ -57,7 +57,7 @@ namespace TorveRia.Proxies.PortManager
 			m_TPortEntry.m_ProviderID_Is_Null = true;
 			m_TPortEntry.m_CustomProviderSettingsEnabled_Is_Null = true;
 			m_TPortEntry.m_ProviderSettingsName_Is_Null = true;
-			m_TPortEntry.m_PortBundleDescripton_Is_Null = true;
+			m_TPortEntry.m_PortBundleDescription_Is_Null = true;
 			m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null = true;
 			m_TPortEntry.m_OutBoundCallingNumberConversion_Is_Null = true;
 			m_TPortEntry.m_InBoundCalledNumberConversion_Is_Null = true;
@@ -547,20 +547,20 @@ namespace TorveRia.Proxies.PortManager
 		#region 
 		public virtual string PortBundleDescripton
 		{
-			get { return m_TPortEntry.m_PortBundleDescripton; }
+			get { return m_TPortEntry.m_PortBundleDescription; }
 			set
 			{
 				if(value == null)
 				{
 					throw new SBaseException("Use SetNull() Method");
 				}
-                m_TPortEntry.m_PortBundleDescripton = value;
-                m_TPortEntry.m_PortBundleDescripton_Is_Null = false;
+                m_TPortEntry.m_PortBundleDescription = value;
+                m_TPortEntry.m_PortBundleDescription_Is_Null = false;
 			}
 		}
 		public virtual bool IsPortBundleDescriptonNull
 		{
-            get { return m_TPortEntry.m_PortBundleDescripton_Is_Null; }
+            get { return m_TPortEntry.m_PortBundleDescription_Is_Null; }
 		}
 		#endregion
 
@@ -970,7 +970,7 @@ namespace TorveRia.Proxies.PortManager
 		/// </summary>		
 		public virtual void SetPortBundleDescriptonNull()
 		{
-            m_TPortEntry.m_PortBundleDescripton_Is_Null = true;
+            m_TPortEntry.m_PortBundleDescription_Is_Null = true;
 		}
 		/// <summary>
 		/// Sets the member OutBoundCalledNumberConversion to DBNull value.
@@ -1067,8 +1067,8 @@ namespace TorveRia.Proxies.PortManager
 			m_TPortEntry.m_CustomProviderSettingsEnabled = entry.m_TPortEntry.m_CustomProviderSettingsEnabled;
 			m_TPortEntry.m_ProviderSettingsName_Is_Null = entry.m_TPortEntry.m_ProviderSettingsName_Is_Null;
 			m_TPortEntry.m_ProviderSettingsName = entry.m_TPortEntry.m_ProviderSettingsName;
-			m_TPortEntry.m_PortBundleDescripton_Is_Null = entry.m_TPortEntry.m_PortBundleDescripton_Is_Null;
-			m_TPortEntry.m_PortBundleDescripton = entry.m_TPortEntry.m_PortBundleDescripton;
+			m_TPortEntry.m_PortBundleDescription_Is_Null = entry.m_TPortEntry.m_PortBundleDescription_Is_Null;
+			m_TPortEntry.m_PortBundleDescription = entry.m_TPortEntry.m_PortBundleDescription;
 			m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null = entry.m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null;
 			m_TPortEntry.m_OutBoundCalledNumberConversion = entry.m_TPortEntry.m_OutBoundCalledNumberConversion;
 			m_TPortEntry.m_OutBoundCallingNumberConversion_Is_Null = entry.m_TPortEntry.m_OutBoundCallingNumberConversion_Is_Null;
@@ -1265,8 +1265,8 @@ namespace TorveRia.Proxies.PortManager
             dto.m_TPortEntry.m_CustomProviderSettingsEnabled = m_TPortEntry.m_CustomProviderSettingsEnabled;
             dto.m_TPortEntry.m_ProviderSettingsName_Is_Null = m_TPortEntry.m_ProviderSettingsName_Is_Null;
             dto.m_TPortEntry.m_ProviderSettingsName = m_TPortEntry.m_ProviderSettingsName;
-            dto.m_TPortEntry.m_PortBundleDescripton_Is_Null = m_TPortEntry.m_PortBundleDescripton_Is_Null;
-            dto.m_TPortEntry.m_PortBundleDescripton = m_TPortEntry.m_PortBundleDescripton;
+            dto.m_TPortEntry.m_PortBundleDescription_Is_Null = m_TPortEntry.m_PortBundleDescription_Is_Null;
+            dto.m_TPortEntry.m_PortBundleDescription = m_TPortEntry.m_PortBundleDescription;
             dto.m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null = m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null;
             dto.m_TPortEntry.m_OutBoundCalledNumberConversion = m_TPortEntry.m_OutBoundCalledNumberConversion;
             dto.m_TPortEntry.m_OutBoundCallingNumberConversion_Is_Null = m_TPortEntry.m_OutBoundCallingNumberConversion_Is_Null;
@@ -1417,10 +1417,10 @@ namespace TorveRia.Proxies.PortManager
 				tmp.AppendLine("ProviderSettingsName: DBNULL");
 			else
                 tmp.AppendLine("ProviderSettingsName: " + m_TPortEntry.m_ProviderSettingsName.ToString());
-            if (m_TPortEntry.m_PortBundleDescripton_Is_Null)
+            if (m_TPortEntry.m_PortBundleDescription_Is_Null)
 				tmp.AppendLine("PortBundleDescripton: DBNULL");
 			else
-                tmp.AppendLine("PortBundleDescripton: " + m_TPortEntry.m_PortBundleDescripton.ToString());
+                tmp.AppendLine("PortBundleDescripton: " + m_TPortEntry.m_PortBundleDescription.ToString());
             if (m_TPortEntry.m_OutBoundCalledNumberConversion_Is_Null)
 				tmp.AppendLine("OutBoundCalledNumberConversion: DBNULL");
 			else

@@ -4,6 +4,7 @@ using System.ServiceModel.Channels;
 using System.Linq;
 using TorveRia.WSPublicNumber;
 using TorveRia.Data;
+using TorveRia.WCF;
 using TorroTia.List;
 using TorroTia.Exceptions;
 using TorroTia.Util;

@@ -821,7 +821,7 @@ namespace TorveRia.Proxies.Security {
                 {
                     // Read once into a local, so the null test and Monitor.Enter see the same
                     // object.
-                    TSInternalAccess temp = m_RoleEnum;
+                    RoleEnum temp = m_RoleEnum;
                     
                     if(temp == null)
                     {

@@ -334,7 +334,7 @@ namespace TorveRia.Proxies.Security {
                 {
                     // Unlike the entry version, this never throws. A collection without an enum
                     // simply runs unlocked.
-                    TSInternalAccess temp = m_RoleEnum;
+                    RoleEnum temp = m_RoleEnum;
                     
                     if(temp == null)
                     {

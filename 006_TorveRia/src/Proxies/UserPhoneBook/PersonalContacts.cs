@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using TorveRia.WSUserPhoneBook;
 using TorroTia.Enums;
 using TorroTia.Globalization;
+using QualilifiedEntityType = TorveRia.WSUserPhoneBook.QualilifiedEntityType;
 
 namespace TorveRia.Proxies.UserPhoneBook
 {

@@ -110,7 +110,7 @@ namespace TorveRia.Proxies.UserPhoneBook
                 // callers always receive a timeout value.
                 SSoapException.getException(ex, ClassTrace, m_LibManager);
                 ClassTrace.TraceError("GetServerRequestTimeout", "Failed - Returning min. value! Error: {0}", ex.Message);
-                return this.LibManager.MinRequestTimeout;
+                return LibManager.MinRequestTimeout;
             }
         }
 

@@ -13,7 +13,7 @@ namespace TorveRia.Proxies.Users
     /// Users enumeration: the filters load users into PrimaryCollection; entries changed there are
     /// written back by Update. The other calls go to the user service directly.
     /// </summary>
-    public class UserEnum : UserEnumBase
+    public partial class UserEnum : UserEnumBase
     {
         private static string ms_BaseURL = "ConfigDataStore/CUserEnumImpl";
         private static long ms_ProxyCounter;
@@ -334,14 +334,14 @@ namespace TorveRia.Proxies.Users
 
         #region Phone client data of a user
 
-        public string[] GetUserMINs(int userId)
+        public SStringList GetUserMINs(int userId)
         {
-            return Call(client => client.GetUserMINs(userId));
+            return new SStringList(Call(client => client.GetUserMINs(userId)));
         }
 
-        public void SetUserMINs(int userId, string[] mins)
+        public void SetUserMINs(int userId, SStringList mins)
         {
-            Call(client => client.SetUserMINs(userId, mins));
+            Call(client => client.SetUserMINs(userId, mins.ToArray()));
         }
 
         public bool HasUserNewPhoneCalls(int userId)

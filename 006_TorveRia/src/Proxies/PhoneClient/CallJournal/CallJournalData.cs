@@ -179,7 +179,7 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
                     JobId = JobId,
                     Pages = Pages,
                     FileSize = FileSize,
-                    Status = (WSPhoneClientFacade.FaxJobState)Status
+                    Status = (IpPbx.Web.Model.FaxJobState)Status
                 };
 
             return tMessage;

@@ -19,6 +19,15 @@ namespace TorveRia.Proxies.PhoneClient.WorkItems
 			// The ticket may be null; then requests go out without waiting.
 			m_cInflowTicket = libManager.CreateInflowTicket(true);
 		}
+		/// <summary>
+		/// A work item without flow control: it has no ticket, so its request goes out without
+		/// waiting.
+		/// </summary>
+		public PhoneClientWorkItem(TaldeRen proxy)
+			: base(proxy)
+		{
+			m_Proxy = proxy;
+		}
 		#region OnSendRequest - OnSentRequest
 		public override void OnSendingRequest()
 		{
