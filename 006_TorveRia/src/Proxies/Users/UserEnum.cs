@@ -171,20 +171,20 @@ namespace TorveRia.Proxies.Users
 
         public void ExecuteNameFilter(string nameFilter, OrderByList orderByList = null)
         {
-            filter.setNameFilter(nameFilter);
-            Load(client => filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList));
+            // Load clears the enumeration and its filter first, so the filter is set inside the query.
+            Load(client => { filter.setNameFilter(nameFilter); return filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList); });
         }
 
         public void ExecuteInternalNameFilter(string internalNameFilter, OrderByList orderByList = null)
         {
-            filter.setInternalNameFilter(internalNameFilter);
-            Load(client => filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList));
+            // Load clears the enumeration and its filter first, so the filter is set inside the query.
+            Load(client => { filter.setInternalNameFilter(internalNameFilter); return filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList); });
         }
 
         public void ExecuteLocationFilter(int locationId, OrderByList orderByList = null)
         {
-            filter.setLocationFilter(locationId);
-            Load(client => filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList));
+            // Load clears the enumeration and its filter first, so the filter is set inside the query.
+            Load(client => { filter.setLocationFilter(locationId); return filter.ExcecuteFilter(client, Guid.Empty, 0, -1, orderByList ?? this.orderByList); });
         }
 
         /// <summary>The user with this id, loaded alone into the enumeration; null when there is none.</summary>

@@ -1,0 +1,358 @@
+// Stand-in for the configuration server: its in-memory store (users with their logins, groups,
+// internal numbers, locations, phonebooks, phones and DECT systems, global config items, files,
+// users' phone client data) and the tokens it issues (HS256 JWTs).
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using IpPbx.Configuration.Model.Entities;
+using IpPbx.Configuration.Model.Info;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using TorroTia.Exceptions;
+using TorveRia.WSFileFacade;
+using TorveRia.WSGroup;
+using TorveRia.WSUser;
+
+namespace CdsServer
+{
+    /// <summary>Ports, tenant and the two accounts the store starts with (App.config appSettings).</summary>
+    public class CdsSettings
+    {
+        public int WcfHttpPort = 9200;
+        public int LoginPort = 9100;
+        public string InstanceAddress = "127.0.0.1";
+        public string TenantDomain = "tenant.local";
+        public string TokenKey = "cds-stand-in-signing-key-change-me";
+        public int TokenMinutes = 60;
+        public string AdminName = "Administrator", AdminLogin = "admin@tenant.local", AdminPassword = "admin";
+        public string UserName = "User", UserLogin = "user@tenant.local", UserPassword = "user";
+
+        public static CdsSettings FromAppSettings()
+        {
+            CdsSettings settings = new CdsSettings();
+            foreach (FieldInfo field in typeof(CdsSettings).GetFields())
+            {
+                string value = ConfigurationManager.AppSettings[field.Name];
+                if (value != null)
+                    field.SetValue(settings, Convert.ChangeType(value, field.FieldType));
+            }
+            return settings;
+        }
+    }
+
+    public class CdsStore
+    {
+        /// <summary>A user's login at the server.</summary>
+        public class Account
+        {
+            public int UserId;
+            public string Login;
+            public string Password;
+            public bool IsAdmin;
+            public bool Locked;
+            public bool PasswordExpired;
+        }
+
+        public class StoredFile
+        {
+            public TFileListEnum.TFileListEntry Entry;
+            public byte[] Data;
+        }
+
+        private readonly CdsSettings m_Settings;
+        private readonly Dictionary<string, string> m_RefreshTokens = new Dictionary<string, string>();
+
+        public readonly EntityTable<TUserEnum.TUserEntry> Users = new EntityTable<TUserEnum.TUserEntry>("User", "m_UserID", "m_Name");
+        public readonly EntityTable<TGroupEnum.TGroupEntry> Groups = new EntityTable<TGroupEnum.TGroupEntry>("Group", "m_GroupID", "m_Name");
+        public readonly EntityTable<TorveRia.WSInternalNumber.TInternalNumberEnum.TInternalNumberEntry> InternalNumbers =
+            new EntityTable<TorveRia.WSInternalNumber.TInternalNumberEnum.TInternalNumberEntry>("Internal number", "m_InternalNumberID", "m_Number");
+        public readonly EntityTable<TorveRia.WSLocation.TLocationEnum.TLocationEntry> Locations =
+            new EntityTable<TorveRia.WSLocation.TLocationEnum.TLocationEntry>("Location", "m_LocationID", "m_Name");
+        public readonly EntityTable<TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry> PhonebookEntries =
+            new EntityTable<TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry>("Phonebook entry", "m_EntryID", "m_Name", false);
+        public readonly EntityTable<DectSystem> DectSystems = new EntityTable<DectSystem>("DECT system", "DectSystemId", "Name");
+        public readonly EntityTable<DcfDeviceInfo> Devices = new EntityTable<DcfDeviceInfo>("Device", "DeviceId", "PhoneID", false);
+        public readonly List<Account> Accounts = new List<Account>();
+        public readonly Dictionary<string, object> ConfigItems = new Dictionary<string, object>();
+        public readonly Dictionary<Guid, StoredFile> Files = new Dictionary<Guid, StoredFile>();
+        public readonly Dictionary<Guid, MemoryStream> Uploads = new Dictionary<Guid, MemoryStream>();
+
+        /// <summary>A user's data by "userId/kind/list": key-value pairs, line keys, Windows accounts, SIP credentials.</summary>
+        public readonly Dictionary<string, object> UserData = new Dictionary<string, object>();
+
+        /// <summary>The user's data of one kind and list, made on first use.</summary>
+        public T GetUserData<T>(int userId, string kind, object list) where T : new()
+        {
+            Users.Get(userId);
+            string key = userId + "/" + kind + "/" + list;
+            lock (UserData)
+            {
+                object data;
+                if (!UserData.TryGetValue(key, out data))
+                    UserData[key] = data = new T();
+                return (T)data;
+            }
+        }
+
+        public void RemoveUserData(int userId)
+        {
+            lock (UserData)
+                foreach (string key in UserData.Keys.Where(k => k.StartsWith(userId + "/")).ToList())
+                    UserData.Remove(key);
+        }
+
+        public CdsStore(CdsSettings settings)
+        {
+            m_Settings = settings;
+            AddAccount(settings.AdminName, settings.AdminLogin, settings.AdminPassword, true);
+            AddAccount(settings.UserName, settings.UserLogin, settings.UserPassword, false);
+            // What the client takes for granted on every server: the Everyone group and the default location (id 1).
+            Groups.Save(new TGroupEnum.TGroupEntry { m_Name = "Everyone", m_IsEveryoneGroup = true });
+            Locations.Save(new TorveRia.WSLocation.TLocationEnum.TLocationEntry { m_Name = "Default" });
+        }
+
+        public CdsSettings Settings { get { return m_Settings; } }
+
+        private void AddAccount(string name, string login, string password, bool isAdmin)
+        {
+            TUserEnum.TUserEntry user = Users.Save(new TUserEnum.TUserEntry { m_Name = name, m_Login = login, m_IpPbxLoginAllowed = true });
+            Accounts.Add(new Account { UserId = user.m_UserID, Login = login, Password = password, IsAdmin = isAdmin });
+        }
+
+        public Account FindAccount(string loginOrName)
+        {
+            lock (Accounts)
+            {
+                Account account = Accounts.FirstOrDefault(a => string.Equals(a.Login, loginOrName, StringComparison.OrdinalIgnoreCase));
+                if (account != null)
+                    return account;
+                TUserEnum.TUserEntry user = Users.Where(u => string.Equals(u.m_Name, loginOrName, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
+                return user == null ? null : Accounts.FirstOrDefault(a => a.UserId == user.m_UserID);
+            }
+        }
+
+        public Account FindAccount(int userId)
+        {
+            lock (Accounts)
+                return Accounts.FirstOrDefault(a => a.UserId == userId);
+        }
+
+        /// <summary>The account of a login and password; else an access fault (wrong, locked, expired).</summary>
+        public Account CheckPassword(string login, string password)
+        {
+            Account account = FindAccount(login);
+            if (account == null || account.Password != password)
+                throw CdsFault.AccessDenied("Wrong user name or password.");
+            if (account.Locked)
+                throw new CdsFault("SSecurityAccessException", "The user is locked.", (int)SSecurityAccessException.AccessErr.g_ERROR_USER_ACCOUNT_LOCKED);
+            if (account.PasswordExpired)
+                throw new CdsFault("SSecurityAccessException", "The password must be changed.", (int)SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED);
+            return account;
+        }
+
+        /// <summary>Removes a deleted user's login and tokens.</summary>
+        public void RemoveAccount(int userId)
+        {
+            lock (Accounts)
+                Accounts.RemoveAll(a => a.UserId == userId);
+        }
+
+        #region Tokens
+
+        /// <summary>An access token (JWT, HS256) with the claims the REST API reads, and a refresh token.</summary>
+        public JObject IssueTokens(Account account)
+        {
+            DateTime now = DateTime.UtcNow;
+            long iat = (long)(now - new DateTime(1970, 1, 1)).TotalSeconds;
+            JObject claims = new JObject
+            {
+                ["upn"] = account.Login,
+                ["unique_name"] = account.Login,
+                ["nameid"] = account.UserId.ToString(),
+                ["UCTenantAddress"] = m_Settings.InstanceAddress,
+                ["IsAdmin"] = account.IsAdmin ? "True" : "False",
+                ["IsProvider"] = "False",
+                ["tenant_domain"] = m_Settings.TenantDomain,
+                ["nbf"] = iat,
+                ["iat"] = iat,
+                ["exp"] = iat + m_Settings.TokenMinutes * 60
+            };
+            string refresh = Guid.NewGuid().ToString("N");
+            lock (m_RefreshTokens)
+                m_RefreshTokens[refresh] = account.Login;
+            return new JObject { ["AccessToken"] = Sign(claims), ["RefreshToken"] = refresh, ["UserId"] = account.UserId };
+        }
+
+        /// <summary>The account of a refresh token (used once), or null.</summary>
+        public Account UseRefreshToken(string refreshToken)
+        {
+            string login;
+            lock (m_RefreshTokens)
+            {
+                if (refreshToken == null || !m_RefreshTokens.TryGetValue(refreshToken, out login))
+                    return null;
+                m_RefreshTokens.Remove(refreshToken);
+            }
+            return FindAccount(login);
+        }
+
+        /// <summary>The account of a valid, unexpired access token of this server; else an access fault.</summary>
+        public Account CheckAccessToken(string token)
+        {
+            string[] parts = (token ?? string.Empty).Split('.');
+            if (parts.Length != 3 || Sign(parts[0] + "." + parts[1]) != parts[2])
+                throw CdsFault.AccessDenied("Invalid token.");
+            JObject claims = JObject.Parse(Encoding.UTF8.GetString(FromBase64Url(parts[1])));
+            if ((long)claims["exp"] < (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds)
+                throw CdsFault.AccessDenied("The token has expired.");
+            Account account = FindAccount((int)claims["nameid"]);
+            if (account == null)
+                throw CdsFault.AccessDenied("Unknown user.");
+            return account;
+        }
+
+        private string Sign(JObject claims)
+        {
+            string header = ToBase64Url(Encoding.UTF8.GetBytes("{\"alg\":\"HS256\",\"typ\":\"JWT\"}"));
+            string payload = ToBase64Url(Encoding.UTF8.GetBytes(claims.ToString(Formatting.None)));
+            return header + "." + payload + "." + Sign(header + "." + payload);
+        }
+
+        private string Sign(string data)
+        {
+            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(m_Settings.TokenKey)))
+                return ToBase64Url(hmac.ComputeHash(Encoding.UTF8.GetBytes(data)));
+        }
+
+        private static string ToBase64Url(byte[] data)
+        {
+            return Convert.ToBase64String(data).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+        }
+
+        private static byte[] FromBase64Url(string text)
+        {
+            text = text.Replace('-', '+').Replace('_', '/');
+            return Convert.FromBase64String(text + new string('=', (4 - text.Length % 4) % 4));
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// One table of transport records, keyed by their id member; a new record (id 0 or less) gets
+    /// the next id. Names are unique (case-insensitive). Records go in and out as copies.
+    /// </summary>
+    public class EntityTable<T> where T : class
+    {
+        private readonly string m_What, m_IdMember, m_NameMember;
+        private readonly bool m_UniqueNames;
+        private readonly SortedDictionary<int, T> m_Rows = new SortedDictionary<int, T>();
+        private readonly DataContractSerializer m_Serializer = new DataContractSerializer(typeof(T));
+        private int m_NextId = 1;
+
+        public EntityTable(string what, string idMember, string nameMember, bool uniqueNames = true)
+        {
+            m_What = what;
+            m_UniqueNames = uniqueNames;
+            m_IdMember = idMember;
+            m_NameMember = nameMember;
+        }
+
+        public int IdOf(T row) { return (int)typeof(T).GetProperty(m_IdMember).GetValue(row); }
+
+        private string NameOf(T row) { return (string)typeof(T).GetProperty(m_NameMember).GetValue(row); }
+
+        public T Save(T row)
+        {
+            lock (m_Rows)
+            {
+                int id = IdOf(row);
+                string name = NameOf(row);
+                if (id > 0 && !m_Rows.ContainsKey(id))
+                    throw CdsFault.NotFound(m_What, id);
+                if (m_UniqueNames && !string.IsNullOrEmpty(name) && m_Rows.Values.Any(r => IdOf(r) != id && string.Equals(NameOf(r), name, StringComparison.OrdinalIgnoreCase)))
+                    throw CdsFault.Duplicate(m_What, name);
+                row = Copy(row);
+                MarkNulls(row);
+                if (id <= 0)
+                    typeof(T).GetProperty(m_IdMember).SetValue(row, id = m_NextId++);
+                PropertyInfo idIsNull = typeof(T).GetProperty(m_IdMember + "_Is_Null");
+                if (idIsNull != null)
+                    idIsNull.SetValue(row, false);
+                m_Rows[id] = row;
+                return Copy(row);
+            }
+        }
+
+        /// <summary>As a database keeps it: a text or binary member flagged null is null, a null one is flagged null.</summary>
+        private static void MarkNulls(T row)
+        {
+            foreach (PropertyInfo flag in typeof(T).GetProperties().Where(p => p.Name.EndsWith("_Is_Null") && p.PropertyType == typeof(bool)))
+            {
+                PropertyInfo value = typeof(T).GetProperty(flag.Name.Substring(0, flag.Name.Length - "_Is_Null".Length));
+                if (value == null || value.PropertyType.IsValueType || !value.CanWrite)
+                    continue;
+                if ((bool)flag.GetValue(row))
+                    value.SetValue(row, null);
+                else if (value.GetValue(row) == null)
+                    flag.SetValue(row, true);
+            }
+        }
+
+        public void Delete(int id)
+        {
+            lock (m_Rows)
+                if (!m_Rows.Remove(id))
+                    throw CdsFault.NotFound(m_What, id);
+        }
+
+        public T Get(int id)
+        {
+            lock (m_Rows)
+            {
+                T row;
+                if (!m_Rows.TryGetValue(id, out row))
+                    throw CdsFault.NotFound(m_What, id);
+                return Copy(row);
+            }
+        }
+
+        public bool Contains(int id)
+        {
+            lock (m_Rows)
+                return m_Rows.ContainsKey(id);
+        }
+
+        public T[] Where(Func<T, bool> predicate)
+        {
+            lock (m_Rows)
+                return m_Rows.Values.Where(predicate).Select(Copy).ToArray();
+        }
+
+        /// <summary>The rows whose name matches an SQL LIKE pattern (% and * any text, _ one character), case-insensitive.</summary>
+        public T[] Like(string pattern)
+        {
+            if (string.IsNullOrEmpty(pattern))
+                return Where(r => true);
+            Regex regex = new Regex("^" + Regex.Escape(pattern).Replace("%", ".*").Replace("\\*", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase);
+            return Where(r => regex.IsMatch(NameOf(r) ?? string.Empty));
+        }
+
+        public T Copy(T row)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                m_Serializer.WriteObject(stream, row);
+                stream.Position = 0;
+                return (T)m_Serializer.ReadObject(stream);
+            }
+        }
+    }
+}

@@ -1,0 +1,181 @@
+// Stand-in for the configuration server's login REST (http://localhost:<LoginPort>/ippbx/client/v1.0/login/):
+// tokens for user and password, their refresh, a password change, the password reset and the
+// tenant info, against the stand-in's stored accounts.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using IpPbx.Configuration.Model.Entities;
+using IpPbx.Configuration.Model.Info;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace CdsServer
+{
+    public class LoginRest
+    {
+        private const string BasePath = "/ippbx/client/v1.0/login/";
+        private readonly CdsStore m_Store;
+        private readonly HttpListener m_Listener = new HttpListener();
+        private readonly Dictionary<string, Tuple<int, DateTime>> m_ResetTokens = new Dictionary<string, Tuple<int, DateTime>>();
+        private readonly string m_Prefix;
+        private Thread m_Thread;
+
+        public LoginRest(CdsStore store, int port)
+        {
+            m_Store = store;
+            m_Prefix = string.Format("http://localhost:{0}{1}", port, BasePath);
+            m_Listener.Prefixes.Add(m_Prefix);
+        }
+
+        public void Start()
+        {
+            m_Listener.Start();
+            m_Thread = new Thread(Run) { IsBackground = true, Name = "CdsServer login REST" };
+            m_Thread.Start();
+        }
+
+        public void Stop()
+        {
+            m_Listener.Close();
+        }
+
+        private void Run()
+        {
+            while (m_Listener.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = m_Listener.GetContext();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+            }
+        }
+
+        private void Answer(HttpListenerContext context)
+        {
+            HttpListenerResponse response = context.Response;
+            try
+            {
+                string action = context.Request.Url.AbsolutePath.Substring(BasePath.Length).ToLowerInvariant();
+                JObject body = new JObject();
+                if (context.Request.HasEntityBody)
+                    using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                        body = JObject.Parse(reader.ReadToEnd());
+                object result = Dispatch(action, body, context.Request, response);
+                if (result != null)
+                    Write(response, 200, "OK", result);
+            }
+            catch (CdsFault fault)
+            {
+                // A refused login: 401, or 403 with the reason the client reads (UserLocked, PasswordExpired).
+                if (fault.ErrorCode == (int)TorroTia.Exceptions.SSecurityAccessException.AccessErr.g_ERROR_USER_ACCOUNT_LOCKED)
+                    Write(response, 403, "UserLocked", null);
+                else if (fault.ErrorCode == (int)TorroTia.Exceptions.SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED)
+                    Write(response, 403, "PasswordExpired", null);
+                else
+                    Write(response, 401, "InvalidCredentials", fault.Message);
+            }
+            catch (Exception ex)
+            {
+                Write(response, 400, "BadRequest", ex.Message);
+            }
+        }
+
+        private object Dispatch(string action, JObject body, HttpListenerRequest request, HttpListenerResponse response)
+        {
+            switch (action)
+            {
+                case "acquiretoken":
+                    return m_Store.IssueTokens(m_Store.CheckPassword((string)body["UserName"], (string)body["Password"]));
+                case "refresh":
+                    CdsStore.Account account = m_Store.UseRefreshToken((string)body["RefreshToken"]);
+                    if (account == null)
+                        throw CdsFault.AccessDenied("Unknown refresh token.");
+                    return m_Store.IssueTokens(account);
+                case "credentials":
+                    CdsStore.Account changed = m_Store.CheckPassword((string)(body["UserName"] ?? body["Username"]), (string)(body["OldPassword"] ?? body["Password"]));
+                    changed.Password = (string)body["NewPassword"];
+                    changed.PasswordExpired = false;
+                    return new JObject();
+                case "tenantinfo":
+                    CdsStore.Account user = m_Store.FindAccount(request.QueryString["organizationalAccount"] ?? string.Empty);
+                    if (user == null)
+                    {
+                        Write(response, 404, "NotFound", null);
+                        return null;
+                    }
+                    return new JObject { ["TenantDomain"] = m_Store.Settings.TenantDomain, ["TenantName"] = m_Store.Settings.TenantDomain, ["UserId"] = user.UserId };
+                case "passwordreset/request":
+                    return RequestReset((string)body["UserEmailAddress"]);
+                case "passwordreset/validate":
+                    return new UserPasswordResetTokenValidationResult { ResultType = CheckResetToken((string)body["ResetToken"]) };
+                case "passwordreset/set":
+                    return SetPassword((string)body["ResetToken"], (string)body["NewPassword"]);
+                default:
+                    Write(response, 404, "NotFound", "The configuration server stand-in does not serve " + action + ".");
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// A reset token for the account of a user with this e-mail address. The stand-in mails
+        /// nothing: the recovery link with the token comes back in the answer.
+        /// </summary>
+        private UserPasswordResetRequestResult RequestReset(string email)
+        {
+            TorveRia.WSUser.TUserEnum.TUserEntry user = m_Store.Users.Where(u => !string.IsNullOrEmpty(email) && string.Equals(u.m_EMailAddr, email, StringComparison.OrdinalIgnoreCase)).FirstOrDefault();
+            if (user == null || m_Store.FindAccount(user.m_UserID) == null)
+                return new UserPasswordResetRequestResult { Result = PasswordResetRequestResultType.NotFound };
+            string token = Guid.NewGuid().ToString("N");
+            lock (m_ResetTokens)
+                m_ResetTokens[token] = Tuple.Create(user.m_UserID, DateTime.UtcNow.AddHours(1));
+            return new UserPasswordResetRequestResult { Result = PasswordResetRequestResultType.Success, PasswordRecoveryLink = m_Prefix + "passwordreset?token=" + token };
+        }
+
+        private PasswordResetRequestTokenValidationResultType CheckResetToken(string token)
+        {
+            Tuple<int, DateTime> entry;
+            lock (m_ResetTokens)
+                if (token == null || !m_ResetTokens.TryGetValue(token, out entry))
+                    return PasswordResetRequestTokenValidationResultType.NotFound;
+            return entry.Item2 < DateTime.UtcNow ? PasswordResetRequestTokenValidationResultType.OutDated : PasswordResetRequestTokenValidationResultType.Success;
+        }
+
+        private UserPasswordResetWithTokenResult SetPassword(string token, string newPassword)
+        {
+            PasswordResetRequestTokenValidationResultType valid = CheckResetToken(token);
+            if (valid != PasswordResetRequestTokenValidationResultType.Success)
+                return new UserPasswordResetWithTokenResult { TokenValidationResult = valid, Result = UserPasswordResetWithTokenResultType.TokenInvalid };
+            Tuple<int, DateTime> entry;
+            lock (m_ResetTokens)
+            {
+                entry = m_ResetTokens[token];
+                m_ResetTokens.Remove(token);
+            }
+            CdsStore.Account account = m_Store.FindAccount(entry.Item1);
+            account.Password = newPassword;
+            account.PasswordExpired = false;
+            return new UserPasswordResetWithTokenResult { TokenValidationResult = valid, Result = UserPasswordResetWithTokenResultType.Success };
+        }
+
+        private static void Write(HttpListenerResponse response, int status, string reason, object body)
+        {
+            response.StatusCode = status;
+            response.StatusDescription = reason;
+            byte[] data = Encoding.UTF8.GetBytes(body == null ? string.Empty : JsonConvert.SerializeObject(body));
+            response.ContentType = "application/json";
+            response.ContentLength64 = data.Length;
+            response.OutputStream.Write(data, 0, data.Length);
+            response.Close();
+        }
+    }
+}

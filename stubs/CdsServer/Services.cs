@@ -1,0 +1,830 @@
+// Stand-in for the configuration server: the handlers of the operations the jobs reach. Each
+// method has the name and signature of its operation in the client library's service contract.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using IpPbx.Configuration.Model.Entities;
+using IpPbx.Configuration.Model.Info;
+using TorveRia.WSConfigManager;
+using TorveRia.WSFileFacade;
+using TorveRia.WSGroup;
+using TorveRia.WSUser;
+using IpPbx.Web.Model;
+using TorveRia.WSLocation;
+using UserProfileDataAdapterKeyValuePairListName = TorveRia.WSPhoneClientFacade.UserProfileDataAdapterKeyValuePairListName;
+using UserProfileDataAdapterLineKeyListName = TorveRia.WSPhoneClientFacade.UserProfileDataAdapterLineKeyListName;
+using TorveRia.WSUserPhoneBook;
+using InternalNumber = TorveRia.WSInternalNumber;
+using TMembershipEnum = TorveRia.WSGroup.TMembershipEnum;
+
+namespace CdsServer
+{
+    internal static class Services
+    {
+        public static IEnumerable<object> Create(CdsStore store)
+        {
+            yield return new UserService(store);
+            yield return new GroupService(store);
+            yield return new InternalNumberService(store);
+            yield return new GlobalConfigService(store);
+            yield return new FilesService(store);
+            yield return new LocationService(store);
+            yield return new UserPhoneBookService(store);
+            yield return new PhoneClientService(store);
+            yield return new DcfService(store);
+        }
+
+        /// <summary>Rows firstRow.. (maxRows &lt; 0: all).</summary>
+        public static T[] Page<T>(T[] rows, int firstRow, int maxRows)
+        {
+            return rows.Skip(Math.Max(firstRow, 0)).Take(maxRows < 0 ? int.MaxValue : maxRows).ToArray();
+        }
+    }
+
+    /// <summary>The operations every service has: the caller, the timeout, version and role checks.</summary>
+    public class CommonService
+    {
+        private readonly CdsStore m_Store;
+
+        public CommonService(CdsStore store) { m_Store = store; }
+
+        public void Ping() { }
+
+        public void CheckVersion() { }
+
+        public TimeSpan GetServerRequestTimeOut() { return TimeSpan.FromMinutes(2); }
+
+        public int GetCurrentUserID() { return CdsCall.Account.UserId; }
+
+        public int GetCurrentUserName(out string UserName)
+        {
+            CdsStore.Account account = CdsCall.Account;
+            UserName = m_Store.Users.Get(account.UserId).m_Name;
+            return account.UserId;
+        }
+
+        /// <summary>The tenant administrator has every role, a user none of the built-in ones.</summary>
+        public bool HasRole(object role) { return CdsCall.Account.IsAdmin; }
+
+        /// <summary>The server keeps no copy of a loaded enumeration, so there is nothing to release.</summary>
+        public void Clear(Guid RowId) { }
+    }
+
+    [Serves(typeof(IUserEnum))]
+    public class UserService
+    {
+        private readonly CdsStore m_Store;
+
+        public UserService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSUser.TOrderBy[] getOrderByList() { return new TorveRia.WSUser.TOrderBy[0]; }
+
+        public TUserEnum getEnumByNameFilter(Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSUser.TOrderBy[] orderByList)
+        {
+            return ToEnum(Services.Page(m_Store.Users.Like(szFilter), firstRow, maxRows));
+        }
+
+        public TUserEnum getEnumUserIDFilter(Guid aRowId, int firstRow, int maxRows, int UserID)
+        {
+            return ToEnum(m_Store.Users.Where(u => u.m_UserID == UserID));
+        }
+
+        public TUserEnum getEnumUserIDFilterEx(int UserID, bool forUpdate)
+        {
+            return ToEnum(m_Store.Users.Where(u => u.m_UserID == UserID));
+        }
+
+        public bool IsUserId(int userId) { return m_Store.Users.Contains(userId); }
+
+        public void updateEntry(ref TUserEnum.TUserEntry entry, bool validateAndSave)
+        {
+            entry = Save(entry);
+        }
+
+        public void updateEnum(ref TUserEnum tEnum)
+        {
+            foreach (TUserEnum.TUserEntry deleted in tEnum.UsersDeletedEntries ?? new TUserEnum.TUserEntry[0])
+                deleteUserEntry(deleted.m_UserID);
+            tEnum.UsersEntries = (tEnum.UsersEntries ?? new TUserEnum.TUserEntry[0]).Select(Save).ToArray();
+            tEnum.UsersDeletedEntries = new TUserEnum.TUserEntry[0];
+        }
+
+        public void reloadEnum(ref TUserEnum tEnum)
+        {
+            int[] ids = (tEnum.UsersEntries ?? new TUserEnum.TUserEntry[0]).Select(u => u.m_UserID).ToArray();
+            tEnum = ToEnum(m_Store.Users.Where(u => ids.Contains(u.m_UserID)));
+        }
+
+        public void deleteUserEntry(int UserID)
+        {
+            m_Store.Users.Delete(UserID);
+            m_Store.RemoveAccount(UserID);
+            m_Store.RemoveUserData(UserID);
+            foreach (InternalNumber.TInternalNumberEnum.TInternalNumberEntry number in m_Store.InternalNumbers.Where(n => n.m_UserID == UserID))
+                m_Store.InternalNumbers.Delete(number.m_InternalNumberID);
+            foreach (TUserPhoneBookEnum.TUserPhoneBookEntry contact in m_Store.PhonebookEntries.Where(e => e.m_UserID == UserID))
+                m_Store.PhonebookEntries.Delete(contact.m_EntryID);
+        }
+
+        public UserPasswordSetResult SetUserCredentials(int userId, string login, string password, bool userHasToChangePassword)
+        {
+            m_Store.Users.Get(userId);
+            lock (m_Store.Accounts)
+            {
+                if (m_Store.Accounts.Any(a => a.UserId != userId && string.Equals(a.Login, login, StringComparison.OrdinalIgnoreCase)))
+                    throw CdsFault.Duplicate("Login", login);
+                m_Store.Accounts.RemoveAll(a => a.UserId == userId);
+                m_Store.Accounts.Add(new CdsStore.Account { UserId = userId, Login = login, Password = password, PasswordExpired = userHasToChangePassword });
+            }
+            return new UserPasswordSetResult { Result = UserPasswordSetResultType.Success };
+        }
+
+        public UserCredentialsInfo GetUserCredentials(int userId)
+        {
+            m_Store.Users.Get(userId);
+            CdsStore.Account account = m_Store.FindAccount(userId);
+            return account == null ? new UserCredentialsInfo { Empty = true, UserId = userId }
+                : new UserCredentialsInfo { UserId = userId, Login = account.Login, Expired = account.PasswordExpired };
+        }
+
+        public bool AddNtAccount(int userId, string ntAccount)
+        {
+            List<string> accounts = m_Store.GetUserData<List<string>>(userId, "NtAccounts", null);
+            lock (accounts)
+            {
+                if (accounts.Contains(ntAccount, StringComparer.OrdinalIgnoreCase))
+                    return false;
+                accounts.Add(ntAccount);
+                return true;
+            }
+        }
+
+        public bool RemoveNtAccounts(int userId)
+        {
+            List<string> accounts = m_Store.GetUserData<List<string>>(userId, "NtAccounts", null);
+            lock (accounts)
+            {
+                bool any = accounts.Count > 0;
+                accounts.Clear();
+                return any;
+            }
+        }
+
+        public string[] GetNtAccounts(int userId)
+        {
+            List<string> accounts = m_Store.GetUserData<List<string>>(userId, "NtAccounts", null);
+            lock (accounts)
+                return accounts.ToArray();
+        }
+
+        /// <summary>SIP credentials: [sipUserId, sipUserName, sipPassword]; none stored is an empty list.</summary>
+        public void SetSipCredentials(int userId, string sipUserId, string sipUserName, string sipPassword)
+        {
+            List<string> credentials = m_Store.GetUserData<List<string>>(userId, "Sip", null);
+            lock (credentials)
+            {
+                credentials.Clear();
+                credentials.AddRange(new[] { sipUserId, sipUserName, sipPassword });
+            }
+        }
+
+        public TUserSipCredentialsShort GetSipCredentials(int userId)
+        {
+            List<string> credentials = m_Store.GetUserData<List<string>>(userId, "Sip", null);
+            lock (credentials)
+                return credentials.Count == 0 ? null : new TUserSipCredentialsShort { SipUserID = credentials[0], SipUserName = credentials[1] };
+        }
+
+        public bool DeleteSipCredentials(int userId)
+        {
+            List<string> credentials = m_Store.GetUserData<List<string>>(userId, "Sip", null);
+            lock (credentials)
+            {
+                bool any = credentials.Count > 0;
+                credentials.Clear();
+                return any;
+            }
+        }
+
+        /// <summary>
+        /// Stores a user; its internal numbers are kept in the internal number table (new ones get
+        /// their id there, a number given twice is refused).
+        /// </summary>
+        private TUserEnum.TUserEntry Save(TUserEnum.TUserEntry entry)
+        {
+            TorveRia.WSUser.TInternalNumberEnum numbers = entry.m_TInternalNumberEnum;
+            foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in numbers != null && numbers.InternalNumbersEntries != null ? numbers.InternalNumbersEntries : new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
+                if (m_Store.InternalNumbers.Where(n => n.m_Number == number.m_Number && n.m_InternalNumberID != number.m_InternalNumberID).Any())
+                    throw CdsFault.Duplicate("Internal number", number.m_Number);
+            TUserEnum.TUserEntry saved = m_Store.Users.Save(entry);
+            if (numbers != null)
+            {
+                foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry deleted in numbers.InternalNumbersDeletedEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
+                    if (deleted.m_InternalNumberID > 0)
+                        m_Store.InternalNumbers.Delete(deleted.m_InternalNumberID);
+                foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in numbers.InternalNumbersEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
+                    m_Store.InternalNumbers.Save(new InternalNumber.TInternalNumberEnum.TInternalNumberEntry
+                    {
+                        m_InternalNumberID = number.m_InternalNumberID,
+                        m_Number = number.m_Number,
+                        m_Hide = number.m_Hide,
+                        m_UserID = saved.m_UserID
+                    });
+            }
+            return WithNumbers(saved);
+        }
+
+        /// <summary>A user with the internal numbers the table holds for it.</summary>
+        private TUserEnum.TUserEntry WithNumbers(TUserEnum.TUserEntry user)
+        {
+            user.m_TInternalNumberEnum = new TorveRia.WSUser.TInternalNumberEnum
+            {
+                InternalNumbersEntries = m_Store.InternalNumbers.Where(n => n.m_UserID == user.m_UserID)
+                    .Select(n => new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry { m_InternalNumberID = n.m_InternalNumberID, m_Number = n.m_Number, m_Hide = n.m_Hide })
+                    .ToArray(),
+                InternalNumbersDeletedEntries = new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0]
+            };
+            return user;
+        }
+
+        private TUserEnum ToEnum(IEnumerable<TUserEnum.TUserEntry> users)
+        {
+            return new TUserEnum { UsersEntries = users.Select(WithNumbers).ToArray(), UsersDeletedEntries = new TUserEnum.TUserEntry[0] };
+        }
+    }
+
+    [Serves(typeof(IGroupEnum))]
+    public class GroupService
+    {
+        private readonly CdsStore m_Store;
+
+        public GroupService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSGroup.TOrderBy[] getOrderByList() { return new TorveRia.WSGroup.TOrderBy[0]; }
+
+        public TGroupEnum getEnumByNameFilter(Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSGroup.TOrderBy[] orderByList)
+        {
+            return ToEnum(Services.Page(m_Store.Groups.Like(szFilter), firstRow, maxRows));
+        }
+
+        public TGroupEnum ExecuteNameFilter(string szFilter, bool forUpdate) { return ToEnum(m_Store.Groups.Like(szFilter)); }
+
+        public TGroupEnum getEnumByGroupIDFilter(Guid aRowId, int firstRow, int maxRows, int GroupID)
+        {
+            return ToEnum(m_Store.Groups.Where(g => g.m_GroupID == GroupID));
+        }
+
+        public TGroupEnum getEnumByGroupIDFilterEx(int GroupID, bool forUpdate) { return ToEnum(m_Store.Groups.Where(g => g.m_GroupID == GroupID)); }
+
+        public TGroupEnum getEnumIsEveryoneGroups(Guid aRowId, int firstRow, int maxRows, bool IsEveryoneGroup)
+        {
+            return ToEnum(Services.Page(m_Store.Groups.Where(g => g.m_IsEveryoneGroup == IsEveryoneGroup), firstRow, maxRows));
+        }
+
+        public bool IsGroupId(int groupId) { return m_Store.Groups.Contains(groupId); }
+
+        public void updateEntry(ref TGroupEnum.TGroupEntry tEntry, bool validateAndSave) { tEntry = Save(tEntry); }
+
+        public void updateEnum(ref TGroupEnum tEnum)
+        {
+            foreach (TGroupEnum.TGroupEntry deleted in tEnum.GroupsDeletedEntries ?? new TGroupEnum.TGroupEntry[0])
+                m_Store.Groups.Delete(deleted.m_GroupID);
+            tEnum.GroupsEntries = (tEnum.GroupsEntries ?? new TGroupEnum.TGroupEntry[0]).Select(Save).ToArray();
+            tEnum.GroupsDeletedEntries = new TGroupEnum.TGroupEntry[0];
+        }
+
+        public void reloadEnum(ref TGroupEnum tEnum)
+        {
+            int[] ids = (tEnum.GroupsEntries ?? new TGroupEnum.TGroupEntry[0]).Select(g => g.m_GroupID).ToArray();
+            tEnum = ToEnum(m_Store.Groups.Where(g => ids.Contains(g.m_GroupID)));
+        }
+
+        public Membership[] GetMembershipList(int groupId)
+        {
+            TGroupEnum.TGroupEntry group = m_Store.Groups.Get(groupId);
+            return Members(group).Select(m => new Membership { GroupID = groupId, UserID = m.m_UserID, Position = m.m_Position }).ToArray();
+        }
+
+        /// <summary>Stores a group with its memberships; a member must be a stored user.</summary>
+        private TGroupEnum.TGroupEntry Save(TGroupEnum.TGroupEntry group)
+        {
+            List<TMembershipEnum.TMembershipEntry> members = Members(group).ToList();
+            foreach (TMembershipEnum.TMembershipEntry member in members)
+                m_Store.Users.Get(member.m_UserID);
+            group.m_TMembershipEnum = new TMembershipEnum { MembershipEntries = members.ToArray(), MembershipDeletedEntries = new TMembershipEnum.TMembershipEntry[0] };
+            TGroupEnum.TGroupEntry saved = m_Store.Groups.Save(group);
+            foreach (TMembershipEnum.TMembershipEntry member in saved.m_TMembershipEnum.MembershipEntries)
+                member.m_GroupID = saved.m_GroupID;
+            return m_Store.Groups.Save(saved);
+        }
+
+        private static IEnumerable<TMembershipEnum.TMembershipEntry> Members(TGroupEnum.TGroupEntry group)
+        {
+            TMembershipEnum members = group.m_TMembershipEnum;
+            if (members == null || members.MembershipEntries == null)
+                return new TMembershipEnum.TMembershipEntry[0];
+            HashSet<int> deleted = new HashSet<int>((members.MembershipDeletedEntries ?? new TMembershipEnum.TMembershipEntry[0]).Select(m => m.m_UserID));
+            return members.MembershipEntries.Where(m => !deleted.Contains(m.m_UserID)).GroupBy(m => m.m_UserID).Select(g => g.First());
+        }
+
+        private static TGroupEnum ToEnum(IEnumerable<TGroupEnum.TGroupEntry> groups)
+        {
+            return new TGroupEnum { GroupsEntries = groups.ToArray(), GroupsDeletedEntries = new TGroupEnum.TGroupEntry[0] };
+        }
+    }
+
+    [Serves(typeof(InternalNumber.IInternalNumberEnum))]
+    public class InternalNumberService
+    {
+        private readonly CdsStore m_Store;
+
+        public InternalNumberService(CdsStore store) { m_Store = store; }
+
+        public InternalNumber.TOrderBy[] getOrderByList() { return new InternalNumber.TOrderBy[0]; }
+
+        public InternalNumber.TInternalNumberEnum getEnum(InternalNumber.TOrderBy[] orderByList) { return ToEnum(m_Store.InternalNumbers.Where(n => true)); }
+
+        public InternalNumber.TInternalNumberEnum getEnumByID(int InternalNumberID)
+        {
+            return ToEnum(m_Store.InternalNumbers.Where(n => n.m_InternalNumberID == InternalNumberID));
+        }
+
+        public InternalNumber.TInternalNumberEnum getEnumByNumber(string Number, InternalNumber.TOrderBy[] orderByList)
+        {
+            return ToEnum(m_Store.InternalNumbers.Where(n => n.m_Number == Number));
+        }
+
+        public InternalNumber.TInternalNumberEnum getEnumByUserID(int UserID, InternalNumber.TOrderBy[] orderByList)
+        {
+            return ToEnum(m_Store.InternalNumbers.Where(n => n.m_UserID == UserID));
+        }
+
+        public InternalNumber.TInternalNumberEnum getEnumByGroupID(int GroupID, InternalNumber.TOrderBy[] orderByList)
+        {
+            return ToEnum(m_Store.InternalNumbers.Where(n => n.m_GroupID == GroupID));
+        }
+
+        public void addInternalNumberEntry(ref InternalNumber.TInternalNumberEnum.TInternalNumberEntry tEntry)
+        {
+            tEntry.m_InternalNumberID = 0;
+            tEntry = Save(tEntry);
+        }
+
+        public void deleteInternalNumberEntry(int InternalNumberID) { m_Store.InternalNumbers.Delete(InternalNumberID); }
+
+        public void updateEntry(ref InternalNumber.TInternalNumberEnum.TInternalNumberEntry tEntry, bool validateAndSave) { tEntry = Save(tEntry); }
+
+        public void updateEnum(ref InternalNumber.TInternalNumberEnum tEnum)
+        {
+            foreach (InternalNumber.TInternalNumberEnum.TInternalNumberEntry deleted in tEnum.InternalNumbersDeletedEntries ?? new InternalNumber.TInternalNumberEnum.TInternalNumberEntry[0])
+                m_Store.InternalNumbers.Delete(deleted.m_InternalNumberID);
+            tEnum.InternalNumbersEntries = (tEnum.InternalNumbersEntries ?? new InternalNumber.TInternalNumberEnum.TInternalNumberEntry[0]).Select(Save).ToArray();
+            tEnum.InternalNumbersDeletedEntries = new InternalNumber.TInternalNumberEnum.TInternalNumberEntry[0];
+        }
+
+        /// <summary>A number belongs to a stored user or group.</summary>
+        private InternalNumber.TInternalNumberEnum.TInternalNumberEntry Save(InternalNumber.TInternalNumberEnum.TInternalNumberEntry entry)
+        {
+            if (entry.m_UserID > 0)
+                m_Store.Users.Get(entry.m_UserID);
+            if (entry.m_GroupID > 0)
+                m_Store.Groups.Get(entry.m_GroupID);
+            return m_Store.InternalNumbers.Save(entry);
+        }
+
+        private static InternalNumber.TInternalNumberEnum ToEnum(IEnumerable<InternalNumber.TInternalNumberEnum.TInternalNumberEntry> numbers)
+        {
+            return new InternalNumber.TInternalNumberEnum
+            {
+                InternalNumbersEntries = numbers.ToArray(),
+                InternalNumbersDeletedEntries = new InternalNumber.TInternalNumberEnum.TInternalNumberEntry[0]
+            };
+        }
+    }
+
+    [Serves(typeof(IGlobalConfigEnum))]
+    public class GlobalConfigService
+    {
+        private readonly CdsStore m_Store;
+        private TGlobalConfigEnum.TGlobalConfigEntry m_Entry = new TGlobalConfigEnum.TGlobalConfigEntry();
+
+        public GlobalConfigService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSConfigManager.TOrderBy[] getOrderByList() { return new TorveRia.WSConfigManager.TOrderBy[0]; }
+
+        public TGlobalConfigEnum getEnum(Guid rowID) { return ToEnum(); }
+
+        public TGlobalConfigEnum GetEnumReadOnly(Guid rowId) { return ToEnum(); }
+
+        public void updateEntry(ref TGlobalConfigEnum.TGlobalConfigEntry entry, bool validateAndSave)
+        {
+            lock (this)
+                m_Entry = entry;
+        }
+
+        public void WriteGlobalConfigItem(string section, string subsection, string key, object value)
+        {
+            lock (m_Store.ConfigItems)
+                m_Store.ConfigItems[section + "/" + subsection + "/" + key] = value;
+        }
+
+        public void WriteGlobalConfigBinaryItem(string section, string subsection, string key, byte[] value)
+        {
+            WriteGlobalConfigItem(section, subsection, key, value);
+        }
+
+        /// <summary>The stored value, or null when there is none.</summary>
+        public object ReadGlobalConfigItem(string section, string subsection, string key)
+        {
+            object value;
+            lock (m_Store.ConfigItems)
+                return m_Store.ConfigItems.TryGetValue(section + "/" + subsection + "/" + key, out value) ? value : null;
+        }
+
+        public byte[] ReadGlobalConfigBinaryItem(string section, string subsection, string key)
+        {
+            return ReadGlobalConfigItem(section, subsection, key) as byte[];
+        }
+
+        public void DeleteGlobalConfigItem(string section, string subsection, string key)
+        {
+            lock (m_Store.ConfigItems)
+                m_Store.ConfigItems.Remove(section + "/" + subsection + "/" + key);
+        }
+
+        private TGlobalConfigEnum ToEnum()
+        {
+            lock (this)
+                return new TGlobalConfigEnum { GlobalConfigEntries = new[] { m_Entry }, GlobalConfigDeletedEntries = new TGlobalConfigEnum.TGlobalConfigEntry[0] };
+        }
+    }
+
+    [Serves(typeof(IFilesFacade))]
+    public class FilesService
+    {
+        private readonly CdsStore m_Store;
+
+        public FilesService(CdsStore store) { m_Store = store; }
+
+        /// <summary>One chunk of an upload job; the first chunk (empty job id) opens the job.</summary>
+        public UploadFileDataWithCategoryResponse UploadFileDataWithCategory(UploadFileDataWithCategoryRequest request)
+        {
+            lock (m_Store.Uploads)
+            {
+                MemoryStream data;
+                Guid job = request.FileDataID;
+                if (job == Guid.Empty)
+                    m_Store.Uploads[job = Guid.NewGuid()] = data = new MemoryStream();
+                else if (!m_Store.Uploads.TryGetValue(job, out data))
+                    throw CdsFault.NotFound("Upload job", job);
+                data.Position = request.Offset;
+                if (request.data != null)
+                    data.Write(request.data, 0, request.data.Length);
+                return new UploadFileDataWithCategoryResponse(job);
+            }
+        }
+
+        public void CancelUploadJob(Guid FileDataID)
+        {
+            lock (m_Store.Uploads)
+                m_Store.Uploads.Remove(FileDataID);
+        }
+
+        /// <summary>Makes a file of an upload job's data; an existing file of the same name and scope is replaced when Overwrite is set.</summary>
+        public AddFileEx2WithAlreadyUploadedFileDataResponse AddFileEx2WithAlreadyUploadedFileData(AddFileEx2WithAlreadyUploadedFileDataRequest request)
+        {
+            MemoryStream data;
+            lock (m_Store.Uploads)
+            {
+                if (!m_Store.Uploads.TryGetValue(request.FileDataID, out data))
+                    throw CdsFault.NotFound("Upload job", request.FileDataID);
+                m_Store.Uploads.Remove(request.FileDataID);
+            }
+            lock (m_Store.Files)
+            {
+                CdsStore.StoredFile existing = m_Store.Files.Values.FirstOrDefault(f => string.Equals(f.Entry.m_Name, request.Name, StringComparison.OrdinalIgnoreCase)
+                    && f.Entry.m_Scope == request.Scope && f.Entry.m_UserID == request.UserID && f.Entry.m_GroupID == request.GroupID && f.Entry.m_Category == request.Category);
+                if (existing != null && !request.Overwrite)
+                    throw CdsFault.Duplicate("File", request.Name);
+                Guid id = existing != null ? existing.Entry.m_FileID : Guid.NewGuid();
+                byte[] bytes = data.ToArray();
+                m_Store.Files[id] = new CdsStore.StoredFile
+                {
+                    Data = bytes,
+                    Entry = new TFileListEnum.TFileListEntry
+                    {
+                        m_FileID = id, m_Name = request.Name, m_Scope = request.Scope, m_Category = request.Category, m_UserID = request.UserID,
+                        m_GroupID = request.GroupID, m_Hidden = request.bHidden, m_Private = request.bPrivate, m_Description = request.Description,
+                        m_SystemFile = request.bSystem, m_ReadOnly = request.bReadOnly, m_Compressed = request.bCompressed, m_Culture = request.Culture,
+                        m_OriginalFileSize = request.OriginalFileSize, m_FileSize = bytes.Length, m_LastModification = DateTime.UtcNow
+                    }
+                };
+                return new AddFileEx2WithAlreadyUploadedFileDataResponse { FileID = id, ModificationDate = m_Store.Files[id].Entry.m_LastModification };
+            }
+        }
+
+        public TFileListEnum.TFileListEntry GetFileListByFileID(Guid FileID) { return File(FileID).Entry; }
+
+        public GetFirstFileChunkResponse GetFirstFileChunk(GetFirstFileChunkRequest request)
+        {
+            CdsStore.StoredFile file = File(request.FileID);
+            return new GetFirstFileChunkResponse(Chunk(file, request.Offset, request.ChunkSize), file.Entry.m_LastModification, file.Entry.m_Compressed, file.Entry.m_OriginalFileSize);
+        }
+
+        public byte[] GetFileChunk(Guid FileID, int Offset, int ChunkSize, DateTime modificationDate)
+        {
+            return Chunk(File(FileID), Offset, ChunkSize);
+        }
+
+        public void DeleteFile(Guid FileID)
+        {
+            lock (m_Store.Files)
+                if (!m_Store.Files.Remove(FileID))
+                    throw CdsFault.NotFound("File", FileID);
+        }
+
+        private CdsStore.StoredFile File(Guid id)
+        {
+            CdsStore.StoredFile file;
+            lock (m_Store.Files)
+                if (!m_Store.Files.TryGetValue(id, out file))
+                    throw CdsFault.NotFound("File", id);
+            return file;
+        }
+
+        private static byte[] Chunk(CdsStore.StoredFile file, int offset, int size)
+        {
+            return file.Data.Skip(offset).Take(Math.Max(size, 0)).ToArray();
+        }
+    }
+
+    [Serves(typeof(ILocationEnum))]
+    public class LocationService
+    {
+        private const string DefaultLocationItem = "CDS/GlobalConfig/DefaultLocation";
+        private readonly CdsStore m_Store;
+
+        public LocationService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSLocation.TOrderBy[] getOrderByList() { return new TorveRia.WSLocation.TOrderBy[0]; }
+
+        public TLocationEnum getEnumAll(TorveRia.WSLocation.TOrderBy[] orderByList) { return ToEnum(m_Store.Locations.Where(l => true)); }
+
+        public TLocationEnum getEnumByID(int LocationID) { return ToEnum(m_Store.Locations.Where(l => l.m_LocationID == LocationID)); }
+
+        public TLocationEnum getEnumByName(string Name, TorveRia.WSLocation.TOrderBy[] orderByList) { return ToEnum(m_Store.Locations.Like(Name)); }
+
+        /// <summary>The location the global config item CDS/GlobalConfig/DefaultLocation names (1 when unset, as the client reads it).</summary>
+        public TLocationEnum getEnumByDefaultLocation()
+        {
+            object id;
+            lock (m_Store.ConfigItems)
+                if (!m_Store.ConfigItems.TryGetValue(DefaultLocationItem, out id))
+                    id = 1;
+            return getEnumByID(Convert.ToInt32(id));
+        }
+
+        public void setAsDefaultLocation(TLocationEnum.TLocationEntry entry)
+        {
+            m_Store.Locations.Get(entry.m_LocationID);
+            lock (m_Store.ConfigItems)
+                m_Store.ConfigItems[DefaultLocationItem] = entry.m_LocationID;
+        }
+
+        public void updateEntry(ref TLocationEnum.TLocationEntry entry, bool validateAndSave) { entry = m_Store.Locations.Save(entry); }
+
+        public void updateEnum(ref TLocationEnum tEnum)
+        {
+            foreach (TLocationEnum.TLocationEntry deleted in tEnum.LocationsDeletedEntries ?? new TLocationEnum.TLocationEntry[0])
+                m_Store.Locations.Delete(deleted.m_LocationID);
+            tEnum.LocationsEntries = (tEnum.LocationsEntries ?? new TLocationEnum.TLocationEntry[0]).Select(m_Store.Locations.Save).ToArray();
+            tEnum.LocationsDeletedEntries = new TLocationEnum.TLocationEntry[0];
+        }
+
+        public void reloadEnum(ref TLocationEnum tEnum)
+        {
+            int[] ids = (tEnum.LocationsEntries ?? new TLocationEnum.TLocationEntry[0]).Select(l => l.m_LocationID).ToArray();
+            tEnum = ToEnum(m_Store.Locations.Where(l => ids.Contains(l.m_LocationID)));
+        }
+
+        private static TLocationEnum ToEnum(IEnumerable<TLocationEnum.TLocationEntry> locations)
+        {
+            return new TLocationEnum { LocationsEntries = locations.ToArray(), LocationsDeletedEntries = new TLocationEnum.TLocationEntry[0] };
+        }
+    }
+
+    /// <summary>Personal phonebooks: entries of a user (the caller when no user is named).</summary>
+    [Serves(typeof(IUserPhoneBookEnum))]
+    public class UserPhoneBookService
+    {
+        private readonly CdsStore m_Store;
+
+        public UserPhoneBookService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSUserPhoneBook.TOrderBy[] getOrderByList() { return new TorveRia.WSUserPhoneBook.TOrderBy[0]; }
+
+        public TUserPhoneBookEnum getEnum(TorveRia.WSUserPhoneBook.TOrderBy[] orderByList) { return Of(CdsCall.Account.UserId); }
+
+        public TUserPhoneBookEnum getEnumNotForUpdate(TorveRia.WSUserPhoneBook.TOrderBy[] orderByList) { return Of(CdsCall.Account.UserId); }
+
+        public TUserPhoneBookEnum getPersonalPhoneBook(int UserID, TorveRia.WSUserPhoneBook.TOrderBy[] orderByList) { return Of(UserID); }
+
+        public TUserPhoneBookEnum getPersonalPhoneBookForReadOnly(int UserID, TorveRia.WSUserPhoneBook.TOrderBy[] orderByList) { return Of(UserID); }
+
+        public void updateEntry(ref TUserPhoneBookEnum.TUserPhoneBookEntry entry, bool validateAndSave) { entry = Save(entry); }
+
+        public void updateEnum(ref TUserPhoneBookEnum tEnum)
+        {
+            foreach (TUserPhoneBookEnum.TUserPhoneBookEntry deleted in tEnum.UserPhoneBookDeletedEntries ?? new TUserPhoneBookEnum.TUserPhoneBookEntry[0])
+                m_Store.PhonebookEntries.Delete(deleted.m_EntryID);
+            tEnum.UserPhoneBookEntries = (tEnum.UserPhoneBookEntries ?? new TUserPhoneBookEnum.TUserPhoneBookEntry[0]).Select(Save).ToArray();
+            tEnum.UserPhoneBookDeletedEntries = new TUserPhoneBookEnum.TUserPhoneBookEntry[0];
+        }
+
+        public TUserPhoneBookEnum reloadEnum(ref TUserPhoneBookEnum tEnum)
+        {
+            int[] ids = (tEnum.UserPhoneBookEntries ?? new TUserPhoneBookEnum.TUserPhoneBookEntry[0]).Select(e => e.m_EntryID).ToArray();
+            tEnum = ToEnum(m_Store.PhonebookEntries.Where(e => ids.Contains(e.m_EntryID)));
+            return tEnum;
+        }
+
+        private TUserPhoneBookEnum.TUserPhoneBookEntry Save(TUserPhoneBookEnum.TUserPhoneBookEntry entry)
+        {
+            if (entry.m_UserID <= 0)
+                entry.m_UserID = CdsCall.Account.UserId;
+            m_Store.Users.Get(entry.m_UserID);
+            return m_Store.PhonebookEntries.Save(entry);
+        }
+
+        private TUserPhoneBookEnum Of(int userId)
+        {
+            m_Store.Users.Get(userId);
+            return ToEnum(m_Store.PhonebookEntries.Where(e => e.m_UserID == userId));
+        }
+
+        private static TUserPhoneBookEnum ToEnum(IEnumerable<TUserPhoneBookEnum.TUserPhoneBookEntry> entries)
+        {
+            return new TUserPhoneBookEnum { UserPhoneBookEntries = entries.ToArray(), UserPhoneBookDeletedEntries = new TUserPhoneBookEnum.TUserPhoneBookEntry[0] };
+        }
+    }
+
+    /// <summary>A user's phone client data: profile key-value pairs and line keys.</summary>
+    [Serves(typeof(TorveRia.WSPhoneClientFacade.IPhoneClientFacade))]
+    public class PhoneClientService
+    {
+        private readonly CdsStore m_Store;
+
+        public PhoneClientService(CdsStore store) { m_Store = store; }
+
+        public string[] GetAllKeys(int userId, UserProfileDataAdapterKeyValuePairListName name)
+        {
+            Dictionary<string, ProfileEntry> pairs = Pairs(userId, name);
+            lock (pairs)
+                return pairs.Keys.ToArray();
+        }
+
+        /// <summary>The stored pairs of these keys (all when no keys are named).</summary>
+        public ProfileEntry[] GetKeyValuePairs(int userId, UserProfileDataAdapterKeyValuePairListName name, string[] keys)
+        {
+            Dictionary<string, ProfileEntry> pairs = Pairs(userId, name);
+            lock (pairs)
+                return pairs.Values.Where(p => keys == null || keys.Contains(p.Key)).ToArray();
+        }
+
+        public void PutKeyValuePairs(int userId, UserProfileDataAdapterKeyValuePairListName name, ProfileEntry[] keyValuePairs)
+        {
+            Dictionary<string, ProfileEntry> pairs = Pairs(userId, name);
+            lock (pairs)
+                foreach (ProfileEntry pair in keyValuePairs ?? new ProfileEntry[0])
+                    pairs[pair.Key] = pair;
+        }
+
+        public int GetMaxLineKeyCount(int userId, UserProfileDataAdapterLineKeyListName name)
+        {
+            List<LineKey> keys = LineKeys(userId, name);
+            lock (keys)
+                return keys.Count;
+        }
+
+        public LineKey[] GetLineKeyConfiguration(int userId, UserProfileDataAdapterLineKeyListName name)
+        {
+            List<LineKey> keys = LineKeys(userId, name);
+            lock (keys)
+                return keys.ToArray();
+        }
+
+        /// <summary>Grows the line keys with empty ones or cuts them to the count.</summary>
+        public LineKey[] SetMaxLineKeyCount(out bool changed, int userId, Guid? originatingSubscription, UserProfileDataAdapterLineKeyListName name, int? maxLineKeyCount)
+        {
+            List<LineKey> keys = LineKeys(userId, name);
+            lock (keys)
+            {
+                int count = maxLineKeyCount ?? keys.Count;
+                changed = count != keys.Count;
+                if (count < keys.Count)
+                    keys.RemoveRange(count, keys.Count - count);
+                while (keys.Count < count)
+                    keys.Add(new LineKey { Index = keys.Count });
+                return keys.ToArray();
+            }
+        }
+
+        private Dictionary<string, ProfileEntry> Pairs(int userId, UserProfileDataAdapterKeyValuePairListName name)
+        {
+            return m_Store.GetUserData<Dictionary<string, ProfileEntry>>(userId, "Pairs", name);
+        }
+
+        private List<LineKey> LineKeys(int userId, UserProfileDataAdapterLineKeyListName name)
+        {
+            return m_Store.GetUserData<List<LineKey>>(userId, "LineKeys", name);
+        }
+    }
+
+    /// <summary>DECT systems and the users' phones (DCF devices), a phone keyed by its hardware id.</summary>
+    [Serves(typeof(TorveRia.WSDcfFacade.IDcfFacade))]
+    public class DcfService
+    {
+        private readonly CdsStore m_Store;
+
+        public DcfService(CdsStore store) { m_Store = store; }
+
+        public DectSystem[] GetDectSystems() { return m_Store.DectSystems.Where(d => true); }
+
+        public DectSystem GetDectSystem(int dectSystemId) { return m_Store.DectSystems.Get(dectSystemId); }
+
+        public DectSystem CreateDectSystem(DectSystem dectSystem)
+        {
+            dectSystem.DectSystemId = 0;
+            return m_Store.DectSystems.Save(dectSystem);
+        }
+
+        public DectSystem PutDectSystem(DectSystem dectSystem)
+        {
+            m_Store.DectSystems.Get(dectSystem.DectSystemId);
+            return m_Store.DectSystems.Save(dectSystem);
+        }
+
+        public DectSystem DeleteDectSystem(int dectSystemId)
+        {
+            DectSystem deleted = m_Store.DectSystems.Get(dectSystemId);
+            m_Store.DectSystems.Delete(dectSystemId);
+            return deleted;
+        }
+
+        /// <summary>A phone of a stored user; a hardware id given twice is refused.</summary>
+        public DcfDeviceInfo CreateDcfDevice(UserDcfDevice dcfDevice)
+        {
+            string hardwareId = dcfDevice.HardwareId;
+            if (Find(hardwareId) != null)
+                throw CdsFault.Duplicate("Device", hardwareId);
+            TUserEnum.TUserEntry user = m_Store.Users.Get(dcfDevice.UserID);
+            if (dcfDevice.DectSystemId.HasValue)
+                m_Store.DectSystems.Get(dcfDevice.DectSystemId.Value);
+            InternalNumber.TInternalNumberEnum.TInternalNumberEntry number = m_Store.InternalNumbers.Where(n => n.m_UserID == user.m_UserID).FirstOrDefault();
+            return m_Store.Devices.Save(new DcfDeviceInfo
+            {
+                UserId = dcfDevice.UserID, Name = user.m_Name, Number = number != null ? number.m_Number : null, PhoneID = dcfDevice.PhoneID,
+                DcfDeviceType = dcfDevice.DeviceType, VendorType = dcfDevice.VendorType, MacAddress = dcfDevice.MacAddress, Ipei = dcfDevice.Ipei,
+                DectSystemId = dcfDevice.DectSystemId, DeviceName = dcfDevice.Name, Pin = dcfDevice.Pin, ProvisioningProtocol = dcfDevice.ProvisioningProtocol,
+                ActionOnNextConnect = dcfDevice.ActionOnNextConnect, CurrentFirmwareVersion = dcfDevice.CurrentFirmwareVersion,
+                FirmwareUpdateEnabled = dcfDevice.FirmwareUpdateEnabled, KeyModule = dcfDevice.KeyModule, ProvisioningEvent = dcfDevice.ProvisioningEvent
+            });
+        }
+
+        /// <summary>The phone of this hardware id, or null.</summary>
+        public DcfDeviceInfo GetDcfDeviceInfo(string hardwareId) { return Find(hardwareId); }
+
+        public bool DeleteDcfDevice(string hardwareId)
+        {
+            DcfDeviceInfo device = Find(hardwareId);
+            if (device != null)
+                m_Store.Devices.Delete(device.DeviceId);
+            return device != null;
+        }
+
+        /// <summary>The phones of a user (all when none is named), filtered by name, number, MAC address or user id.</summary>
+        public DcfDeviceInfo[] GetDeviceInfos(int? userId, DcfDeviceInfoFilter? filter, string filterValue)
+        {
+            return m_Store.Devices.Where(d => (userId == null || d.UserId == userId) && Matches(d, filter, filterValue));
+        }
+
+        private static bool Matches(DcfDeviceInfo device, DcfDeviceInfoFilter? filter, string value)
+        {
+            if (filter == null || string.IsNullOrEmpty(value))
+                return true;
+            switch (filter.Value)
+            {
+                case DcfDeviceInfoFilter.Name: return (device.Name ?? string.Empty).IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
+                case DcfDeviceInfoFilter.Number: return (device.Number ?? string.Empty).Contains(value);
+                case DcfDeviceInfoFilter.MacAddress: return (device.MacAddress ?? string.Empty).IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
+                default: return device.UserId.ToString() == value;
+            }
+        }
+
+        private DcfDeviceInfo Find(string hardwareId)
+        {
+            return m_Store.Devices.Where(d => hardwareId != null && d.HardwareId == hardwareId).FirstOrDefault();
+        }
+    }
+}
