@@ -57,7 +57,7 @@ namespace IpPbx.Rest.Domain
 				InternalNumber = number.InternalNumber,
 				Owner = number.Owner,
 				PublicNumber = number.PublicNumbers.FirstOrDefault(),
-				Type = number.Type
+				Type = (IpPbx.Rest.Domain.UserDomain.NumberType)(number.Type)
 			};
 		}
 
@@ -343,7 +343,7 @@ namespace IpPbx.Rest.Domain
 		{
 			return new UserFileQuotaInfoMobile
 			{
-				VoiceMessageQuotaHandling = doc.VoiceMessageQuotaHandling,
+				VoiceMessageQuotaHandling = (IpPbx.Web.Model.VoiceMessageQuotaHandling)(doc.VoiceMessageQuotaHandling),
 				CurrentVoiceMessageUsage = doc.CurrentVoiceMessageUsage,
 				CurrentVoiceMessageUsageInMB = doc.CurrentVoiceMessageUsageInMB,
 				DefaultValue = doc.DefaultValue,
@@ -705,7 +705,7 @@ namespace IpPbx.Rest.Domain
 
 		public static bool CanDeleteFilesFromGlobalScope(this PhoneClientFacade facade)
 		{
-			return facade.HasRole(BuildInRoles.FileAdministration) && facade.HasRole(BuildInRoles.FileDeletion);
+			return facade.HasRole(BuildInRoles.SystemFileAdmin) && facade.HasRole(BuildInRoles.FileRW);
 		}
 
 		/// <summary>

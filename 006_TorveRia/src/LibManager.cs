@@ -255,6 +255,7 @@ namespace TorveRia
         public DcfFacade GetDcfFacade() { return new DcfFacade(this, IsLocal()); }
 
         public DlsFacade GetDlsFacade() { return new DlsFacade(this); }
+        public DlsAdminFacade GetDlsAdminFacade() { return new DlsAdminFacade(this); }
 
         public MultiTenantAdminFacade GetMultiTenantAdminFacade() { return new MultiTenantAdminFacade(this); }
 

@@ -5,5 +5,12 @@ namespace IpPbx.Configuration.Model
     /// </summary>
     public class GroupMemberWebInfo
     {
+        public int UserID { get; set; }
+
+        public string Username { get; set; }
+
+        public string GroupComment { get; set; }
+
+        public int Position { get; set; }
     }
 }

@@ -97,5 +97,10 @@ namespace IpPbx.Web.Model
         /// Permits the user to edit own phone home screen lines
         /// </summary>
         EditHomeScreen = 18,
+
+        // Names the REST domain layer (003) filters on: kept out of the written and shown lists.
+        LicenseInformation = 19,
+        ShowChat = 20,
+        UserAddIpDevice = 21,
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -12,6 +13,18 @@ namespace TorroTia.Helpers
         public static bool IsNumberCanonical(string number)
         {
             return number != null && CanonicalNumber.IsMatch(number);
+        }
+
+        /// <summary>Whether the text is one or more digits and nothing else.</summary>
+        public static bool IsDigitsOnly(string number)
+        {
+            return !string.IsNullOrEmpty(number) && number.All(c => c >= '0' && c <= '9');
+        }
+
+        /// <summary>Whether the number is a SIP URI (user@host, with or without "sip:").</summary>
+        public static bool IsNumberSipUri(string number)
+        {
+            return number != null && number.IndexOf('@') > 0;
         }
 
         /// <summary>

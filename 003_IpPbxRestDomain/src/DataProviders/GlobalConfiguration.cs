@@ -119,7 +119,7 @@ namespace IpPbx.Rest.Domain.DataProviders
 			return new LoginSettings
 			{
 				TenantDomain = globalConfigEntry.TenantDomain,
-				EnforceStrongUserPasswords = globalConfigEntry.DefaultPasswordPolicyEnabled == DefaultPasswordPolicyEnabled.TRUE,
+				EnforceStrongUserPasswords = globalConfigEntry.DefaultPasswordPolicyEnabled == DefaultPasswordPolicyEnabled.YES,
 				EnforceFirstLogonPasswordChange = globalConfigEntry.DefaultInitialPasswordExpiration == 1,
 				LockUserAfterFailedLogin = globalConfigEntry.MaxFailedLoginAttempts > 0,
 				MaxLoginAttempts = globalConfigEntry.MaxFailedLoginAttempts,
@@ -150,8 +150,8 @@ namespace IpPbx.Rest.Domain.DataProviders
 
 				// On VelvodexOn the policy stays TRUE even when the request asks for FALSE.
 				globalConfigEntry.DefaultPasswordPolicyEnabled = (loginSettings.EnforceStrongUserPasswords || forceStrongUserPasswords)
-					? DefaultPasswordPolicyEnabled.TRUE
-					: DefaultPasswordPolicyEnabled.FALSE;
+					? DefaultPasswordPolicyEnabled.YES
+					: DefaultPasswordPolicyEnabled.NO;
 				
 				globalConfigEntry.DefaultInitialPasswordExpiration = (byte)(loginSettings.EnforceFirstLogonPasswordChange ? 1 : 0);
 
@@ -166,7 +166,7 @@ namespace IpPbx.Rest.Domain.DataProviders
 
 				// Only callers with the administrator role can change two-factor authentication.
 				// For anyone else the requested value is silently ignored.
-				if (!forceStrongUserPasswords && adminFacade.HasRole(BuildInRoles.AdministratorRole))
+				if (!forceStrongUserPasswords && adminFacade.HasRole(BuildInRoles.Admin))
 				{
 					adminFacade.SetTwoFactorAuthenticationRequiredForAllAdminProfiles(
 						loginSettings.EnableTwoFactorAuthentication);
@@ -180,10 +180,10 @@ namespace IpPbx.Rest.Domain.DataProviders
 		{
 			return new LoginDeviceSettings
 			{
-				IsVelvodexIt = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.VelvodexIt),
-				IsVelvodexPhone = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.VelvodexPhone),
-				IsSipDevice = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.SipPhone),
-				IsBasicClient = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.BasicClient),
+				IsVelvodexIt = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeCOMClient),
+				IsVelvodexPhone = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypePhone),
+				IsSipDevice = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeSIP),
+				IsBasicClient = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeMobile),
 			};
 		}
 
@@ -194,10 +194,10 @@ namespace IpPbx.Rest.Domain.DataProviders
 				// The mask is built from scratch, so any device type that is not flagged in the
 				// request is switched off.
 				var loginDeviceType = (LoginDeviceType)0;
-				if (loginDeviceSettings.IsVelvodexIt) { loginDeviceType |= LoginDeviceType.VelvodexIt; }
-				if (loginDeviceSettings.IsVelvodexPhone) { loginDeviceType |= LoginDeviceType.VelvodexPhone; }
-				if (loginDeviceSettings.IsSipDevice) { loginDeviceType |= LoginDeviceType.SipPhone; }
-				if (loginDeviceSettings.IsBasicClient) { loginDeviceType |= LoginDeviceType.BasicClient; }
+				if (loginDeviceSettings.IsVelvodexIt) { loginDeviceType |= LoginDeviceType.LoginDeviceTypeCOMClient; }
+				if (loginDeviceSettings.IsVelvodexPhone) { loginDeviceType |= LoginDeviceType.LoginDeviceTypePhone; }
+				if (loginDeviceSettings.IsSipDevice) { loginDeviceType |= LoginDeviceType.LoginDeviceTypeSIP; }
+				if (loginDeviceSettings.IsBasicClient) { loginDeviceType |= LoginDeviceType.LoginDeviceTypeMobile; }
 
 				globalConfigEntry.LoginDeviceType = loginDeviceType;
 
@@ -218,7 +218,7 @@ namespace IpPbx.Rest.Domain.DataProviders
 				ServerDefaultVoiceTranscriptionEnabled =
 					installationType == InstallationType.VelvodexOn || installationType == InstallationType.CloudLicensed
 						? globalConfigEntry.ServerDefaultVoiceTranscriptionEnabled
-						: DefaultVoiceTranscriptionEnabled.FALSE,
+						: DefaultVoiceTranscriptionEnabled.NotAllowed,
 				InstallationType = this.installationType,
 			};
 		}

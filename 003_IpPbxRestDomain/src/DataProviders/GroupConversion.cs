@@ -76,7 +76,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 VoiceTranscriptionEnabled = groupEntry.VoiceTranscriptionEnabled,
                 ProfileId = groupEntry.ProfileID,
                 LocationId = groupEntry.LocationID,
-                ServerDefaultVoiceTranscriptionEnabled = (installationType == InstallationType.CloudLicensed || installationType == InstallationType.VelvodexOn) ? (DefaultVoiceTranscriptionEnabled)globalConfigEntry.ServerDefaultVoiceTranscriptionEnabled : DefaultVoiceTranscriptionEnabled.None
+                ServerDefaultVoiceTranscriptionEnabled = (installationType == InstallationType.CloudLicensed || installationType == InstallationType.VelvodexOn) ? (DefaultVoiceTranscriptionEnabled)globalConfigEntry.ServerDefaultVoiceTranscriptionEnabled : DefaultVoiceTranscriptionEnabled.NotAllowed
             };
         }
     }

@@ -1,5 +1,5 @@
 using IpPbx.Rest.Domain.AsyncRequest;
-using IpPbx.Rest.Domain.DataProviders.TenantDataProviders;
+using IpPbx.Rest.Domain.DataProviders.ServiceDataProviders;
 using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia;
 
@@ -19,5 +19,6 @@ namespace IpPbx.Rest.Domain.DataProviders
         IProductInfoDP ProductInfos { get; }
         ISystemSettingsDP SystemSettings { get; }
         IServerDP Server { get; }
+        IProviderHardphonesDP ProviderHardphones { get; }
     }
 }

@@ -14,6 +14,7 @@ namespace IpPbx.Rest.Domain.DataProviders
     public interface ITenantDataProvider
     {
         string GetUnusedPin(byte pinLength);
+        string GetSntpServer();
         InstallationType GetInstallationType(bool isVelvodexOnUser);
         void SetCallDetailRecordsConfiguration(CallDetailRecordsConfiguration cfg);
         CallDetailRecordsConfiguration GetCallDetailRecordsConfiguration();
@@ -55,6 +56,8 @@ namespace IpPbx.Rest.Domain.DataProviders
         IActiveCallsDP ActiveCalls { get; }
         IFilesDP Files { get; }
         IGlobalAudioFilesDP GlobalAudioFiles { get; }
+        IAnnouncementsDP Announcements { get; }
+        IGlobalVoicemailsDP GlobalVoicemails { get; }
         IAdministrationLogDP AdministrationLog { get; }
         IPhoneBookDP PhoneBook { get; }
         IPrinterDP Printers { get; }

@@ -51,6 +51,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         ICallIntrusionDP CallIntrusion { get; }
         IFilesDP UserFiles { get; }
         IWebExtensionDP WebExtensions { get; }
+        ILocationDP Locations { get; }
 
         Tenant GetTenantInfo(int userId);
         int GetCurrentUserId();

@@ -1,5 +1,5 @@
 using System;
-using IpPbx.Rest.Domain.DataProviders.TenantDataProviders;
+using IpPbx.Rest.Domain.DataProviders.ServiceDataProviders;
 namespace IpPbx.Rest.Domain.DataProviders
 {
     /// <summary>
@@ -24,7 +24,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         public INumberRangesDP NumberRanges { get; private set; }
         public IMediaEncriptionDP MediaEncription { get; private set; }
         public ITrunksDP Trunks { get; private set; }
-        public ITrunkGroupDP TrunkGroups { get; private set; }
+        public TenantDataProviders.ITrunkGroupDP TrunkGroups { get; private set; }
         public IFirmwaresDP Firmwares { get; private set; }
         public IProductInfoDP ProductInfos { get; private set; }
 
@@ -32,18 +32,21 @@ namespace IpPbx.Rest.Domain.DataProviders
 
         public IServerDP Server { get; private set; }
 
+        public IProviderHardphonesDP ProviderHardphones { get; private set; }
+
         public ServiceAdministrationDataProvider(DataProviderContext dpc)
             : base(dpc)
         {
             lazyProfiles = new Lazy<IProfilesDP>(() => new ProfilesDP(DataProviderContext));
             NumberRanges = new NumberRangesDP(DataProviderContext);
             MediaEncription = new MediaEncriptionDP(DataProviderContext);
-            Trunks = new TrunksDP(DataProviderContext);
-            TrunkGroups = new TrunkGroupDP(DataProviderContext);
+            Trunks = new TrunksDP(DataProviderContext, NumberRanges);
+            TrunkGroups = new TenantDataProviders.TrunkGroupDP(DataProviderContext);
             Firmwares = new FirmwaresDP(DataProviderContext);
             ProductInfos = new ProductInfoDP(DataProviderContext);
             SystemSettings = new SystemSettingsDP(DataProviderContext);
             Server = new ServerDP(DataProviderContext);
+            ProviderHardphones = new ProviderHardphonesDP(DataProviderContext);
         }
     }
 }

@@ -49,6 +49,8 @@ namespace IpPbx.Rest.Domain.DataProviders
         public IFilesDP Files { get; private set; }
 
         public IGlobalAudioFilesDP GlobalAudioFiles { get; private set; }
+        public IAnnouncementsDP Announcements { get; private set; }
+        public IGlobalVoicemailsDP GlobalVoicemails { get; private set; }
 
         public IAdministrationLogDP AdministrationLog { get; private set; }
 
@@ -141,6 +143,8 @@ namespace IpPbx.Rest.Domain.DataProviders
             ActiveCalls = new ActiveCallsDP(DataProviderContext);
             Files = new FilesDP(DataProviderContext);
             GlobalAudioFiles = new GlobalAudioFilesDP(DataProviderContext, this);
+            Announcements = new AnnouncementsDP(DataProviderContext);
+            GlobalVoicemails = new GlobalVoicemailsDP(DataProviderContext, this);
             AdministrationLog = new AdministrationLogDP(DataProviderContext);
             PhoneBook = new PhoneBookDP(DataProviderContext, this);
             Printers = new PrinterDP(DataProviderContext);
@@ -182,6 +186,12 @@ namespace IpPbx.Rest.Domain.DataProviders
             return AdminFacade.GetUnusedPin(pinLength);
         }
 
+        /// <summary>The SNTP server the phones are given, as the DCF service keeps it.</summary>
+        public string GetSntpServer()
+        {
+            return libManager.GetDcfFacade().GetSntpServer();
+        }
+
         public InstallationType GetInstallationType(bool isVelvodexOnUser)
         {
             // A VelvodexOn user always reports VelvodexOn without asking libManager; otherwise the
@@ -215,7 +225,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 configEntry.CDRFileFolder = path;
             }
             configEntry.CDRRetentionDays = cfg.DbRetentionDays;
-            configEntry.LogCDRMode = cfg.Mode;
+            configEntry.LogCDRMode = (TorveRia.Proxies.GlobalConfig.SLogCDRMode)(cfg.Mode);
             // The incoming size is multiplied by 1024 to get the stored value, for example 10
             // becomes 10240; GetCallDetailRecordsConfiguration divides by 1024 again.
             configEntry.MaxCDRFileSize = cfg.MaxCdrFileSize * 1024;
@@ -239,7 +249,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             configEntry.HiddenCDRNumberDigits = cfg.HiddenDigitsNumber;
             // Update persists the entry before DeleteAfterDays is written as a separate global
             // config item, so a failure here leaves the file retention unchanged.
-            configEntry.Update();
+            configEntry.Update(true);
             gcItems.WriteGlobalConfigItem("Server", "CDR", "DeleteAfterDays", cfg.FileRetentionDays);
         }
 
@@ -257,7 +267,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 OdbcConnectionString = configEntry.CDRDBConn,
                 DbRetentionDays = configEntry.CDRRetentionDays,
                 TextFilePath = configEntry.CDRFileFolder,
-                Mode = configEntry.LogCDRMode,
+                Mode = (IpPbx.Rest.Domain.TenantDomain.CallDetailRecordsMode)(configEntry.LogCDRMode),
                 MaxCdrFileSize = configEntry.MaxCDRFileSize / 1024,
                 HiddenDigitsNumber = configEntry.HiddenCDRNumberDigits,
                 FileRetentionDays = gcItems.ReadGlobalConfigIntItem("Server", "CDR", "DeleteAfterDays", 0),

@@ -16,7 +16,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         {
             List<PreDefinedFileCategory> predefinedCategories = new List<PreDefinedFileCategory>();
             if (categories.HasFlag(TenantDomain.FileCategory.Bitmaps))
-                predefinedCategories.Add(PreDefinedFileCategory.FunctionalIcons);
+                predefinedCategories.Add(PreDefinedFileCategory.Bitmaps);
             if (categories.HasFlag(TenantDomain.FileCategory.Announcements))
                 predefinedCategories.Add(PreDefinedFileCategory.Announcements);
             if (categories.HasFlag(TenantDomain.FileCategory.HoldMusic))

@@ -298,7 +298,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             }
 
             userEntry.SIPLoginAllowed = true;
-            userEntry.SIPAuthMode = newUserParameters.SipCredentials.AuthenticationMode;
+            userEntry.SIPAuthMode = (TorveRia.Proxies.Users.SIPAuthMode)(newUserParameters.SipCredentials.AuthenticationMode);
         }
 
         private void SetUserCredentialsConfiguration(UserEntry userEntry, NewUserParameters newUserParameters)
@@ -429,14 +429,14 @@ namespace IpPbx.Rest.Domain.DataProviders
         private int? AddUserToEveryoneGroup(UserEntry userEntry)
         {
             int? groupId = null;
-            if (adminFacade.HasRole(BuildInRoles.ReadWriteAll))
+            if (adminFacade.HasRole((TorveRia.WSAdminFacade.BuildInRoles)(BuildInRoles.GroupRW)))
             {
                 groupEnum.ExceuteEveryoneGroupFilter(true, new OrderByList());
                 if (groupEnum.PrimaryCollection.Count > 0)
                 {
                     var tableEntry = groupEnum.PrimaryCollection[0];
                     // Position 32767 is short.MaxValue, which places the new member last.
-                    var membershipEntry = new MembershipEntry
+                    var membershipEntry = new TorveRia.Proxies.Groups.MembershipEntry
                     {
                         GroupID = tableEntry.GroupID,
                         UserID = userEntry.UserID,
@@ -522,7 +522,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 userEntry.RedialImmediately = Convert.ToInt16((bool) user.CallConfiguration.IsRedialImmediatelyEnabled);
             }
 
-            userEntry.MediaEncryptionType = user.CallConfiguration.DefaultMediaEncryptionType;
+            userEntry.MediaEncryptionType = (TorveRia.Proxies.Users.UserMediaEncryptionType)(user.CallConfiguration.DefaultMediaEncryptionType);
             SetPreSharedKey(user);
 
             // Setting an empty internal number is still passed on. The public number is set only
@@ -589,7 +589,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 userEntry.MaxVoiceMailRecLen = (int) user.ForwardingConfiguration.MaxRecordLengthForVoiceMail;
             }
 
-            userEntry.VoiceTranscriptionEnabled = user.ForwardingConfiguration.VoiceTranscriptionEnabled;
+            userEntry.VoiceTranscriptionEnabled = (TorveRia.Proxies.Users.VoiceTranscriptionEnabled)(user.ForwardingConfiguration.VoiceTranscriptionEnabled);
 
             // Each forwarding type uses 0 for off and 1 for on. "voicemail" as the target number
             // stands for voice mail. Enabled with no number throws before the entry is saved,
@@ -723,8 +723,8 @@ namespace IpPbx.Rest.Domain.DataProviders
             }
             else
             {
-                var passwordPolicyEnabled = user.PasswordPolicyEnabled ? PasswordPolicyEnabled.Enabled : PasswordPolicyEnabled.Disabled;
-                userEntry.PasswordPolicyEnabled = user.IsPasswordPolicyDefault ? PasswordPolicyEnabled.UseDefault : passwordPolicyEnabled;
+                var passwordPolicyEnabled = user.PasswordPolicyEnabled ? PasswordPolicyEnabled.YES : PasswordPolicyEnabled.NO;
+                userEntry.PasswordPolicyEnabled = (TorveRia.Proxies.Users.PasswordPolicyEnabled)(user.IsPasswordPolicyDefault ? PasswordPolicyEnabled.SERVER_DEFAULT : passwordPolicyEnabled);
 
                 if (!string.IsNullOrEmpty(user.IpPbxLoginCredentials.Login))
                 {
@@ -845,10 +845,10 @@ namespace IpPbx.Rest.Domain.DataProviders
                     throw new ValidationException("The sip credentials are missing");
                 }
 
-                userEntry.SIPAuthMode = user.SipCredentials.AuthenticationMode;
+                userEntry.SIPAuthMode = (TorveRia.Proxies.Users.SIPAuthMode)(user.SipCredentials.AuthenticationMode);
                 // In NormalWithoutPassword mode only the SIP user id is kept, with the name and
                 // password blanked.
-                var sipCredentials = userEntry.SIPAuthMode == SIPAuthMode.NormalWithoutPassword ? 
+                var sipCredentials = userEntry.SIPAuthMode == TorveRia.Proxies.Users.SIPAuthMode.SIPAuthModeOff ? 
                     new Domain.TenantDomain.SipCredentials {UserId = user.SipCredentials.UserId, UserName = string.Empty, Password = string.Empty }
                        : user.SipCredentials;
 
@@ -864,7 +864,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             else
             {
                 userEnum.DeleteSipCredentials(userEntry.UserID);
-                userEntry.SIPAuthMode = SIPAuthMode.NormalWithoutPassword;
+                userEntry.SIPAuthMode = (TorveRia.Proxies.Users.SIPAuthMode)(SIPAuthMode.SIPAuthModeOff);
             }
             
         }
@@ -954,7 +954,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             var destinationEntry = userEnum.GetUserEntry(destinationUserId, true);
 
             #region COPY PERSONAL TTS
-            foreach (var file in filesFacade.GetFileList("%", FileScope.PerUser, new[] { PreDefinedFileCategory.FileCategoryVoicemailAutoReply.ToString(), PreDefinedFileCategory.FileCategoryAnnouncement.ToString(), PreDefinedFileCategory.FileCategoryLowAudibleWarning.ToString() }, sourceUserId, false))
+            foreach (var file in filesFacade.GetFileList("%", FileScope.PerUser, new[] { PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString() }, sourceUserId, false))
             {
                 filesFacade.CopyIpPbxFile(file.FileID, file.Name, file.Scope, destinationUserId, file.Category, file.Hidden, file.Private, file.Description, file.SystemFile,
                     file.Culture, false, true);
@@ -1069,7 +1069,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                         CodecG711_A_law = true,
                         CodecG722 = true,
                         CodecG729 = true,
-                        CodecPreferenceMode = CodecUserPreferenceModeType.NetworkSuitability,
+                        CodecPreferenceMode = CodecUserPreferenceModeType.PreferQualityInclHD,
                         CodecT38 = false,
                         CodecTransparent = false,
                         Comment = string.Empty,
@@ -1093,20 +1093,20 @@ namespace IpPbx.Rest.Domain.DataProviders
                         FwdSecCall = 0,
                         IpPbxLoginAllowed = false,
                         Locked = false,
-                        LoginDeviceType = LoginDeviceType.VelvodexIt,
+                        LoginDeviceType = (TorveRia.Proxies.Users.LoginDeviceType)(LoginDeviceType.LoginDeviceTypeCOMClient),
                         MaxPhoneCallListLen = 20,
                         MaxRedialListLen = 20,
                         MaxVoiceMailRecLen = 180,
-                        MediaEncryptionType = UserMediaEncryptionType.Optional,
+                        MediaEncryptionType = UserMediaEncryptionType.Preferred,
                         NumFailedPINAuth = 0,
                         NoSupportOfInitialInvitesWithG711AndT38 = false,
                         SecondCallEnabled = 1,
-                        RecordingCodec = (RecordingCodec)globalConfigEntry.VoiceMailRecCodec,
+                        RecordingCodec = (TorveRia.Proxies.Users.RecordingCodec)((RecordingCodec)globalConfigEntry.VoiceMailRecCodec),
                         RedialImmediately = 1,
                         SupportsFaxmethod3 = false,
                         UseServerDefaultCodecs = true,
                         RecordingWizard = false,
-                        PasswordPolicyEnabled = PasswordPolicyEnabled.UseDefault,
+                        PasswordPolicyEnabled = (TorveRia.Proxies.Users.PasswordPolicyEnabled)(PasswordPolicyEnabled.SERVER_DEFAULT),
                         VoiceMailFile = globalConfigEntry.DefaultVoiceMailFile
                     };
                 }

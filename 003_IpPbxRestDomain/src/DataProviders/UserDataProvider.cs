@@ -39,6 +39,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         public ISecretariateDP Secretariate { get; private set; }
         public IFaxForwardingDP FaxForwarding { get; private set; }
         public ILineKeyDP LineKey { get; private set; }
+        public ILocationDP Locations { get; private set; }
         public IClientPreferencesDP ClientPreferences { get; private set; }
         public ISpeedDialsDP SpeedDials { get; private set; }
         public IButtonsDP Buttons { get; private set; }
@@ -73,6 +74,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             Secretariate = new SecretariateDP(DataProviderContext, this, new TenantDataProviders.RelationsDP(DataProviderContext), numberMappings);
             FaxForwarding = new FaxForwardingDP(DataProviderContext, new PrinterDP(DataProviderContext));
             LineKey = new UserDataProviders.LineKeyDP(DataProviderContext);
+            Locations = new UserDataProviders.LocationDP(DataProviderContext);
             ClientPreferences = new ClientPreferencesDP(DataProviderContext);
             SpeedDials = new UserDataProviders.SpeedDialsDP(DataProviderContext);
             Buttons = new UserDataProviders.ButtonsDP(DataProviderContext);
@@ -132,7 +134,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         {
             var filesFacade = libManager.GetFilesFacade();
             var imageName = string.Format(UserImageFileTemplate, userId);
-            var entry = filesFacade.GetFileList(imageName, FileScope.User, PreDefinedFileCategory.UserImage, userId, true)
+            var entry = filesFacade.GetFileList(imageName, FileScope.User, PreDefinedFileCategory.AvatarBitmaps, userId, true)
                 .Cast<FileListEntry>().FirstOrDefault();
             if (entry == null)
             {
@@ -156,7 +158,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             }
 
             var imageName = string.Format(UserImageFileTemplate, userId);
-            return libManager.GetFilesFacade().AddIpPbxFile(imageName, FileScope.User, PreDefinedFileCategory.UserImage, userId,
+            return libManager.GetFilesFacade().AddIpPbxFile(imageName, FileScope.User, PreDefinedFileCategory.AvatarBitmaps, userId,
                 false, false, string.Empty, false, false, string.Empty, buffer, true).FileID;
         }
 

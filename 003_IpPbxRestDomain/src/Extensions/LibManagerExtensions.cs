@@ -19,11 +19,11 @@ namespace IpPbx.Rest.Domain.Extensions
             var serverType = libManager.GetGlobalConfigItems().ServerType;
             switch (serverType)
             {
-                case ServerType.OnPrem:
+                case ServerType.Enterprise:
                     return InstallationType.OnPrem;
                 case ServerType.Hosted:
                     return InstallationType.Hosted;
-                case ServerType.VelvodexOn:
+                case ServerType.Cloud:
                     return InstallationType.VelvodexOn;
                 case ServerType.CloudLicensed:
                     return InstallationType.CloudLicensed;

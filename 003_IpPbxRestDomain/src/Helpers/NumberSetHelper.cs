@@ -106,7 +106,7 @@ namespace IpPbx.Rest.Domain.Helpers
                 internalNumberEntry.Number = number;
                 try
                 {
-                    internalNumberEntry.Update();
+                    internalNumberEntry.Update(true);
                 }
                 catch (Exception e)
                 {
@@ -164,7 +164,7 @@ namespace IpPbx.Rest.Domain.Helpers
                 publicNumberEntryCollection.Add(newEntry);
                 try
                 {
-                    internalNumberEntry.Update();
+                    internalNumberEntry.Update(true);
                     update = true;
                 }
                 catch (Exception e)
@@ -210,7 +210,7 @@ namespace IpPbx.Rest.Domain.Helpers
 
                 try
                 {
-                    internalNumberEntry.Update();
+                    internalNumberEntry.Update(true);
                 }
                 catch (Exception e)
                 {
@@ -277,7 +277,7 @@ namespace IpPbx.Rest.Domain.Helpers
                 publicNumberEntryCollection.Add(pNEntry);
                 try
                 {
-                    newEntry.Update();
+                    newEntry.Update(true);
                 }
                 catch (Exception e)
                 {

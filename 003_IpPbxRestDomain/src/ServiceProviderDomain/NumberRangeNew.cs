@@ -103,7 +103,7 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain
                     throw new ValidationException("A SIP realm must be provided");
                 }
             }
-            else if (this.NumberType == NumberType.Number)
+            else if (this.NumberType == NumberType.RangeTypIsdn)
             {
                 // A plain number needs either a head number or both tail bounds.
                 if (string.IsNullOrEmpty(this.HeadNumber))

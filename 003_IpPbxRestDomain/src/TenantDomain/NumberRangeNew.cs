@@ -71,7 +71,7 @@ namespace IpPbx.Rest.Domain.TenantDomain
                     throw new System.ComponentModel.DataAnnotations.ValidationException("A SIP realm must be provided");
                 }
             }
-            else if (NumberType == RangeNumberType.RangeTypeE164)
+            else if (NumberType == RangeNumberType.RangeTypIsdn)
             {
                 // An E.164 range with no head number needs both tail bounds.
                 if (string.IsNullOrEmpty(HeadNumber))

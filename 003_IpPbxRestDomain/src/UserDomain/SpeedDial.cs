@@ -131,7 +131,7 @@ namespace IpPbx.Rest.Domain.UserDomain
             SelectedLabelSource = nameKey.SelectedLabelSource == NamekeyContactDataSource.IpPabx;
             IpPbxEntityId = nameKey.IpPbxEntityID;
             IpPbxSelectedNumberId = nameKey.IpPbxSelectedNumberID;
-            IpPbxSelectedNumberType = nameKey.IpPbxSelectedNumberType;
+            IpPbxSelectedNumberType = (IpPbx.Rest.Domain.UserDomain.PhonebookNumberType)(nameKey.IpPbxSelectedNumberType);
             // None on the name key maps to User; see GetPhonebookEntityType.
             IpPbxEntityType = GetPhonebookEntityType(nameKey.IpPbxEntityType);
             IpPbxSiteId = nameKey.IpPbxSiteID;
@@ -153,7 +153,7 @@ namespace IpPbx.Rest.Domain.UserDomain
             nameKey.SelectedLabelSource = SelectedLabelSource ? NamekeyContactDataSource.IpPabx : NamekeyContactDataSource.WebBM;
             nameKey.IpPbxEntityID = IpPbxEntityId;
             nameKey.IpPbxSelectedNumberID = IpPbxSelectedNumberId;
-            nameKey.IpPbxSelectedNumberType = IpPbxSelectedNumberType;
+            nameKey.IpPbxSelectedNumberType = (TorroTia.Enums.QualilifiedEntityNumberType)(IpPbxSelectedNumberType);
             nameKey.IpPbxEntityType = GetQualilifiedEntityType(IpPbxEntityType);
             nameKey.IpPbxSiteID = IpPbxSiteId;
             // An existing command of 37001 or more is kept; otherwise it becomes 37001 plus Id,

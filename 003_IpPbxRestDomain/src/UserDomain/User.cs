@@ -178,8 +178,8 @@ namespace IpPbx.Rest.Domain.UserDomain
                 KeyIndex = KeyIndex,
                 KeyModule = KeyModule,
                 Label = Label ?? String.Empty,
-                SpeedDialIndex = Function == Configuration.Model.Entities.PhoneKeyFunction.SpeedDialIndex ? SpeedDialIndex - 1 : null,
-                InternalNumber = Function == Configuration.Model.Entities.PhoneKeyFunction.SimpleMonitor ? InternalNumber : null
+                SpeedDialIndex = Function == Configuration.Model.Entities.PhoneKeyFunction.SpeedDial ? SpeedDialIndex - 1 : null,
+                InternalNumber = Function == Configuration.Model.Entities.PhoneKeyFunction.InternalNumber ? InternalNumber : null
             };
         }
     }

@@ -10,16 +10,16 @@ namespace TorveRia.WSAdminFacade
     public partial class FederationConfig
     {
         [DataMember]
-        public string Confirmed { get; set; }
+        public bool Confirmed { get; set; }
 
         [DataMember]
         public bool FederationEnabled { get; set; }
 
         [DataMember]
-        public string OperatorPending { get; set; }
+        public bool OperatorPending { get; set; }
 
         [DataMember]
-        public string OperatorTenant { get; set; }
+        public bool OperatorTenant { get; set; }
     }
 
     [DataContract(Name = "LicenseInfoCollections", Namespace = Transport.Namespace)]
@@ -83,19 +83,44 @@ namespace TorveRia.WSAdminFacade
     }
 
     [DataContract(Name = "Usage", Namespace = Transport.Namespace)]
+    [KnownType(typeof(FeatureProfileUsage))]
+    [KnownType(typeof(AddOnUserFeatureUsage))]
+    [KnownType(typeof(TenantFeatureUsage))]
     public partial class Usage
     {
         [DataMember]
-        public string CurrentlyUsed { get; set; }
+        public int CurrentlyUsed { get; set; }
 
         [DataMember]
         public string DisplayName { get; set; }
 
         [DataMember]
-        public string Purchased { get; set; }
+        public int Purchased { get; set; }
 
         [DataMember]
-        public string Subscribed { get; set; }
+        public int Subscribed { get; set; }
+    }
+
+    // The usage kinds the licence usage list holds, each with its own id and name.
+    [DataContract(Name = "FeatureProfileUsage", Namespace = Transport.Namespace)]
+    public partial class FeatureProfileUsage : Usage
+    {
+        [DataMember] public string GlobalProfileId { get; set; }
+        [DataMember] public string ProfileName { get; set; }
+    }
+
+    [DataContract(Name = "AddOnUserFeatureUsage", Namespace = Transport.Namespace)]
+    public partial class AddOnUserFeatureUsage : Usage
+    {
+        [DataMember] public string FeatureId { get; set; }
+        [DataMember] public string UserFeatureName { get; set; }
+    }
+
+    [DataContract(Name = "TenantFeatureUsage", Namespace = Transport.Namespace)]
+    public partial class TenantFeatureUsage : Usage
+    {
+        [DataMember] public string TenantFeatureId { get; set; }
+        [DataMember] public string TenantFeatureName { get; set; }
     }
 
     [DataContract(Name = "UserApiRoles", Namespace = Transport.Namespace)]
@@ -105,7 +130,7 @@ namespace TorveRia.WSAdminFacade
         public string AdministrativeProfile { get; set; }
 
         [DataMember]
-        public string ApiRoles { get; set; }
+        public BuildInRoles[] ApiRoles { get; set; }
 
         [DataMember]
         public bool IsAdmin { get; set; }

@@ -15,6 +15,12 @@ namespace TorveRia.WSAdminFacade {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Info = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FromLocalConfiguration = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WithActivationKey = 5,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -10,7 +10,7 @@ namespace TorveRia.WSDcfFacade
     public partial class VendorDeviceInfo
     {
         [DataMember]
-        public int DeviceTypeId { get; set; }
+        public string DeviceTypeId { get; set; }
 
         [DataMember]
         public string DeviceTypeName { get; set; }
@@ -22,6 +22,6 @@ namespace TorveRia.WSDcfFacade
         public int ProgrammableKeysCount { get; set; }
 
         [DataMember]
-        public string SupportedKeyFunctions { get; set; }
+        public DeviceKeyFunction[] SupportedKeyFunctions { get; set; }
     }
 }

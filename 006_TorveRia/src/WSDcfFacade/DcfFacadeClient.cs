@@ -172,6 +172,10 @@ namespace TorveRia.WSDcfFacade {
             return base.Channel.GetFirmwareInfoAndReplace(phoneTypeId, originalfilename, tempFileId, replace);
         }
         
+        public bool ReplaceDeviceLogo(string phoneTypeId, string originalfilename, System.Guid tempFileId) {
+            return base.Channel.ReplaceDeviceLogo(phoneTypeId, originalfilename, tempFileId);
+        }
+        
         public System.Threading.Tasks.Task<IpPbx.Configuration.Model.Info.DcfFirmwareReplacementInfo> GetFirmwareInfoAndReplaceAsync(string phoneTypeId, string originalfilename, System.Guid tempFileId, bool replace) {
             return base.Channel.GetFirmwareInfoAndReplaceAsync(phoneTypeId, originalfilename, tempFileId, replace);
         }

@@ -127,6 +127,10 @@ namespace TorveRia.WSDcfFacade {
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IDcfFacade/GetFirmwareInfoAndReplaceTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         IpPbx.Configuration.Model.Info.DcfFirmwareReplacementInfo GetFirmwareInfoAndReplace(string phoneTypeId, string originalfilename, System.Guid tempFileId, bool replace);
         
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDcfFacade/ReplaceDeviceLogo", ReplyAction="http://tempuri.org/IDcfFacade/ReplaceDeviceLogoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IDcfFacade/ReplaceDeviceLogoTExceptionFault", Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        bool ReplaceDeviceLogo(string phoneTypeId, string originalfilename, System.Guid tempFileId);
+        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDcfFacade/GetFirmwareInfoAndReplace", ReplyAction="http://tempuri.org/IDcfFacade/GetFirmwareInfoAndReplaceResponse")]
         System.Threading.Tasks.Task<IpPbx.Configuration.Model.Info.DcfFirmwareReplacementInfo> GetFirmwareInfoAndReplaceAsync(string phoneTypeId, string originalfilename, System.Guid tempFileId, bool replace);
         

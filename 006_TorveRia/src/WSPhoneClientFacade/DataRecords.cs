@@ -37,8 +37,8 @@ namespace TorveRia.WSPhoneClientFacade
     [DataContract(Name = "NameKeyListEntry", Namespace = Transport.Namespace)]
     public partial class NameKeyListEntry
     {
-        [DataMember]
-        public string Apply { get; set; }
+        [DataMember(Name = "Apply")]
+        public string ApplyText { get; set; }
 
         [DataMember]
         public int? Command { get; set; }

@@ -52,6 +52,9 @@ namespace TorveRia.WSPhoneClientFacade {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         LocalUser = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserCapabilities = 4,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

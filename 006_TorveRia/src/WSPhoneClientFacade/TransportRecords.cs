@@ -29,13 +29,13 @@ namespace TorveRia.WSPhoneClientFacade
         public string controlledNumber { get; set; }
 
         [DataMember]
-        public string enableDeliveryTo3pcc { get; set; }
+        public bool enableDeliveryTo3pcc { get; set; }
 
         [DataMember]
-        public string use3pccAllowed { get; set; }
+        public bool use3pccAllowed { get; set; }
 
         [DataMember]
-        public string useAsSystemPhone { get; set; }
+        public bool useAsSystemPhone { get; set; }
 
         [DataMember]
         public int userID { get; set; }

@@ -307,6 +307,10 @@ namespace TorveRia.WSUser {
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserEnum/GetIntrusionInfoTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         IpPbx.Configuration.Model.Info.CallIntrusionInfo[] GetIntrusionInfo(int userId);
         
+        [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserEnum/SetIntrusionNumbers", ReplyAction="http://tempuri.org/IUserEnum/SetIntrusionNumbersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserEnum/SetIntrusionNumbersTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
+        void SetIntrusionNumbers(int userId, string[] numbers);
+        
         [System.ServiceModel.OperationContractAttribute(ProtectionLevel=System.Net.Security.ProtectionLevel.None, Action="http://tempuri.org/IUserEnum/GetPublicNumberWithOwnerView", ReplyAction="http://tempuri.org/IUserEnum/GetPublicNumberWithOwnerViewResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(TorroTia.Exceptions.TException), Action="http://tempuri.org/IUserEnum/GetPublicNumberWithOwnerViewTExceptionFault", ProtectionLevel=System.Net.Security.ProtectionLevel.None, Name="TException", Namespace="http://schemas.datacontract.org/2004/07/TorroTia.Exceptions")]
         TPublicNumbersWithOwnersViewEnum GetPublicNumberWithOwnerView();

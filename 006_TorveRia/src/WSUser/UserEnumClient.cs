@@ -320,6 +320,10 @@ namespace TorveRia.WSUser {
         public IpPbx.Configuration.Model.Info.CallIntrusionInfo[] GetIntrusionInfo(int userId) {
             return base.Channel.GetIntrusionInfo(userId);
         }
+        
+        public void SetIntrusionNumbers(int userId, string[] numbers) {
+            base.Channel.SetIntrusionNumbers(userId, numbers);
+        }
 
         public TPublicNumbersWithOwnersViewEnum GetPublicNumberWithOwnerView() {
             return base.Channel.GetPublicNumberWithOwnerView();

@@ -239,6 +239,9 @@ namespace IpPbx.Configuration.Model.Entities {
         Dword = Numeric,
 
         EncryptedString = EncryptedText,
+
+        // A list setting that the REST domain layer (003) may turn into a text one.
+        StringList = 3,
     }
 
     public enum ScstTaskType

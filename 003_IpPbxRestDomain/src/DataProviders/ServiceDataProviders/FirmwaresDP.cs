@@ -1,6 +1,7 @@
 using IpPbx.Rest.CommonServices;
 using IpPbx.Rest.CommonServices.FirmwareInfoService;
 using IpPbx.Rest.CommonServices.FirmwareInfoService.Models;
+using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.ServiceProviderDomain;
 using TorveRia.WSAdminFacade;
 using TorveRia.WSDcfFacade;
@@ -13,6 +14,7 @@ using IpPbx.Configuration.Model.Info;
 using TorveRia.Proxies.Files;
 using FirmwareFileType = IpPbx.Rest.Domain.ServiceProviderDomain.FirmwareFileType;
 using FirmwareDcf = IpPbx.Configuration.Model.Entities.FirmwareDcf;
+using Firmware = IpPbx.Cloud.Configuration.Model.Firmware;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {
@@ -55,7 +57,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         logger.TraceWarning($"Could not receive version information from FIS -> {e.Message}");
       }
       // Stored entries are read even when FIS failed, so the FIS failure never hides local data.
-      var cdsEntries = dcfFacade.GetFirmwareDcfEnties();
+      var cdsEntries = dcfFacade.GetFirmwareDcfEntries();
       return MergeCdsAndFisEntries(cdsEntries, fisEntries);
     }
 
@@ -117,6 +119,43 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
       }
       // Rethrowing the exception object resets its stack trace.
       throw ex;
+    }
+
+    // The FIS settings this copy reads are the admin facade's, as in TenantDataProviders.FirmwaresDP.
+    private bool IsFisEnabled
+    {
+      get
+      {
+        var fis = libManager.GetAdminFacade().GetFisConnectionInfo();
+        return fis != null && !string.IsNullOrEmpty(fis.Url) && !string.IsNullOrEmpty(fis.FisVersionId);
+      }
+    }
+
+    private FisVersionClient GetFirwmareInfoServiceClient()
+    {
+      var fis = libManager.GetAdminFacade().GetFisConnectionInfo();
+      return new FisVersionClient(GetFirmwareInfoServiceClient(new CommonServiceConfig(fis.Url, fis.SslCheck)), fis.FisVersionId);
+    }
+
+    /// <summary>The FIS client bound to the configured version id; disposed after its one query.</summary>
+    private class FisVersionClient
+    {
+      private readonly IFirmwareInfoService client;
+      private readonly string versionId;
+
+      public FisVersionClient(IFirmwareInfoService client, string versionId)
+      {
+        this.client = client;
+        this.versionId = versionId;
+      }
+
+      public async Task<IEnumerable<FisFirmware>> Get(string controllerName)
+      {
+        using (client)
+        {
+          return await client.Get(controllerName, versionId);
+        }
+      }
     }
 
     private async Task<IEnumerable<FisFirmware>> GetFisFirmwareUpdatesAsync()
@@ -194,7 +233,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 
     public DomainList<FirmwareFileInfo> GetFirmwareFileInfoList(int page, int pageSize, FirmwareFileType type)
     {
-      var dcfFacade = libManager.GetDcfFacade();
+      var dcfFacade = libManager.GetDlsAdminFacade();
       IEnumerable<Firmware> fwFiles;
       if (type == FirmwareFileType.Dcf_Firmware)
         fwFiles = dcfFacade.GetAllFirmwares();
@@ -210,7 +249,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         fwFiles.Select(x => new FirmwareFileInfo
         {
           Enabled = x.Enabled,
-          FileType = x.FileType,
+          FileType = (FirmwareFileType)x.FileType,
           PhoneID = x.PhoneID,
           Version = x.Version,
           SupportsLogoOnDevice = x.SupportsLogoOnDevice
@@ -223,7 +262,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 
     public bool DeleteFirmwareFile(string phoneId, FirmwareFileType type)
     {
-      var dcfFacade = libManager.GetDcfFacade();
+      var dcfFacade = libManager.GetDlsAdminFacade();
       if (type == FirmwareFileType.Dcf_Firmware)
         return dcfFacade.DeleteFirmware(phoneId);
       else if (type == FirmwareFileType.Dcf_Logo)
@@ -235,8 +274,8 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
     public bool GetFirmwareFile(string phoneId, FirmwareFileType type,
                                 out string fullfilePath, out string filename)
     {
-      var dcfFacade = libManager.GetDcfFacade();
-      fullfilePath = dcfFacade.GetFirmware(phoneId, type, out filename);
+      var dcfFacade = libManager.GetDlsAdminFacade();
+      fullfilePath = dcfFacade.GetFirmware(phoneId, (IpPbx.Cloud.Configuration.Model.FirmwareFileType)type, out filename);
       // Success depends only on whether a filename came back, not on the returned path.
       return !string.IsNullOrEmpty(filename);
     }
@@ -250,7 +289,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         // Firmware and logo uploads are first stored as a temporary file. The overload that takes
         // a file id then uses that file.
         var fileListEntry = filesFacade.AddIpPbxFile(filename, FileScope.Temporary,
-                                                      PreDefinedFileCategory.Firmware, 0, false, false, "Firmware",
+                                                      PreDefinedFileCategory.DcfFirmware, 0, false, false, "Firmware",
                                                       false, false, "", data, true, true);
         return AddFirmwareFile(deviceTypeId, infoOnly, filename, fileListEntry.FileID, enabled, type);
       }
@@ -294,7 +333,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
     {
       // enabled stays false whenever the method returns false: unknown type or no stored entry.
       enabled = false;
-      var dcfFacade = libManager.GetDcfFacade();
+      var dcfFacade = libManager.GetDlsAdminFacade();
       if (type == FirmwareFileType.Dcf_Firmware)
       {
         Firmware info = dcfFacade.GetFirmwareInfo(phoneId);
@@ -321,7 +360,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 
     public bool SetFirmwareEnabled(string phoneId, bool value, FirmwareFileType type)
     {
-      var dcfFacade = libManager.GetDcfFacade();
+      var dcfFacade = libManager.GetDlsAdminFacade();
       if (type == FirmwareFileType.Dcf_Firmware)
         return dcfFacade.SetFirmwareEnabled(phoneId, value);
       else if (type == FirmwareFileType.Dcf_Logo)

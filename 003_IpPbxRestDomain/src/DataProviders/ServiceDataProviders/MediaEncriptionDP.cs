@@ -17,7 +17,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             GlobalConfigEntry globalConfigEntry = libManager.GetGlobalConfigEnum().GetCurrentObject();
             var mediaEncriptionSettings = new MediaEncryptionSettings
             {
-                MediaEncryptionTypeEnum = globalConfigEntry.MediaEncryptionType
+                MediaEncryptionTypeEnum = (IpPbx.Rest.Domain.ServiceProviderDomain.MediaEncryptionType)(globalConfigEntry.MediaEncryptionType)
             };
             return mediaEncriptionSettings;
         }
@@ -25,7 +25,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         public void SetMediaEncryptionSettings(MediaEncryptionSettings mediaEncryptionSettings)
         {
             GlobalConfigEntry globalConfigEntry = libManager.GetGlobalConfigEnum().GetCurrentObject();
-            globalConfigEntry.MediaEncryptionType = mediaEncryptionSettings.MediaEncryptionTypeEnum.Value;
+            globalConfigEntry.MediaEncryptionType = (TorveRia.Proxies.GlobalConfig.ServerMediaEncryptionType)(mediaEncryptionSettings.MediaEncryptionTypeEnum.Value);
             libManager.GetGlobalConfigEnum().Update();
         }
     }

@@ -59,7 +59,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 AreaCode = numberRange.AreaCode,
                 CountryCode = numberRange.CountryCode,
                 HeadNumber = numberRange.HeadNumber,
-                NumberType = numberRange.NumberType,
+                NumberType = (IpPbx.Rest.Domain.ServiceProviderDomain.NumberType)(numberRange.NumberType),
                 Realm = numberRange.Realm,
                 TailNumberStart = numberRange.TailNumberStart,
                 TailNumberEnd = numberRange.TailNumberEnd,
@@ -91,7 +91,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                     AreaCode = numberRangeEntry.AreaCode,
                     CountryCode = numberRangeEntry.CountryCode,
                     HeadNumber = numberRangeEntry.HeadNumber,
-                    NumberType = numberRangeEntry.NumberType,
+                    NumberType = (IpPbx.Rest.Domain.ServiceProviderDomain.NumberType)(numberRangeEntry.NumberType),
                     Realm = numberRangeEntry.Realm,
                     TailNumberStart = numberRangeEntry.TailNumberStart,
                     TailNumberEnd = numberRangeEntry.TailNumberEnd,
@@ -130,13 +130,13 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 AreaCode = numberRange.AreaCode ?? "",
                 CountryCode = numberRange.CountryCode ?? "",
                 HeadNumber = numberRange.HeadNumber ?? "",
-                NumberType = numberRange.NumberType,
+                NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType),
                 Realm = numberRange.Realm ?? "",
                 TailNumberStart = numberRange.TailNumberStart ?? "",
                 TailNumberEnd = numberRange.TailNumberEnd ?? ""
             };
             pe.PortNumberRangeEntryCollection.Add(numberRangeEntry);
-            br.Update();
+            br.Update(true);
             // The bundle is reloaded after the save so the collection holds the ids the save
             // assigned. The same bundle is reached through PortBundleID and trunk.TrunkGroupId.
             pbe.ExecuteIDFilter(br.PortBundleID);
@@ -170,7 +170,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 AreaCode = numberRange.AreaCode ?? "",
                 CountryCode = numberRange.CountryCode ?? "",
                 HeadNumber = numberRange.HeadNumber ?? "",
-                NumberType = numberRange.NumberType,
+                NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType),
                 Realm = numberRange.Realm ?? "",
                 TailNumberStart = numberRange.TailNumberStart ?? "",
                 TailNumberEnd = numberRange.TailNumberEnd ?? ""
@@ -213,7 +213,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             portNumberRangeEntry.AreaCode = numberRange.AreaCode;
             portNumberRangeEntry.CountryCode = numberRange.CountryCode;
             portNumberRangeEntry.HeadNumber = numberRange.HeadNumber;
-            portNumberRangeEntry.NumberType = numberRange.NumberType;
+            portNumberRangeEntry.NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType);
             portNumberRangeEntry.Realm = numberRange.Realm;
             portNumberRangeEntry.TailNumberStart = numberRange.TailNumberStart;
             portNumberRangeEntry.TailNumberEnd = numberRange.TailNumberEnd;
@@ -234,7 +234,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 
             // Saved only after the abandoned numbers are deleted. The entry was already changed in
             // memory above, so the in-range test ran against the new bounds, not the stored ones.
-            br.Update();
+            br.Update(true);
 
             // Free numbers are recomputed after the save so they reflect the range as stored.
             admin.FindAndPersistFreeNumbers(numberRangeId, true);
@@ -354,7 +354,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 AreaCode = numberRange.AreaCode,
                 CountryCode = numberRange.CountryCode,
                 HeadNumber = numberRange.HeadNumber,
-                NumberType = numberRange.NumberType,
+                NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType),
                 Realm = numberRange.Realm,
                 TailNumberStart = numberRange.TailNumberStart,
                 TailNumberEnd = numberRange.TailNumberEnd

@@ -98,7 +98,9 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 smtpSettings.UseSmtpAuthentication ? smtpSettings.SmtpUser : "",
                 smtpSettings.UseSmtpAuthentication ? smtpSettings.SmtpPassword : "",
                 smtpSettings.SmtpPort,
-                smtpSettings.UseTls);
+                smtpSettings.UseTls,
+                smtpSettings.UseSmtpAuthentication,
+                IpPbx.Configuration.Model.Entities.MailMode.Smtp);
             return 0 == smtpServerException;
         }
         #endregion

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel;
 using IpPbx.Rest.Domain.Infrastructure;
+using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.ServiceProviderDomain;
 using IpPbx.Rest.Domain.TenantDomain;
 using TorveRia.Proxies.Admin;
@@ -16,6 +17,7 @@ using LoginDeviceSettings = IpPbx.Rest.Domain.ServiceProviderDomain.LoginDeviceS
 using ProvisioningSettings = IpPbx.Rest.Domain.ServiceProviderDomain.ProvisioningSettings;
 using LoginDeviceType = TorveRia.Proxies.GlobalConfig.LoginDeviceType;
 using RecordingCodec = IpPbx.Rest.Domain.ServiceProviderDomain.RecordingCodec;
+using GeneralSystemSettings = IpPbx.Rest.Domain.ServiceProviderDomain.GeneralSystemSettings;
 
 namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
 {
@@ -163,10 +165,10 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         {
             LoginDeviceSettings loginDeviceSettings = new LoginDeviceSettings()
             {
-                IsVelvodexIt = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.VelvodexIt),
-                IsVelvodexPhone = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.VelvodexPhone),
-                IsSipDevice = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.SipDevice),
-                IsBasicClient = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.BasicClient)
+                IsVelvodexIt = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeCOMClient),
+                IsVelvodexPhone = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypePhone),
+                IsSipDevice = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeSIP),
+                IsBasicClient = globalConfigEntry.LoginDeviceType.HasFlag(LoginDeviceType.LoginDeviceTypeMobile)
             };
 
             return loginDeviceSettings;
@@ -256,15 +258,15 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             if (loginDeviceSettings == null)
                 return false;
 
-            LoginDeviceType loginDeviceType = LoginDeviceType.None;
+            LoginDeviceType loginDeviceType = (LoginDeviceType)0;
             if (loginDeviceSettings.IsVelvodexIt)
-                loginDeviceType |= LoginDeviceType.VelvodexIt;
+                loginDeviceType |= LoginDeviceType.LoginDeviceTypeCOMClient;
             if (loginDeviceSettings.IsVelvodexPhone)
-                loginDeviceType |= LoginDeviceType.VelvodexPhone;
+                loginDeviceType |= LoginDeviceType.LoginDeviceTypePhone;
             if (loginDeviceSettings.IsSipDevice)
-                loginDeviceType |= LoginDeviceType.SipDevice;
+                loginDeviceType |= LoginDeviceType.LoginDeviceTypeSIP;
             if (loginDeviceSettings.IsBasicClient)
-                loginDeviceType |= LoginDeviceType.BasicClient;
+                loginDeviceType |= LoginDeviceType.LoginDeviceTypeMobile;
 
             globalConfigEntry.LoginDeviceType = loginDeviceType;
 

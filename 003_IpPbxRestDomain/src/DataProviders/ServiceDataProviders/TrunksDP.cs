@@ -48,12 +48,12 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             switch (type)
             {
                 case TrunkType.SIP:
-                    pbe.PortBundleType = PortBundleType.SIPTrunk;
+                    pbe.PortBundleType = PortBundleType.SIP;
                     pbe.SetDefaultValues();
                     pbe.setProviderProfile(ppe);
                     break;
                 case TrunkType.SIP_GW:
-                    pbe.PortBundleType = PortBundleType.SIPGateway;
+                    pbe.PortBundleType = PortBundleType.SIP_GW;
                     pbe.SetDefaultValues();
                     pbe.setProviderProfile(ppe);
                     break;
@@ -71,7 +71,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 CodecG711 = pe.CodecG711,
                 CodecG711ALaw = pe.CodecG711_A_law,
                 CodecG722 = pe.CodecG722,
-                CodecPreferenceMode = pe.CodecPreferenceMode,
+                CodecPreferenceMode = (IpPbx.Rest.Domain.ServiceProviderDomain.CodecPreferenceModeType)(pe.CodecPreferenceMode),
                 CodecT38 = pe.CodecT38,
                 CodecTransparent = pe.CodecTransparent,
                 Enabled = true,
@@ -129,7 +129,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             else
                 trunk.SipCredentials.StunPort = 3478;
             if (!pbe.isDTMFModeNull)
-                trunk.SipCredentials.DtmfMode = pbe.DTMFMode;
+                trunk.SipCredentials.DtmfMode = (IpPbx.Rest.Domain.ServiceProviderDomain.SipDtmfMode)(pbe.DTMFMode);
 
             return trunk;
         }
@@ -157,9 +157,9 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 Host = portBase.Host,
                 TrunkId = portBase.PortID,
                 LocationId = pbBase.LocationID,
-                TrunkType = pbBase.PortBundleType,
+                TrunkType = (IpPbx.Rest.Domain.ServiceProviderDomain.TrunkType)(pbBase.PortBundleType),
                 Description = portBase.Description,
-                NonMatchingNumberBehavior = portBase.NonMatchingNumberBehavior,
+                NonMatchingNumberBehavior = (IpPbx.Rest.Domain.ServiceProviderDomain.CallingPartyNumberSignalingType)(portBase.NonMatchingNumberBehavior),
                 NonMatchingNumberCallingNumber = portBase.NonMatchingNumberCallingNumber,
                 Enabled = portBase.Enabled,
                 CodecTransparent = portBase.CodecTransparent,
@@ -169,11 +169,11 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 CodecT38 = portBase.CodecT38,
                 NoSupportOfInitialInvitesWithG711AndT38 = portBase.NoSupportOfInitialInvitesWithG711AndT38,
                 SupportsFaxmethod3 = portBase.SupportsFaxmethod3,
-                MediaEncryptionType = portBase.MediaEncryptionType,
+                MediaEncryptionType = (IpPbx.Rest.Domain.ServiceProviderDomain.MediaEncryptionType)(portBase.MediaEncryptionType),
                 MaxCalls = portBase.MaxCalls,
                 MaxIncomingCalls = portBase.MaxIncommingCalls,
                 MaxOutgoingCalls = portBase.MaxOutgoingCalls,
-                CodecPreferenceMode = portBase.CodecPreferenceMode,
+                CodecPreferenceMode = (IpPbx.Rest.Domain.ServiceProviderDomain.CodecPreferenceModeType)(portBase.CodecPreferenceMode),
                 SipCredentials = new SipCredentialsFull()
                 {
                     ProviderProfileId = pbBase.IsProviderIDNull ? null : pbBase.ProviderID,
@@ -182,7 +182,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                     StunServer = pbBase.isSIPSTUNServerNameNull ? null : pbBase.SIPSTUNServerName,
                     Proxy = pbBase.isSIPProxyNameNull ? null : pbBase.SIPProxyName,
                     SipRealm = pbBase.isSIPRealmNull ? null : pbBase.SIPRealm,
-                    DtmfMode = pbBase.isDTMFModeNull ? 0 : pbBase.DTMFMode,
+                    DtmfMode = (IpPbx.Rest.Domain.ServiceProviderDomain.SipDtmfMode)(pbBase.isDTMFModeNull ? 0 : pbBase.DTMFMode),
                     RegistrarPort = pbBase.isSIPRegistrarPortNull ? 0 : pbBase.SIPRegistrarPort,
                     RegistrationInterval = pbBase.isSIPRegistrarIntervalNull ? 0 : pbBase.SIPRegistrarInterval,
                     StunPort = pbBase.isSIPSTUNServerPortNull ? 0 : pbBase.SIPSTUNServerPort,
@@ -212,7 +212,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 ret.Add(new ShortTrunkInfo()
                 {
                     Name = tae.Name,
-                    ConnectionType = (TrunkType)tae.PortBundleType,
+                    ConnectionType = (IpPbx.Rest.Domain.TenantDomain.TrunkType)((TrunkType)tae.PortBundleType),
                     Enabled = tae.Enabled,
                     MaxCalls = tae.MaxCalls,
                     LoggedOn = !tae.IsLoginTimeNull
@@ -237,7 +237,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 {
                     Name = tgae.Name,
                     Description = tgae.Description,
-                    Type = (TrunkType)tgae.PortBundleType,
+                    Type = (IpPbx.Rest.Domain.TenantDomain.TrunkType)((TrunkType)tgae.PortBundleType),
                     Profile = tgae.ProviderSettingsName,
                     Location = tgae.LocationName,
                     CallingRight = tgae.AccessProfileName
@@ -265,7 +265,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                 portBundleEntry.SIPProxyName = sipCredentials.Proxy;
                 portBundleEntry.SIPRealm = sipCredentials.SipRealm;
 
-                portBundleEntry.DTMFMode = sipCredentials.DtmfMode;
+                portBundleEntry.DTMFMode = (TorveRia.Proxies.PortBundle.SIPDTMFMode)(sipCredentials.DtmfMode);
 
                 portBundleEntry.SIPRegistrarPort = sipCredentials.RegistrarPort;
                 portBundleEntry.SIPRegistrarInterval = sipCredentials.RegistrationInterval;
@@ -277,7 +277,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             }
             if (trunkType == TrunkType.SIP_GW)
             {
-                portBundleEntry.DTMFMode = sipCredentials.DtmfMode;
+                portBundleEntry.DTMFMode = (TorveRia.Proxies.PortBundle.SIPDTMFMode)(sipCredentials.DtmfMode);
                 portBundleEntry.SIPRegistrarInterval = sipCredentials.RegistrationInterval;
             }
         }
@@ -302,7 +302,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             else
                 portEntry.Description = trunk.Description;
 
-            portEntry.NonMatchingNumberBehavior = trunk.NonMatchingNumberBehavior;
+            portEntry.NonMatchingNumberBehavior = (TorveRia.Proxies.PortBundle.SCallingPartyNumberSignalingTemplate)(trunk.NonMatchingNumberBehavior);
             if (string.IsNullOrEmpty(trunk.NonMatchingNumberCallingNumber))
                 portEntry.SetNonMatchingNumberCallingNumberNull();
             else
@@ -316,16 +316,16 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             portEntry.CodecT38 = trunk.CodecT38;
             portEntry.NoSupportOfInitialInvitesWithG711AndT38 = trunk.NoSupportOfInitialInvitesWithG711AndT38;
             portEntry.SupportsFaxmethod3 = trunk.SupportsFaxmethod3;
-            portEntry.MediaEncryptionType = trunk.MediaEncryptionType;
+            portEntry.MediaEncryptionType = (TorveRia.Proxies.PortBundle.UserMediaEncryptionType)(trunk.MediaEncryptionType);
             portEntry.MaxCalls = trunk.MaxCalls;
             portEntry.MaxIncommingCalls = trunk.MaxIncomingCalls;
             portEntry.MaxOutgoingCalls = trunk.MaxOutgoingCalls;
-            // The auth mode is always forced to PSA, whatever the request holds.
-            portEntry.SIPAuthMode = SIPAuthMode.PSA;
+            // The auth mode is always forced to SIPAuthModeAlways, whatever the request holds.
+            portEntry.SIPAuthMode = SIPAuthMode.SIPAuthModeAlways;
             portEntry.SIPUserID = trunk.SipCredentials.SipUserId;
             portEntry.SIPUserName = trunk.SipCredentials.SipUserName;
             portEntry.SIPPasswordDecrypted = trunk.SipCredentials.SipUserPassword;
-            portEntry.CodecPreferenceMode = trunk.CodecPreferenceMode;
+            portEntry.CodecPreferenceMode = (TorveRia.Proxies.PortBundle.CodecPreferenceModeType)(trunk.CodecPreferenceMode);
         }
         public int CreateTrunk(TrunkWrite trunk)
         {
@@ -351,7 +351,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             trunkGroup = new PortBundleEntry()
             {
                 Name = trunkGroupName,
-                PortBundleType = trunk.TrunkType,
+                PortBundleType = (TorveRia.Proxies.PortBundle.PortBundleType)(trunk.TrunkType),
                 LocationID = trunk.LocationId,
                 ProfileID = accessProfileId
             };
@@ -453,7 +453,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             // Uniqueness errors are mapped the same way as in CreateTrunk.
             try
             {
-                trunkGroup.Update();
+                trunkGroup.Update(true);
             }
             catch (SArgumentException e)
             {

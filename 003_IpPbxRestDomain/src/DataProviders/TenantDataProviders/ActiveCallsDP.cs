@@ -23,7 +23,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 {
                     CallId = call.CallID,
                     StartFileTime = call.Start.ToFileTime(),
-                    CallStatus = call.CallStatus,
+                    CallStatus = (IpPbx.Rest.Domain.Extensions.Info.ActiveCallState)(call.CallStatus),
                     CalledPeer = new ActiveCallPeerInfo
                     {
                         Name = call.CalledName,

@@ -26,7 +26,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         {
             var filesFacade = this.libManager.GetFilesFacade();
             var globalConfigEntry = this.libManager.GetGlobalConfigEntry();
-            var fileList = filesFacade.GetFileList("%", tenantMediaFileScope, PreDefinedFileCategory.MediaOnHold, 0);
+            var fileList = filesFacade.GetFileList("%", tenantMediaFileScope, PreDefinedFileCategory.HoldMusic, 0);
             return new MediaOnHoldSettings
             {
                 FileToUse = globalConfigEntry.HoldMusicFile,
@@ -43,7 +43,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // if its file is gone.
             if (globalConfigEntry.HoldMusicFile != settings.FileToUse)
             {
-                var fileExists = filesFacade.GetFileList("%", tenantMediaFileScope, PreDefinedFileCategory.MediaOnHold, 0)
+                var fileExists = filesFacade.GetFileList("%", tenantMediaFileScope, PreDefinedFileCategory.HoldMusic, 0)
                     .Cast<FileListEntry>()
                     .Any(f => f.Name == settings.FileToUse);
                 if (!fileExists)
@@ -62,7 +62,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
 
             // Update runs even when nothing changed.
-            globalConfigEntry.Update();
+            globalConfigEntry.Update(true);
         }
 
         public DefaultAnnouncementSettings GetDefaultAnnouncementSettings(int tenantId)
@@ -108,7 +108,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 globalConfigEntry.DefaultVoiceMailFile = settings.FileToUse;
             }
 
-            globalConfigEntry.Update();
+            globalConfigEntry.Update(true);
         }
     }
 }

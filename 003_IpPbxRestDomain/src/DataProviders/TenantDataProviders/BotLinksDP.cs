@@ -283,14 +283,14 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             defaultPort.CodecG729 = true;
             defaultPort.CodecG711_A_law = true;
             defaultPort.CodecT38 = false;
-            defaultPort.NonMatchingNumberBehavior = TorveRia.Proxies.PortBundle.SCallingPartyNumberSignalingTemplate.SSignalingTemplateTypeSIPPAIRFC;
-            defaultPort.CodecPreferenceMode = TorveRia.Proxies.PortBundle.CodecPreferenceModeType.Unspecified;
+            defaultPort.NonMatchingNumberBehavior = TorveRia.Proxies.PortBundle.SCallingPartyNumberSignalingTemplate.AlwaysSignalOriginatorNumber;
+            defaultPort.CodecPreferenceMode = TorveRia.Proxies.PortBundle.CodecPreferenceModeType.PreferQuality;
             defaultPort.NoSupportOfInitialInvitesWithG711AndT38 = false;
             defaultPort.CodecTransparent = false;
-            defaultPort.MediaEncryptionType = TorveRia.Proxies.PortBundle.UserMediaEncryptionType.SMediaEncryptionTypeNone;
-            defaultPort.SyncDataType = TorveRia.Proxies.PortBundle.SyncDataType.SSyncDataTypeTransportDataIP;
-            defaultPort.TransportDataType = TorveRia.Proxies.PortBundle.TransportDataType.STransportDataTypeSIP;
-            defaultPort.SiteConnectionType = TorveRia.Proxies.PortBundle.SiteConnectionType.Remote;
+            defaultPort.MediaEncryptionType = TorveRia.Proxies.PortBundle.UserMediaEncryptionType.No;
+            defaultPort.SyncDataType = TorveRia.Proxies.PortBundle.SyncDataType.Internal;
+            defaultPort.TransportDataType = TorveRia.Proxies.PortBundle.TransportDataType.Voice;
+            defaultPort.SiteConnectionType = TorveRia.Proxies.PortBundle.SiteConnectionType.Loose;
             defaultPort.SIPUserID = prms.Username;
             defaultPort.SIPUserName = prms.Username;
             defaultPort.SIPPasswordDecrypted = prms.Password;
@@ -342,7 +342,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // The routed number is deleted first and the bundle is then reloaded by id, so the
             // count below reflects the remaining entries after the delete.
-            rboPortBundleEnum.DeleteRoutedNumbers(delEntries);
+            rboPortBundleEnum.DeleteRoutedNumbers(delEntries.ToArray());
             // Make sure it's the same portBundleEntry
             rboPortBundleEnum.ExecuteIDFilter(pbEntry.PortBundleId);
 

@@ -15,7 +15,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public ICollection<ActiveDeviceInfo> GetActiveDevices()
         {
-            var userActiveDevices = AdminFacade.GetActiveUserDevices().Select(activeUserDevice => activeUserDevice.ToDocumentModel()).ToList();
+            var userActiveDevices = AdminFacade.GetActiveUserDevices(null).Select(activeUserDevice => activeUserDevice.ToDocumentModel()).ToList();
             // A null trunk result is treated as no trunk devices; the user device list has no such
             // guard.
             var trunkActiveDevices = AdminFacade.GetActiveTrunkDevices()

@@ -110,7 +110,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 Hidden = fileListEntry.Hidden,
                 Private = fileListEntry.Private,
                 SystemFile = fileListEntry.SystemFile,
-                Scope = fileListEntry.Scope,
+                Scope = (IpPbx.Rest.Domain.TenantDomain.FileScope)(fileListEntry.Scope),
                 SizeInBytes = fileListEntry.FileSize,
                 UserId = fileListEntry.UserID,
                 Culture = fileListEntry.Culture,
@@ -157,7 +157,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // The name is read before deletion because it can no longer be looked up
                 // afterwards.
-                string fileName = filesFacade.GetSelectableFileListEntry(fileId, scope).Name;
+                string fileName = filesFacade.GetSelectableFileListEntry(fileId, (TorveRia.Proxies.Files.FileScope)(scope)).Name;
                 filesFacade.DeleteIpPbxFile(fileId);
                 return fileName;
             }
@@ -180,11 +180,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             try
             {
                 filesFacade.DeleteIpPbxFile(file.Id);
-                filesFacade.AddIpPbxFile(file.Name, (TorveRia.Proxies.Files.FileScope)file.Scope, file.Category, file.UserId, file.Hidden, file.Private, file.Description, file.SystemFile, originalFile.Item1.ReadOnly, file.Culture, originalFile.Item2);
+                filesFacade.AddIpPbxFile(file.Name, (TorveRia.Proxies.Files.FileScope)file.Scope, (TorveRia.Proxies.Files.PreDefinedFileCategory)(file.Category), file.UserId, file.Hidden, file.Private, file.Description, file.SystemFile, originalFile.Item1.ReadOnly, file.Culture, originalFile.Item2, false);
             }
             catch
             {
-                filesFacade.AddIpPbxFile(originalFile.Item1.Name, originalFile.Item1.Scope, originalFile.Item1.Category, originalFile.Item1.UserID, originalFile.Item1.Hidden, originalFile.Item1.Private, originalFile.Item1.Description, originalFile.Item1.SystemFile, originalFile.Item1.ReadOnly, originalFile.Item1.Culture, originalFile.Item2);
+                filesFacade.AddIpPbxFile(originalFile.Item1.Name, originalFile.Item1.Scope, originalFile.Item1.Category, originalFile.Item1.UserID, originalFile.Item1.Hidden, originalFile.Item1.Private, originalFile.Item1.Description, originalFile.Item1.SystemFile, originalFile.Item1.ReadOnly, originalFile.Item1.Culture, originalFile.Item2, false);
             }
         }
 
@@ -247,7 +247,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 Hidden = file.Hidden,
                 Private = file.Private,
                 SystemFile = file.SystemFile,
-                Scope = file.Scope,
+                Scope = (IpPbx.Rest.Domain.TenantDomain.FileScope)(file.Scope),
                 SizeInBytes = file.FileSize,
                 UserId = file.UserID,
                 Culture = file.Culture,

@@ -32,9 +32,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             foreach (var permission in permissions)
             {
-                // Use3pcc is skipped here because its state lives in the CTI settings and is added
+                // Use3pccAllowed is skipped here because its state lives in the CTI settings and is added
                 // separately below.
-                if (permission.IsObsolete() || permission == Permission.Use3pcc)
+                if (permission.IsObsolete() || permission == Permission.Use3pccAllowed)
                 {
                     continue;
                 }

@@ -132,8 +132,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
         private void PopulateActivationStatus(List<UserAdminHomeInfo> adminHomeScreenInfo, AdminFacade adminFacade)
         {
             PhoneClientFacade clientFacade = this.libManager.GetPhoneClientFacade();
-            var hasRoleForActivationStatus = clientFacade.HasRole(TorveRia.WSPhoneClientFacade.BuildInRoles.ManagerAdmin)
-                || clientFacade.HasRole(TorveRia.WSPhoneClientFacade.BuildInRoles.SystemAdmin);
+            var hasRoleForActivationStatus = clientFacade.HasRole(TorveRia.WSPhoneClientFacade.BuildInRoles.ResellerAdminScope)
+                || clientFacade.HasRole(TorveRia.WSPhoneClientFacade.BuildInRoles.SystemAdminScope);
 
             var installationType = this.libManager.GetInstallationType();
             var isSupportedInstallationType =

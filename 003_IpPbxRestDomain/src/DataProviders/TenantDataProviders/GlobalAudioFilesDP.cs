@@ -74,11 +74,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // The name match is case-sensitive, so a file differing only in case does not count as
             // a match and the default is cleared.
-            if (!GetGlobalAudioFileList(fileFacade, PreDefinedFileCategory.Voice).Cast<FileListEntry>()
+            if (!GetGlobalAudioFileList(fileFacade, PreDefinedFileCategory.Announcements).Cast<FileListEntry>()
                     .Any(f => string.Equals(f.Name, globalConfigEntry.DefaultVoiceMailFile, StringComparison.CurrentCulture)))
             {
                 globalConfigEntry.DefaultVoiceMailFile = string.Empty;
-                globalConfigEntry.Update();
+                globalConfigEntry.Update(true);
             }
         }
 
@@ -98,13 +98,13 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 // A user-scoped file with the same name takes precedence, so users who own such a
                 // file keep their setting.
                 if (string.Equals(user.VoiceMailFile, voicemailFile, StringComparison.CurrentCulture) &&
-                    !fileFacade.GetFileList(voicemailFile, FileScope.User, PreDefinedFileCategory.Voice, userId).Cast<FileListEntry>()
+                    !fileFacade.GetFileList(voicemailFile, FileScope.User, PreDefinedFileCategory.Announcements, userId).Cast<FileListEntry>()
                             .Any(file => string.Equals(file.Name, user.VoiceMailFile, StringComparison.CurrentCulture)))
                 {
                     // The field is set to null and then to an empty string before the update.
                     user.SetVoiceMailFileNull();
                     user.VoiceMailFile = string.Empty;
-                    user.Update();
+                    user.Update(true);
                 }
             }
 

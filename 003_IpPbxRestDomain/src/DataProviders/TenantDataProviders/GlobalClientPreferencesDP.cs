@@ -55,7 +55,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
         {
             return new GlobalSipConfiguration
             {
-                AuthenticationMode = globalConfigEntry.SIPAuthMode,
+                AuthenticationMode = (IpPbx.Rest.Domain.TenantDomain.GlobalSipAuthenticationMode)(globalConfigEntry.SIPAuthMode),
                 DefaultRealm = globalConfigEntry.DefaultSIPRealm,
                 StunServer = globalConfigEntry.StunServer,
                 StunServerPort = globalConfigEntry.StunServerPort
@@ -106,7 +106,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
                 return;
             }
 
-            globalConfigEntry.SIPAuthMode = sip.AuthenticationMode;
+            globalConfigEntry.SIPAuthMode = (TorveRia.Proxies.GlobalConfig.SIPAuthMode)(sip.AuthenticationMode);
             globalConfigEntry.DefaultSIPRealm = sip.DefaultRealm;
             // A null STUN server is stored as an empty string.
             globalConfigEntry.StunServer = sip.StunServer ?? string.Empty;

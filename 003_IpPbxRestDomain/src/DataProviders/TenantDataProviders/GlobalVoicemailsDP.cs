@@ -61,7 +61,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 .Any(f => string.Equals(f.Name, globalConfigEntry.DefaultVoiceMailFile, StringComparison.CurrentCulture)))
             {
                 globalConfigEntry.DefaultVoiceMailFile = string.Empty;
-                globalConfigEntry.Update();
+                globalConfigEntry.Update(true);
             }
         }
 
@@ -83,7 +83,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     // single Update call.
                     user.SetVoiceMailFileNull();
                     user.VoiceMailFile = string.Empty;
-                    user.Update();
+                    user.Update(true);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 Name = pair.Value.Name,
                 Hidden = pair.Value.Hidden,
                 Private = pair.Value.Private,
-                Scope = pair.Value.Scope,
+                Scope = (IpPbx.Rest.Domain.TenantDomain.FileScope)(pair.Value.Scope),
                 SizeInBytes = pair.Value.FileSize,
                 UserId = pair.Value.UserID,
                 Culture = pair.Value.Culture,

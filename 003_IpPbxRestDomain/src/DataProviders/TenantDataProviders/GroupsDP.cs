@@ -59,7 +59,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // Page 1 with int.MaxValue as page size loads every member in one call.
             group.Members = this.GetAllUsersForGroup(groupId, 1, int.MaxValue).Results;
-            var availableAnnouncementFileNames = FileListPrimaryCollection.GetDestinctDisplayFileNames(this.filesDp.GetGroupFilesByCategory(groupId, PreDefinedFileCategory.GroupAnnouncementFile));
+            var availableAnnouncementFileNames = FileListPrimaryCollection.GetDestinctDisplayFileNames(this.filesDp.GetGroupFilesByCategory(groupId, PreDefinedFileCategory.Announcements));
             var deleteUrl = this.DetermineRouteForVersion("tenant/group/voicemail/file");
             var canDeleteFilesFromGlobalScope = CdsExtensions.CanDeleteFilesFromGlobalScope(this.libManager.GetPhoneClientFacade());
             group.AvailableAnnouncementFiles =
@@ -86,7 +86,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                         Name = group.Name,
                         IsEveryoneGroup = false,
                         CallingType = group.CallingType,
-                        RecordingCodec = group.RecordingCodec,
+                        RecordingCodec = (TorveRia.Proxies.Groups.RecordingCodec)(group.RecordingCodec),
                         VoiceTranscriptionEnabled = group.VoiceTranscriptionEnabled,
                         RecordVoiceMessage = group.RecordVoiceMessage,
                         PlayAnnouncement = group.PlayAnnouncement,
@@ -105,7 +105,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     newlyCreatedGroup.EMailAddr = group.VoiceMailEmailAddress;
                 }
 
-                if (newlyCreatedGroup.CallingType != GroupCallingType.Normal)
+                if (newlyCreatedGroup.CallingType != GroupCallingType.DeliveryType_Parallel)
                 {
                     // The model gives the ringing time in seconds and the entry stores
                     // milliseconds, e.g. 30 becomes 30000; for Normal calling, no timeout is set
@@ -228,7 +228,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
 
             groupEntry.VoiceTranscriptionEnabled = group.VoiceTranscriptionEnabled;
-            groupEntry.RecordingCodec = group.RecordingCodec;
+            groupEntry.RecordingCodec = (TorveRia.Proxies.Groups.RecordingCodec)(group.RecordingCodec);
             groupEntry.RecordVoiceMessage = group.RecordVoiceMessage;
             groupEntry.PlayAnnouncement = group.PlayAnnouncement;
             groupEntry.RemoteInquiryEnabled = group.RemoteInquiryEnabled;
@@ -299,6 +299,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             groupEnum.Update();
         }
 
+        public void RemoveUserFromGroup(int tenantId, int groupId, int userId)
+        {
+            new UserDataProviders.GroupsDP(DataProviderContext).RemoveUserFromGroup(userId, groupId);
+        }
+
         public void AssignUserToGroup(int groupId, int[] userIds)
         {
             var groupEnum = this.libManager.GetGroupEnum();
@@ -330,8 +335,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             var valueLists = this.libManager.GetGroupEnum().getValueLists(ValueLists.ALL);
             return new GroupValuesLists
             {
-                CallingRightsProfiles = this.GetValueListEntries(valueLists[ValueLists.CallingRightsProfile.ToString()]),
-                Locations = this.GetValueListEntries(valueLists[ValueLists.Locations.ToString()])
+                CallingRightsProfiles = this.GetValueListEntries(valueLists[ValueLists.ProfileID.ToString()]),
+                Locations = this.GetValueListEntries(valueLists[ValueLists.LocationID.ToString()])
             };
         }
 
@@ -444,8 +449,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         public List<EntityName> GetGroupNames()
         {
             return EntityNamesHelper.GetEntityNames(
-                this.libManager.GetGroupEnum().getValueLists(ValueLists.ValueListGroupNames),
-                ValueLists.ValueListGroupNames.ToString());
+                this.libManager.GetGroupEnum().getValueLists(ValueLists.GroupID),
+                ValueLists.GroupID.ToString());
         }
 
         /// <summary>

@@ -671,7 +671,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             HardphoneUploadCsvParser csvParser = null;
 
             // all devices information
-            List<string> allExistingDevices = DcfFacade.GetDcfDeviceInfoListOfTenant()
+            List<string> allExistingDevices = DcfFacade.GetDcfDeviceInfoListOfTenant(null, null)
                 .Select(x => x.MacAddress).ToList();
 
             // how to handle the HardphoneAction/Devicename column

@@ -58,6 +58,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// <param name="userIds">A collection of user id's to be added to the group.</param>
         void AssignUserToGroup(int groupId, int[] userIds);
 
+        /// <summary>Removes the user from the group; not-found when the user is no member.</summary>
+        void RemoveUserFromGroup(int tenantId, int groupId, int userId);
+
         /// <summary>
         /// Gets all possible values for specific lists or collections in the UserGroup related classes. (minimizes the number of REST requests that need to be made for web UI)
         /// </summary>

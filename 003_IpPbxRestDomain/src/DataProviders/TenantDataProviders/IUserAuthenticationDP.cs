@@ -10,5 +10,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         PasswordPolicy GetPasswordPolicy();
 
         void SetPasswordPolicy(PasswordPolicy policy);
+
+        void RenameUser(int tenantId, int userId, RenameUserParameters parameters);
     }
 }

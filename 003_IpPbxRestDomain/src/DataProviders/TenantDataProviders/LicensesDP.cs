@@ -201,17 +201,17 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // any other type adds neither a count nor a detail.
             switch (licenseInfo.Type)
             {
-                case SCl4LicenseType.Null:
+                case SCl4LicenseType.SCl4LTPermanent:
                     registeredLicenseGroup.PermanentCount += licenseInfo.LicenseCount;
                     registeredLicenseGroup.LicenseDetails.Add(GetLicenseDetails(LicenseType.Permanent, licenseInfo));
                     break;
-                case SCl4LicenseType.Demo:
-                case SCl4LicenseType.Rental:
+                case SCl4LicenseType.SCl4LTLimited:
+                case SCl4LicenseType.SCl4LTRental:
                     registeredLicenseGroup.LimitedCount += licenseInfo.LicenseCount;
                     registeredLicenseGroup.LicenseDetails.Add(GetLicenseDetails(LicenseType.Limited, licenseInfo));
                     break;
-                case SCl4LicenseType.Expired:
-                case SCl4LicenseType.Invalid:
+                case SCl4LicenseType.SCl4LTLimitedExpired:
+                case SCl4LicenseType.SCl4LTInvalidLicense:
                     registeredLicenseGroup.ExpiredCount += licenseInfo.LicenseCount;
                     registeredLicenseGroup.LicenseDetails.Add(GetLicenseDetails(LicenseType.Expired, licenseInfo));
                     break;

@@ -184,7 +184,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 locationEntry.SetMaxInterlocationCallsNull();
             }
 
-            locationEntry.Update();
+            locationEntry.Update(true);
 
             // Setting the default runs after the update; a false flag does not remove default
             // status from a location that already has it.
@@ -280,8 +280,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         public List<EntityName> GetLocationNames()
         {
             UserEnum userEnum = libManager.GetUserEnum();
-            string[] entityNames = userEnum.getValueLists(ValueLists.eLocation);
-            return EntityNamesHelper.GetEntityNames(entityNames, ValueLists.eLocation.ToString());
+            var entityNames = userEnum.getValueLists(TorveRia.Proxies.Users.ValueLists.LocationID);
+            return EntityNamesHelper.GetEntityNames(entityNames, TorveRia.Proxies.Users.ValueLists.LocationID.ToString());
         }
     }
 }

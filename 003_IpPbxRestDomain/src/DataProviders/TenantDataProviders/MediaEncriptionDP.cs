@@ -15,7 +15,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public MediaEncryptionSettings GetMediaEncryptionSettings()
         {
-            var globalconfigentry = libManager.GetGlobalConfigEnum().ReadGlobalConfigExistingEntry("System");
+            var globalconfigentry = libManager.GetGlobalConfigEnum().GetGlobalConfigReadOnlyEntry();
             // The stored byte is turned into the enum as is; an undefined value passes through
             // without an error.
             return new MediaEncryptionSettings() { MediaEncryptionTypeEnum = (MediaEncryptionType)Enum.ToObject(typeof(MediaEncryptionType), globalconfigentry.MediaEncryptionType) };
@@ -26,7 +26,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             var globalconfigentry = libManager.GetGlobalConfigEnum().GetCurrentObject();
             // Value throws when no encryption type is given. The enum is turned back into the byte
             // stored in the "System" entry, and Update(true) then persists it.
-            globalconfigentry.MediaEncryptionType = (byte)Enum.ToObject(typeof(IpPbx.Configuration.Model.Entities.MediaEncryptionType), mediaEncryptionSettings.MediaEncryptionTypeEnum.Value);
+            globalconfigentry.MediaEncryptionType = (TorveRia.Proxies.GlobalConfig.ServerMediaEncryptionType)(byte)Enum.ToObject(typeof(IpPbx.Configuration.Model.Entities.MediaEncryptionType), mediaEncryptionSettings.MediaEncryptionTypeEnum.Value);
             globalconfigentry.Update(true);
         }
     }

@@ -139,7 +139,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // Overwrites the primary collection of the shared enum with the MS Teams bundles; the
             // caller adds the result to this same collection.
-            portBundleEnum.ExecuteTypeFilter(PortBundleType.MsTeamsTrunk, new OrderByList());
+            portBundleEnum.ExecuteTypeFilter(PortBundleType.MsTeams, new OrderByList());
 
             if (portBundleEnum.PrimaryCollection.Count == 1)
             {
@@ -155,22 +155,22 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // this is bad, must be one and only one
 
-                logger.TraceError(methodName, $"Found multiple port bundles of type { PortBundleType.MsTeamsTrunk }, enumerating ...");
+                logger.TraceError(methodName, $"Found multiple port bundles of type { PortBundleType.MsTeams }, enumerating ...");
                 foreach (PortBundleEntry entry in portBundleEnum.PrimaryCollection)
                 {
                     logger.TraceError(methodName, $"Port bundle/trunk group: { entry.PortBundleID} { entry.Name }");
                 }
-                throw new Exception($"Multiple port bundles with type { PortBundleType.MsTeamsTrunk } were found, there must be only one");
+                throw new Exception($"Multiple port bundles with type { PortBundleType.MsTeams } were found, there must be only one");
 
             }
 
             // no port bundle found, create one
 
-            logger.TraceInfo(methodName, $"No port bundle with type { PortBundleType.MsTeamsTrunk } was found, creating one ...");
+            logger.TraceInfo(methodName, $"No port bundle with type { PortBundleType.MsTeams } was found, creating one ...");
 
             // find a provider profile of the right type
 
-            ProviderProfilePrimaryCollection providerProfilesEnum = portBundleEnum.GetProviderProfileByPortBundleType(PortBundleType.MsTeamsTrunk);
+            ProviderProfilePrimaryCollection providerProfilesEnum = portBundleEnum.GetProviderProfileByPortBundleType(PortBundleType.MsTeams);
 
             // Exactly one provider profile is required, because the new bundle is bound to it.
             if (providerProfilesEnum.Count == 0)
@@ -181,7 +181,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // this is bad, must be one and only one
 
-                logger.TraceError(methodName, $"Found multiple provider profiles of type { PortBundleType.MsTeamsTrunk }, enumerating ...");
+                logger.TraceError(methodName, $"Found multiple provider profiles of type { PortBundleType.MsTeams }, enumerating ...");
                 foreach (ProviderProfileEntry entry in providerProfilesEnum)
                 {
                     logger.TraceError(methodName, $"Provider profile: { entry.ProviderProfileID} { entry.ProviderName }");
@@ -208,7 +208,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // Defaults are applied first so the explicit assignments below override them.
             portBundleEntry.SetDefaultValues();
             portBundleEntry.Name = "MS Teams";
-            portBundleEntry.PortBundleType = PortBundleType.MsTeamsTrunk;
+            portBundleEntry.PortBundleType = PortBundleType.MsTeams;
             portBundleEntry.setProviderProfile(providerProfileEntry);
             portBundleEntry.LocationID = locationEntry.LocationID;
             portBundleEntry.ProfileID = accessProfileEntry.ProfileID;
@@ -292,11 +292,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             newPortEntry.CodecG711_A_law = true;
 
             newPortEntry.CodecT38 = false;
-            newPortEntry.NonMatchingNumberBehavior = SCallingPartyNumberSignalingTemplate.WithdrawAndRetry;
-            newPortEntry.CodecPreferenceMode = CodecPreferenceModeType.UsePBXPreferences;
+            newPortEntry.NonMatchingNumberBehavior = SCallingPartyNumberSignalingTemplate.SignalMatchingOriginatorOrRejectCall;
+            newPortEntry.CodecPreferenceMode = CodecPreferenceModeType.PreferQuality;
             newPortEntry.NoSupportOfInitialInvitesWithG711AndT38 = false;
             newPortEntry.CodecTransparent = false;
-            newPortEntry.MediaEncryptionType = UserMediaEncryptionType.None;
+            newPortEntry.MediaEncryptionType = UserMediaEncryptionType.No;
 
             portBundle.PortEntryCollection.Add(newPortEntry);
         }

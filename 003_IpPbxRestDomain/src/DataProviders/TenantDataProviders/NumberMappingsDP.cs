@@ -44,7 +44,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // The mapping's values are applied to the existing entry, which is saved on its own
             // without saving the whole collection.
             mapping.ApplyToInternalNumberConfiguration(entry);
-            entry.Update();
+            entry.Update(true);
         }
 
         public void EditUserNumberMappings(int userId, ICollection<NumberMapping> mappings)
@@ -82,7 +82,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // Public numbers are removed and saved before the internal number itself is deleted;
             // group deletion does not do this step.
             entry.PublicNumberEntryCollection.RemoveAll();
-            entry.Update();
+            entry.Update(true);
             internalNumberEnum.PrimaryCollection.Remove(entry);
             internalNumberEnum.Update();
         }
@@ -99,7 +99,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             InternalNumberEnum internalNumberEnum = libManager.GetInternalNumberEnum();
             InternalNumberEntry entry = GetGroupEntry(internalNumberEnum, groupId, internalNumberId);
             mapping.ApplyToInternalNumberConfiguration(entry);
-            entry.Update();
+            entry.Update(true);
         }
 
         public void EditGroupNumberMappings(int groupId, ICollection<NumberMapping> mappings)

@@ -43,7 +43,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 AreaCode = numberRangeEntry.AreaCode,
                 CountryCode = numberRangeEntry.CountryCode,
                 HeadNumber = numberRangeEntry.HeadNumber,
-                NumberType = numberRangeEntry.NumberType,
+                NumberType = (IpPbx.Rest.Domain.TenantDomain.RangeNumberType)(numberRangeEntry.NumberType),
                 Realm = numberRangeEntry.Realm,
                 TailNumberStart = numberRangeEntry.TailNumberStart,
                 TailNumberEnd = numberRangeEntry.TailNumberEnd,
@@ -70,7 +70,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     AreaCode = numberRangeEntry.AreaCode,
                     CountryCode = numberRangeEntry.CountryCode,
                     HeadNumber = numberRangeEntry.HeadNumber,
-                    NumberType = numberRangeEntry.NumberType,
+                    NumberType = (IpPbx.Rest.Domain.TenantDomain.RangeNumberType)(numberRangeEntry.NumberType),
                     Realm = numberRangeEntry.Realm,
                     TailNumberStart = numberRangeEntry.TailNumberStart,
                     TailNumberEnd = numberRangeEntry.TailNumberEnd,
@@ -150,7 +150,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             numberRangeEntry.AreaCode = numberRange.AreaCode;
             numberRangeEntry.CountryCode = numberRange.CountryCode;
             numberRangeEntry.HeadNumber = numberRange.HeadNumber;
-            numberRangeEntry.NumberType = numberRange.NumberType;
+            numberRangeEntry.NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType);
             numberRangeEntry.Realm = numberRange.Realm;
             numberRangeEntry.TailNumberStart = numberRange.TailNumberStart;
             numberRangeEntry.TailNumberEnd = numberRange.TailNumberEnd;

@@ -130,7 +130,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             if (!string.IsNullOrEmpty(externalNumber))
             {
                 var type = portNumberRangeEntry.NumberType;
-                if (type == PortNumberRangeType.GeographicNumber)
+                if (type == PortNumberRangeType.RangeTypISDN)
                 {
                     // Check if the external number belongs to the range
                     // Remove "+"  from the number since PortNumberRange is without "+"
@@ -191,7 +191,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
             else
             {
-                if (portNumberRangeEntry.NumberType == PortNumberRangeType.GeographicNumber)
+                if (portNumberRangeEntry.NumberType == PortNumberRangeType.RangeTypISDN)
                 {
                     // An internal number as long as the tail is used directly as the tail number.
                     if (internalNumber.Length == portNumberRangeEntry.TailNumberStart.Length)
@@ -403,7 +403,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                         AreaCode = x.IsAreaCodeNull ? "" : x.AreaCode,
                         CountryCode = x.IsCountryCodeNull ? "" : x.CountryCode,
                         HeadNumber = x.IsHeadNumberNull ? "" : x.HeadNumber,
-                        NumberType = x.NumberType,
+                        NumberType = (IpPbx.Rest.Domain.TenantDomain.RangeNumberType)(x.NumberType),
                         Realm = x.IsRealmNull ? "" : x.Realm,
                         TailNumberStart = x.IsTailNumberStartNull ? "" : x.TailNumberStart,
                         TailNumberEnd = x.IsTailNumberEndNull ? "" : x.TailNumberEnd,

@@ -37,7 +37,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             var rel = new SignalRelationEntry
                 {
-                    Type = relation.SignalingTypeEnum == SignalingType.Status ? SignalType.Status : SignalType.Presence,
+                    Type = relation.SignalingTypeEnum == SignalingType.Status ? SignalType.Status : SignalType.IncomingCalls,
                     SiteId = relation.FromSite,
                     SignalToSiteId = relation.ToSite
                 };
@@ -118,7 +118,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // as the key.
             var valueListCollection = userEnum.getValueLists(ValueLists.SigRelMemberAnyType);
 
-            var users = valueListCollection[ValueLists.FindUserPublic.ToString()].Values.AsEnumerable().Select(x => new SignalRelationPeer
+            var users = valueListCollection[ValueLists.UserID.ToString()].Values.AsEnumerable().Select(x => new SignalRelationPeer
             {
                 SiteId = x.SiteID,
                 EntityId = x.KeyInt,
@@ -136,7 +136,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 Description = x.Description
             }).ToList());
 
-            users.AddRange(valueListCollection[ValueLists.UserGroups.ToString()].Values.AsEnumerable().Select(x => new SignalRelationPeer
+            users.AddRange(valueListCollection[ValueLists.GroupID.ToString()].Values.AsEnumerable().Select(x => new SignalRelationPeer
             {
                 SiteId = x.SiteID,
                 EntityId = x.KeyInt,

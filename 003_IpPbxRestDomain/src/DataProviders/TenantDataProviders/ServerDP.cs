@@ -96,7 +96,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     smtpSettings.UseSmtpAuthentication,
                     (IpPbx.Configuration.Model.Entities.MailMode)smtpSettings.MailMode);
 
-                return result == Util.SResult.Success;
+                return result == 0;
             }
             catch (Exception)
             {

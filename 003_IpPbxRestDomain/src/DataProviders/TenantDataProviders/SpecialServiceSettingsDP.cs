@@ -31,7 +31,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     HostName = setting.HostName,
                     Key = setting.Key,
                     Default = setting.Default,
-                    ValueType = setting.ValueType == EntityValueType.Dword ? DomainValueType.Dword : DomainValueType.Normal,
+                    ValueType = setting.ValueType == EntityValueType.Dword ? DomainValueType.Numeric : DomainValueType.Text,
                     ValueString = setting.ValueString,
                     ValueDword = setting.ValueDword,
                     Level = setting.Level,
@@ -87,7 +87,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // The only change allowed is StringList to Normal; for example, Dword to Normal
                 // throws.
-                if (serviceSetting.ValueType != EntityValueType.StringList || receivedServiceSetting.ValueType != DomainValueType.Normal)
+                if (serviceSetting.ValueType != EntityValueType.StringList || receivedServiceSetting.ValueType != DomainValueType.Text)
                 {
                     throw new ValidationException("Cannot change 'ValueType' for setting " + receivedServiceSetting.Key + " (Service=" + receivedServiceSetting.Service + " HostName=" + receivedServiceSetting.HostName + "). " +
                     $"'ValueType' must be {serviceSetting.ValueType}");
@@ -111,7 +111,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             // and changes nothing.
             switch (validatedServiceSetting.ValueType)
             {
-                case EntityValueType.Normal:
+                case EntityValueType.Text:
                     validatedServiceSetting.ValueString = receivedServiceSetting.ValueString;
                     break;
                 case EntityValueType.Dword:

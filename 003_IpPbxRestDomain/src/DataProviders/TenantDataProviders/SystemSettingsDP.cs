@@ -404,14 +404,14 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             // Each part is written only when the caller holds the matching role. Without it the
             // value is dropped silently, not rejected.
-            if (AdminFacade.HasRole(BuildInRoles.BUILTIN_ADMIN_FACADE_CALLS_LOGINS))
+            if (AdminFacade.HasRole(BuildInRoles.ServerDisableCallsLogins))
             {
                 // The API stores "disabled" flags and the facade takes "enabled" ones, hence the
                 // negation here and in the getter.
                 AdminFacade.EnableCallsLogins(!generalSettings.CallsDisabled, !generalSettings.LoginsDisabled, out int eventLevel);
             }
 
-            if (AdminFacade.HasRole(BuildInRoles.BUILTIN_GLOBAL_CONFIG))
+            if (AdminFacade.HasRole(BuildInRoles.ServerPropertyAdminRW))
             {
                 libManager.GetGlobalConfigItems().PublicServerIPAddressString = generalSettings.PublicServerIpAddress;
             }
@@ -430,7 +430,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // The codec is forced to Opus on this entry before mapping. It is not saved here,
                 // so the stored value may still differ.
-                globalConfigEntry.RecCodec = RecordingCodec.SRecCodecOGGOpus;
+                globalConfigEntry.RecCodec = (TorveRia.Proxies.GlobalConfig.RecordingCodec)(RecordingCodec.SRecCodecOGGOpus);
             }
 
             var maxRetentionValues = libManager.GetGlobalConfigEnum().GetMaxRetentionDaysInfo();
@@ -444,7 +444,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 RecDtmfOn = globalConfigEntry.IsRecDTMFOnNull ? null : globalConfigEntry.RecDTMFOn,
                 RecEnabled = !globalConfigEntry.IsRecEnabledNull && globalConfigEntry.RecEnabled,
                 RecFolder = globalConfigEntry.IsRecFolderNull ? null : globalConfigEntry.RecFolder,
-                RecordingCodec = (RecordingCodec)(byte)(globalConfigEntry.IsRecCodecNull ? GlobalConfigEntry.SRecCodecOGGVorbis : globalConfigEntry.RecCodec),
+                RecordingCodec = (RecordingCodec)(byte)(globalConfigEntry.IsRecCodecNull ? TorveRia.Proxies.GlobalConfig.RecordingCodec.SRecCodecOGGOpus : globalConfigEntry.RecCodec),
                 RecAutoNumbers = globalConfigEntry.IsRecAutoNumbersNull ? new List<string>() : globalConfigEntry.RecAutoNumbers.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Trim()).ToList(),
                 MaxRetentionDays = maxRetentionValues.RecordingDays,
                 RetentionDays = globalConfigEntry.IsRecordingsRetentionDaysNull ? (int?)null : globalConfigEntry.RecordingsRetentionDays,
@@ -490,9 +490,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             globalConfigEntry.RecEnabled = configuration.RecEnabled;
             globalConfigEntry.RecAll = configuration.RecAll;
-            globalConfigEntry.RecCodec = configuration.RecordingCodec;
+            globalConfigEntry.RecCodec = (TorveRia.Proxies.GlobalConfig.RecordingCodec)(configuration.RecordingCodec);
             globalConfigEntry.RecAutoNumbers = configuration.RecAutoNumbers != null ? string.Join(";", configuration.RecAutoNumbers) : "";
-            globalConfigEntry.RecDirections = (RecDirectionType)configuration.RecDirections;
+            globalConfigEntry.RecDirections = (TorveRia.Proxies.GlobalConfig.SRecDirection)((RecDirectionType)configuration.RecDirections);
 
             if (configuration.RecordingsStorageSizeInMB.HasValue)
             {
@@ -503,7 +503,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 globalConfigEntry.SetRecordingsStorageSizeInMBNull();
             }
 
-            globalConfigEntry.RecFileHandling = (SRecFileHandlingType)configuration.RecFileHandling;
+            globalConfigEntry.RecFileHandling = (RecFileHandling)configuration.RecFileHandling;
 
             if (configuration.RetentionDays.HasValue)
             {

@@ -56,18 +56,18 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
 
             //Check if backend-returned type of provider is compatible to given trunk group type
-            if ((type == ProviderProfileType.AnalogGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.AnalogIPPbxTrunk) ||
-                (type == ProviderProfileType.ISDNGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.ISDNIPPbxTrunk) ||
-                (type == ProviderProfileType.SIPGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.SIPIPPbxTrunk) ||
-                (type == ProviderProfileType.SIPProviderProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.SIPProvider) ||
-                (type == ProviderProfileType.InterPbxLinkProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.InterPbxLink) ||
-                (type == ProviderProfileType.SIPEnumProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.SIPEnumProvider))
+            if ((type == ProviderProfileType.AnalogGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.Analog) ||
+                (type == ProviderProfileType.ISDNGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.ISDN) ||
+                (type == ProviderProfileType.SIPGatewayProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.SIP_GW) ||
+                (type == ProviderProfileType.SIPProviderProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.SIP) ||
+                (type == ProviderProfileType.InterPbxLinkProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.DorteTix) ||
+                (type == ProviderProfileType.SIPEnumProfile && newTrunkGroupRequest.PortBundleType != PortBundleType.ENUM))
             {
                 throw new ArgumentException($"Provider profile {newTrunkGroupRequest.ProviderId} has wrong type for trunk group type: {newTrunkGroupRequest.PortBundleType}");
             }
 
-            ValueListCollection valueLists = portBundleRO.getValueLists(ValueLists.All);
-            int locationId = valueLists.GetValueListId(ValueLists.LocationNames, newTrunkGroupRequest.LocationName);
+            ValueListCollection valueLists = portBundleRO.getValueLists(ValueLists.ALL);
+            int locationId = TrunkGroupExtensions.GetValueListId(valueLists, ValueLists.LocationID, newTrunkGroupRequest.LocationName);
 
             // GetValueListId gives 0 for an unknown location name, so 0 is the not-found marker.
             if (locationId == 0)
@@ -78,7 +78,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             var entry = new PortBundleEntry
             {
                 LocationID = locationId, Name = newTrunkGroupRequest.Name,
-                PortBundleType = newTrunkGroupRequest.PortBundleType,
+                PortBundleType = (TorveRia.Proxies.PortBundle.PortBundleType)(newTrunkGroupRequest.PortBundleType),
                 ProfileID = GetInternalCallAccessProfileId(libManager),
             };
 
@@ -127,7 +127,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         private PortBundleEntry GetPortBundleEntry(int trunkGroupId, bool forUpdate, out PortBundleEnum portBundleEnum, out ValueListCollection valueList)
         {
             portBundleEnum = libManager.GetPortBundleEnum();
-            valueList = portBundleEnum.getValueLists(ValueLists.All);
+            valueList = portBundleEnum.getValueLists(ValueLists.ALL);
             var entry = portBundleEnum.GetBundleEntry(trunkGroupId, forUpdate);
 
             if (entry == null)
@@ -163,7 +163,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         public TrunkGroupEdit CreateTrunkGroup([NotNull] TrunkGroupCreate trunkGroup)
         {
             var portBundleEnum = libManager.GetPortBundleEnum();
-            var valueList = portBundleEnum.getValueLists(ValueLists.All);
+            var valueList = portBundleEnum.getValueLists(ValueLists.ALL);
             var entry = trunkGroup.ToEntry(libManager, valueList);
             portBundleEnum.PrimaryCollection.Add(entry);
             portBundleEnum.Update();
@@ -341,18 +341,18 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public DomainList<ProviderProfileInfo> GetProviderProfileInfos(PortBundleType? portBundleType)
         {
-            var infos = libManager.GetPortBundleEnum().GetProviderProfileInfos(portBundleType);
+            var infos = libManager.GetPortBundleEnum().GetProviderProfileInfos(portBundleType).ToList();
 
             infos = infos.OrderBy(x => x.Name).ToList();
             // The customized SIP entry is put first, after sorting, and only when SIP providers
             // are requested. Its ProviderId "Custom" matches the custom check used when creating a
             // trunk group.
-            if (portBundleType == PortBundleType.SIPProvider)
+            if (portBundleType == PortBundleType.SIP)
             {
                 infos.Insert(0, new ProviderProfileInfo
                 {
                     Name = "SIP (Customized)",
-                    PortBundleType = PortBundleType.SIPProvider,
+                    PortBundleType = PortBundleType.SIP,
                     ProviderId = "Custom"
                 });
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using IpPbx.Rest.Domain.Extensions;
 using IpPbx.Rest.Domain.TenantDomain;
@@ -42,12 +43,12 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
         public bool AssignAddOnFeatureToUsers(Guid featureId, List<int> userIds)
         {
-            return libManager.GetUserEnum().AssignAddOnFeatureToUsers(featureId, userIds);
+            return libManager.GetUserEnum().AssignAddOnFeatureToUsers(featureId, userIds.ToArray());
         }
 
         public List<int> GetUsersWithAddOnFeature(Guid featureId)
         {
-            return libManager.GetUserEnum().GetUsersWithAddOnFeature(featureId);
+            return libManager.GetUserEnum().GetUsersWithAddOnFeature(featureId).ToList();
         }
     }
 }

@@ -9,6 +9,12 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         {
         }
 
+        public void RenameUser(int tenantId, int userId, RenameUserParameters parameters)
+        {
+            // The login name and its password are stored together as the user's credentials.
+            libManager.GetUserEnum().SetUserCredentials(userId, parameters.Username, parameters.Password, parameters.IsPasswordExpired);
+        }
+
         /// <summary>
         /// Only the failed-login limit is exposed; it is read from the global configuration entry.
         /// </summary>

@@ -55,7 +55,7 @@ public class UserDP : DataProvider, IUserDP
 
         //DomainFeatures - User limiten
         if (!string.IsNullOrEmpty (newUser.ShortName) &&
-            libManager.GetAdminFacade ().HasRole (BuildInRoles.DomainFeatures))
+            libManager.GetAdminFacade ().HasRole (BuildInRoles.TenantAdminRW))
         {
             libManager.GetAdminFacade ().ReloadLicenseDocument ();
         }
@@ -239,9 +239,9 @@ public class UserDP : DataProvider, IUserDP
         user.CallConfiguration.HasPreSharedKey = HasStaticPreSharedKey (userId);
         user.ServerEnforcesStrongPassword =
             libManager.GetGlobalConfigEntry ().DefaultPasswordPolicyEnabled ==
-            DefaultPasswordPolicyEnabled.Enabled;
+            DefaultPasswordPolicyEnabled.YES;
         user.SipCredentials.ServerEnforcesSipAuthentication =
-            libManager.GetGlobalConfigEntry ().SIPAuthMode == SIPAuthMode.SIPAuthModeOn;
+            libManager.GetGlobalConfigEntry ().SIPAuthMode == TorveRia.Proxies.GlobalConfig.SIPAuthMode.SIPAuthModeAlways;
         
         // Each permission gets its parent filled in so the caller can see the hierarchy.
         foreach (var functionalPermission in user.FunctionalPermissions)
@@ -279,7 +279,7 @@ public class UserDP : DataProvider, IUserDP
             case UserValidationRule.IsUniqueName: //Table User has a UNIQUE constraint on the field Name!
                 return IsNameUniqueWithinVelvodexWare (principalId, validation.Value, EntityIdentifierType.User);
             case UserValidationRule.IsUniqueSipUserId:
-                return IsNameUniqueWithinVelvodexWare (principalId, validation.Value, EntityIdentifierType.SipUserName);
+                return IsNameUniqueWithinVelvodexWare (principalId, validation.Value, EntityIdentifierType.SipUser);
             case UserValidationRule.IsUniqueEmail: //Table User has a UNIQUE index on the field Email!
                 return IsUniqueEmail (validation);
             case UserValidationRule.IsUniqueUserPin: //Table Access has a UNIQUE constraint on the fields Name/AccessInfo!
@@ -425,8 +425,8 @@ public class UserDP : DataProvider, IUserDP
         // The timeout is raised because every image file is listed and read in this one call
         // chain.
         filesFacade.Timeout = 30000;
-        var fileCategoryNames = new[] {PreDefinedFileCategory.USER_IMAGE_FILE.ToString ()};
-        var fileList = filesFacade.GetFileList ("%", FileScope.IpPbxLocal, fileCategoryNames);
+        var fileCategoryNames = new[] {PreDefinedFileCategory.AvatarBitmaps.ToString ()};
+        var fileList = filesFacade.GetFileList ("%", FileScope.IpPbxLocal, fileCategoryNames, 0, true);
         var result = new Dictionary<string, string> ();
         // Only files named after their owning user id are kept. Two entries with the same name
         // would make Add throw.
@@ -549,15 +549,15 @@ public class UserDP : DataProvider, IUserDP
     {
         // All three lists are fetched in one call. Each one is then read back by its enum name as
         // the key.
-        var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.FeatureProfile |
-                                                                  Proxies.Users.ValueLists.CallingRights |
-                                                                  Proxies.Users.ValueLists.Location);
+        var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.FeatureProfileID |
+                                                                  Proxies.Users.ValueLists.ProfileID |
+                                                                  Proxies.Users.ValueLists.LocationID);
 
         var result = new UserValuesLists
        {
-                FeatureProfiles = GetValueListEntries (valueLists[Proxies.Users.ValueLists.FeatureProfile.ToString ()]),
-                CallingRightsProfiles = GetValueListEntries (valueLists[Proxies.Users.ValueLists.CallingRights.ToString ()]),
-                Locations = GetValueListEntries (valueLists[Proxies.Users.ValueLists.Location.ToString ()]),
+                FeatureProfiles = GetValueListEntries (valueLists[Proxies.Users.ValueLists.FeatureProfileID.ToString ()]),
+                CallingRightsProfiles = GetValueListEntries (valueLists[Proxies.Users.ValueLists.ProfileID.ToString ()]),
+                Locations = GetValueListEntries (valueLists[Proxies.Users.ValueLists.LocationID.ToString ()]),
        };
 
         // Exclude "Plain" feature profile, which is actually a special internal modus: SWYXBST-26538
@@ -654,8 +654,8 @@ public class UserDP : DataProvider, IUserDP
 
    public List<EntityName> GetUserNames()
    {
-       var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.InternalUserID);
-       var userNames = EntityNamesHelper.GetEntityNames (valueLists, Proxies.Users.ValueLists.InternalUserID.ToString ());
+       var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.UserID);
+       var userNames = EntityNamesHelper.GetEntityNames (valueLists, Proxies.Users.ValueLists.UserID.ToString ());
        return userNames;
    }
 }

@@ -41,7 +41,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             PhoneClientFacade phoneClientFacade = libManager.GetPhoneClientFacade();
             PhoneClientViewEntry phoneClientViewEntry = GetPhoneClientViewEntry(userId, phoneClientFacade);
-            AppMode appMode = phoneClientFacade.GetAppMode(userId);
+            AppMode appMode = (TorveRia.Proxies.PhoneClient.AppMode)(phoneClientFacade.GetAppMode(userId));
 
             using (BlobUserSettings userSettings = phoneClientFacade.GetBlobUserSettings(userId))
             {
@@ -86,18 +86,18 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         private UserLoginDeviceSettings GetLoginDeviceSettings(PhoneClientViewEntry phoneClientViewEntry)
         {
             UserLoginDeviceSettings loginDeviceSettings = new UserLoginDeviceSettings();
-            // A stored UseServerDefaultLogin flag is replaced by the server's default device type,
+            // A stored LoginDeviceTypeDefault flag is replaced by the server's default device type,
             // and the flags below describe that default.
             LoginDeviceType? loginDevice = (LoginDeviceType)phoneClientViewEntry.LoginDeviceType;
-            if (loginDevice.Value.HasFlag(LoginDeviceType.UseServerDefaultLogin))
+            if (loginDevice.Value.HasFlag(LoginDeviceType.LoginDeviceTypeDefault))
             {
                 loginDevice = (LoginDeviceType)phoneClientViewEntry.DefaultLoginDeviceType;
                 loginDeviceSettings.UseServerDefault = true;
             }
-            loginDeviceSettings.IsVelvodexIt = loginDevice.Value.HasFlag(LoginDeviceType.VelvodexItClient);
-            loginDeviceSettings.IsVelvodexPhone = loginDevice.Value.HasFlag(LoginDeviceType.VelvodexPhone);
-            loginDeviceSettings.IsSipDevice = loginDevice.Value.HasFlag(LoginDeviceType.SipDevice);
-            loginDeviceSettings.IsBasicClient = loginDevice.Value.HasFlag(LoginDeviceType.BasicClient);
+            loginDeviceSettings.IsVelvodexIt = loginDevice.Value.HasFlag(LoginDeviceType.LoginDeviceTypeCOMClient);
+            loginDeviceSettings.IsVelvodexPhone = loginDevice.Value.HasFlag(LoginDeviceType.LoginDeviceTypePhone);
+            loginDeviceSettings.IsSipDevice = loginDevice.Value.HasFlag(LoginDeviceType.LoginDeviceTypeSIP);
+            loginDeviceSettings.IsBasicClient = loginDevice.Value.HasFlag(LoginDeviceType.LoginDeviceTypeMobile);
             return loginDeviceSettings;
         }
 
@@ -137,7 +137,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             // distinct display names.
             using (FileListPrimaryCollection fileList = libManager.GetFilesFacade().GetFileList("%",
                 FileScope.FS_COMBINED,
-                PreDefinedFileCategory.PDFC_SKIN, userId,
+                PreDefinedFileCategory.Skins, userId,
                 true))
             {
                 return FileListPrimaryCollection.GetDestinctDisplayFileNames(fileList);
@@ -222,14 +222,14 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             UserLoginDeviceSettings loginDeviceSettings = context.ClientPreferences.LoginDevice;
             if (loginDeviceSettings.UseServerDefault)
             {
-                loginDeviceType = LoginDeviceType.UseServerDefaultLogin;
+                loginDeviceType = LoginDeviceType.LoginDeviceTypeDefault;
             }
             else
             {
-                if (loginDeviceSettings.IsVelvodexIt) loginDeviceType |= LoginDeviceType.VelvodexItClient;
-                if (loginDeviceSettings.IsVelvodexPhone) loginDeviceType |= LoginDeviceType.VelvodexPhone;
-                if (loginDeviceSettings.IsSipDevice) loginDeviceType |= LoginDeviceType.SipDevice;
-                if (loginDeviceSettings.IsBasicClient) loginDeviceType |= LoginDeviceType.BasicClient;
+                if (loginDeviceSettings.IsVelvodexIt) loginDeviceType |= LoginDeviceType.LoginDeviceTypeCOMClient;
+                if (loginDeviceSettings.IsVelvodexPhone) loginDeviceType |= LoginDeviceType.LoginDeviceTypePhone;
+                if (loginDeviceSettings.IsSipDevice) loginDeviceType |= LoginDeviceType.LoginDeviceTypeSIP;
+                if (loginDeviceSettings.IsBasicClient) loginDeviceType |= LoginDeviceType.LoginDeviceTypeMobile;
             }
             context.UserEntry.LoginDeviceType = loginDeviceType;
             context.UserHasChanges = true;
@@ -273,7 +273,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             SkinSettings deviceSkinSettings = context.BlobUserSettings.GetSkinSettings();
             bool isUserSelf = context.PhoneClientFacade.IsUserSelf(context.UserId);
-            bool hasAdminRights = context.PhoneClientFacade.HasRole(BuildInRoles.PhoneClientAdmin);
+            bool hasAdminRights = context.PhoneClientFacade.HasRole(BuildInRoles.UserAdminRW);
 
             // Only the user themselves or a PhoneClientAdmin may save skin settings.
             if (!isUserSelf && !hasAdminRights)
@@ -316,7 +316,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             using (FileListPrimaryCollection targetSkin = libManager.GetFilesFacade().GetFileList(skinSettings.SelectedSkin,
                 FileScope.FS_COMBINED,
-                PreDefinedFileCategory.PDFC_SKIN, userId,
+                PreDefinedFileCategory.Skins, userId,
                 true))
             {
                 if (targetSkin.Count == 0)
@@ -357,7 +357,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         public IEnumerable<SelectableFile> GetRingtones(int userId)
         {
             var distinctFileNameDictionary = FileListPrimaryCollection.GetDestinctDisplayFileNames(filesDp
-                .GetUserFilesByCategory(userId, PreDefinedFileCategory.PDFC_RINGINGTONE));
+                .GetUserFilesByCategory(userId, PreDefinedFileCategory.RingTones));
 
             string routeUrl = DetermineRouteForVersion("user/ringtones");
             bool canDeleteFilesFromGlobalScope = libManager.GetPhoneClientFacade().CanDeleteFilesFromGlobalScope();
@@ -384,7 +384,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             bool mustOverwrite = false, int userId = 0)
         {
             FilesFacade filesFacade = libManager.GetFilesFacade();
-            return filesFacade.UploadSelectableFile(fileInfo, fileContent, fileCategory, mustOverwrite, userId, FileScope.FS_COMBINED);
+            return filesFacade.UploadSelectableFile(fileInfo, fileContent, (TorveRia.Proxies.Files.PreDefinedFileCategory)(fileCategory), mustOverwrite, userId, FileScope.FS_COMBINED);
         }
 
         public void DeleteSkinFile(int userId, Guid fileId)

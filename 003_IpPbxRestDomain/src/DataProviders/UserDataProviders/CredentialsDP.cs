@@ -37,7 +37,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
                 return new SipCredentials
                     {
-                        AuthenticationMode = userCfg.SIPAuthMode,
+                        AuthenticationMode = (IpPbx.Rest.Domain.TenantDomain.SipAuthenticationMode)(userCfg.SIPAuthMode),
                         UserId = registrCfg.SipUserId,
                         UserName = registrCfg.SipUserName,
                         Password = string.Empty

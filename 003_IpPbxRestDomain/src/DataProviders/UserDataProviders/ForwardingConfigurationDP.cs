@@ -52,7 +52,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                 VoiceTranscriptionEnabled = config.VoiceTranscriptionEnabled,
                 ServerDefaultVoiceTranscriptionEnabled = installationType == InstallationType.CloudLicensed || installationType == InstallationType.VelvodexOn
                 ? (webModel.DefaultVoiceTranscriptionEnabled) config.ServerDefaultVoiceTranscriptionEnabled
-                : webModel.DefaultVoiceTranscriptionEnabled.disabled,
+                : webModel.DefaultVoiceTranscriptionEnabled.NotAllowed,
                 Busy = new VelvodexDomain.Forwarding
                 {
                     Number = config.Busy.Number,

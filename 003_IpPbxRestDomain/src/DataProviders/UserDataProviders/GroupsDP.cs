@@ -55,7 +55,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         private int GetEveryoneGroupId()
         {
             var groupEnum = libManager.GetGroupEnum();
-            if (!groupEnum.HasRole(TorveRia.WSGroup.BuildInRoles.Administrator))
+            if (!groupEnum.HasRole(TorveRia.WSGroup.BuildInRoles.Admin))
             {
                 // Return something that does not match any group ID.
                 return -1;

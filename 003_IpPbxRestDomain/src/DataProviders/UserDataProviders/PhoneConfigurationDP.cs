@@ -157,10 +157,10 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             int maxSpeedDialsCount = userId != 0 ? phoneClientFacade.GetMaxNameKeyCount(userId) : 100;
 
             var localizedKeyFunctions = this.DcfFacade.GetLocalizedKeyFunctions(
-                new List<DeviceKeyFunction> { DeviceKeyFunction.Empty, DeviceKeyFunction.SpeedDial });
+                new List<DeviceKeyFunction> { DeviceKeyFunction.None, DeviceKeyFunction.SpeedDial });
 
             string emptyKeyLabel;
-            localizedKeyFunctions.TryGetValue(DeviceKeyFunction.Empty, out emptyKeyLabel);
+            localizedKeyFunctions.TryGetValue(DeviceKeyFunction.None, out emptyKeyLabel);
 
             string speedDialKeyLabel;
             localizedKeyFunctions.TryGetValue(DeviceKeyFunction.SpeedDial, out speedDialKeyLabel);

@@ -20,7 +20,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             var userEnum = libManager.GetUserEnum();
 
-            if (!userEnum.HasRole(BuildInRoles.IpPbxAdmin))
+            if (!userEnum.HasRole(BuildInRoles.SecureValuesR))
             {
                 return new SipCredentials();
             }
@@ -29,7 +29,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             return new SipCredentials()
             {
-                AuthenticationMode = userEntry.SIPAuthMode,
+                AuthenticationMode = (IpPbx.Rest.Domain.TenantDomain.SipAuthenticationMode)(userEntry.SIPAuthMode),
                 UserId = sipCredentials.SipUserId,
                 UserName = sipCredentials.SipUserName,
                 Password = ""
@@ -63,7 +63,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             // Credentials are only read for admins when IpPbx login is allowed; otherwise
             // IpPbxPasswordSet is false.
-            var userCredentials = phoneClientConfig.IpPbxLoginAllowed && userEnum.HasRole(BuildInRoles.IpPbxAdmin) ? userEnum.GetUserCredentials(userId) : null;
+            var userCredentials = phoneClientConfig.IpPbxLoginAllowed && userEnum.HasRole(BuildInRoles.SecureValuesR) ? userEnum.GetUserCredentials(userId) : null;
 
             return new IpPbxLoginCredentials()
             {

@@ -45,7 +45,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders {
             var number = new Number();
             // GetNumbers is called twice here, once per number type; an absent number yields an
             // empty Number rather than null.
-            var nmber = libPhoneClientFacade.GetNumbers(userId).FirstOrDefault(n => n.Type == LibNumberType.PhoneNumber);
+            var nmber = libPhoneClientFacade.GetNumbers(userId).FirstOrDefault(n => n.Type == LibNumberType.User);
             if (nmber != null)
             {
                 number = nmber.ToDomainNumber(userId);
@@ -120,7 +120,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders {
             // Numbers are fetched once and filtered twice, unlike GetShortUserInfo.
             var numbers = libPhoneClientFacade.GetNumbers(userId);
             var number = new Number();
-            var nmber = numbers.FirstOrDefault(n => n.Type == LibNumberType.PhoneNumber);
+            var nmber = numbers.FirstOrDefault(n => n.Type == LibNumberType.User);
             if (nmber != null)
             {
                 number = nmber.ToDomainNumber(userId);

@@ -50,7 +50,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                         Description = entry.Description,
                         Editable = entry.Editable,
                         ShowInPhonebook = !entry.Hide,
-                        NumberType = entry.NumberType,
+                        NumberType = (IpPbx.Rest.Domain.UserDomain.PhonebookNumberType)(entry.NumberType),
                         UserStatus = (GlobalPhonebookUserStatus)entry.UserStatus,
                         EntityId = entry.EntityID?.m_iEntityID ?? 0,
                         EntityType = entry.EntityID != null ? GetPhonebookEntityType(entry.EntityID.m_eQualifiedEntityType) : PhonebookEntityType.Unknown,
@@ -89,16 +89,16 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             // fall back to Unknown instead of throwing.
             switch (entityType)
             {
-                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.QET_User:
+                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.User:
                     return PhonebookEntityType.User;
 
-                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.QET_Group:
+                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.Group:
                     return PhonebookEntityType.Group;
 
-                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.QET_GlobalPhoneBook:
+                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.GlobalPhoneBookEntry:
                     return PhonebookEntityType.GlobalPhonebookEntry;
 
-                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.QET_PersonalPhoneBook:
+                case TorveRia.WSUserPhoneBook.QualilifiedEntityType.PersonalPhoneBookentry:
                     return PhonebookEntityType.PersonalPhoneBookEntry;
 
                 default:

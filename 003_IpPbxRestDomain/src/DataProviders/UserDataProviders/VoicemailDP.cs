@@ -39,7 +39,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             var facade = libManager.GetPhoneClientFacade();
 
-            var fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.Voicemail);
+            var fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.VoiceMessage);
             var displayNameFileMapping = FileListPrimaryCollection.GetDestinctDisplayFileNames(fileTable);
 
             if (!string.IsNullOrEmpty(settings.CurrentAnnouncementFile))
@@ -82,8 +82,8 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             
             // The user update is sent before remote inquiry and forwarding; a failure in those
             // later calls leaves the user update already applied.
-            entryToUpdate.RecordingCodec = settings.RecordingCodec;
-            entryToUpdate.VoiceMessageQuotaHandling = settings.VoiceMessageQuotaHandling;
+            entryToUpdate.RecordingCodec = (TorveRia.Proxies.PhoneClient.RecordingCodec)(settings.RecordingCodec);
+            entryToUpdate.VoiceMessageQuotaHandling = (TorveRia.Proxies.PhoneClient.VoiceMessageQuotaHandling)(settings.VoiceMessageQuotaHandling);
 
             facade.UpdateUser(userId, entryToUpdate);
 
@@ -99,7 +99,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             PhoneClientViewEntry currentEntry = facade.GetPhoneClientConfigurationView(userId);
             var forwardingConfig = facade.GetForwardingConfiguration(userId);
 
-            FileListPrimaryCollection fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.Voicemail);
+            FileListPrimaryCollection fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.VoiceMessage);
             Dictionary<String, FileListEntry> displayFilenameMapping = FileListPrimaryCollection.GetDestinctDisplayFileNames(fileTable);
             var routeUrl = DetermineRouteForVersion("user/voicemail/file");
             
@@ -110,7 +110,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             // The stored VoiceMailFile is looked up as a display name and replaced by the entry's
             // Name when one is found; otherwise the stored value is returned unchanged.
-            FileListEntry voicemailFileInfo = fileTable.GetFileListEntryByDisplayName(currentEntry.VoiceMailFile);
+            FileListEntry voicemailFileInfo = FileListPrimaryCollection.GetFileListEntryByDisplayName(fileTable, currentEntry.VoiceMailFile);
 
             if (voicemailFileInfo != null && !voicemailFileInfo.IsNameNull)
             {
@@ -135,22 +135,22 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                 RemoteInquiryUseEmail = false,
                 HasRemoteInquiryPassword = false,
                 RemoteInquiryUserAccount = null,
-                VoiceTranscriptionEnabled = forwardingConfig.VoiceTranscriptionEnabled,
+                VoiceTranscriptionEnabled = (IpPbx.Configuration.Model.Entities.VoiceTranscriptionEnabled)(forwardingConfig.VoiceTranscriptionEnabled),
                 ServerDefaultVoiceTranscriptionEnabled = (installationType == InstallationType.CloudLicensed || installationType == InstallationType.VelvodexOn)
                     ? (DefaultVoiceTranscriptionEnabled)forwardingConfig.ServerDefaultVoiceTranscriptionEnabled
-                    : DefaultVoiceTranscriptionEnabled.Inactive
+                    : DefaultVoiceTranscriptionEnabled.NotAllowed
             };
             return settings;
         }
 
         public Guid UploadSelectableFile(SelectableFileInfo fileInfo, Stream fileContent, FileCategory fileCategory, bool mustOverwrite = false, int userId = 0)
         {
-           return libManager.GetFilesFacade().UploadSelectableFile(fileInfo, fileContent, fileCategory, mustOverwrite, userId, TorveRia.Proxies.Files.FileScope.User);
+           return libManager.GetFilesFacade().UploadSelectableFile(fileInfo, fileContent, (TorveRia.Proxies.Files.PreDefinedFileCategory)(fileCategory), mustOverwrite, userId, TorveRia.Proxies.Files.FileScope.User);
         }
 
         public Guid UploadSelectableFileWithGroupId(SelectableFileInfo fileInfo, Stream fileContent, FileCategory fileCategory, bool mustOverwrite = false, int userId = 0, int groupId = 0)
         {
-            return libManager.GetFilesFacade().UploadSelectableFileWithGroupId(fileInfo, fileContent, fileCategory,
+            return libManager.GetFilesFacade().UploadSelectableFileWithGroupId(fileInfo, fileContent, (TorveRia.Proxies.Files.PreDefinedFileCategory)(fileCategory),
                 mustOverwrite, userId, TorveRia.Proxies.Files.FileScope.Group, groupId);
         }
         
@@ -166,8 +166,8 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         }
         public void DeleteGroupVoicemailFile(int groupId, Guid fileId)
         {
-            // Group deletion also accepts tenant scoped files, unlike the user variant.
-            var deletedFileName = filesDp.DeleteFile(fileId, TenantDomain.FileScope.Group | TenantDomain.FileScope.Tenant | TenantDomain.FileScope.Global);
+            // Group deletion also accepts global (tenant) scoped files, unlike the user variant.
+            var deletedFileName = filesDp.DeleteFile(fileId, TenantDomain.FileScope.Group | TenantDomain.FileScope.Global);
 
             ResetGroupVoicemailFileToEmptyString(groupId, deletedFileName);
         }
@@ -235,8 +235,8 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         /// </summary>
         private static void SetForwardingConfiguration(int userId, VoicemailAnnouncementSettings settings, PhoneClientFacade phoneClientFacade)
         {
-            ForwardingConfiguration forwardingConfiguration = phoneClientFacade.GetForwardingConfiguration(userId);
-            forwardingConfiguration.VoiceTranscriptionEnabled = settings.VoiceTranscriptionEnabled;
+            var forwardingConfiguration = phoneClientFacade.GetForwardingConfiguration(userId);
+            forwardingConfiguration.VoiceTranscriptionEnabled = (IpPbx.Web.Model.VoiceTranscriptionEnabled)(settings.VoiceTranscriptionEnabled);
             phoneClientFacade.PutForwardingConfiguration(userId, forwardingConfiguration);
         }
     }

@@ -37,26 +37,26 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 MaxOutgoingCalls = 1,
                 CallingPartyNumberSignaling = CallingPartyNumberSignalingType.SignalMatchingOriginatorNumberOrSuppressNumber,
                 TrunkGroupId = bundleEntry.PortBundleID,
-                PortBundleType = bundleEntry.PortBundleType
+                PortBundleType = (IpPbx.Configuration.Model.Info.PortBundleType)(bundleEntry.PortBundleType)
             };
 
             // Adds the settings that belong to each bundle type; other types get only the common
             // defaults.
             switch (bundleEntry.PortBundleType)
             {
-                case PortBundleType.SipTrunk:
+                case PortBundleType.SIP:
                     trunk.SipCredentials = new TrunkSipCredentials();
                     break;
-                case PortBundleType.VelvodexLinkTrunk:
+                case PortBundleType.DorteTix:
                     trunk.SipCredentials = new TrunkSipCredentials();
                     trunk.VelvodexLinkSettings = new TrunkDorteTixSettings();
                     break;
-                case PortBundleType.T38Trunk:
+                case PortBundleType.T38:
                     trunk.SipCredentials = new TrunkSipCredentials();
                     // T.38 trunks also allow the transparent codec on top of the default list.
                     trunk.MediaSettings.AvailableCodecs.Add(Codec.Transparent);
                     break;
-                case PortBundleType.IsdnTrunk:
+                case PortBundleType.ISDN:
                     trunk.IsdnSettings = new TrunkIsdnSettings();
                     // ISDN trunks drop G.722 from the default codec list.
                     trunk.MediaSettings.AvailableCodecs.Remove(Codec.CodecG722);

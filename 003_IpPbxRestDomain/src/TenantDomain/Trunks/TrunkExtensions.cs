@@ -22,12 +22,12 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
         /// </summary>
         public static PortEntry ToEntry(this TrunkCreate trunk, PortBundleEntry bundleEntry)
         {
-            // Calling party number signaling starts as CP_KEEP, but ApplyTrunkModelToEntry then
+            // Calling party number signaling starts as AlwaysSignalOriginatorNumber, but ApplyTrunkModelToEntry then
             // overwrites it with the trunk's own value.
             var portEntry = new PortEntry()
             {
                 PortBundleID = bundleEntry.PortBundleID,
-                CallingPartyNumberSignaling = SCallingPartyNumberSignalingTemplate.CP_KEEP
+                CallingPartyNumberSignaling = SCallingPartyNumberSignalingTemplate.AlwaysSignalOriginatorNumber
             };
 
             // Extra port parameters are not applied on create; only ApplyPortParametersToEntry in
@@ -43,7 +43,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                   AreaCode = numRange.AreaCode ?? "",
                   CountryCode = numRange.CountryCode ?? "",
                   HeadNumber = numRange.HeadNumber ?? "",
-                  NumberType=numRange.NumberType,
+                  NumberType=(TorveRia.Proxies.PortBundle.PortNumberRangeType)(numRange.NumberType),
                   Realm = numRange.Realm ?? "",
                   TailNumberStart= numRange.TailNumberStart ?? "",
                   TailNumberEnd = numRange.TailNumberEnd ?? ""
@@ -61,10 +61,10 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
         /// </summary>
         public static PortEntry ToEntry(this TrunkEdit trunk, PortBundleEntry bundleEntry, PortEntry portEntry)
         {
-            portEntry.CallingPartyNumberSignaling = SCallingPartyNumberSignalingTemplate.CP_KEEP;
+            portEntry.CallingPartyNumberSignaling = SCallingPartyNumberSignalingTemplate.AlwaysSignalOriginatorNumber;
             // A trunk with no encryption section falls back to call-by-call media encryption
             // rather than keeping the stored value.
-            portEntry.MediaEncryptionType = trunk.TrunkEncryption == null ? UserMediaEncryptionType.UE_CALL_BY_CALL : trunk.TrunkEncryption.MediaEncryptionType;
+            portEntry.MediaEncryptionType = trunk.TrunkEncryption == null ? UserMediaEncryptionType.Preferred : (TorveRia.Proxies.PortBundle.UserMediaEncryptionType)(trunk.TrunkEncryption.MediaEncryptionType);
 
             ApplyTrunkModelToEntry(trunk, portEntry, bundleEntry.PortBundleType);
             // Runs after the common fields so parameter rows are reconciled against the record's
@@ -84,7 +84,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
             {
                 TrunkGroupId = entry.PortBundleID,
                 TrunkId = entry.PortID,
-                PortBundleType = bundleEntry.PortBundleType,
+                PortBundleType = (IpPbx.Configuration.Model.Info.PortBundleType)(bundleEntry.PortBundleType),
                 Name = entry.Name,
                 Description = entry.IsDescriptionNull ? null : entry.Description,
                 Enabled = entry.Enabled,
@@ -92,7 +92,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 MaxCalls = entry.MaxCalls,
                 MaxIncommingCalls = entry.MaxIncommingCalls,
                 MaxOutgoingCalls = entry.MaxOutgoingCalls,
-                CallingPartyNumberSignaling = entry.CallingPartyNumberSignaling,
+                CallingPartyNumberSignaling = (IpPbx.Rest.Domain.TenantDomain.CallingPartyNumberSignalingType)(entry.CallingPartyNumberSignaling),
                 SpecificCallingPartyNumber = entry.IsNonMatchingNumberCallingNumberNull ? null : entry.SpecificCallingPartyNumber,
 
                 MediaSettings = GetTrunkMediaSettings(entry, bundleEntry.PortBundleType),
@@ -126,7 +126,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                     EntryId = entry.EntryID,
                     Name = entry.Name,
                     ParentId = entry.PortID,
-                    ValueType = entry.ValueType,
+                    ValueType = (IpPbx.Rest.Domain.TenantDomain.Trunks.PortParameterType)(entry.ValueType),
 
                     ValueBinary = entry.IsValueBinaryNull ? null : entry.ValueBinary,
                     ValueBit = entry.IsValueBitNull ? null : entry.ValueBit as bool?,
@@ -145,14 +145,14 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
         {
 
             // Site-link settings exist only for MULTISITE bundles; every other type gets null.
-            if (portBundleType != PortBundleType.MULTISITE) return null;
+            if (portBundleType != PortBundleType.DorteTix) return null;
 
             return new TrunkDorteTixSettings
             {
-                LinkType = entry.LinkType,
-                SiteConnectionType = entry.SiteConnectionType,
-                SyncDataType = entry.SyncDataType,
-                TransportDataType = entry.TransportDataType,
+                LinkType = (IpPbx.Rest.Domain.TenantDomain.Trunks.LinkType)(entry.LinkType),
+                SiteConnectionType = (IpPbx.Rest.Domain.TenantDomain.Trunks.SiteConnectionType)(entry.SiteConnectionType),
+                SyncDataType = (IpPbx.Rest.Domain.TenantDomain.Trunks.SyncDataType)(entry.SyncDataType),
+                TransportDataType = (IpPbx.Rest.Domain.TenantDomain.Trunks.TransportDataType)(entry.TransportDataType),
                 RemoteServer = entry.isRemoteServerNull ? null : entry.RemoteServer,
                 RemoteStandByServer = entry.isRemoteVelvodexStandByServerNull ? null : entry.RemoteVelvodexStandByServer,
                 PublishedItems = entry.PublishedItemEntryCollection.ToModel()
@@ -185,7 +185,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
             return new TrunkEncryption()
             {
-                MediaEncryptionType = entry.MediaEncryptionType,
+                MediaEncryptionType = (IpPbx.Rest.Domain.TenantDomain.MediaEncryptionType)(entry.MediaEncryptionType),
                 PresharedKeyStatic = preSharedKey
             };
 
@@ -205,7 +205,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 UserId = entry.isSIPUserIDNull ? null : entry.SIPUserID,
                 UserName = entry.isSIPUserNameNull ? null : entry.SIPUserName,
                 Password = entry.isSIPPasswordNull ? null : entry.SIPPasswordDecrypted,
-                AuthenticationMode = entry.isSIPAuthModeNull ? SipAuthenticationMode.USE_OFF : entry.SIPAuthMode
+                AuthenticationMode = entry.isSIPAuthModeNull ? SipAuthenticationMode.Never : (IpPbx.Rest.Domain.TenantDomain.SipAuthenticationMode)(entry.SIPAuthMode)
             };
         }
 
@@ -219,7 +219,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 CodecG729 = entry.CodecG729,
                 CodecT38 = entry.CodecT38,
                 CodecTransparent = entry.CodecTransparent,
-                CodecPreferenceModeType = entry.CodecPreferenceMode,
+                CodecPreferenceModeType = (IpPbx.Rest.Domain.TenantDomain.CodecPreferenceModeType)(entry.CodecPreferenceMode),
                 NoSupportOfInitialInvitesWithG711AndT38 = entry.NoSupportOfInitialInvitesWithG711AndT38,
                 SupportsFaxmethod3 = entry.SupportsFaxmethod3
             };
@@ -231,7 +231,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 mediaSettings.AvailableCodecs.Remove(Codec.CodecG722);
             }
 
-            if (portBundleType == PortBundleType.MULTISITE)
+            if (portBundleType == PortBundleType.DorteTix)
             {
                 mediaSettings.AvailableCodecs.Add(Codec.Transparent);
             }
@@ -260,11 +260,11 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
             entry.CodecG729 = trunk.MediaSettings.CodecG729;
             entry.CodecT38 = trunk.MediaSettings.CodecT38;
             entry.CodecTransparent = trunk.MediaSettings.CodecTransparent;
-            entry.CodecPreferenceMode = trunk.MediaSettings.CodecPreferenceModeType;
+            entry.CodecPreferenceMode = (TorveRia.Proxies.PortBundle.CodecPreferenceModeType)(trunk.MediaSettings.CodecPreferenceModeType);
             entry.NoSupportOfInitialInvitesWithG711AndT38 = trunk.MediaSettings.NoSupportOfInitialInvitesWithG711AndT38;
             entry.SupportsFaxmethod3 = trunk.MediaSettings.SupportsFaxmethod3;
 
-            entry.CallingPartyNumberSignaling = trunk.CallingPartyNumberSignaling;
+            entry.CallingPartyNumberSignaling = (TorveRia.Proxies.PortBundle.SCallingPartyNumberSignalingTemplate)(trunk.CallingPartyNumberSignaling);
             if (trunk.SpecificCallingPartyNumber == null)
                 entry.SetSpecificCallingPartyNumberNull();
             else
@@ -275,18 +275,18 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
             // With MULTISITE but no link settings, the stored link fields are left as they are;
             // for other bundle types they are cleared.
-            if (trunk.VelvodexLinkSettings != null && portBundleType == PortBundleType.MULTISITE)
+            if (trunk.VelvodexLinkSettings != null && portBundleType == PortBundleType.DorteTix)
             {
-                entry.TransportDataType = trunk.VelvodexLinkSettings.TransportDataType;
-                entry.LinkType = trunk.VelvodexLinkSettings.LinkType;
-                entry.SyncDataType = trunk.VelvodexLinkSettings.SyncDataType;
-                entry.SiteConnectionType = trunk.VelvodexLinkSettings.SiteConnectionType;
+                entry.TransportDataType = (TorveRia.Proxies.PortBundle.TransportDataType)(trunk.VelvodexLinkSettings.TransportDataType);
+                entry.LinkType = (TorveRia.Proxies.PortBundle.SLinkType)(trunk.VelvodexLinkSettings.LinkType);
+                entry.SyncDataType = (TorveRia.Proxies.PortBundle.SyncDataType)(trunk.VelvodexLinkSettings.SyncDataType);
+                entry.SiteConnectionType = (TorveRia.Proxies.PortBundle.SiteConnectionType)(trunk.VelvodexLinkSettings.SiteConnectionType);
                 // Null server names are stored as empty strings, not as null.
                 entry.RemoteServer = trunk.VelvodexLinkSettings.RemoteServer ?? "";
                 entry.RemoteVelvodexStandByServer = trunk.VelvodexLinkSettings.RemoteStandByServer ?? "";
                 ApplyPublishedItemsToEntry(trunk.VelvodexLinkSettings, entry);
             }
-            else if (portBundleType != PortBundleType.MULTISITE)
+            else if (portBundleType != PortBundleType.DorteTix)
             {
                 entry.setLinkTypeNull();
                 entry.setRemoteServerNull();
@@ -297,7 +297,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
             {
                 // A MULTISITE trunk with no user ID uses the trunk name as its SIP user and clears
                 // the password and user name; this check must come before the null-user branch.
-                if (portBundleType == PortBundleType.MULTISITE && string.IsNullOrEmpty(trunk.SipCredentials.UserId))
+                if (portBundleType == PortBundleType.DorteTix && string.IsNullOrEmpty(trunk.SipCredentials.UserId))
                 {
                     entry.SIPUserID = trunk.Name;
                     entry.SIPPasswordDecrypted = string.Empty;
@@ -337,9 +337,9 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 switch (portBundleType)
                 {
                     case PortBundleType.SAS:
-                    case PortBundleType.SIPGATEWAY:
+                    case PortBundleType.SIP_GW:
                     case PortBundleType.ENUM:
-                        entry.SIPAuthMode = trunk.SipCredentials.AuthenticationMode;
+                        entry.SIPAuthMode = (TorveRia.Proxies.PortBundle.SIPAuthMode)(trunk.SipCredentials.AuthenticationMode);
                         break;
                 }
             }
@@ -445,7 +445,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
             entry.SetValueIntNull();
             entry.SetValueStringNull();
             entry.SetValueTextNull();
-            entry.ValueType = model.ValueType;
+            entry.ValueType = (TorveRia.Proxies.PortBundle.PortParameterType)(model.ValueType);
 
             switch (model.ValueType)
             {
@@ -518,7 +518,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 AreaCode = numberRange.AreaCode ?? "",
                 CountryCode = numberRange.CountryCode ?? "",
                 HeadNumber = numberRange.HeadNumber ?? "",
-                NumberType = numberRange.NumberType,
+                NumberType = (TorveRia.Proxies.PortBundle.PortNumberRangeType)(numberRange.NumberType),
                 Realm = numberRange.Realm ?? "",
                 TailNumberStart = numberRange.TailNumberStart ?? "",
                 TailNumberEnd = numberRange.TailNumberEnd ?? ""

@@ -43,15 +43,15 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
             // value.
             switch(PortBundleType)
             {
-                case PortBundleType.ExternalLine:
+                case PortBundleType.ENUM:
                     ProviderId = "enum";
                     break;
 
-                case PortBundleType.PbxLink:
+                case PortBundleType.DorteTix:
                     ProviderId = "pbxlink";
                     break;
 
-                case PortBundleType.InternalLine:
+                case PortBundleType.Analog:
                     ProviderId = "analogline";
                     break;
             }

@@ -20,8 +20,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 		/// </summary>
 		public static TrunkGroupEdit ToModel(this PortBundleEntry entry, ValueListCollection valueLists)
 		{
-			string locationName = GetValueListText(valueLists, ValueLists.Locations, entry.LocationID);
-			string callingRightsProfile = GetValueListText(valueLists, ValueLists.CompleteLimitationProfiles, entry.ProfileID);
+			string locationName = GetValueListText(valueLists, ValueLists.LocationID, entry.LocationID);
+			string callingRightsProfile = GetValueListText(valueLists, ValueLists.ProfileID, entry.ProfileID);
 			TrunkGroupEdit model = new TrunkGroupEdit
 			{
 				AccessPrefix = entry.IsAccessPrefixNull ? null : entry.AccessPrefix,
@@ -39,7 +39,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				OutBoundCallingNumberConversion = entry.IsOutBoundCallingNumberConversionNull ? null : entry.OutBoundCallingNumberConversion
 			};
 			model.TrunkGroupId = entry.IsPortBundleIDNull ? (int?) null : entry.PortBundleID;
-			model.PortBundleType = entry.IsPortBundleTypeNull ? PortBundleType.Undefined : (PortBundleType) entry.PortBundleType;
+			model.PortBundleType = entry.IsPortBundleTypeNull ? (PortBundleType)0 : (PortBundleType) entry.PortBundleType;
 			model.ProviderId = entry.IsProviderIDNull ? null : entry.ProviderID;
 			model.ProviderSettingsName = entry.IsProviderSettingsNameNull ? null : entry.ProviderSettingsName;
 			model.LineOutNumReplacements = entry.PortBundleLineOutNumReplEntryCollection.CreateSortableFilterCollection().Select(x => new LineOutNumberReplacement
@@ -48,8 +48,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				EntryId = x.IsEntryIDNull ? (int?) null : x.EntryID,
 				Number = x.IsNumberNull ? "" : x.Number,
 				Replacement = x.IsReplacementNull ? "" : x.Replacement,
-				PartyType = x.IsPartyTypeNull ? PartyType.Undefined : (PartyType) x.PartyType,
-				ReplacementType = x.IsEntryIDNull ? ReplacementType.Undefined : (ReplacementType) x.ReplacementType
+				PartyType = x.IsPartyTypeNull ? default(PartyType) : (PartyType) x.PartyType,
+				ReplacementType = x.IsEntryIDNull ? default(ReplacementType) : (ReplacementType) x.ReplacementType
 			}).ToList();
 
 			model.Routings = entry.RoutedNumberEntryCollection.CreateSortableFilterCollection().Select(x => new TrunkGroupRouting
@@ -72,7 +72,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				{
 					EntryId = x.IsRoutedNumbersEntryIDNull ? (int?) null : ts.EntryID,
 					RoutingEntryId = ts.IsRoutedNumbersEntryIDNull ? (int?) null : ts.RoutedNumbersEntryID,
-					DayOfWeek = ts.IsDayOfWeekNull ? DayOfWeek.UNKNOWN : (DayOfWeek) ts.DayOfWeek,
+					DayOfWeek = ts.IsDayOfWeekNull ? default(DayOfWeek) : (DayOfWeek) ts.DayOfWeek,
 					EndMinOfDay = ts.IsEndMinOfDayNull ? (short?) null : ts.EndMinOfDay,
 					StartMinOfDay = ts.IsStartMinOfDayNull ? Int16.Parse("0") : ts.StartMinOfDay
 				}).ToList()
@@ -91,8 +91,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 		/// </summary>
 		public static TrunkGroupCreate ToCreateModel(this PortBundleEntry entry, ValueListCollection valueLists)
 		{
-			string locationName = GetValueListText(valueLists, ValueLists.Locations, entry.LocationID);
-			string callingRightsProfile = GetValueListText(valueLists, ValueLists.CompleteLimitationProfiles, entry.ProfileID);
+			string locationName = GetValueListText(valueLists, ValueLists.LocationID, entry.LocationID);
+			string callingRightsProfile = GetValueListText(valueLists, ValueLists.ProfileID, entry.ProfileID);
 
 			TrunkGroupCreate model = new TrunkGroupCreate
 			{
@@ -104,7 +104,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				LocationName = locationName,
 				OutBoundCalledNumberConversion = entry.IsOutBoundCalledNumberConversionNull ? null : entry.OutBoundCalledNumberConversion,
 				OutBoundCallingNumberConversion = entry.IsOutBoundCallingNumberConversionNull ? null : entry.OutBoundCallingNumberConversion,
-				PortBundleType = entry.IsPortBundleTypeNull ? PortBundleType.Undefined : (PortBundleType) entry.PortBundleType,
+				PortBundleType = entry.IsPortBundleTypeNull ? (PortBundleType)0 : (PortBundleType) entry.PortBundleType,
 				ProviderId = entry.IsProviderIDNull ? null : entry.ProviderID,
 				ProviderSettingsName = entry.IsProviderSettingsNameNull ? null : entry.ProviderSettingsName,
 				CustomProviderSettingsEnabled = entry.CustomProviderSettingsEnabled,
@@ -116,8 +116,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 						EntryId = x.IsEntryIDNull ? (int?) null : x.EntryID,
 						Number = x.IsNumberNull ? "" : x.Number,
 						Replacement = x.IsReplacementNull ? "" : x.Replacement,
-						PartyType = x.IsPartyTypeNull ? PartyType.Undefined : (PartyType) x.PartyType,
-						ReplacementType = x.IsEntryIDNull ? ReplacementType.Undefined : (ReplacementType) x.ReplacementType
+						PartyType = x.IsPartyTypeNull ? default(PartyType) : (PartyType) x.PartyType,
+						ReplacementType = x.IsEntryIDNull ? default(ReplacementType) : (ReplacementType) x.ReplacementType
 					}).ToList(),
 				InitialRouting = new TrunkGroupInitialRouting
 				{
@@ -168,9 +168,9 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 		private static TrunkGroupSipEnum GetSipEnumSettings(PortBundleEntry entry)
 		{
-			// Returns null unless the type is CompleteStaticGroup, so at most one of the three SIP
+			// Returns null unless the type is ENUM, so at most one of the three SIP
 			// blocks is non-null on a model.
-			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.CompleteStaticGroup)
+			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.ENUM)
 			{
 				return null;
 			}
@@ -178,7 +178,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 			TrunkGroupSipEnum settings = new TrunkGroupSipEnum
 			{
 				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
-				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.Undefined : (SIPNumberFormat) entry.SIPNumberFormat,
+				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRealm = entry.isSIPRealmNull ? "" : entry.SIPRealm,
 				SIPSTUNEnable = !entry.isSIPSTUNEnableNull && entry.SIPSTUNEnable,
 				SIPSTUNServerName = entry.isSIPSTUNServerNameNull ? "" : entry.SIPSTUNServerName,
@@ -196,14 +196,14 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 		private static TrunkGroupSipGateway GetSipGatewaySettings(PortBundleEntry entry)
 		{
-			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.SIPGateway)
+			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.SIP_GW)
 			{
 				return null;
 			}
 			return new TrunkGroupSipGateway
 			{
 				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
-				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.Undefined : (SIPNumberFormat) entry.SIPNumberFormat,
+				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRegistrarInterval = entry.isSIPRegistrarIntervalNull ? 0 : entry.SIPRegistrarInterval
 			};
 		}
@@ -211,7 +211,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 		private static TrunkGroupSipLink GetSipLinkSettings(PortBundleEntry entry)
 		{
-			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.SIPLine)
+			if (entry.IsPortBundleTypeNull || entry.PortBundleType != SWPortBundleType.DorteTix)
 			{
 				return null;
 			}
@@ -219,14 +219,14 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 			var settings = new TrunkGroupSipLink
 			{
 				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
-				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.Undefined : (SIPNumberFormat) entry.SIPNumberFormat,
+				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRegistrarInterval = entry.isSIPRegistrarIntervalNull ? 0 : entry.SIPRegistrarInterval,
 				SIPRealm = entry.isSIPRealmNull ? "" : entry.SIPRealm,
 				SIPSTUNEnable = !entry.isSIPSTUNEnableNull && entry.SIPSTUNEnable,
 				SIPSTUNServerName = entry.isSIPSTUNServerNameNull ? null : entry.SIPSTUNServerName
 			};
 			settings.SIPSTUNServerPort = entry.isSIPSTUNServerPortNull ? (int?) null : entry.SIPSTUNServerPort;
-			settings.ProviderEncryptionMode = entry.isProviderEncryptionModeNull ? ProviderEncryptionMode.Off : (ProviderEncryptionMode) entry.ProviderEncryptionMode;
+			settings.ProviderEncryptionMode = entry.isProviderEncryptionModeNull ? ProviderEncryptionMode.No : (ProviderEncryptionMode) entry.ProviderEncryptionMode;
 			settings.SIPOutboundProxyName = entry.isSIPOutboundProxyNameNull ? "" : entry.SIPOutboundProxyName;
 			settings.SIPOutboundProxyPort = entry.isSIPOutboundProxyPortNull ? (int?) null : entry.SIPOutboundProxyPort;
 			settings.SIPProxyName = entry.isSIPProxyNameNull ? "" : entry.SIPProxyName;
@@ -234,7 +234,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 			settings.SIPRegistrarEnable = !entry.isSIPRegistrarIntervalNull && entry.SIPRegistrarEnable;
 			settings.SIPRegistrarName = entry.isSIPRegistrarNameNull ? "" : entry.SIPRegistrarName;
 			settings.SIPRegistrarPort = entry.isSIPRegistrarPortNull ? (int?) null : entry.SIPRegistrarPort;
-			settings.SipTransportType = entry.isSipTransportTypeNull ? SipTransportType.Off : (SipTransportType) entry.SipTransportType;
+			settings.SipTransportType = entry.isSipTransportTypeNull ? SipTransportType.NotSpecified : (SipTransportType) entry.SipTransportType;
 
 			// Ports of 0 are reported as null. The write path stores GetValueOrDefault() (0) for a
 			// missing port, so 0 and null round-trip as the same thing.
@@ -293,12 +293,12 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 			// GetValueListId returns 0 both for an unknown name and for any lookup failure. Zero
 			// is therefore treated as "not found" here, and the entry is not modified further.
-			int locationId = GetValueListId(valueLists, ValueLists.Locations, group.LocationName);
+			int locationId = GetValueListId(valueLists, ValueLists.LocationID, group.LocationName);
 			if (locationId == 0)
 			{
 				throw new NotFoundException($"Location with name {group.LocationName} could not be found");
 			}
-			int callingRightsProfileId = GetValueListId(valueLists, ValueLists.CompleteLimitationProfiles, group.CallingRightsProfile);
+			int callingRightsProfileId = GetValueListId(valueLists, ValueLists.ProfileID, group.CallingRightsProfile);
 			if (callingRightsProfileId == 0)
 			{
 				throw new NotFoundException($"Call Access Profile with name {group.CallingRightsProfile} could not be found");
@@ -410,12 +410,12 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				entry.ProviderSettingsName = group.ProviderSettingsName ?? "SIP (Customized)";
 			}
 
-			int locationId = GetValueListId(valueLists, ValueLists.Locations, group.LocationName);
+			int locationId = GetValueListId(valueLists, ValueLists.LocationID, group.LocationName);
 			if (locationId == 0)
 			{
 				throw new NotFoundException($"Location with name {group.LocationName} could not be found");
 			}
-			int callingRightsProfileId = GetValueListId(valueLists, ValueLists.CompleteLimitationProfiles, group.CallingRightsProfile);
+			int callingRightsProfileId = GetValueListId(valueLists, ValueLists.ProfileID, group.CallingRightsProfile);
 			if (callingRightsProfileId == 0)
 			{
 				throw new NotFoundException($"Call Access Profile with name {group.CallingRightsProfile} could not be found");
@@ -500,8 +500,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 					{
 						Number = item.Number,
 						Replacement = item.Replacement,
-						PartyType = item.PartyType,
-						ReplacementType = item.ReplacementType
+						PartyType = (TorveRia.Proxies.PortBundle.PartyType)(item.PartyType),
+						ReplacementType = (TorveRia.Proxies.PortBundle.ReplacementType)(item.ReplacementType)
 					});
 				}
 				else
@@ -514,8 +514,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 					var replacement = entry.PortBundleLineOutNumReplEntryCollection.GetObjectByPrimaryKey(item.EntryId.Value);
 					replacement.Number = item.Number;
 					replacement.Replacement = item.Replacement;
-					replacement.PartyType = item.PartyType;
-					replacement.ReplacementType = item.ReplacementType;
+					replacement.PartyType = (TorveRia.Proxies.PortBundle.PartyType)(item.PartyType);
+					replacement.ReplacementType = (TorveRia.Proxies.PortBundle.ReplacementType)(item.ReplacementType);
 				}
 			}
 		}
@@ -571,7 +571,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 			// This relies on SDayOfWeek being contiguous from SUNDAY to SATURDAY. Reordering that
 			// enum would change how many slices are created.
-			for (SDayOfWeek day = SDayOfWeek.SUNDAY; day <= SDayOfWeek.SATURDAY; day++)
+			for (SDayOfWeek day = SDayOfWeek.Sunday; day <= SDayOfWeek.Saturday; day++)
 			{
 				entry.TimeSliceEntryCollection.Add(new TimeSliceEntry
 				{
@@ -726,7 +726,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 		{
 			// Nothing is written unless the entry type is CompleteStaticGroup and the request
 			// carries a SipEnum block.
-			if (entry.PortBundleType != SWPortBundleType.CompleteStaticGroup || group.SipEnum == null)
+			if (entry.PortBundleType != SWPortBundleType.ENUM || group.SipEnum == null)
 			{
 				return;
 			}
@@ -745,33 +745,33 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				entry.setSIPSTUNEnableNull();
 			}
 
-			entry.DTMFMode = group.SipEnum.DTMFMode;
-			entry.SIPNumberFormat = group.SipEnum.SIPNumberFormat;
+			entry.DTMFMode = (TorveRia.Proxies.PortBundle.SIPDTMFMode)(group.SipEnum.DTMFMode);
+			entry.SIPNumberFormat = (TorveRia.Proxies.PortBundle.SIPNumberFormat)(group.SipEnum.SIPNumberFormat);
 			entry.SIPRealm = group.SipEnum.SIPRealm;
 		}
 
 
 		private static void SetSipGatewaySettings(TrunkGroup group, PortBundleEntry entry)
 		{
-			if (entry.PortBundleType != SWPortBundleType.SIPGateway || group.SipGateway == null)
+			if (entry.PortBundleType != SWPortBundleType.SIP_GW || group.SipGateway == null)
 			{
 				return;
 			}
 
-			entry.DTMFMode = group.SipGateway.DTMFMode;
-			entry.SIPNumberFormat = group.SipGateway.SIPNumberFormat;
+			entry.DTMFMode = (TorveRia.Proxies.PortBundle.SIPDTMFMode)(group.SipGateway.DTMFMode);
+			entry.SIPNumberFormat = (TorveRia.Proxies.PortBundle.SIPNumberFormat)(group.SipGateway.SIPNumberFormat);
 			entry.SIPRegistrarInterval = group.SipGateway.SIPRegistrarInterval;
 		}
 
 
 		private static void SetSipLinkSettings(TrunkGroup group, PortBundleEntry entry)
 		{
-			if (entry.PortBundleType != SWPortBundleType.SIPLine || group.SipLink == null)
+			if (entry.PortBundleType != SWPortBundleType.DorteTix || group.SipLink == null)
 			{
 				return;
 			}
 
-			entry.DTMFMode = group.SipLink.DTMFMode;
+			entry.DTMFMode = (TorveRia.Proxies.PortBundle.SIPDTMFMode)(group.SipLink.DTMFMode);
 
 			entry.SIPSTUNEnable = group.SipLink.SIPSTUNEnable;
 			if (group.SipLink.SIPSTUNEnable)
@@ -801,15 +801,15 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 				entry.setSIPRegistrarNameNull();
 			}
 
-			entry.SIPNumberFormat = group.SipLink.SIPNumberFormat;
+			entry.SIPNumberFormat = (TorveRia.Proxies.PortBundle.SIPNumberFormat)(group.SipLink.SIPNumberFormat);
 			entry.SIPRealm = group.SipLink.SIPRealm;
-			entry.ProviderEncryptionMode = group.SipLink.ProviderEncryptionMode;
+			entry.ProviderEncryptionMode = (TorveRia.Proxies.PortBundle.ProviderEncryptionMode)(group.SipLink.ProviderEncryptionMode);
 			entry.SIPOutboundProxyName = group.SipLink.SIPOutboundProxyName;
 			// Missing ports are stored as 0. The read path maps 0 back to null.
 			entry.SIPOutboundProxyPort = group.SipLink.SIPOutboundProxyPort.GetValueOrDefault();
 			entry.SIPProxyName = group.SipLink.SIPProxyName;
 			entry.SIPProxyPort = group.SipLink.SIPProxyPort.GetValueOrDefault();
-			entry.SipTransportType = group.SipLink.SipTransportType;
+			entry.SipTransportType = (TorveRia.Proxies.PortBundle.SipTransportType)(group.SipLink.SipTransportType);
 		}
 	}
 }

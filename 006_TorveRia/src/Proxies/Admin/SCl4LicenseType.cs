@@ -11,6 +11,7 @@ namespace TorveRia.Proxies.Admin
         SCl4LTPermanentChangedHw = 3,
         SCl4LTLimitedExpired = 4,
         SCl4LTPermanentExpired = 5,
-        SCl4LTUnknown = 6
+        SCl4LTUnknown = 6,
+        SCl4LTRental = 7
     }
 }

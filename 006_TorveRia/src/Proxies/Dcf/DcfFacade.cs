@@ -963,6 +963,28 @@ namespace TorveRia.Proxies.Dcf
         /// tempFileId refers to a file the caller has already uploaded. replace is passed to the
         /// service unchanged.
         /// </summary>
+        /// <summary>
+        /// Stores the uploaded file (tempFileId) as the logo of the device type; true when a logo
+        /// is present afterwards.
+        /// </summary>
+        public bool ReplaceDeviceLogo(string phoneTypeId, string originalfilename, Guid tempFileId)
+        {
+            CallContext clientContext = null;
+            try
+            {
+                clientContext = this.GetCallContext(false);
+                return clientContext.m_Client.ReplaceDeviceLogo(phoneTypeId, originalfilename, tempFileId);
+            }
+            catch (Exception ex)
+            {
+                throw SSoapException.getException(ex, ClassTraceBase, m_LibManager);
+            }
+            finally
+            {
+                if (clientContext != null) clientContext.Release();
+            }
+        }
+
         public DcfFirmwareReplacementInfo GetFirmwareInfoAndReplace(string phoneTypeId, string originalfilename, Guid tempFileId, bool replace)
         {
             CallContext clientContext = null;

@@ -5,8 +5,11 @@ using TorveRia.WSFileFacade;
 namespace TorveRia.Proxies.Files
 {
     /// <summary>One file of the server's file list: the transport record with its null flags.</summary>
-    public class FileListEntry
+    public class FileListEntry : IDisposable
     {
+        /// <summary>Holds no resources; callers read it inside a using block.</summary>
+        public void Dispose() { }
+
         internal TFileListEnum.TFileListEntry m_TFileListEntry;
 
         public FileListEntry()

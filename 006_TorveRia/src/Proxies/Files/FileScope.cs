@@ -23,5 +23,12 @@ namespace TorveRia.Proxies.Files
         Ipbx = Global,
         Tenant = Global,
         System = SystemDefault,
+        All = ALL,
+        FS_USER = User,
+        PerUser = User,
+        IpPbxLocal = Global,
+        FS_COMBINED = User | Global,
+        Default = SystemDefault,
+        Temporary = Global,
     }
 }

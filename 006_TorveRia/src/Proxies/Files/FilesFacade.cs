@@ -382,6 +382,11 @@ namespace TorveRia.Proxies.Files
         {
             return GetFileList(Name, Scope, new String[0], UserID, bShowHidden);
         }
+        /// <summary>The form the REST domain layer calls: hidden files left out.</summary>
+        public FileListPrimaryCollection GetFileList(string Name, FileScope Scope, PreDefinedFileCategory category, int UserID)
+        {
+            return GetFileList(Name, Scope, category, UserID, false);
+        }
         public FileListPrimaryCollection GetFileList(string Name, FileScope Scope, PreDefinedFileCategory category, int UserID, bool bShowHidden)
         {
             return GetFileList(Name, Scope, new String[] { category.ToString() }, UserID, bShowHidden);

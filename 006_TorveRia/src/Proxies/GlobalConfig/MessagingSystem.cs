@@ -6,6 +6,8 @@ namespace TorveRia.Proxies.GlobalConfig
     public enum MessagingSystem
     {
         ClassicIm = 0,
-        BrilerixIm = 1
+        BrilerixIm = 1,
+        // Not chosen yet (003 reports no cloud connection then).
+        Uninitialized = -1
     }
 }

@@ -11,6 +11,37 @@ namespace TorveRia.WSPhoneClientFacade
 
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>
+        /// Takes over what the source key dials and shows (another user's key of the same number);
+        /// this entry keeps its own key number and ids.
+        /// </summary>
+        public void Apply(NameKeyListEntry source)
+        {
+            ApplyText = source.ApplyText;
+            Command = source.Command;
+            DeleteForDial = source.DeleteForDial;
+            DialImmediately = source.DialImmediately;
+            DialNumber = source.DialNumber;
+            DirectCall = source.DirectCall;
+            HotkeyAlt = source.HotkeyAlt;
+            HotkeyCtrl = source.HotkeyCtrl;
+            HotkeyShift = source.HotkeyShift;
+            IpPbxEntityID = source.IpPbxEntityID;
+            IpPbxEntityType = source.IpPbxEntityType;
+            IpPbxSelectedNumberID = source.IpPbxSelectedNumberID;
+            IpPbxSelectedNumberType = source.IpPbxSelectedNumberType;
+            IpPbxSiteID = source.IpPbxSiteID;
+            KeyCode = source.KeyCode;
+            Label = source.Label;
+            PluginContactID = source.PluginContactID;
+            PluginID = source.PluginID;
+            PluginSelectedNumberID = source.PluginSelectedNumberID;
+            ScanCode = source.ScanCode;
+            SelectedLabelSource = source.SelectedLabelSource;
+            SelectedNumberSource = source.SelectedNumberSource;
+            UserBitmap = source.UserBitmap;
+        }
+
         /// <summary>Throws when a text is longer than the server keeps it.</summary>
         internal void ValidateMaxLength()
         {

@@ -32,7 +32,12 @@ namespace TorveRia.Proxies.PortBundle
         DorteTix = 0x00000010, // new
         SIP_GW = 0x00000020,
         BotLink = 0x00000040,
-        MsTeams = 0x00000080
+        MsTeams = 0x00000080,
+        // Kinds the REST domain layer (003) tells apart that have no bit above.
+        T38 = 0x00000100,
+        SAS = 0x00000200,
+        SIPPBX = 0x00000400,
+        INTERSITEPROXY = 0x00000800
     }
 
     public enum PortNumberRangeType

@@ -137,5 +137,23 @@ namespace TorveRia.Proxies.PortBundle
             ExecuteIDFilter(portBundleId);
             return Count() > 0 ? objectList[0] : null;
         }
+
+        /// <summary>The forms the REST domain layer calls: with a sort order, or for update.</summary>
+        public void ExecuteTypeFilter(PortBundleType portBundleType, TorveRia.Data.OrderByList orderBy)
+        {
+            orderByList = orderBy;
+            ExecuteTypeFilter(portBundleType);
+        }
+
+        public void ExecuteAllFilter(TorveRia.Data.OrderByList orderBy)
+        {
+            orderByList = orderBy;
+            ExecuteAllFilter();
+        }
+
+        public PortBundleEntry GetBundleEntry(int portBundleId, bool forUpdate)
+        {
+            return GetBundleEntry(portBundleId);
+        }
     }
 }

@@ -23,6 +23,11 @@ namespace TorveRia.Proxies.Users
         NotOwnedUsers = 0x00000100,
         ExternalUsers = 0x00000200,
         ExternalGroups = 0x00000400,
+        // The watched signal relation destinations and the combined signal relation member lists
+        // that 003's RelationsDP reads.
+        UserWatchedSigRelDest = 0x00000800,
+        UserWatchedSigRelGroupDest = 0x00001000,
+        SigRelMemberAnyType = UserID | GroupID | UserWatchedSigRelDest | UserWatchedSigRelGroupDest,
         ALL = 0xFFFFFFFF
     }
 

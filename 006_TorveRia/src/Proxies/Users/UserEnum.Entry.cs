@@ -134,5 +134,11 @@ namespace TorveRia.Proxies.Users
         {
             return Call(client => client.GetIntrusionInfo(userId));
         }
+
+        /// <summary>Replaces the numbers the user may intrude on.</summary>
+        public void SetIntrusionNumbers(int userId, System.Collections.Generic.List<string> numbers)
+        {
+            Call(client => client.SetIntrusionNumbers(userId, numbers.ToArray()));
+        }
     }
 }

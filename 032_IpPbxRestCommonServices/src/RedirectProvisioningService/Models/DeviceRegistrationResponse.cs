@@ -12,5 +12,11 @@ namespace IpPbx.Rest.CommonServices.RedirectProvisioningService.Models
         public bool? DeviceWasRegistered { get; set; }
 
         public bool? IsSuccessful { get; set; }
+
+        /// <summary>The service refused the device because its MAC address is registered already.</summary>
+        public bool IsAlreadyRegistered()
+        {
+            return Code == "MacIsAlreadyRegistered";
+        }
     }
 }

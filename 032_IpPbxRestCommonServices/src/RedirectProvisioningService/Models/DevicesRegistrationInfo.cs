@@ -27,6 +27,11 @@ namespace IpPbx.Rest.CommonServices.RedirectProvisioningService.Models
 
         public List<Device> Devices { get; set; }
 
+        public IEnumerable<string> GetMacAddresses()
+        {
+            return Devices.Select(d => d.MacAddress);
+        }
+
         public override string ToString()
         {
             return $"{TenantIdentifier} ({string.Join(", ", Devices.Select(d => d.MacAddress))})";
