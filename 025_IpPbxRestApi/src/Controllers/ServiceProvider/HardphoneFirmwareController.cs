@@ -23,7 +23,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
 {
     /// <summary>
     /// Uploads and lists phone firmware files; it shares the store with logos, separated only by
-    /// the HardphoneFirmware file type.
+    /// the Dcf_Firmware file type.
     /// </summary>
     [UsedImplicitly]
     public class HardphoneFirmwareController : IpPbxServiceProviderController
@@ -46,7 +46,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
             try
             {
-                var results = dataProvider.Firmwares.GetFirmwareFileInfoList(page, pageSize, FirmwareFileType.HardphoneFirmware);
+                var results = dataProvider.Firmwares.GetFirmwareFileInfoList(page, pageSize, FirmwareFileType.Dcf_Firmware);
                 return Request.CreateResponse(HttpStatusCode.OK, results);
             }
             catch (Exception e)
@@ -118,7 +118,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
                                                                                          uploadParameters.Filename,
                                                                                          content,
                                                                                          uploadParameters.Enabled,
-                                                                                         FirmwareFileType.HardphoneFirmware);
+                                                                                         FirmwareFileType.Dcf_Firmware);
                             return Request.CreateResponse(HttpStatusCode.Created, replacementInfo);
                         }
                     }
@@ -129,7 +129,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
                                                                                      uploadParameters.Filename,
                                                                                      uploadParameters.TempFileId,
                                                                                      uploadParameters.Enabled,
-                                                                                     FirmwareFileType.HardphoneFirmware);
+                                                                                     FirmwareFileType.Dcf_Firmware);
                         return Request.CreateResponse(HttpStatusCode.Created, replacementInfo);
                     }
                 }

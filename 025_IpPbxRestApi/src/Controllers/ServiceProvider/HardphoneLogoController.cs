@@ -23,7 +23,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
 {
     /// <summary>
     /// Uploads and lists phone logo files; it shares the firmware store, separated only by the
-    /// HardphoneLogo file type.
+    /// Dcf_Logo file type.
     /// </summary>
     [UsedImplicitly]
     public class HardphoneLogoController : IpPbxServiceProviderController
@@ -46,7 +46,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
         {
             try
             {
-                var results = dataProvider.Firmwares.GetFirmwareFileInfoList(page, pageSize, FirmwareFileType.HardphoneLogo);
+                var results = dataProvider.Firmwares.GetFirmwareFileInfoList(page, pageSize, FirmwareFileType.Dcf_Logo);
                 return Request.CreateResponse(HttpStatusCode.OK, results);
             }
             catch (Exception e)
@@ -116,7 +116,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
                                                                                          uploadParameters.Filename,
                                                                                          content,
                                                                                          uploadParameters.Enabled,
-                                                                                         FirmwareFileType.HardphoneLogo);
+                                                                                         FirmwareFileType.Dcf_Logo);
                             return Request.CreateResponse(HttpStatusCode.Created, replacementInfo);
                         }
                     }
@@ -127,7 +127,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
                                                                                      uploadParameters.Filename,
                                                                                      uploadParameters.TempFileId,
                                                                                      uploadParameters.Enabled,
-                                                                                     FirmwareFileType.HardphoneLogo);
+                                                                                     FirmwareFileType.Dcf_Logo);
                         return Request.CreateResponse(HttpStatusCode.Created, replacementInfo);
                     }
                 }

@@ -51,7 +51,7 @@ namespace IpPbx.Rest.Api.Controllers.ServiceProvider
             {
                 // The user is loaded by tenant and id first, so the email check applies to that
                 // tenant's user.
-                var user = dataProvider.Users.GetUserById(tenantId, userId);
+                var user = dataProvider.Users.GetUserById(userId);
                 // A null or empty address stops the request before any mail is sent; the thrown
                 // exception goes through the normal error path.
                 if(string.IsNullOrEmpty(user.Email))

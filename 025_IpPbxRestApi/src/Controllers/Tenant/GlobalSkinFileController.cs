@@ -50,7 +50,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 // The extension reads the multipart body and stores the file under the
                 // GlobalSkinFile category. Its response is returned as is, so status and content
                 // come from there. With mustOverwrite false, an existing file is not replaced.
-                var fileResponse = await Request.UploadSelectableFileResponse(dataProvider.GlobalSkinFiles, FileCategory.GlobalSkinFile, mustOverwrite);
+                var fileResponse = await Request.UploadSelectableFileResponse(dataProvider.GlobalSkinFiles, FileCategory.Skins, mustOverwrite);
                 return fileResponse;
             }
             catch (Exception exception)

@@ -35,7 +35,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 // error path; an empty array returns 200.
                 foreach (int id in groupIds)//delete all groups
                 {
-                    dataProvider.Groups.DeleteGroup(tenantId, id);
+                    dataProvider.Groups.DeleteGroup(id);
                 }
 
                 return Request.CreateResponse(HttpStatusCode.OK);

@@ -49,10 +49,10 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 				if (!string.IsNullOrEmpty(group.InternalNumber))
 				{
 					var validationOutcome = this.dataProvider.PhoneNumbers.ValidateInternalNumber(group.InternalNumber);
-					// Any outcome other than Valid stops before CreateGroup. The thrown exception
+					// Any outcome other than OK stops before CreateGroup. The thrown exception
 					// goes through the catch, so the response comes from ExceptionHandler and not
 					// a 400 built here.
-					if (validationOutcome != InternalNumberValidationOutcome.Valid)
+					if (validationOutcome != InternalNumberValidationOutcome.OK)
 					{
 						throw new Exception($"Cannot create group ! Invalid Internal Number: {@group.InternalNumber}; reason: {validationOutcome}");
 					}

@@ -83,7 +83,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                         var result = localDataProvider.Hardphones.AddMultipleDevices(hardphones);
                         savedRequest.FinishedAt = DateTimeOffset.Now;
                         savedRequest.Result = HttpStatusCode.OK;
-                        savedRequest.Status = ApiRequestStatus.Completed;
+                        savedRequest.Status = ApiRequestStatus.Finished;
                         savedRequest.ResultDocument = JsonConvert.SerializeObject(result);
                         localDataProvider.UpdateApiRequest(savedRequest);
                     }
@@ -96,9 +96,9 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                         var exceptionHttpResponse = ExceptionHandler.HandleIt(Request, errorMessage, ex, out ExceptionDocument exceptionDocument);
                         savedRequest.FinishedAt = DateTimeOffset.Now;
                         savedRequest.Result = exceptionHttpResponse.StatusCode;
-                        // Failure also ends as Completed, so Status alone does not tell success
+                        // Failure also ends as Finished, so Status alone does not tell success
                         // from failure; Result and ResultMessage carry the error.
-                        savedRequest.Status = ApiRequestStatus.Completed;
+                        savedRequest.Status = ApiRequestStatus.Finished;
                         savedRequest.ResultMessage = exceptionHttpResponse.ReasonPhrase;
                         savedRequest.ResultDocument = JsonConvert.SerializeObject(exceptionDocument);
                         localDataProvider.UpdateApiRequest(savedRequest);

@@ -278,7 +278,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 
             if (!string.IsNullOrEmpty(name))
             {
-                SetFilterType(ref filter, FilterType.PhoneName);
+                SetFilterType(ref filter, FilterType.Name);
                 filterValue = name;
             }
 

@@ -64,7 +64,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             // The result reports which prefix value failed, and that value is included in the
             // error message.
             var validationResult = dataProvider.Locations.ValidatePublicAccessPrefixes(location.PublicAccessPrefix);
-            if (validationResult.ValidationResult != PublicAccessPrefixValidationOutcome.Ok)
+            if (validationResult.ValidationResult != PublicAccessPrefixValidationOutcome.OK)
             {
                 // The exception goes to the caller's catch block, so the status code comes from
                 // ExceptionHandler.

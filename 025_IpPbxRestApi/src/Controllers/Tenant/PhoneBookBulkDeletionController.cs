@@ -35,7 +35,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 // an empty one returns 200.
                 foreach (int id in phonebookEntryIds)//delete all phonebookEntryIds
                 {
-                    dataProvider.PhoneBook.DeletePhonebookEntry(tenantId, id);
+                    dataProvider.PhoneBook.DeletePhonebookEntry(id);
                 }
 
                 return Request.CreateResponse(HttpStatusCode.OK);

@@ -23,6 +23,7 @@ using IpPbxCDSSharedLib;
 using TorroTia.Tracing;
 using System.Diagnostics;
 using IpPbx.Rest.Api.Infrastructure;
+using DcfDeviceInfo = IpPbx.Rest.Domain.UserDomain.DcfDeviceInfo;
 
 
 namespace IpPbx.Rest.Api.Controllers.Tenant
@@ -222,7 +223,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 // The prefixes are compared case-sensitively, so a MAC address stored starting
                 // with "aa" does not match. A null MacAddress throws, and then no desk phones are
                 // deleted. The log shows DeviceId, but deletion goes by HardwareId.
-                List<DcfDeviceInfo> devices = dataProvider.Hardphones.GetDevicesInfoList(new UserDcfDeviceQueryParameters() { DcfDeviceType = DcfDeviceType.Deskphone }).Results.Where(x => x.MacAddress.StartsWith("AA") || x.MacAddress.StartsWith("77")).ToList();
+                List<DcfDeviceInfo> devices = dataProvider.Hardphones.GetDevicesInfoList(new UserDcfDeviceQueryParameters() { DcfDeviceType = DcfDeviceType.DeskPhone }).Results.Where(x => x.MacAddress.StartsWith("AA") || x.MacAddress.StartsWith("77")).ToList();
                 int count = 1;
                 foreach (DcfDeviceInfo device in devices)
                 {
@@ -280,7 +281,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             {
                 // This is an exact, ordinal match on the lower-case, colon-separated form. The
                 // same address stored in another format is kept.
-                List<DcfDeviceInfo> devices = dataProvider.Hardphones.GetDevicesInfoList(new UserDcfDeviceQueryParameters() { DcfDeviceType = DcfDeviceType.Dect }).Results.Where(x => x.MacAddress == "03:c8:a5:cb:fe:fe" || x.MacAddress == "40:89:b3:52:dc:a8").ToList();
+                List<DcfDeviceInfo> devices = dataProvider.Hardphones.GetDevicesInfoList(new UserDcfDeviceQueryParameters() { DcfDeviceType = DcfDeviceType.DectBase }).Results.Where(x => x.MacAddress == "03:c8:a5:cb:fe:fe" || x.MacAddress == "40:89:b3:52:dc:a8").ToList();
                 int count = 1;
                 foreach (DcfDeviceInfo device in devices)
                 {

@@ -35,7 +35,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 // array returns 200.
                 foreach (int id in userIds)//delete all users
                 {
-                    dataProvider.Users.DeleteUser(tenantId, id);
+                    dataProvider.Users.DeleteUser(id);
                 }
 
                 return Request.CreateResponse(HttpStatusCode.OK);

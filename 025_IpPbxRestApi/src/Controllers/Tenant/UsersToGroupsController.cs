@@ -82,7 +82,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             {
                 // The signature puts name before paging but the provider takes page, pageSize,
                 // name; keep that mapping when editing either side.
-                var response = dataProvider.Groups.GetAllUsersForGroup(tenantId, groupId, page, pageSize, name);
+                var response = dataProvider.Groups.GetAllUsersForGroup(groupId, page, pageSize, name);
                 // Defaults are page 1 and 50 per page; an empty name is passed on as the search
                 // text.
                 return Request.CreateResponse(HttpStatusCode.OK, response);

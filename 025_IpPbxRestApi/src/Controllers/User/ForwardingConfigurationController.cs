@@ -87,7 +87,7 @@ namespace IpPbx.Rest.Api.Controllers.User
                 forwardings.Validate();
 
                 // Check if the current user is allowed to set his personal forwardings
-                if (!dataProvider.HasRole(BuildInRoles.TenantAdministrator)) // Tenant Administrator has all permissions anyway, only check for user itself
+                if (!dataProvider.HasRole(BuildInRoles.TenantAdminRW)) // Tenant Administrator has all permissions anyway, only check for user itself
                 {
                     // The permission is read for the calling user, not for userId. Tenant
                     // administrators skip this lookup entirely.
@@ -95,7 +95,7 @@ namespace IpPbx.Rest.Api.Controllers.User
                     // Permissions are matched by the enum name as a string. If there are
                     // duplicates, only the first match counts.
                     var forwardingsPermission = dataProvider.FunctionalPermissions.GetUserFunctionalPermissions(currentUserId)
-                        .FirstOrDefault(x => x.Permission == Permission.CallForwardings.ToString());
+                        .FirstOrDefault(x => x.Permission == Permission.EnableForwardings.ToString());
                     // If the permission entry is missing, it is treated the same as a disabled
                     // one.
                     if (forwardingsPermission == null || !forwardingsPermission.Enabled)

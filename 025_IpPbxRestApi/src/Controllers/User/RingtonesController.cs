@@ -54,7 +54,7 @@ namespace IpPbx.Rest.Api.Controllers.User
       {
         // The file is stored under the ringtone category, and mustOverwrite decides whether a name
         // clash replaces the existing file.
-        return await this.Request.UploadSelectableFileResponse(this.dataProvider.ClientPreferences, FileCategory.RingtoneMedia, mustOverwrite, userId);
+        return await this.Request.UploadSelectableFileResponse(this.dataProvider.ClientPreferences, FileCategory.RingTones, mustOverwrite, userId);
       }
       catch (Exception e)
       {

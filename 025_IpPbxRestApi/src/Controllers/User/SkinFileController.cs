@@ -79,7 +79,7 @@ namespace IpPbx.Rest.Api.Controllers.User
       try
       {
         // Uses the same upload helper as ringtones, but stores the file under the skin category.
-        return await this.Request.UploadSelectableFileResponse(this.dataProvider.ClientPreferences, FileCategory.SkinMedia, mustOverwrite, userId);
+        return await this.Request.UploadSelectableFileResponse(this.dataProvider.ClientPreferences, FileCategory.Skins, mustOverwrite, userId);
       }
       catch (Exception e)
       {

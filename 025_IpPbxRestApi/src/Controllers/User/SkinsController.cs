@@ -63,7 +63,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         // Omitting mustOverwrite on the query leaves it false; the upload is read as the
         // "fileInfo" multipart part plus the file bytes in "part1", as the Swagger attributes
         // declare.
-        return await Request.UploadSelectableFileResponse(dataProvider.ClientPreferences, FileCategory.Skin, mustOverwrite, userId);
+        return await Request.UploadSelectableFileResponse(dataProvider.ClientPreferences, FileCategory.Skins, mustOverwrite, userId);
       }
       catch (Exception ex)
       {

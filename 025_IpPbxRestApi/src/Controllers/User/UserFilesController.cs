@@ -68,7 +68,7 @@ namespace IpPbx.Rest.Api.Controllers.User
         [ResponseType(typeof(ICollection<File>))]
         [IpPbxRedirect(RedirectContext.User)]
         [TokenAuthorization(AccessLevel.UserAdministration)]
-        public HttpResponseMessage Get(int userId, FileScope scope = FileScope.UserAndUserDefault)
+        public HttpResponseMessage Get(int userId, FileScope scope = FileScope.User | FileScope.UserDefault)
         {
             try
             {
@@ -77,7 +77,7 @@ namespace IpPbx.Rest.Api.Controllers.User
                 // failure.
                 if (scope != FileScope.User
                     && scope != FileScope.UserDefault
-                    && scope != FileScope.UserAndUserDefault)
+                    && scope != (FileScope.User | FileScope.UserDefault))
                 {
                     throw new ValidationException("The scope should be User, UserDefault or both");
                 }

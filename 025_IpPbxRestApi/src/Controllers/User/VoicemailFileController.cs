@@ -54,7 +54,7 @@ namespace IpPbx.Rest.Api.Controllers.User
             // The upload is awaited inside the try, so a faulted task is rethrown here and reaches
             // the catch. mustOverwrite is read from the query string, defaults to false, and is
             // passed on as given.
-            return await Request.UploadSelectableFileResponse(dataProvider.Voicemail, FileCategory.Voicemail, mustOverwrite, userId);
+            return await Request.UploadSelectableFileResponse(dataProvider.Voicemail, FileCategory.Announcements, mustOverwrite, userId);
          }
          catch (Exception e)
          {

@@ -91,7 +91,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
             bool accessRequired, exceptionOccured;
 
             return libManagerFactory.GetConnectorTokenAuthHttp(token).GetPhoneClientFacade()
-                       .HasRoleAndCheckAccess(BuildInRoles.beRightUser, out accessRequired, out exceptionOccured) &&
+                       .HasRoleAndCheckAccess(BuildInRoles.UserSelf, out accessRequired, out exceptionOccured) &&
                    (!exceptionOccured || (exceptionOccured && !accessRequired));
         }
 

@@ -124,7 +124,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
                 wrh.UseProxy = false;
                 var client = new HttpClient(wrh)
                 {
-                    BaseAddress = new Uri(string.Format("https://{0}:9100/ippbx/client/v1.0/login/", libManager.WSBaseUrl))
+                    BaseAddress = new Uri(string.Format(TorveRia.Properties.Settings.Default.LoginRestAddress, libManager.WSBaseUrl))
                 };
                 var content = new StringContent(JsonConvert.SerializeObject(newCredentials), Encoding.UTF8,
                     "application/json");
@@ -179,6 +179,18 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
                 LibManager.CreatePasswordResetRequest(
                     this.cdsAddress.ToString(),
                     parameters.UserEmailAddress));
+        }
+
+        /// <summary>
+        /// Asks the configuration server to mail a password reset link to the user named by username
+        /// (an email address): 200 when the mail went out, 400 with the server's detail otherwise.
+        /// </summary>
+        public AuthenticationResponse ResetUserPassword(string username)
+        {
+            var result = LibManager.CreatePasswordResetRequest(this.cdsAddress.ToString(), username);
+            return result != null && result.Result == PasswordResetRequestResultType.Success
+                ? new AuthenticationResponse(HttpStatusCode.OK, string.Empty)
+                : new AuthenticationResponse(HttpStatusCode.BadRequest, result?.Detail ?? "The password could not be reset.");
         }
 
         public async Task<UserPasswordResetTokenValidationResult> ValidatePasswordRequestToken(ValidatePasswordResetTokenParameters parameters)
@@ -274,11 +286,11 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
             Uri adressForCred;
             if (address.AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6)
             {
-                adressForCred = new Uri(string.Format("https://{0}:9100/ippbx/client/v1.0/login/", address.ToString()));
+                adressForCred = new Uri(string.Format(TorveRia.Properties.Settings.Default.LoginRestAddress, address.ToString()));
             }
             else
             {
-                adressForCred = new Uri(string.Format("https://[{0}]:9100/ippbx/client/v1.0/login/", address.ToString()));
+                adressForCred = new Uri(string.Format(TorveRia.Properties.Settings.Default.LoginRestAddress, "[" + address + "]"));
             }
 
             return new HttpClient(wrh) { BaseAddress = adressForCred };

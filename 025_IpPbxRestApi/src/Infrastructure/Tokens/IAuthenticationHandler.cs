@@ -55,5 +55,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 		/// Issues a token scoped to the given tenant.
 		/// </summary>
 		AuthenticationResponse<AuthenticationResult> GetTenantToken(int targetTenantId);
+
+		AuthenticationResponse ResetUserPassword(string username);
 	}
 }
