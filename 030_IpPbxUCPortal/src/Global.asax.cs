@@ -16,6 +16,8 @@ namespace IpPbx.UC.Portal
             FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
             RegisterRoutes(RouteTable.Routes);
             BundleConfig.RegisterBundles(BundleTable.Bundles);
+            // MVC gives the required-field message to the browser only for RequiredAttribute itself.
+            DataAnnotationsModelValidatorProvider.RegisterAdapter(typeof(Models.DataAnnotations.RequiredNoWhitespaceAttribute), typeof(RequiredAttributeAdapter));
         }
 
         /// <summary>Gives the request's async code its HttpContext (see RequestSynchronizationContext).</summary>

@@ -21,7 +21,7 @@ namespace Portal.Tests
         [Fact]
         public async Task WrongPasswordShowsTheErrorRightOneSignsInAndLogOffSignsOut()
         {
-            using (var portal = new PortalServer(AnswerApi))
+            using (var portal = new PortalServer(request => AnswerApi(request, "UserSelf")))
             {
                 var wrong = await Login(portal, "alice", "wrong");
                 Assert.Contains("Form validation invalid credentials", wrong);
@@ -39,7 +39,31 @@ namespace Portal.Tests
             }
         }
 
-        private static async Task<string> Login(PortalServer portal, string user, string password)
+        /// <summary>
+        /// Job 2: the home page's menu holds the screens the user's roles reach: an admin sees the
+        /// admin screens (users, groups, settings), a plain user only Home and the user screens.
+        /// </summary>
+        [Fact]
+        public async Task MenuShowsTheScreensOfTheUsersRoles()
+        {
+            string Menu(string page) => Regex.Match(page, "<nav id=\"menu\">(.*?)</nav>", RegexOptions.Singleline).Groups[1].Value;
+            using (var portal = new PortalServer(request => AnswerApi(request, "UserAdminRW", "GroupRW", "ServerPropertyAdminRW", "UserSelf")))
+            {
+                var menu = Menu(await Login(portal, "alice", "secret"));
+                Assert.Contains("href=\"/Users\"", menu);
+                Assert.Contains("href=\"/Groups\"", menu);
+                Assert.Contains("href=\"/SystemSettings\"", menu);
+            }
+            using (var portal = new PortalServer(request => AnswerApi(request, "UserSelf")))
+            {
+                var menu = Menu(await Login(portal, "alice", "secret"));
+                Assert.Contains("href=\"/\"", menu);
+                Assert.DoesNotContain("href=\"/Groups\"", menu);
+                Assert.DoesNotContain("href=\"/SystemSettings\"", menu);
+            }
+        }
+
+        internal static async Task<string> Login(PortalServer portal, string user, string password)
         {
             var page = await portal.Client.GetStringAsync("Account/Login");
             var token = Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
@@ -52,8 +76,8 @@ namespace Portal.Tests
             return await answer.Content.ReadAsStringAsync();
         }
 
-        /// <summary>The API's answers for user alice (password secret, id 7, a plain user).</summary>
-        private static (int, string) AnswerApi(HttpListenerRequest request)
+        /// <summary>The API's answers for user alice (password secret, id 7) with the given roles.</summary>
+        internal static (int, string) AnswerApi(HttpListenerRequest request, params string[] roles)
         {
             var path = request.Url.AbsolutePath;
             if (path == Api + "installationdetails")
@@ -76,11 +100,13 @@ namespace Portal.Tests
                 case Api + "users/7":
                     return (200, "{\"Id\":7,\"Name\":\"Alice Example\"}");
                 case Api + "users/currentuser/roles":
-                    return (200, "{\"Roles\":[\"UserSelf\"]}");
+                    return (200, "{\"Roles\":[\"" + string.Join("\",\"", roles) + "\"]}");
                 case Api + "tenant/tenantinfo/alice":
                     return (200, "{\"TenantId\":1,\"TenantName\":\"Tenant\",\"InstallationType\":\"OnPrem\"}");
                 case Api + "users/7/home":
                     return (200, "{\"Name\":\"Alice Example\",\"Email\":\"alice@example.test\",\"InternalNumber\":\"201\",\"MyAdmin\":{\"Name\":\"Bob Admin\"}}");
+                case Api + "tenant/adminHome":
+                    return (200, "[{\"Key\":\"Users\",\"Value\":\"1\"}]");
                 case Api + "tenant/users/7/numbermappings":
                     return (200, "[{\"InternalNumberId\":1,\"InternalNumber\":\"201\",\"PublicNumbers\":[\"+4930201\"],\"NumberType\":\"Voice\"}]");
                 default:

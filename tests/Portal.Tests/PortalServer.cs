@@ -7,6 +7,9 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 
+// Two portals served from one app folder at once collide in ASP.NET's compilation of the views.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Portal.Tests
 {
     /// <summary>
@@ -54,13 +57,18 @@ namespace Portal.Tests
                 {
                     using (new TcpClient("127.0.0.1", Port))
                     {
-                        return;
+                        break;
                     }
                 }
                 catch (SocketException)
                 {
                     Thread.Sleep(200);
                 }
+            }
+            // The first request compiles the app; on a busy machine it outlasts nginx's wait (504) while
+            // the compilation goes on, so it is asked again.
+            for (var i = 0; i < 5 && (int)Client.GetAsync("Account/Login").Result.StatusCode == 504; i++)
+            {
             }
         }
 
@@ -104,8 +112,10 @@ namespace Portal.Tests
             Client.Dispose();
             if (!serve.HasExited)
             {
-                serve.Kill();
-                serve.WaitForExit(10000);
+                // TERM, not Kill: the script's trap then stops the Mono server and nginx with it.
+                Process.Start("kill", "-TERM " + serve.Id).WaitForExit();
+                if (!serve.WaitForExit(20000))
+                    serve.Kill();
             }
             api.Close();
         }

@@ -101,7 +101,7 @@ namespace IpPbx.UC.Portal.Controllers
             bool isInUserDeskphonesContext = selectedUserId.GetValueOrDefault() > 0;
             if (isInUserDeskphonesContext)
             {
-                routeValues = new { selectedUserId = selectedUserId };
+                routeValues = new { userId = selectedUserId };
             }
 
             var importControllerName = GetControllerName<DeskPhonesImportController>();
