@@ -20,12 +20,29 @@ namespace TorveRia
             return new Uri(string.Format(Settings.LoginRestAddress, wsBaseUrl));
         }
 
+        /// <summary>
+        /// The calls to the login REST accept the server's own certificate through their handler's
+        /// callback (AcceptAnyServerCertificate). Mono calls only the process-wide callback, so
+        /// there the calls to the login REST get it; any other certificate is still checked.
+        /// </summary>
+        public static void AcceptLoginRestCertificate()
+        {
+            if (!Settings.AcceptAnyServerCertificate || Type.GetType("Mono.Runtime") == null)
+                return;
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                errors == System.Net.Security.SslPolicyErrors.None
+                || (sender as HttpWebRequest)?.RequestUri.AbsolutePath.StartsWith(GetLoginRestAddress("localhost").AbsolutePath, StringComparison.OrdinalIgnoreCase) == true;
+        }
+
         private static HttpResponseMessage PostToLoginRest(string wsBaseUrl, string action, object body)
         {
             WebRequestHandler handler = new WebRequestHandler();
             handler.UseProxy = false;
             if (Settings.AcceptAnyServerCertificate)
+            {
                 handler.ServerCertificateValidationCallback += (sender, cert, chain, error) => true;
+                AcceptLoginRestCertificate();
+            }
             using (HttpClient client = new HttpClient(handler) { BaseAddress = GetLoginRestAddress(wsBaseUrl) })
             {
                 client.Timeout = DefaultCallbackRequestTimeout;
@@ -36,7 +53,7 @@ namespace TorveRia
 
         /// <summary>
         /// A refused login comes back as 401/403; the reason phrase tells a locked user or an
-        /// expired password from a wrong one.
+        /// expired password (thrown) from a wrong one (not succeeded).
         /// </summary>
         private static LoginResult ReadLoginResult(HttpResponseMessage response, string userName)
         {
@@ -51,8 +68,8 @@ namespace TorveRia
                     if (reason.StartsWith("PasswordExpired"))
                         throw new SSecurityAccessException(SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED,
                             SMessageResources.GUI_ERROR_LOGIN_INVALID_USER, userName);
-                    throw new SSecurityAccessException(SSecurityAccessException.AccessErr.g_ERROR_LOGON_WRONG_PASSWORD,
-                        SMessageResources.GUI_ERROR_LOGIN_INVALID_USER, userName);
+                    // Wrong user or password: refused, as the API reads a plain 401 of the login REST.
+                    return new LoginResult { LoginSucceeded = false };
                 }
                 if (!response.IsSuccessStatusCode)
                     return new LoginResult { LoginSucceeded = false };

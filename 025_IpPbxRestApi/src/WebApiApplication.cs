@@ -66,6 +66,8 @@ namespace IpPbx.Rest.Api
                 VersionManager.SupportedApiVersions.Add(version);
             }
             VersionManager.ConfigureRouting(config);
+            // Mono: the calls to the configuration server's login REST accept its certificate.
+            TorveRia.LibManager.AcceptLoginRestCertificate();
         }
     }
 }

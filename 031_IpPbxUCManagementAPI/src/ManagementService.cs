@@ -70,7 +70,7 @@ namespace IpPbx.UC.ManagementAPI
 
         public async Task UpdatePassword(CredentialChange model)
         {
-            await Send<object>(HttpMethod.Put, "passwordchange", new CallParameters { Body = model });
+            await Send<object>(HttpMethod.Put, "password", new CallParameters { Body = model });
         }
 
         /// <summary>
@@ -139,17 +139,17 @@ namespace IpPbx.UC.ManagementAPI
 
         public Task<UserPasswordResetRequestResult> PasswordResetRequestCreate(UserPasswordResetRequestCreate passwordResetRequestParameters)
         {
-            return Send<UserPasswordResetRequestResult>(HttpMethod.Post, "passwordresetrequestcreate", new CallParameters { Body = passwordResetRequestParameters });
+            return Send<UserPasswordResetRequestResult>(HttpMethod.Post, "passwordresetrequest/create", new CallParameters { Body = passwordResetRequestParameters });
         }
 
         public Task<UserPasswordResetWithTokenResult> PasswordResetRequestPerform(UserPasswordResetPerformParameters parameters)
         {
-            return Send<UserPasswordResetWithTokenResult>(HttpMethod.Post, "passwordresetrequestperform", new CallParameters { Body = parameters });
+            return Send<UserPasswordResetWithTokenResult>(HttpMethod.Post, "passwordresetrequest/perform", new CallParameters { Body = parameters });
         }
 
         public Task<UserPasswordResetTokenValidationResult> PasswordResetRequestValidate(UserPasswordResetTokenValidateParameters parameters)
         {
-            return Send<UserPasswordResetTokenValidationResult>(HttpMethod.Post, "passwordresetrequestvalidate", new CallParameters { Body = parameters });
+            return Send<UserPasswordResetTokenValidationResult>(HttpMethod.Post, "passwordresetrequest/validate", new CallParameters { Body = parameters });
         }
 
         public async Task<FileResponse> GetUserProfileImage(IManagementSession session)

@@ -1,6 +1,7 @@
 // Stand-in for the configuration server (ConfigDataStore): hosts every service contract of the
 // client library (TorveRia) at http://localhost:<WcfHttpPort>/ConfigDataStore/C<Name>Impl over
-// BasicHttpBinding, and the login REST. WCF reads and writes the messages from the contracts
+// BasicHttpBinding, the duplex ones (change notifications) at net.tcp://localhost:<WcfTcpPort>/...
+// over NetTcpBinding, and the login REST. WCF reads and writes the messages from the contracts
 // themselves; each operation goes to the handler method of the same name and signature in
 // Services.cs. An operation without a handler answers a TException fault.
 using System;
@@ -48,8 +49,7 @@ namespace CdsServer
             foreach (Type type in typeof(TorveRia.WSUser.IUserEnum).Assembly.GetTypes())
             {
                 ServiceContractAttribute sc = (ServiceContractAttribute)type.GetCustomAttributes(typeof(ServiceContractAttribute), false).FirstOrDefault();
-                // Duplex contracts (change notifications) need a session binding that basicHttp has not.
-                if (!type.IsInterface || sc == null || sc.CallbackContract != null)
+                if (!type.IsInterface || sc == null)
                     continue;
                 string path = "ConfigDataStore/C" + type.Name.Substring(1) + "Impl";
                 if (paths.Add(path))
@@ -66,18 +66,25 @@ namespace CdsServer
             ThreadPool.GetMinThreads(out workers, out completionPorts);
             ThreadPool.SetMinThreads(Math.Max(workers, 8 * contracts.Count), completionPorts);
             m_Host = new ServiceHost(Activator.CreateInstance(EmitServiceType(contracts.Select(c => c.Value))),
-                new Uri(string.Format("http://localhost:{0}/", Settings.WcfHttpPort)));
+                new Uri(string.Format("http://localhost:{0}/", Settings.WcfHttpPort)), new Uri(string.Format("net.tcp://localhost:{0}/", Settings.WcfTcpPort)));
             ServiceBehaviorAttribute behavior = m_Host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
             behavior.InstanceContextMode = InstanceContextMode.Single;
             behavior.ConcurrencyMode = ConcurrencyMode.Multiple;
             foreach (KeyValuePair<string, Type> contract in contracts)
             {
-                BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
-                binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-                binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+                // Duplex contracts (change notifications) need the session that net.tcp has and basicHttp has not;
+                // Mono listens once for each of them, so only the served ones share the port.
+                bool duplex = IsDuplex(contract.Value);
+                if (duplex && !m_Handlers.ContainsKey(contract.Value))
+                    continue;
+                Binding binding = duplex ? (Binding)new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue }
+                    : new BasicHttpBinding(BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
+                System.Xml.XmlDictionaryReaderQuotas quotas = duplex ? ((NetTcpBinding)binding).ReaderQuotas : ((BasicHttpBinding)binding).ReaderQuotas;
+                quotas.MaxArrayLength = int.MaxValue;
+                quotas.MaxStringContentLength = int.MaxValue;
                 try
                 {
-                    m_Host.AddServiceEndpoint(contract.Value, binding, contract.Key);
+                    m_Host.AddServiceEndpoint(contract.Value, binding, (duplex ? "net.tcp" : "http") + "://localhost:" + (duplex ? Settings.WcfTcpPort : Settings.WcfHttpPort) + "/" + contract.Key);
                 }
                 catch (Exception ex)
                 {
@@ -99,6 +106,11 @@ namespace CdsServer
                 try { m_Host.Close(); }
                 catch (Exception) { m_Host.Abort(); }
             }
+        }
+
+        private static bool IsDuplex(Type contract)
+        {
+            return ((ServiceContractAttribute)contract.GetCustomAttributes(typeof(ServiceContractAttribute), false).First()).CallbackContract != null;
         }
 
         /// <summary>
@@ -228,7 +240,7 @@ namespace CdsServer
                         args[i] = inputs[input++];
                 try
                 {
-                    CdsCall.Begin(m_Owner.Store, ReadAuthorization());
+                    CdsCall.Begin(m_Owner.Store, ReadAuthorization(), IsDuplex(m_Contract));
                     if (m_Handler == null)
                         m_Handler = m_Owner.FindHandler(m_Contract, m_Method);
                     if (m_Handler == null)
@@ -349,8 +361,11 @@ namespace CdsServer
     {
         [ThreadStatic] private static CdsStore.Account s_Account;
 
-        /// <summary>Takes the caller of an operation; a missing or wrong credential is refused.</summary>
-        internal static void Begin(CdsStore store, string authorization)
+        /// <summary>
+        /// Takes the caller of an operation; a missing or wrong credential is refused, except where
+        /// none may be given (the client sends none over net.tcp; its subscriptions name their subscriber).
+        /// </summary>
+        internal static void Begin(CdsStore store, string authorization, bool anonymous = false)
         {
             s_Account = null;
             string header = authorization ?? string.Empty;
@@ -362,7 +377,7 @@ namespace CdsServer
             }
             else if (header.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase))
                 s_Account = store.CheckAccessToken(header.Substring(7).Trim());
-            else
+            else if (!anonymous)
                 throw CdsFault.AccessDenied("No credentials.");
         }
 

@@ -11,6 +11,7 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
+using IpPbx.Configuration.Model;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using Newtonsoft.Json;
@@ -22,10 +23,11 @@ using TorveRia.WSUser;
 
 namespace CdsServer
 {
-    /// <summary>Ports, tenant and the two accounts the store starts with (App.config appSettings).</summary>
+    /// <summary>Ports, tenant and the accounts the store starts with (App.config appSettings).</summary>
     public class CdsSettings
     {
         public int WcfHttpPort = 9200;
+        public int WcfTcpPort = 9201;
         public int LoginPort = 9100;
         public string InstanceAddress = "127.0.0.1";
         public string TenantDomain = "tenant.local";
@@ -33,6 +35,16 @@ namespace CdsServer
         public int TokenMinutes = 60;
         public string AdminName = "Administrator", AdminLogin = "admin@tenant.local", AdminPassword = "admin";
         public string UserName = "User", UserLogin = "user@tenant.local", UserPassword = "user";
+        /// <summary>The service provider's administrator (tokens with IsProvider).</summary>
+        public string ProviderName = "Provider", ProviderLogin = "provider@tenant.local", ProviderPassword = "provider";
+        /// <summary>The server's type (0 on-premises, 1 hosted, ...), as GetServerInfo reports it.</summary>
+        public int ServerType = 0;
+        /// <summary>The administration profiles the server has, "id:name;..." (the default profile 1 gives no admin rights).</summary>
+        public string AdminProfiles = "1:User;2:User administrator;3:System administrator";
+        /// <summary>The SIP provider profiles trunks are made from, "providerId:name;...".</summary>
+        public string ProviderProfiles = "generic:Generic SIP provider";
+        /// <summary>The tenant's range of internal numbers.</summary>
+        public string NumberRangeStart = "100", NumberRangeEnd = "999";
 
         public static CdsSettings FromAppSettings()
         {
@@ -47,7 +59,7 @@ namespace CdsServer
         }
     }
 
-    public class CdsStore
+    public partial class CdsStore
     {
         /// <summary>A user's login at the server.</summary>
         public class Account
@@ -56,6 +68,7 @@ namespace CdsServer
             public string Login;
             public string Password;
             public bool IsAdmin;
+            public bool IsProvider;
             public bool Locked;
             public bool PasswordExpired;
         }
@@ -79,6 +92,18 @@ namespace CdsServer
             new EntityTable<TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry>("Phonebook entry", "m_EntryID", "m_Name", false);
         public readonly EntityTable<DectSystem> DectSystems = new EntityTable<DectSystem>("DECT system", "DectSystemId", "Name");
         public readonly EntityTable<DcfDeviceInfo> Devices = new EntityTable<DcfDeviceInfo>("Device", "DeviceId", "PhoneID", false);
+        public readonly EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry> AdminProfiles =
+            new EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry>("Administration profile", "m_AdminProfileID", "m_Name");
+        public readonly EntityTable<TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry> ProviderProfiles =
+            new EntityTable<TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry>("Provider profile", "m_ProviderProfileID", "m_ProviderID");
+        public readonly EntityTable<TorveRia.WSPortBundle.TPortBundleEnum.TPortBundleEntry> PortBundles =
+            new EntityTable<TorveRia.WSPortBundle.TPortBundleEnum.TPortBundleEntry>("Trunk group", "m_PortBundleID", "m_Name");
+        /// <summary>The last id given to a trunk (port) or a number range of a trunk.</summary>
+        public int LastPortId, LastNumberRangeId;
+        /// <summary>The free public numbers of each number range (by its id).</summary>
+        public readonly Dictionary<int, List<string>> FreeNumbers = new Dictionary<int, List<string>>();
+        /// <summary>The administration log: one entry for each change the server made.</summary>
+        public readonly List<ChangeLogEntry> ChangeLog = new List<ChangeLogEntry>();
         public readonly List<Account> Accounts = new List<Account>();
         public readonly Dictionary<string, object> ConfigItems = new Dictionary<string, object>();
         public readonly Dictionary<Guid, StoredFile> Files = new Dictionary<Guid, StoredFile>();
@@ -111,19 +136,73 @@ namespace CdsServer
         public CdsStore(CdsSettings settings)
         {
             m_Settings = settings;
+            ServerType = settings.ServerType;
             AddAccount(settings.AdminName, settings.AdminLogin, settings.AdminPassword, true);
             AddAccount(settings.UserName, settings.UserLogin, settings.UserPassword, false);
+            AddAccount(settings.ProviderName, settings.ProviderLogin, settings.ProviderPassword, true).IsProvider = true;
             // What the client takes for granted on every server: the Everyone group and the default location (id 1).
             Groups.Save(new TGroupEnum.TGroupEntry { m_Name = "Everyone", m_IsEveryoneGroup = true });
             Locations.Save(new TorveRia.WSLocation.TLocationEnum.TLocationEntry { m_Name = "Default" });
+            NotifyChangesOf(Users, TorveRia.WSCDS.SubscriptionType.UserChanged);
+            NotifyChangesOf(Groups, TorveRia.WSCDS.SubscriptionType.Groups);
+            NotifyChangesOf(Locations, TorveRia.WSCDS.SubscriptionType.Location);
+            NotifyChangesOf(InternalNumbers, TorveRia.WSCDS.SubscriptionType.InternalNumbers);
+            NotifyChangesOf(PortBundles, TorveRia.WSCDS.SubscriptionType.Trunks);
+            foreach (string[] profile in Pairs(settings.AdminProfiles))
+                AdminProfiles.Save(new TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry { m_AdminProfileID = int.Parse(profile[0]), m_Name = profile[1] }, true);
+            foreach (string[] profile in Pairs(settings.ProviderProfiles))
+                ProviderProfiles.Save(new TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry { m_ProviderID = profile[0], m_ProviderName = profile[1], m_PortBundleType = 4 });
+        }
+
+        /// <summary>"a:b;c:d" as [a, b], [c, d].</summary>
+        private static IEnumerable<string[]> Pairs(string list)
+        {
+            return (list ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split(new[] { ':' }, 2));
+        }
+
+        /// <summary>Writes an entry of the administration log, by the caller of the current operation.</summary>
+        public void LogChange(KindOfChange kind, string ownerName, string itemName, string attributeName = null, string originalValue = null, string modifiedValue = null)
+        {
+            lock (ChangeLog)
+                ChangeLog.Add(new ChangeLogEntry
+                {
+                    ChangeLogId = ChangeLog.Count + 1, Date = DateTime.Now, User = CdsCall.Account != null ? CdsCall.Account.Login : null, HostName = Environment.MachineName,
+                    Kind = (int)kind, BillingRelevant = kind < KindOfChange.FirstNotBillingRelevant, OwnerName = ownerName, ItemName = itemName,
+                    AttributeName = attributeName, OriginalValue = originalValue, ModifiedValue = modifiedValue
+                });
+        }
+
+        /// <summary>A config item's value as an int (the fallback when unset).</summary>
+        public int ConfigInt(string key, int fallback)
+        {
+            object value;
+            lock (ConfigItems)
+                return ConfigItems.TryGetValue(key, out value) && value != null ? Convert.ToInt32(value) : fallback;
+        }
+
+        /// <summary>Copies the members of one record into the same-named members of another (a view of it).</summary>
+        public static TView CopyMembers<TView>(object from, TView to)
+        {
+            foreach (PropertyInfo source in from.GetType().GetProperties())
+            {
+                PropertyInfo target = typeof(TView).GetProperty(source.Name);
+                if (target != null && target.CanWrite && target.PropertyType == source.PropertyType && source.GetIndexParameters().Length == 0)
+                    target.SetValue(to, source.GetValue(from));
+            }
+            return to;
         }
 
         public CdsSettings Settings { get { return m_Settings; } }
 
-        private void AddAccount(string name, string login, string password, bool isAdmin)
+        /// <summary>The server's type (ServerLicenseType), from the settings until it is set.</summary>
+        public int ServerType;
+
+        private Account AddAccount(string name, string login, string password, bool isAdmin)
         {
             TUserEnum.TUserEntry user = Users.Save(new TUserEnum.TUserEntry { m_Name = name, m_Login = login, m_IpPbxLoginAllowed = true });
-            Accounts.Add(new Account { UserId = user.m_UserID, Login = login, Password = password, IsAdmin = isAdmin });
+            Account account = new Account { UserId = user.m_UserID, Login = login, Password = password, IsAdmin = isAdmin };
+            Accounts.Add(account);
+            return account;
         }
 
         public Account FindAccount(string loginOrName)
@@ -178,7 +257,7 @@ namespace CdsServer
                 ["nameid"] = account.UserId.ToString(),
                 ["UCTenantAddress"] = m_Settings.InstanceAddress,
                 ["IsAdmin"] = account.IsAdmin ? "True" : "False",
-                ["IsProvider"] = "False",
+                ["IsProvider"] = account.IsProvider ? "True" : "False",
                 ["tenant_domain"] = m_Settings.TenantDomain,
                 ["nbf"] = iat,
                 ["iat"] = iat,
@@ -257,6 +336,9 @@ namespace CdsServer
         private readonly DataContractSerializer m_Serializer = new DataContractSerializer(typeof(T));
         private int m_NextId = 1;
 
+        /// <summary>Raised after a row is stored or deleted, with its id and the kind of change.</summary>
+        public event Action<int, TorveRia.WSCDS.DataModification> Changed;
+
         public EntityTable(string what, string idMember, string nameMember, bool uniqueNames = true)
         {
             m_What = what;
@@ -269,26 +351,33 @@ namespace CdsServer
 
         private string NameOf(T row) { return (string)typeof(T).GetProperty(m_NameMember).GetValue(row); }
 
-        public T Save(T row)
+        /// <summary>Stores a row; a row with an id not stored is refused, unless it is a new row whose id is given (keepId).</summary>
+        public T Save(T row, bool keepId = false)
         {
+            bool isNew;
             lock (m_Rows)
             {
                 int id = IdOf(row);
                 string name = NameOf(row);
-                if (id > 0 && !m_Rows.ContainsKey(id))
+                if (id > 0 && !m_Rows.ContainsKey(id) && !keepId)
                     throw CdsFault.NotFound(m_What, id);
                 if (m_UniqueNames && !string.IsNullOrEmpty(name) && m_Rows.Values.Any(r => IdOf(r) != id && string.Equals(NameOf(r), name, StringComparison.OrdinalIgnoreCase)))
                     throw CdsFault.Duplicate(m_What, name);
+                isNew = id <= 0 || !m_Rows.ContainsKey(id);
                 row = Copy(row);
                 MarkNulls(row);
                 if (id <= 0)
                     typeof(T).GetProperty(m_IdMember).SetValue(row, id = m_NextId++);
+                m_NextId = Math.Max(m_NextId, id + 1);
                 PropertyInfo idIsNull = typeof(T).GetProperty(m_IdMember + "_Is_Null");
                 if (idIsNull != null)
                     idIsNull.SetValue(row, false);
                 m_Rows[id] = row;
-                return Copy(row);
+                row = Copy(row);
             }
+            if (Changed != null)
+                Changed(IdOf(row), isNew ? TorveRia.WSCDS.DataModification.Created : TorveRia.WSCDS.DataModification.Modified);
+            return row;
         }
 
         /// <summary>As a database keeps it: a text or binary member flagged null is null, a null one is flagged null.</summary>
@@ -311,6 +400,8 @@ namespace CdsServer
             lock (m_Rows)
                 if (!m_Rows.Remove(id))
                     throw CdsFault.NotFound(m_What, id);
+            if (Changed != null)
+                Changed(id, TorveRia.WSCDS.DataModification.Deleted);
         }
 
         public T Get(int id)

@@ -1,8 +1,11 @@
-// Stand-in for the configuration server's login REST (http://localhost:<LoginPort>/ippbx/client/v1.0/login/):
+// Stand-in for the configuration server's login REST (https://localhost:<LoginPort>/ippbx/client/v1.0/login/):
 // tokens for user and password, their refresh, a password change, the password reset and the
-// tenant info, against the stand-in's stored accounts.
+// tenant info, against the stand-in's stored accounts. It serves https as the server does, with a
+// self-signed certificate for localhost made with openssl (Mono's HttpListener takes a port's
+// certificate from ~/.mono/httplistener/<port>.cer and <port>.pvk).
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -15,20 +18,56 @@ using Newtonsoft.Json.Linq;
 
 namespace CdsServer
 {
-    public class LoginRest
+    public partial class LoginRest
     {
         private const string BasePath = "/ippbx/client/v1.0/login/";
         private readonly CdsStore m_Store;
         private readonly HttpListener m_Listener = new HttpListener();
         private readonly Dictionary<string, Tuple<int, DateTime>> m_ResetTokens = new Dictionary<string, Tuple<int, DateTime>>();
         private readonly string m_Prefix;
+        private readonly int m_Port;
         private Thread m_Thread;
 
         public LoginRest(CdsStore store, int port)
         {
             m_Store = store;
-            m_Prefix = string.Format("http://localhost:{0}{1}", port, BasePath);
+            m_Prefix = string.Format("https://localhost:{0}{1}", port, BasePath);
+            m_Port = port;
+            MakeCertificate(port);
             m_Listener.Prefixes.Add(m_Prefix);
+            // The clients address the server by its IP address (IpPbx.CDSAddress).
+            m_Listener.Prefixes.Add(string.Format("https://127.0.0.1:{0}{1}", port, BasePath));
+        }
+
+        /// <summary>
+        /// The stand-in's self-signed certificate for localhost (made once with openssl), put where
+        /// Mono's HttpListener looks for the port's one.
+        /// </summary>
+        private static void MakeCertificate(int port)
+        {
+            string directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
+            string cer = Path.Combine(directory, "cdsserver.cer"), pvk = Path.Combine(directory, "cdsserver.pvk");
+            Directory.CreateDirectory(directory);
+            if (!File.Exists(cer) || !File.Exists(pvk))
+            {
+                string pem = Path.Combine(directory, "cdsserver.key.pem");
+                OpenSsl(string.Format("req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost -keyout \"{0}\" -outform DER -out \"{1}\"", pem, cer));
+                OpenSsl(string.Format("rsa -in \"{0}\" -outform PVK -pvk-none -out \"{1}\"", pem, pvk));
+                File.Delete(pem);
+            }
+            File.Copy(cer, Path.Combine(directory, port + ".cer"), true);
+            File.Copy(pvk, Path.Combine(directory, port + ".pvk"), true);
+        }
+
+        private static void OpenSsl(string arguments)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo("openssl", arguments) { UseShellExecute = false, RedirectStandardError = true }))
+            {
+                string error = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException("openssl " + arguments + ": " + error);
+            }
         }
 
         public void Start()
@@ -41,6 +80,9 @@ namespace CdsServer
         public void Stop()
         {
             m_Listener.Close();
+            string directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
+            File.Delete(Path.Combine(directory, m_Port + ".cer"));
+            File.Delete(Path.Combine(directory, m_Port + ".pvk"));
         }
 
         private void Run()

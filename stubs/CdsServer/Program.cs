@@ -13,7 +13,7 @@ namespace CdsServer
             using (CdsHost host = new CdsHost(settings))
             {
                 host.Start();
-                Console.WriteLine("CdsServer: services on http://localhost:{0}/ConfigDataStore/, login REST on http://localhost:{1}/ippbx/client/v1.0/login/",
+                Console.WriteLine("CdsServer: services on http://localhost:{0}/ConfigDataStore/, login REST on https://localhost:{1}/ippbx/client/v1.0/login/",
                     settings.WcfHttpPort, settings.LoginPort);
                 ManualResetEvent stop = new ManualResetEvent(false);
                 Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };

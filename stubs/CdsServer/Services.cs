@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using IpPbx.Configuration.Model;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
 using TorveRia.WSConfigManager;
@@ -12,6 +13,7 @@ using TorveRia.WSGroup;
 using TorveRia.WSUser;
 using IpPbx.Web.Model;
 using TorveRia.WSLocation;
+using TorveRia.WSPortBundle;
 using UserProfileDataAdapterKeyValuePairListName = TorveRia.WSPhoneClientFacade.UserProfileDataAdapterKeyValuePairListName;
 using UserProfileDataAdapterLineKeyListName = TorveRia.WSPhoneClientFacade.UserProfileDataAdapterLineKeyListName;
 using TorveRia.WSUserPhoneBook;
@@ -33,6 +35,60 @@ namespace CdsServer
             yield return new UserPhoneBookService(store);
             yield return new PhoneClientService(store);
             yield return new DcfService(store);
+            yield return new AdminService(store);
+            yield return new PortBundleService(store);
+            yield return new CallbackService(store);
+        }
+
+        /// <summary>
+        /// The value lists (id and name of each item) a mask of the client's ValueLists flags names:
+        /// each list is named after its flag; kinds the store does not keep come back empty.
+        /// </summary>
+        public static TList[] ValueLists<TList, TEntry>(CdsStore store, Type flags, uint mask) where TList : new() where TEntry : new()
+        {
+            List<TList> lists = new List<TList>();
+            foreach (string name in Enum.GetNames(flags))
+            {
+                uint flag = Convert.ToUInt32(Enum.Parse(flags, name));
+                if (flag == 0 || (flag & (flag - 1)) != 0 || (mask & flag) == 0)
+                    continue;
+                IEnumerable<KeyValuePair<int, string>> items =
+                    name == "UserID" ? store.Users.Where(u => true).Select(u => new KeyValuePair<int, string>(u.m_UserID, u.m_Name))
+                    : name == "GroupID" ? store.Groups.Where(g => true).Select(g => new KeyValuePair<int, string>(g.m_GroupID, g.m_Name))
+                    : name == "LocationID" ? store.Locations.Where(l => true).Select(l => new KeyValuePair<int, string>(l.m_LocationID, l.m_Name))
+                    : name == "InternalNumberID" ? store.InternalNumbers.Where(n => true).Select(n => new KeyValuePair<int, string>(n.m_InternalNumberID, n.m_Number))
+                    : name == "AdminProfileID" ? store.AdminProfiles.Where(a => true).Select(a => new KeyValuePair<int, string>(a.m_AdminProfileID, a.m_Name))
+                    : new KeyValuePair<int, string>[0];
+                TList list = new TList();
+                typeof(TList).GetProperty("Name").SetValue(list, name);
+                typeof(TList).GetProperty("valueList").SetValue(list, items.Select(i =>
+                {
+                    TEntry entry = new TEntry();
+                    typeof(TEntry).GetProperty("Value").SetValue(entry, i.Key);
+                    typeof(TEntry).GetProperty("Text").SetValue(entry, i.Value);
+                    return entry;
+                }).ToArray());
+                lists.Add(list);
+            }
+            return lists.ToArray();
+        }
+
+        /// <summary>Each stored internal number with its owner (a user or a group).</summary>
+        public static IEnumerable<T> NumbersWithOwners<T>(CdsStore store) where T : new()
+        {
+            foreach (InternalNumber.TInternalNumberEnum.TInternalNumberEntry number in store.InternalNumbers.Where(n => true))
+            {
+                bool isGroup = number.m_GroupID > 0;
+                int ownerId = isGroup ? number.m_GroupID : number.m_UserID;
+                string ownerName = isGroup ? store.Groups.Where(g => g.m_GroupID == ownerId).Select(g => g.m_Name).FirstOrDefault()
+                    : store.Users.Where(u => u.m_UserID == ownerId).Select(u => u.m_Name).FirstOrDefault();
+                T view = CdsStore.CopyMembers(number, new T());
+                typeof(T).GetProperty("m_IsGroup").SetValue(view, isGroup);
+                typeof(T).GetProperty("m_OwnerID").SetValue(view, ownerId);
+                typeof(T).GetProperty("m_OwnerName").SetValue(view, ownerName);
+                typeof(T).GetProperty("m_PublicNumberList_Is_Null").SetValue(view, true);
+                yield return view;
+            }
         }
 
         /// <summary>Rows firstRow.. (maxRows &lt; 0: all).</summary>
@@ -43,7 +99,7 @@ namespace CdsServer
     }
 
     /// <summary>The operations every service has: the caller, the timeout, version and role checks.</summary>
-    public class CommonService
+    public partial class CommonService
     {
         private readonly CdsStore m_Store;
 
@@ -72,7 +128,7 @@ namespace CdsServer
     }
 
     [Serves(typeof(IUserEnum))]
-    public class UserService
+    public partial class UserService
     {
         private readonly CdsStore m_Store;
 
@@ -97,6 +153,30 @@ namespace CdsServer
 
         public bool IsUserId(int userId) { return m_Store.Users.Contains(userId); }
 
+        public TorveRia.WSUser.TValueList[] getValueLists(uint ValueLists)
+        {
+            return Services.ValueLists<TorveRia.WSUser.TValueList, TorveRia.WSUser.TValueEntry>(m_Store, typeof(TorveRia.Proxies.Users.ValueLists), ValueLists);
+        }
+
+        public TorveRia.WSUser.TInternalNumbersWithOwnersViewEnum GetInternalNumberWithOwnerView()
+        {
+            return new TorveRia.WSUser.TInternalNumbersWithOwnersViewEnum
+            {
+                InternalNumbersWithOwnersViewEntries = Services.NumbersWithOwners<TorveRia.WSUser.TInternalNumbersWithOwnersViewEnum.TInternalNumbersWithOwnersViewEntry>(m_Store).ToArray(),
+                InternalNumbersWithOwnersViewDeletedEntries = new TorveRia.WSUser.TInternalNumbersWithOwnersViewEnum.TInternalNumbersWithOwnersViewEntry[0]
+            };
+        }
+
+        /// <summary>The users with an administration profile other than the default one.</summary>
+        public UserInfo[] GetUserInfoFromAdministrators()
+        {
+            int defaultProfile = m_Store.ConfigInt("CDS/GlobalConfig/DefaultAdminProfile", 1);
+            return m_Store.Users.Where(u => u.m_AdminProfileID != defaultProfile && !u.m_AdminProfileID_Is_Null && u.m_AdminProfileID > 0)
+                .Select(u => new UserInfo { UserId = u.m_UserID, Name = u.m_Name, ShortName = u.m_ShortName, AdminProfileId = u.m_AdminProfileID, CallAccessProfileId = u.m_ProfileID,
+                    LocationId = u.m_LocationID, FeatureProfileId = u.m_FeatureProfileID, Locked = u.m_Locked })
+                .ToArray();
+        }
+
         public void updateEntry(ref TUserEnum.TUserEntry entry, bool validateAndSave)
         {
             entry = Save(entry);
@@ -118,13 +198,16 @@ namespace CdsServer
 
         public void deleteUserEntry(int UserID)
         {
+            string name = m_Store.Users.Get(UserID).m_Name;
             m_Store.Users.Delete(UserID);
+            m_Store.LogChange(KindOfChange.UserChanged_UserRemoved, null, name);
             m_Store.RemoveAccount(UserID);
             m_Store.RemoveUserData(UserID);
             foreach (InternalNumber.TInternalNumberEnum.TInternalNumberEntry number in m_Store.InternalNumbers.Where(n => n.m_UserID == UserID))
                 m_Store.InternalNumbers.Delete(number.m_InternalNumberID);
             foreach (TUserPhoneBookEnum.TUserPhoneBookEntry contact in m_Store.PhonebookEntries.Where(e => e.m_UserID == UserID))
                 m_Store.PhonebookEntries.Delete(contact.m_EntryID);
+            RemoveMemberships(UserID);
         }
 
         public UserPasswordSetResult SetUserCredentials(int userId, string login, string password, bool userHasToChangePassword)
@@ -193,7 +276,7 @@ namespace CdsServer
         {
             List<string> credentials = m_Store.GetUserData<List<string>>(userId, "Sip", null);
             lock (credentials)
-                return credentials.Count == 0 ? null : new TUserSipCredentialsShort { SipUserID = credentials[0], SipUserName = credentials[1] };
+                return credentials.Count == 0 ? new TUserSipCredentialsShort() : new TUserSipCredentialsShort { SipUserID = credentials[0], SipUserName = credentials[1] };
         }
 
         public bool DeleteSipCredentials(int userId)
@@ -217,7 +300,13 @@ namespace CdsServer
             foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in numbers != null && numbers.InternalNumbersEntries != null ? numbers.InternalNumbersEntries : new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
                 if (m_Store.InternalNumbers.Where(n => n.m_Number == number.m_Number && n.m_InternalNumberID != number.m_InternalNumberID).Any())
                     throw CdsFault.Duplicate("Internal number", number.m_Number);
+            string oldName = entry.m_UserID > 0 ? m_Store.Users.Get(entry.m_UserID).m_Name : null;
+            DefaultNotNullColumns(entry);
             TUserEnum.TUserEntry saved = m_Store.Users.Save(entry);
+            if (oldName == null)
+                m_Store.LogChange(KindOfChange.UserChanged_UserAdded, null, saved.m_Name);
+            else if (oldName != saved.m_Name)
+                m_Store.LogChange(KindOfChange.UserChanged_NameModified, null, saved.m_Name, "Name", oldName, saved.m_Name);
             if (numbers != null)
             {
                 foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry deleted in numbers.InternalNumbersDeletedEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
@@ -255,7 +344,7 @@ namespace CdsServer
     }
 
     [Serves(typeof(IGroupEnum))]
-    public class GroupService
+    public partial class GroupService
     {
         private readonly CdsStore m_Store;
 
@@ -284,6 +373,20 @@ namespace CdsServer
 
         public bool IsGroupId(int groupId) { return m_Store.Groups.Contains(groupId); }
 
+        public TorveRia.WSGroup.TValueList[] getValueLists(uint ValueLists)
+        {
+            return Services.ValueLists<TorveRia.WSGroup.TValueList, TorveRia.WSGroup.TValueEntry>(m_Store, typeof(TorveRia.Proxies.Groups.ValueLists), ValueLists);
+        }
+
+        public TorveRia.WSGroup.TInternalNumbersWithOwnersViewEnum GetInternalNumberWithOwnerView()
+        {
+            return new TorveRia.WSGroup.TInternalNumbersWithOwnersViewEnum
+            {
+                InternalNumbersWithOwnersViewEntries = Services.NumbersWithOwners<TorveRia.WSGroup.TInternalNumbersWithOwnersViewEnum.TInternalNumbersWithOwnersViewEntry>(m_Store).ToArray(),
+                InternalNumbersWithOwnersViewDeletedEntries = new TorveRia.WSGroup.TInternalNumbersWithOwnersViewEnum.TInternalNumbersWithOwnersViewEntry[0]
+            };
+        }
+
         public void updateEntry(ref TGroupEnum.TGroupEntry tEntry, bool validateAndSave) { tEntry = Save(tEntry); }
 
         public void updateEnum(ref TGroupEnum tEnum)
@@ -306,14 +409,27 @@ namespace CdsServer
             return Members(group).Select(m => new Membership { GroupID = groupId, UserID = m.m_UserID, Position = m.m_Position }).ToArray();
         }
 
-        /// <summary>Stores a group with its memberships; a member must be a stored user.</summary>
+        /// <summary>
+        /// Stores a group with its memberships; a member must be a stored user. As the database
+        /// does, the not-null columns a new group leaves unset get their default.
+        /// </summary>
         private TGroupEnum.TGroupEntry Save(TGroupEnum.TGroupEntry group)
         {
+            if (group.m_GroupID <= 0)
+                group.m_CallingTimeout_Is_Null = group.m_LastCalledPosition_Is_Null = group.m_AllowMemCalls_Is_Null = false;
             List<TMembershipEnum.TMembershipEntry> members = Members(group).ToList();
             foreach (TMembershipEnum.TMembershipEntry member in members)
                 m_Store.Users.Get(member.m_UserID);
             group.m_TMembershipEnum = new TMembershipEnum { MembershipEntries = members.ToArray(), MembershipDeletedEntries = new TMembershipEnum.TMembershipEntry[0] };
+            int[] before = group.m_GroupID > 0 ? Members(m_Store.Groups.Get(group.m_GroupID)).Select(m => m.m_UserID).ToArray() : new int[0];
             TGroupEnum.TGroupEntry saved = m_Store.Groups.Save(group);
+            if (before.Length == 0 && group.m_GroupID <= 0)
+                m_Store.LogChange(KindOfChange.GroupChanged_PropertyValue, saved.m_Name, saved.m_Name, "Name", null, saved.m_Name);
+            int[] after = members.Select(m => m.m_UserID).ToArray();
+            foreach (int added in after.Except(before))
+                m_Store.LogChange(KindOfChange.GroupChanged_Membership_Added, saved.m_Name, m_Store.Users.Get(added).m_Name);
+            foreach (int removed in before.Except(after))
+                m_Store.LogChange(KindOfChange.GroupChanged_Membership_Removed, saved.m_Name, m_Store.Users.Where(u => u.m_UserID == removed).Select(u => u.m_Name).FirstOrDefault());
             foreach (TMembershipEnum.TMembershipEntry member in saved.m_TMembershipEnum.MembershipEntries)
                 member.m_GroupID = saved.m_GroupID;
             return m_Store.Groups.Save(saved);
@@ -335,7 +451,7 @@ namespace CdsServer
     }
 
     [Serves(typeof(InternalNumber.IInternalNumberEnum))]
-    public class InternalNumberService
+    public partial class InternalNumberService
     {
         private readonly CdsStore m_Store;
 
@@ -373,6 +489,17 @@ namespace CdsServer
 
         public void deleteInternalNumberEntry(int InternalNumberID) { m_Store.InternalNumbers.Delete(InternalNumberID); }
 
+        /// <summary>The first number from this one on (of its length) that no user or group has.</summary>
+        public string GetNextInternalNumber(string InternalNumber)
+        {
+            HashSet<string> used = new HashSet<string>(m_Store.InternalNumbers.Where(n => true).Select(n => n.m_Number));
+            long number = long.Parse(InternalNumber);
+            string format = new string('0', InternalNumber.Length);
+            while (used.Contains(number.ToString(format)))
+                number++;
+            return number.ToString(format);
+        }
+
         public void updateEntry(ref InternalNumber.TInternalNumberEnum.TInternalNumberEntry tEntry, bool validateAndSave) { tEntry = Save(tEntry); }
 
         public void updateEnum(ref InternalNumber.TInternalNumberEnum tEnum)
@@ -404,12 +531,20 @@ namespace CdsServer
     }
 
     [Serves(typeof(IGlobalConfigEnum))]
-    public class GlobalConfigService
+    public partial class GlobalConfigService
     {
         private readonly CdsStore m_Store;
         private TGlobalConfigEnum.TGlobalConfigEntry m_Entry = new TGlobalConfigEnum.TGlobalConfigEntry();
 
-        public GlobalConfigService(CdsStore store) { m_Store = store; }
+        /// <summary>The global config starts with the tenant's internal number range from the settings.</summary>
+        public GlobalConfigService(CdsStore store)
+        {
+            m_Store = store;
+            m_Entry.m_NumberRangeStart = store.Settings.NumberRangeStart;
+            m_Entry.m_NumberRangeEnd = store.Settings.NumberRangeEnd;
+            // New users get the server's default voicemail announcement.
+            m_Entry.m_DefaultVoiceMailFile = "DefaultVoicemail.wav";
+        }
 
         public TorveRia.WSConfigManager.TOrderBy[] getOrderByList() { return new TorveRia.WSConfigManager.TOrderBy[0]; }
 
@@ -422,6 +557,8 @@ namespace CdsServer
             lock (this)
                 m_Entry = entry;
         }
+
+        public void SetServerType(int type) { m_Store.ServerType = type; }
 
         public void WriteGlobalConfigItem(string section, string subsection, string key, object value)
         {
@@ -461,7 +598,7 @@ namespace CdsServer
     }
 
     [Serves(typeof(IFilesFacade))]
-    public class FilesService
+    public partial class FilesService
     {
         private readonly CdsStore m_Store;
 
@@ -526,6 +663,25 @@ namespace CdsServer
 
         public TFileListEnum.TFileListEntry GetFileListByFileID(Guid FileID) { return File(FileID).Entry; }
 
+        /// <summary>
+        /// The files whose name matches (SQL LIKE), of one of the scopes (bits) and categories (any
+        /// when none is named), of the user and the group when one is named; hidden ones on request.
+        /// </summary>
+        public TFileListEnum GetFileListEx(string Name, int Scope, string[] Categories, int UserID, int GroupID, bool bShowHidden, string Culture)
+        {
+            System.Text.RegularExpressions.Regex name = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(Name ?? "%").Replace("%", ".*").Replace("_", ".") + "$",
+                System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            lock (m_Store.Files)
+                return new TFileListEnum
+                {
+                    FileListEntries = m_Store.Files.Values.Select(f => f.Entry)
+                        .Where(e => name.IsMatch(e.m_Name ?? string.Empty) && (e.m_Scope & Scope) != 0 && (Categories == null || Categories.Length == 0 || Categories.Contains(e.m_Category))
+                            && (UserID <= 0 || e.m_UserID == UserID) && (GroupID <= 0 || e.m_GroupID == GroupID) && (bShowHidden || !e.m_Hidden))
+                        .ToArray(),
+                    FileListDeletedEntries = new TFileListEnum.TFileListEntry[0]
+                };
+        }
+
         public GetFirstFileChunkResponse GetFirstFileChunk(GetFirstFileChunkRequest request)
         {
             CdsStore.StoredFile file = File(request.FileID);
@@ -560,7 +716,7 @@ namespace CdsServer
     }
 
     [Serves(typeof(ILocationEnum))]
-    public class LocationService
+    public partial class LocationService
     {
         private const string DefaultLocationItem = "CDS/GlobalConfig/DefaultLocation";
         private readonly CdsStore m_Store;
@@ -598,7 +754,7 @@ namespace CdsServer
         {
             foreach (TLocationEnum.TLocationEntry deleted in tEnum.LocationsDeletedEntries ?? new TLocationEnum.TLocationEntry[0])
                 m_Store.Locations.Delete(deleted.m_LocationID);
-            tEnum.LocationsEntries = (tEnum.LocationsEntries ?? new TLocationEnum.TLocationEntry[0]).Select(m_Store.Locations.Save).ToArray();
+            tEnum.LocationsEntries = (tEnum.LocationsEntries ?? new TLocationEnum.TLocationEntry[0]).Select(l => m_Store.Locations.Save(l)).ToArray();
             tEnum.LocationsDeletedEntries = new TLocationEnum.TLocationEntry[0];
         }
 
@@ -616,7 +772,7 @@ namespace CdsServer
 
     /// <summary>Personal phonebooks: entries of a user (the caller when no user is named).</summary>
     [Serves(typeof(IUserPhoneBookEnum))]
-    public class UserPhoneBookService
+    public partial class UserPhoneBookService
     {
         private readonly CdsStore m_Store;
 
@@ -671,11 +827,50 @@ namespace CdsServer
 
     /// <summary>A user's phone client data: profile key-value pairs and line keys.</summary>
     [Serves(typeof(TorveRia.WSPhoneClientFacade.IPhoneClientFacade))]
-    public class PhoneClientService
+    public partial class PhoneClientService
     {
         private readonly CdsStore m_Store;
 
         public PhoneClientService(CdsStore store) { m_Store = store; }
+
+        /// <summary>The groups a user is a member of.</summary>
+        public Group[] GetGroups(int userId)
+        {
+            m_Store.Users.Get(userId);
+            return m_Store.Groups.Where(g => g.m_TMembershipEnum != null && g.m_TMembershipEnum.MembershipEntries != null && g.m_TMembershipEnum.MembershipEntries.Any(m => m.m_UserID == userId))
+                .Select(g => new Group { GroupId = g.m_GroupID, Name = g.m_Name }).ToArray();
+        }
+
+        /// <summary>The internal numbers of a user and of the groups the user is a member of, with their owner's name.</summary>
+        public Number[] GetNumbers(int userId)
+        {
+            string userName = m_Store.Users.Get(userId).m_Name;
+            Dictionary<int, string> groups = GetGroups(userId).ToDictionary(g => g.GroupId, g => g.Name);
+            return m_Store.InternalNumbers.Where(n => n.m_UserID == userId || groups.ContainsKey(n.m_GroupID)).Select(n => new Number
+            {
+                Owner = n.m_UserID == userId ? userName : groups[n.m_GroupID], InternalNumber = n.m_Number,
+                Type = n.m_UserID == userId ? (n.m_IsFaxNumber ? NumberType.Fax : NumberType.User) : NumberType.Group,
+                PublicNumbers = (n.m_TPublicNumberEnum != null && n.m_TPublicNumberEnum.PublicNumbersEntries != null ? n.m_TPublicNumberEnum.PublicNumbersEntries : new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0]).Select(p => p.m_Number).ToList()
+            }).ToArray();
+        }
+
+        public ServerInfo GetServerInfo() { return new ServerInfo { ServerType = (IpPbx.Configuration.Model.Info.ServerLicenseType)m_Store.ServerType }; }
+
+        /// <summary>A user's phone client configuration: the user's own members under the view's names.</summary>
+        public TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum GetPhoneClientView(int UserID)
+        {
+            // A user who is not stored has no view: an empty list, which the client library reports as an SSystemException.
+            if (!m_Store.Users.Contains(UserID))
+                return new TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum { PhoneClientViewEntries = new TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry[0] };
+            TUserEnum.TUserEntry user = m_Store.Users.Get(UserID);
+            TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry view = CdsStore.CopyMembers(user, new TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry());
+            CompleteView(user, view);
+            return new TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum
+            {
+                PhoneClientViewEntries = new[] { view },
+                PhoneClientViewDeletedEntries = new TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry[0]
+            };
+        }
 
         public string[] GetAllKeys(int userId, UserProfileDataAdapterKeyValuePairListName name)
         {
@@ -743,11 +938,29 @@ namespace CdsServer
 
     /// <summary>DECT systems and the users' phones (DCF devices), a phone keyed by its hardware id.</summary>
     [Serves(typeof(TorveRia.WSDcfFacade.IDcfFacade))]
-    public class DcfService
+    public partial class DcfService
     {
+        private const string ProvisioningUrlItem = "CDS/Dcf/ProvisioningUrl";
         private readonly CdsStore m_Store;
 
         public DcfService(CdsStore store) { m_Store = store; }
+
+        /// <summary>The address phones are provisioned from (null until it is set).</summary>
+        public string GetProvisioningUrl()
+        {
+            object url;
+            lock (m_Store.ConfigItems)
+                return m_Store.ConfigItems.TryGetValue(ProvisioningUrlItem, out url) ? (string)url : null;
+        }
+
+        public void SetProvisioningUrl(string provisioningUrl)
+        {
+            lock (m_Store.ConfigItems)
+                m_Store.ConfigItems[ProvisioningUrlItem] = provisioningUrl;
+        }
+
+        /// <summary>The server's own address, as phones reach it.</summary>
+        public void SetProvisioningUrlByAutoDetection() { SetProvisioningUrl("http://" + m_Store.Settings.InstanceAddress + "/"); }
 
         public DectSystem[] GetDectSystems() { return m_Store.DectSystems.Where(d => true); }
 
@@ -825,6 +1038,236 @@ namespace CdsServer
         private DcfDeviceInfo Find(string hardwareId)
         {
             return m_Store.Devices.Where(d => hardwareId != null && d.HardwareId == hardwareId).FirstOrDefault();
+        }
+    }
+
+    /// <summary>The web administration's views: group members, the administration log, administration profiles.</summary>
+    [Serves(typeof(TorveRia.WSAdminFacade.IAdminFacade))]
+    public partial class AdminService
+    {
+        private const string TwoFactorItem = "CDS/Security/TwoFactorRequiredForAdminProfiles";
+        private readonly CdsStore m_Store;
+
+        public AdminService(CdsStore store) { m_Store = store; }
+
+        /// <summary>A page (1-based; all when no page is named) of a group's members by position, with the number of all members.</summary>
+        public GroupMemberWebInfo[] GetGroupMemberWebView(out int count, int groupId, int? page, int? pageSize)
+        {
+            TGroupEnum.TGroupEntry group = m_Store.Groups.Get(groupId);
+            TMembershipEnum.TMembershipEntry[] members = (group.m_TMembershipEnum != null && group.m_TMembershipEnum.MembershipEntries != null
+                ? group.m_TMembershipEnum.MembershipEntries : new TMembershipEnum.TMembershipEntry[0]).OrderBy(m => m.m_Position).ToArray();
+            count = members.Length;
+            if (page.HasValue && pageSize.HasValue)
+                members = Services.Page(members, (page.Value - 1) * pageSize.Value, pageSize.Value);
+            return members.Select(m => new GroupMemberWebInfo
+            {
+                UserID = m.m_UserID, Position = m.m_Position, GroupComment = group.m_Comment,
+                Username = m_Store.Users.Where(u => u.m_UserID == m.m_UserID).Select(u => u.m_Name).FirstOrDefault()
+            }).ToArray();
+        }
+
+        /// <summary>A page (1-based) of the administration log between two dates, with the number of all its entries there.</summary>
+        public ChangeLogEntry[] GetChangeLogWebView(out int totalCount, DateTime start, DateTime end, int? page, int? pageSize)
+        {
+            ChangeLogEntry[] entries;
+            lock (m_Store.ChangeLog)
+                entries = m_Store.ChangeLog.Where(e => e.Date >= start && e.Date <= end).ToArray();
+            totalCount = entries.Length;
+            return page.HasValue && pageSize.HasValue ? Services.Page(entries, (page.Value - 1) * pageSize.Value, pageSize.Value) : entries;
+        }
+
+        /// <summary>The months the administration log has entries in, oldest first.</summary>
+        public TorveRia.WSAdminFacade.TReportingPeriod[] GetChangeLogPeriods()
+        {
+            lock (m_Store.ChangeLog)
+                return m_Store.ChangeLog.Where(e => e.Date.HasValue).Select(e => new DateTime(e.Date.Value.Year, e.Date.Value.Month, 1)).Distinct().OrderBy(d => d)
+                    .Select(d => new TorveRia.WSAdminFacade.TReportingPeriod { m_PeriodBegin = d, m_PeriodEnd = d.AddMonths(1).AddSeconds(-1) }).ToArray();
+        }
+
+        /// <summary>One entry of the administration log, or null.</summary>
+        public ChangeLogEntry GetChangeLogWebViewEntry(int changeLogId)
+        {
+            lock (m_Store.ChangeLog)
+                return m_Store.ChangeLog.FirstOrDefault(e => e.ChangeLogId == changeLogId);
+        }
+
+        /// <summary>
+        /// Lists the numbers of a number range (head number with each tail from start to end) that
+        /// no internal number has as its public number; reset starts the list anew.
+        /// </summary>
+        public void FindAndPersistFreeNumbers(int portNumberRangeId, bool reset)
+        {
+            TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry range = m_Store.PortBundles.Where(b => true)
+                .SelectMany(b => b.m_TPortEnum != null && b.m_TPortEnum.PortEntries != null ? b.m_TPortEnum.PortEntries : new TorveRia.WSPortBundle.TPortEnum.TPortEntry[0])
+                .SelectMany(p => p.m_TPortNumberRangeEnum != null && p.m_TPortNumberRangeEnum.PortNumberRangesEntries != null ? p.m_TPortNumberRangeEnum.PortNumberRangesEntries : new TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry[0])
+                .FirstOrDefault(r => r.m_PortNumberRangeID == portNumberRangeId);
+            if (range == null)
+                throw CdsFault.NotFound("Number range", portNumberRangeId);
+            HashSet<string> used = new HashSet<string>(m_Store.InternalNumbers.Where(n => true)
+                .SelectMany(n => n.m_TPublicNumberEnum != null && n.m_TPublicNumberEnum.PublicNumbersEntries != null ? n.m_TPublicNumberEnum.PublicNumbersEntries : new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0])
+                .Select(p => p.m_Number));
+            List<string> free = new List<string>();
+            long start, end;
+            if (long.TryParse(range.m_TailNumberStart, out start) && long.TryParse(range.m_TailNumberEnd, out end))
+                for (long tail = start; tail <= end; tail++)
+                {
+                    string number = range.m_HeadNumber + tail.ToString(new string('0', range.m_TailNumberStart.Length));
+                    if (!used.Contains(number))
+                        free.Add(number);
+                }
+            lock (m_Store.FreeNumbers)
+            {
+                List<string> stored;
+                if (reset || !m_Store.FreeNumbers.TryGetValue(portNumberRangeId, out stored))
+                    m_Store.FreeNumbers[portNumberRangeId] = free;
+                else
+                    stored.RemoveAll(n => !free.Contains(n));
+            }
+        }
+
+        /// <summary>Takes a number off the free numbers; the id of its number range, or 0 when it was not listed.</summary>
+        public int DeleteFromFreeNumbersList(string publicNumber)
+        {
+            lock (m_Store.FreeNumbers)
+                foreach (KeyValuePair<int, List<string>> range in m_Store.FreeNumbers)
+                    if (range.Value.Remove(publicNumber))
+                        return range.Key;
+            return 0;
+        }
+
+        public bool GetTwoFactorAuthenticationRequiredForAllAdminProfiles() { return m_Store.ConfigInt(TwoFactorItem, 0) != 0; }
+
+        public void SetTwoFactorAuthenticationRequiredForAllAdminProfiles(bool value)
+        {
+            lock (m_Store.ConfigItems)
+                m_Store.ConfigItems[TwoFactorItem] = value ? 1 : 0;
+        }
+
+        public KindOfChangeInfo[] GetAllKindsOfChangeInfos()
+        {
+            return Enum.GetValues(typeof(KindOfChange)).Cast<KindOfChange>().Select(k => new KindOfChangeInfo { KindOfChange = (int)k, Name = k.ToString() }).ToArray();
+        }
+
+        public TorveRia.WSAdminFacade.TAdminProfileEnum GetAdminProfilesView()
+        {
+            return new TorveRia.WSAdminFacade.TAdminProfileEnum
+            {
+                AdminProfilesEntries = m_Store.AdminProfiles.Where(p => true),
+                AdminProfilesDeletedEntries = new TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry[0]
+            };
+        }
+    }
+
+    /// <summary>Trunks (port bundles) and the provider profiles they are made from.</summary>
+    [Serves(typeof(TorveRia.WSPortBundle.IPortBundleEnum))]
+    public partial class PortBundleService
+    {
+        private readonly CdsStore m_Store;
+
+        public PortBundleService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSPortBundle.TOrderBy[] getOrderByList() { return new TorveRia.WSPortBundle.TOrderBy[0]; }
+
+        public TPortBundleEnum getEnumAll(TorveRia.WSPortBundle.TOrderBy[] orderByList) { return ToEnum(m_Store.PortBundles.Where(b => true)); }
+
+        public TPortBundleEnum getEnumByID(int PortBundleID) { return ToEnum(m_Store.PortBundles.Where(b => b.m_PortBundleID == PortBundleID)); }
+
+        public TPortBundleEnum GetEnumByIdEx(int portBundleId, bool forUpdate) { return getEnumByID(portBundleId); }
+
+        public TPortBundleEnum getEnumByName(string name, TorveRia.WSPortBundle.TOrderBy[] orderByList) { return ToEnum(m_Store.PortBundles.Like(name)); }
+
+        public TPortBundleEnum getEnumByType(PortBundleType portBundleType, TorveRia.WSPortBundle.TOrderBy[] orderByList)
+        {
+            return ToEnum(m_Store.PortBundles.Where(b => b.m_PortBundleType == (short)portBundleType));
+        }
+
+        public void updateEntry(ref TPortBundleEnum.TPortBundleEntry entry, bool validateAndSave) { entry = Save(entry); }
+
+        public void updateEnum(ref TPortBundleEnum tEnum)
+        {
+            foreach (TPortBundleEnum.TPortBundleEntry deleted in tEnum.PortBundleDeletedEntries ?? new TPortBundleEnum.TPortBundleEntry[0])
+                m_Store.PortBundles.Delete(deleted.m_PortBundleID);
+            tEnum.PortBundleEntries = (tEnum.PortBundleEntries ?? new TPortBundleEnum.TPortBundleEntry[0]).Select(Save).ToArray();
+            tEnum.PortBundleDeletedEntries = new TPortBundleEnum.TPortBundleEntry[0];
+        }
+
+        public void reloadEnum(ref TPortBundleEnum tEnum)
+        {
+            int[] ids = (tEnum.PortBundleEntries ?? new TPortBundleEnum.TPortBundleEntry[0]).Select(b => b.m_PortBundleID).ToArray();
+            tEnum = ToEnum(m_Store.PortBundles.Where(b => ids.Contains(b.m_PortBundleID)));
+        }
+
+        /// <summary>Each trunk (port) with its trunk group (port bundle).</summary>
+        public TrunkInfo[] GetAllTrunkInfos()
+        {
+            return m_Store.PortBundles.Where(b => true).SelectMany(b => Ports(b).Select(p => new TrunkInfo
+            {
+                TrunkGroupId = b.m_PortBundleID, TrunkId = p.m_PortID, LocationId = b.m_LocationID, Name = b.m_Name, TrunkType = (PortBundleType)b.m_PortBundleType
+            })).ToArray();
+        }
+
+        /// <summary>
+        /// Stores a trunk group with its trunks (ports) and their number ranges, without the ones
+        /// the caller deleted; new ports and ranges get their ids. As the database does, the
+        /// not-null columns a new trunk group leaves unset get their default.
+        /// </summary>
+        private TPortBundleEnum.TPortBundleEntry Save(TPortBundleEnum.TPortBundleEntry bundle)
+        {
+            if (bundle.m_PortBundleID <= 0)
+                bundle.m_EnableLCR_Is_Null = bundle.m_CustomProviderSettingsEnabled_Is_Null = bundle.m_EnableCallRecording_Is_Null = false;
+            List<TPortEnum.TPortEntry> ports = Ports(bundle).ToList();
+            lock (m_Store.PortBundles)
+                foreach (TPortEnum.TPortEntry port in ports)
+                {
+                    if (port.m_PortID <= 0)
+                        port.m_PortID = ++m_Store.LastPortId;
+                    port.m_PortID_Is_Null = port.m_PortBundleID_Is_Null = false;
+                    port.m_PortBundleID = bundle.m_PortBundleID;
+                    TPortNumberRangeEnum.TPortNumberRangeEntry[] ranges = Live(port.m_TPortNumberRangeEnum != null ? port.m_TPortNumberRangeEnum.PortNumberRangesEntries : null,
+                        port.m_TPortNumberRangeEnum != null ? port.m_TPortNumberRangeEnum.PortNumberRangesDeletedEntries : null, r => r.m_PortNumberRangeID);
+                    foreach (TPortNumberRangeEnum.TPortNumberRangeEntry range in ranges)
+                    {
+                        if (range.m_PortNumberRangeID <= 0)
+                            range.m_PortNumberRangeID = ++m_Store.LastNumberRangeId;
+                        range.m_PortNumberRangeID_Is_Null = range.m_PortID_Is_Null = false;
+                        range.m_PortID = port.m_PortID;
+                    }
+                    port.m_TPortNumberRangeEnum = new TPortNumberRangeEnum { PortNumberRangesEntries = ranges, PortNumberRangesDeletedEntries = new TPortNumberRangeEnum.TPortNumberRangeEntry[0] };
+                }
+            bundle.m_TPortEnum = new TPortEnum { PortEntries = ports.ToArray(), PortDeletedEntries = new TPortEnum.TPortEntry[0] };
+            TPortBundleEnum.TPortBundleEntry saved = m_Store.PortBundles.Save(bundle);
+            foreach (TPortEnum.TPortEntry port in saved.m_TPortEnum.PortEntries)
+                port.m_PortBundleID = saved.m_PortBundleID;
+            return m_Store.PortBundles.Save(saved);
+        }
+
+        private static IEnumerable<TPortEnum.TPortEntry> Ports(TPortBundleEnum.TPortBundleEntry bundle)
+        {
+            return Live(bundle.m_TPortEnum != null ? bundle.m_TPortEnum.PortEntries : null, bundle.m_TPortEnum != null ? bundle.m_TPortEnum.PortDeletedEntries : null, p => p.m_PortID);
+        }
+
+        /// <summary>The entries of a nested list without the deleted ones.</summary>
+        private static T[] Live<T>(T[] entries, T[] deleted, Func<T, int> id)
+        {
+            HashSet<int> gone = new HashSet<int>((deleted ?? new T[0]).Select(id).Where(i => i > 0));
+            return (entries ?? new T[0]).Where(e => !gone.Contains(id(e))).ToArray();
+        }
+
+        private static TPortBundleEnum ToEnum(IEnumerable<TPortBundleEnum.TPortBundleEntry> bundles)
+        {
+            return new TPortBundleEnum { PortBundleEntries = bundles.ToArray(), PortBundleDeletedEntries = new TPortBundleEnum.TPortBundleEntry[0] };
+        }
+
+        /// <summary>The server keeps no bot links.</summary>
+        public BotLinkInfo[] GetBotLinkInfos() { return new BotLinkInfo[0]; }
+
+        public TorveRia.WSPortBundle.TProviderProfileEnum GetProviderProfileByID(string providerID)
+        {
+            return new TorveRia.WSPortBundle.TProviderProfileEnum
+            {
+                ProviderProfilesEntries = m_Store.ProviderProfiles.Where(p => p.m_ProviderID == providerID),
+                ProviderProfilesDeletedEntries = new TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry[0]
+            };
         }
     }
 }

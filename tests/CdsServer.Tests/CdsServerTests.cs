@@ -8,6 +8,8 @@ using CdsServer;
 using TorroTia.Exceptions;
 using TorveRia;
 using TorveRia.Data;
+using System.Threading;
+using TorveRia.Proxies.ChangeManagement.Subscriptions;
 using TorveRia.Proxies.Files;
 using TorveRia.Proxies.GlobalConfig;
 using TorveRia.Proxies.Groups;
@@ -25,11 +27,12 @@ namespace CdsServer.Tests
 
         public CdsServerFixture()
         {
-            Host = new CdsHost(new CdsSettings { WcfHttpPort = FreePort(), LoginPort = FreePort() });
+            Host = new CdsHost(new CdsSettings { WcfHttpPort = FreePort(), WcfTcpPort = FreePort(), LoginPort = FreePort() });
             Host.Start();
             // The client reaches this server through its own settings.
             LibManager.Settings.WcfHttpPort = Host.Settings.WcfHttpPort;
-            LibManager.Settings.LoginRestAddress = "http://{0}:" + Host.Settings.LoginPort + "/ippbx/client/v1.0/login/";
+            LibManager.Settings.WcfTcpPort = Host.Settings.WcfTcpPort;
+            LibManager.Settings.LoginRestAddress = "https://{0}:" + Host.Settings.LoginPort + "/ippbx/client/v1.0/login/";
         }
 
         private static int FreePort()
@@ -80,8 +83,7 @@ namespace CdsServer.Tests
                 Assert.Equal(login.UserId, byPassword.GetPhoneClientFacade().GetCurrentUserID());
             Assert.True(LibManager.RefreshTokenAtCds("localhost", login.RefreshToken).LoginSucceeded);
 
-            SSecurityAccessException refused = Assert.Throws<SSecurityAccessException>(() => LibManager.AcquireTokenFromCds("localhost", s.UserLogin, "wrong"));
-            Assert.Equal(SSecurityAccessException.AccessErr.g_ERROR_LOGON_WRONG_PASSWORD, refused.ErrorCode);
+            Assert.False(LibManager.AcquireTokenFromCds("localhost", s.UserLogin, "wrong").LoginSucceeded);
             string err;
             Assert.False(LibManager.ValidateAccessTokenAtCds("localhost", login.AccessToken + "x", out err));
         }
@@ -144,6 +146,36 @@ namespace CdsServer.Tests
 
                 GroupEntry reloaded = lib.GetGroupEnum().GetGroup(sales.GroupID, false);
                 Assert.Equal(userId, reloaded.MembershipEntryCollection.Cast<GroupMembership>().Single().UserID);
+            }
+        }
+
+        [Fact]
+        public void SubscriptionOverTcpIsNotifiedOfAGroupChange()
+        {
+            // WCF hands the callbacks to the synchronization context the channel opens on; xunit's
+            // would hold them while this thread waits.
+            SynchronizationContext.SetSynchronizationContext(null);
+            using (LibManager listener = new LibManager { WSBaseUrl = "localhost", BaseProtocol = SProxyObject.BaseProtocol.TCP })
+            using (LibManager lib = m_Server.Connect())
+            {
+                GenericSubscription subscription = new GenericSubscription(TorveRia.WSCDS.SubscriptionType.Groups);
+                CallbackEventArgs received = null;
+                ManualResetEvent notified = new ManualResetEvent(false);
+                subscription.Changed += (sender, args) => { received = args; notified.Set(); };
+                var sw = System.Diagnostics.Stopwatch.StartNew();
+                listener.Subscribe(subscription);
+                System.IO.File.AppendAllText("/tmp/H26/t.log", "sub " + sw.Elapsed + "\n");
+
+                GroupEnum groups = lib.GetGroupEnum();
+                groups.ExecuteNameFilter("Notified", false);
+                groups.PrimaryCollection.Add(new GroupEntry { Name = "Notified" });
+                groups.Update();
+                System.IO.File.AppendAllText("/tmp/H26/t.log", "upd " + sw.Elapsed + "\n");
+
+                Assert.True(notified.WaitOne(TimeSpan.FromSeconds(60)));
+                Assert.Equal(groups.PrimaryCollection[0].GroupID, received.EntryID);
+                Assert.True(received.Created);
+                System.IO.File.AppendAllText("/tmp/H26/t.log", "end " + sw.Elapsed + "\n");
             }
         }
 

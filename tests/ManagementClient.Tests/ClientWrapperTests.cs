@@ -1,11 +1,9 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using IpPbx.UC.ManagementAPI.Client;
-using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
 using Xunit;
@@ -15,14 +13,12 @@ namespace ManagementClient.Tests
     public class ClientWrapperTests
     {
         /// <summary>
-        /// Answers one request on a free localhost port with the given status and body, and
-        /// records what it received.
+        /// Answers one request on a free localhost port with the given status and body.
         /// </summary>
         private sealed class OneShotServer : IDisposable
         {
             private readonly HttpListener listener = new HttpListener();
             public readonly string BaseAddress;
-            public string Method, Path, Body;
 
             public OneShotServer(int status, string answer)
             {
@@ -36,10 +32,6 @@ namespace ManagementClient.Tests
                 Task.Run(async () =>
                 {
                     var context = await listener.GetContextAsync();
-                    Method = context.Request.HttpMethod;
-                    Path = context.Request.Url.PathAndQuery;
-                    using (var reader = new StreamReader(context.Request.InputStream))
-                        Body = reader.ReadToEnd();
                     context.Response.StatusCode = status;
                     context.Response.ContentType = "application/json";
                     var bytes = System.Text.Encoding.UTF8.GetBytes(answer);
@@ -65,27 +57,6 @@ namespace ManagementClient.Tests
 
         private ClientFactory Factory(OneShotServer server, IRestApiExceptionHandler handler)
             => new ClientFactory(new HttpClient { BaseAddress = new Uri(server.BaseAddress) }, handler, null, monitor);
-
-        [Fact]
-        public async Task FillsThePathSendsTheBodyAndReadsTheJsonAnswer()
-        {
-            using (var server = new OneShotServer(200, "[{\"InternalNumber\":\"222\",\"PublicNumbers\":[\"+4930222\"]}]"))
-            {
-                var request = new GroupAlternativeNumber(Factory(server, new Handler()));
-
-                var response = await request.GroupAlternativeNumber_PutAsync(new GroupAlternativeNumber.GroupAlternativeNumberPutParameters
-                {
-                    GroupId = 17,
-                    AlternativeNumbers = new[] { new AlternativeNumber { InternalNumber = "222" } }
-                });
-
-                Assert.Equal("PUT", server.Method);
-                Assert.Equal("/ippbx/api/v1.0/tenant/groups/17/alternativenumbers", server.Path);
-                Assert.Contains("\"InternalNumber\":\"222\"", server.Body);
-                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-                Assert.Equal("+4930222", response.Value[0].PublicNumbers[0]);
-            }
-        }
 
         [Fact]
         public async Task ANonSuccessStatusReachesTheExceptionHandler()

@@ -19,11 +19,12 @@ namespace Portal.Tests
         private readonly ConcurrentQueue<string> posted = new ConcurrentQueue<string>();
 
         /// <summary>
-        /// Job 3: the create-user popup marks the required display name, so an empty one shows the
-        /// required-field message in the browser.
+        /// Job 3: the users grid lists the API's users; a user created, edited and deleted is sent
+        /// to the API (the edit merged onto the stored user); the create popup marks the required
+        /// display name, so an empty one shows the required-field message in the browser.
         /// </summary>
         [Fact]
-        public async Task EmptyRequiredFieldShowsItsValidationMessage()
+        public async Task UsersListCreateEditDeleteAndRequiredField()
         {
             using (var portal = new PortalServer(request => Answer(request, new Dictionary<string, string>
             {
@@ -32,18 +33,56 @@ namespace Portal.Tests
                 ["GET tenant/systemsettings"] = "{\"LoginSettings\":{\"TenantDomain\":\"tenant.test\"}}",
                 ["GET tenant/smtp"] = "{}",
                 ["GET tenant/adminprofiles"] = "{\"Results\":[]}",
+                ["GET tenant/users/enhancedlist"] = "{\"Results\":[{\"UserInfo\":{\"UserID\":8,\"Name\":\"Bob\"}}]}",
+                ["POST tenant/users"] = "9",
+                ["GET tenant/users/8"] = "{\"UserID\":8,\"Name\":\"Bob\",\"Comment\":\"Sales\",\"IpPbxLoginCredentials\":{\"Login\":\"bob\"}}",
+                ["GET users/8/functionalpermissions"] = "[]",
+                ["GET users/8/image"] = "{}",
+                ["GET tenant/remoteConnector/8"] = "{}",
+                ["PUT tenant/users/8"] = "{}",
+                ["DELETE tenant/users/8"] = "{}",
             })))
             {
                 await LoginTests.Login(portal, "alice", "secret");
+                var users = await (await portal.Client.PostAsync("Users/GetUsers", new StringContent(""))).Content.ReadAsStringAsync();
+                Assert.True(users.Contains("\"Name\":\"Bob\""), users + string.Join(" ", unanswered));
+
                 var popup = await portal.Client.GetStringAsync("Users/CreateUserPopup");
                 Assert.True(popup.Contains("data-val-required=\"Common validation required\""), popup + string.Join(" ", unanswered));
                 Assert.Contains("data-valmsg-for=\"DisplayName\"", popup);
+                var token = Regex.Match(popup, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+                var created = await portal.Client.PostAsync("Users/CreateUser", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["__RequestVerificationToken"] = token,
+                    ["DisplayName"] = "Carol",
+                    ["InternalNumber"] = "301",
+                    ["IpPbxLoginCredentials.Login"] = "carol",
+                }));
+                Assert.True((await created.Content.ReadAsStringAsync()).Contains("\"Success\":true"), string.Join(" ", unanswered));
+                Assert.Contains(posted, body => body.Contains("\"Name\":\"Carol\"") && body.Contains("\"InternalNumber\":\"301\""));
+
+                await portal.Client.PostAsync("Users/SelectUser?id=8&name=Bob", new StringContent(""));
+                var edit = await portal.Client.GetStringAsync("Users/EditUser");
+                Assert.True(edit.Contains("name=\"DisplayName\" type=\"text\" value=\"Bob\""), edit + string.Join(" ", unanswered));
+                var edited = await portal.Client.PostAsync("Users/EditUser", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["__RequestVerificationToken"] = token,
+                    ["Id"] = "8",
+                    ["DisplayName"] = "Bobby",
+                    ["IpPbxLoginCredentials.Login"] = "bob",
+                }));
+                Assert.Contains("\"Success\":true", await edited.Content.ReadAsStringAsync());
+                Assert.Contains(posted, body => body.Contains("\"Name\":\"Bobby\"") && body.Contains("\"Login\":\"bob\""));
+
+                var deleted = await portal.Client.PostAsync("Users/DeleteUser", new FormUrlEncodedContent(new Dictionary<string, string> { ["__RequestVerificationToken"] = token, ["id"] = "8" }));
+                Assert.True((await deleted.Content.ReadAsStringAsync()).Contains("\"Success\":true"), string.Join(" ", unanswered));
             }
         }
 
         /// <summary>
         /// Job 6: the desk phones page lists the API's phones and the create popup's form sends a
-        /// new phone for the chosen user, with its MAC address normalised.
+        /// new phone for the chosen user, with its MAC address normalised; the DECT page lists the
+        /// systems and handsets, and a handset created is sent as a DECT handset of the chosen system.
         /// </summary>
         [Fact]
         public async Task DeskPhonesListAndCreate()
@@ -54,6 +93,10 @@ namespace Portal.Tests
                 ["POST tenant/hardphones"] = "{\"Name\":\"Bob phone\"}",
                 ["GET tenant/pmcscanning"] = "{}",
                 ["GET tenant/users/list"] = "{\"Results\":[{\"UserID\":8,\"Name\":\"Bob\"}]}",
+                ["GET tenant/smtp"] = "{}",
+                ["GET tenant/dectsystems"] = "[{\"DectSystemId\":3,\"Name\":\"Office DECT\"}]",
+                ["POST tenant/hardphonelist"] = "{\"Results\":[{\"Ipei\":\"12345 1234567 5\",\"Name\":\"Alice Example\",\"DectSystemName\":\"Office DECT\"}]}",
+                ["POST tenant/hardphones"] = "{\"Name\":\"Bob phone\",\"Ipei\":\"12345 1234568 6\"}",
             })))
             {
                 await LoginTests.Login(portal, "alice", "secret");
@@ -73,25 +116,50 @@ namespace Portal.Tests
                 }));
                 Assert.Contains("\"Success\":true", await created.Content.ReadAsStringAsync());
                 Assert.Contains(posted, body => body.Contains("\"userId\":8") && body.Contains("000413A1B2C4"));
+
+                var dect = await portal.Client.GetStringAsync("DectDevices");
+                Assert.True(dect.Contains("id=\"dect-systems\"") && dect.Contains("id=\"assigned-dect-handsets\""), dect + string.Join(" ", unanswered));
+                var systems = await (await portal.Client.PostAsync("DectDevices/GetDectSystems", new StringContent(""))).Content.ReadAsStringAsync();
+                Assert.Contains("Office DECT", systems);
+                var handsets = await (await portal.Client.PostAsync("DectHandsets/GetAssignedDectHandsets", new StringContent(""))).Content.ReadAsStringAsync();
+                Assert.True(handsets.Contains("12345 1234567 5"), handsets + string.Join(" ", unanswered));
+
+                popup = await portal.Client.GetStringAsync("DectHandsets/CreateDectHandsetPopup");
+                Assert.True(popup.Contains("<option selected=\"selected\" value=\"3\">Office DECT</option>"), popup + string.Join(" ", unanswered));
+                token = Regex.Match(popup, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+                created = await portal.Client.PostAsync("DectHandsets/CreateDectHandset", new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["__RequestVerificationToken"] = token,
+                    ["HandsetIpei"] = "12345 1234568 6",
+                    ["UserId"] = "8",
+                    ["DectSystemId"] = "3",
+                }));
+                Assert.Contains("\"Success\":true", await created.Content.ReadAsStringAsync());
+                Assert.Contains(posted, body => body.Contains("\"ipei\":\"12345 1234568 6\"") && body.Contains("\"DectSystemId\":3"));
             }
         }
 
         /// <summary>
-        /// Job 7: the system settings page shows the server's settings, and a setting saved is
-        /// sent to the API merged onto the stored ones.
+        /// Job 7: the trunks grid and the system settings page show the server's data, and a
+        /// setting saved is sent merged onto the stored ones (the sections not posted kept) and
+        /// read back.
         /// </summary>
         [Fact]
         public async Task SystemSettingsShowAndSave()
         {
-            using (var portal = new PortalServer(request => Answer(request, new Dictionary<string, string>
+            var routes = new Dictionary<string, string>
             {
                 ["GET tenant/systemsettings"] = "{\"GeneralSettings\":{\"PublicServerIpAddress\":\"pbx.example.test\"},\"LoginSettings\":{\"TenantDomain\":\"tenant.test\",\"MaxLoginAttempts\":5},\"GlobalVoicemailConfiguration\":{}}",
                 ["PUT tenant/systemsettings"] = "{}",
                 ["GET tenant/smtp"] = "{}",
                 ["GET tenant/globalaudiofile"] = "[]",
-            })))
+                ["GET tenant/trunks"] = "{\"Results\":[{\"Id\":1,\"Name\":\"SIP provider\"}]}",
+            };
+            using (var portal = new PortalServer(request => Answer(request, routes)))
             {
                 await LoginTests.Login(portal, "alice", "secret");
+                var trunks = await (await portal.Client.PostAsync("Trunks/GetTrunks", new StringContent(""))).Content.ReadAsStringAsync();
+                Assert.True(trunks.Contains("SIP provider"), trunks + string.Join(" ", unanswered));
                 var page = await portal.Client.GetStringAsync("SystemSettings");
                 Assert.True(page.Contains("value=\"pbx.example.test\""), page + string.Join(" ", unanswered));
                 var token = Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
@@ -101,7 +169,8 @@ namespace Portal.Tests
                     ["LoginSettings.MaxLoginAttempts"] = "3",
                 }));
                 Assert.True((await saved.Content.ReadAsStringAsync()).Contains("\"Success\":true"), string.Join(" ", unanswered));
-                Assert.True(posted.Any(body => body.Contains("\"MaxLoginAttempts\":3")), string.Join(" ", posted));
+                Assert.True(posted.Any(body => body.Contains("\"MaxLoginAttempts\":3") && body.Contains("pbx.example.test")), string.Join(" ", posted));
+                Assert.Contains("name=\"LoginSettings.MaxLoginAttempts\" type=\"text\" value=\"3\"", await portal.Client.GetStringAsync("SystemSettings"));
             }
         }
 
@@ -113,10 +182,14 @@ namespace Portal.Tests
                 if (request.HasEntityBody)
                 {
                     posted.Enqueue(new System.IO.StreamReader(request.InputStream).ReadToEnd());
+                    if (request.HttpMethod == "PUT")
+                    {
+                        routes["GET " + path.Substring(Api.Length)] = posted.Last();
+                    }
                 }
                 return (200, json);
             }
-            var answer = LoginTests.AnswerApi(request, "UserAdminRW", "ServerPropertyAdminRW", "UserSelf");
+            var answer = LoginTests.AnswerApi(request, "UserAdminRW", "ServerPropertyAdminRW", "TrunkAdminRO", "UserSelf");
             if (answer.Item1 == 404)
             {
                 unanswered.Enqueue(request.HttpMethod + " " + path);

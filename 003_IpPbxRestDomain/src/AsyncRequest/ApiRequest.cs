@@ -110,7 +110,8 @@ namespace IpPbx.Rest.Domain.AsyncRequest
     {
         RedeployUcTenants = 1,
         UpdateUcTenants = 2,
-        RestartUcTenants = 3
+        RestartUcTenants = 3,
+        Hardphones = 4
     }
 
     /// <summary>

@@ -70,5 +70,13 @@ namespace IpPbx.Rest.Domain.DataProviders
         List<Number> GetOwnNumbers(int userId);
         UserSelfConfiguration GetUserSelfConfiguration(int userId);
         void PutUserSelfConfiguration(int userId, UserSelfConfiguration configuration);
+        RedialConfiguration GetRedialConfiguration(int userId);
+        void SetRedialConfiguration(int userId, RedialConfiguration configuration);
+        CallerListConfiguration GetCallerListConfiguration(int userId);
+        void SetCallerListConfiguration(int userId, CallerListConfiguration configuration);
+        Number GetVoiceNumber(int userId);
+        Number GetFaxNumber(int userId);
+        IMPolicy GetIMPolicy(int userId);
+        PresenceConfiguration GetUserPresenceConfiguration(int userId);
     }
 }

@@ -224,5 +224,82 @@ namespace IpPbx.Rest.Domain.DataProviders
 
             userEntry.Update(true);
         }
-    }
+    
+
+        public RedialConfiguration GetRedialConfiguration(int userId)
+        {
+            var view = libManager.GetPhoneClientFacade().GetPhoneClientConfigurationView(userId);
+            return new RedialConfiguration { MaxLength = view.MaxRedialListLen, RedialImmediatly = view.bRedialImmediately != 0 };
+        }
+
+        public void SetRedialConfiguration(int userId, RedialConfiguration configuration)
+        {
+            var userEntry = libManager.GetUserEnum().GetUserEntry(userId, true);
+            userEntry.MaxRedialListLen = configuration.MaxLength;
+            userEntry.RedialImmediately = (short)(configuration.RedialImmediatly ? 1 : 0);
+            userEntry.Update(true);
+        }
+
+        public CallerListConfiguration GetCallerListConfiguration(int userId)
+        {
+            var view = libManager.GetPhoneClientFacade().GetPhoneClientConfigurationView(userId);
+            return new CallerListConfiguration { MaxLength = view.MaxPhoneCallListLen };
+        }
+
+        public void SetCallerListConfiguration(int userId, CallerListConfiguration configuration)
+        {
+            var userEntry = libManager.GetUserEnum().GetUserEntry(userId, true);
+            userEntry.MaxPhoneCallListLen = configuration.MaxLength;
+            userEntry.Update(true);
+        }
+
+        public Number GetVoiceNumber(int userId)
+        {
+            return GetOwnNumber(userId, IpPbx.Web.Model.NumberType.User);
+        }
+
+        public Number GetFaxNumber(int userId)
+        {
+            return GetOwnNumber(userId, IpPbx.Web.Model.NumberType.Fax);
+        }
+
+        /// <summary>
+        /// A user without a number of that type gets an empty Number, as in the user info.
+        /// </summary>
+        private Number GetOwnNumber(int userId, IpPbx.Web.Model.NumberType type)
+        {
+            var number = libManager.GetPhoneClientFacade().GetNumbers(userId).FirstOrDefault(n => n.Type == type);
+            return number == null ? new Number() : number.ToDomainNumber(userId);
+        }
+
+        /// <summary>
+        /// Instant messaging is allowed when one of the user's signal relations carries it.
+        /// </summary>
+        public IMPolicy GetIMPolicy(int userId)
+        {
+            var relations = AdminFacade.GetSignalRelationsView(userId, null, null, out _, null, null);
+            return new IMPolicy
+            {
+                InstantMessagingAllowed = relations.Any(r => (r.Type & (int)TorveRia.Proxies.Admin.SignalType.InstantMessaging) != 0)
+            };
+        }
+
+        public PresenceConfiguration GetUserPresenceConfiguration(int userId)
+        {
+            var phoneClientFacade = libManager.GetPhoneClientFacade();
+            var awayText = phoneClientFacade.GetUserPresenceDataEx(userId, out bool isAway, out bool doNotDisturb, out var expiration);
+            var appointmentText = phoneClientFacade.GetUserAppointmentText(userId, out var appointmentExpiration);
+            var view = phoneClientFacade.GetPhoneClientConfigurationView(userId);
+            return new PresenceConfiguration
+            {
+                IsAway = isAway,
+                DoNotDisturb = doNotDisturb,
+                AwayText = awayText,
+                Expiration = expiration?.DateTime,
+                AppointmentText = appointmentText,
+                AppointmentExpiration = appointmentExpiration?.DateTime,
+                LoginDeviceType = (LoginDeviceType)view.LoginDeviceType
+            };
+        }
+}
 }

@@ -5,5 +5,8 @@ namespace IpPbx.Configuration.Model.Entities
     /// </summary>
     public enum CertificateMode
     {
+        // The one mode the configuration server's records carry over WCF, which needs a member
+        // for the value 0 (named as the first mode of ScstCertificateMode).
+        Automatic,
     }
 }

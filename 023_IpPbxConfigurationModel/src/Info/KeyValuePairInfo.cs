@@ -183,7 +183,11 @@ namespace IpPbx.Configuration.Model.Info
 			/// </summary>
 			SIPTransportMode,
 			/// <summary> Edit home screen allowed </summary>
-			EditHomeScreen
+			EditHomeScreen,
+			// The permissions the REST domain layer names besides the client's own (Permission).
+			LicenseInformation,
+			ShowChat,
+			UserAddIpDevice
 		}
 
 		/// <summary>

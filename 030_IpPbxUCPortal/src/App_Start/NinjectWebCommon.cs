@@ -113,6 +113,8 @@ namespace IpPbx.UC.Portal.App_Start
             BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.ClientFactory));
             BindToService<IPersonalPhonebookService>(kernel, context => new PersonalPhonebookService(context.ClientFactory));
             BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.Implementation.UserRelationshipsService(context.ClientFactory));
+            BindToService<IDectService>(kernel, context => new ManagementAPI.Services.Implementation.DectService(context.ClientFactory));
+            BindToService<IDectHandsetService>(kernel, context => new ManagementAPI.Services.Implementation.DectHandsetService(context.ClientFactory));
             
             // Licensing alerts need the singleton management service together with the current
             // session, not a per-token client.

@@ -8,6 +8,7 @@ using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Models.DataAnnotations;
 using IpPbx.UC.Portal.Models.Devices.Dect;
 using IpPbx.UC.Portal.Parsers;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Resources;
 using Kendo.Mvc.UI;
 using System;
@@ -105,7 +106,7 @@ namespace IpPbx.UC.Portal.Controllers
                 BulkUnassignAction = HttpPostActionInfo(nameof(DectHandsetsController.BulkUnassignDectHandsets), controllerName),
                 MoveAction = HttpGetActionInfo(nameof(DectHandsetsController.DisplayMovePopup), controllerName),
                 Description = description,
-                IsAdminUser = IsLoggedInUserAdmin(),
+                IsAdminUser = IsLoggedInUserAdminRole(),
                 IsInUserDectHandsetsContext = isInUserDectHandsetsContext,
             };
 
@@ -442,7 +443,7 @@ namespace IpPbx.UC.Portal.Controllers
                     return ErrorResult(Resources.Resources.DectHandsetsImport_UploadWrongTypeOfFileError);
                 }
 
-                var result = await dectService.UploadDectBaseStationFile(importFile);
+                var result = await dectService.UploadDectBaseStationFile(importFile.AsFormFile());
 
                 // An upload with no usable rows ends here, before the assign tab is built; the
                 // count of failed rows may be null, which leaves that part of the log message
@@ -457,7 +458,7 @@ namespace IpPbx.UC.Portal.Controllers
 
                 logger.LogMethodLeaving(nameof(UploadDectBaseStationsFile));
 
-                return View("~/Views/DECTDevices/_DectBasestationsImport_AssignDectsystemsTab.cshtml", viewModel);
+                return View("~/Views/DectDevices/_DectBasestationsImport_AssignDectsystemsTab.cshtml", viewModel);
             }
             catch (Exception exception)
             {
@@ -528,7 +529,7 @@ namespace IpPbx.UC.Portal.Controllers
 
                 logger.LogMethodLeaving(nameof(AssignDectSystems));
 
-                return View("~/Views/DECTDevices/_DectBaseStationsImportResult.cshtml", resultViewModel);
+                return View("~/Views/DectDevices/_DectBaseStationsImportResult.cshtml", resultViewModel);
             }
             catch (Exception exception)
             {

@@ -9,6 +9,7 @@ using IpPbx.UC.ManagementAPI.Models.Users;
 using IpPbx.UC.ManagementAPI.Services;
 using IpPbx.UC.Portal.Controllers.Attributes.Security;
 using IpPbx.UC.Portal.Extensions;
+using IpPbx.UC.Portal.Infrastructure.Extensions;
 using IpPbx.UC.Portal.Models.DataAnnotations;
 using IpPbx.UC.Portal.Models.DeskPhones;
 using IpPbx.UC.Portal.Models.Devices.Dect;
@@ -496,7 +497,7 @@ namespace IpPbx.UC.Portal.Controllers {
 
         private async Task<bool> IsNotificationDisabled() {
             var smtpSettings = await systemSettingsService.GetSmtpSettings();
-            return !smtpSettings.EnableSmtp;
+            return smtpSettings.MailMode == MailMode.Off;
         }
 
         #region Import
@@ -535,7 +536,7 @@ namespace IpPbx.UC.Portal.Controllers {
                     return ErrorResult(IPME_Resources.DectHandsetsImport_UploadWrongTypeOfFileError);
                 }
 
-                HardphoneUploadResult uploadResult = await dectHandsetService.UploadDectHandsetFile(importFile);
+                HardphoneUploadResult uploadResult = await dectHandsetService.UploadDectHandsetFile(importFile.AsFormFile());
 
                 if (uploadResult.SuccessfulEntries.Length == 0) {
                     Logger.Error($"Uploaded file had no valid entries and a number of {uploadResult.FailedEntries?.Length ?? 0} failed entries.");

@@ -213,7 +213,7 @@ namespace IpPbx.UC.Portal.Controllers
             try
             {
                 logger.LogMethodEnter("GetPublicNumberSuggestions");
-                var suggestions = await numbersService.GetPublicNumberSuggestions(internalNumber);
+                var suggestions = await numbersService.GetPublicNumberSuggestions(internalNumber, "");
                 logger.LogMethodLeaving("GetPublicNumberSuggestions");
                 return SuccessResult(suggestions);
             }

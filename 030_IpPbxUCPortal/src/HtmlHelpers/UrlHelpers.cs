@@ -27,7 +27,8 @@ namespace IpPbx.UC.Portal.HtmlHelpers
             var actionMethodInfo = GetActionMethodInfo(actionName, controllerType, requestType);
             // Throws NullReferenceException when no public instance method matches both the name
             // and the verb.
-            var authRoleAttribute = actionMethodInfo.GetCustomAttribute<AuthorizeRoleAttribute>();
+            // Only the method's own attribute: an override repeats its base method's, and both together are ambiguous.
+            var authRoleAttribute = actionMethodInfo.GetCustomAttribute<AuthorizeRoleAttribute>(false);
 
             // check whether an authorize role attribute is defined in the Action or the Controller type
             if (authRoleAttribute == null)

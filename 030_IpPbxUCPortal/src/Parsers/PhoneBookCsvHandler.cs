@@ -89,7 +89,7 @@ namespace IpPbx.UC.Portal.Parsers
         }
         private CsvHelper.Configuration.Configuration GetCsvConfiguration(bool includeHeaders = true)
         {
-            CsvHelper.Configuration.Configuration csvConfig = new Configuration { Delimiter = FileDelimiter };
+            CsvHelper.Configuration.Configuration csvConfig = new CsvHelper.Configuration.Configuration { Delimiter = FileDelimiter };
             csvConfig.RegisterClassMap<PhoneBookItemInfoMap>();
             csvConfig.HasHeaderRecord = includeHeaders;
             return csvConfig;

@@ -23,6 +23,8 @@ namespace IpPbx.UC.ManagementAPI.Services
 
         Task EditDectSystem(DectSystemModel dectSystem);
 
+        Task RevokeAssignment(DectSystemModel dectSystem);
+
         Task<DectBaseStationModelList> GetAllDectBaseStationsAsync();
 
         Task<DectBaseStationModel> GetDectBaseStationById(int deviceId);

@@ -25,6 +25,7 @@ namespace IpPbx.UC.ManagementAPI.Services
         /// Returns a string rather than a bool or a result object.
         /// </summary>
         Task<string> CheckPublicNumberLength(string publicNumber);
+        Task<bool> IsValidNumber(string number);
 
         /// <summary>
         /// Retrieves number ranges configured for a particular trunk.

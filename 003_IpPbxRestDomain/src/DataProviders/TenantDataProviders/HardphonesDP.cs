@@ -592,6 +592,22 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 DcfFacade.PutDcfDevice(hardwareId, parameters?.ToIpPxConfigurationModelParameters()));
         }
 
+        public ICollection<DcfPhoneKeyFunctionInfo> GetPhoneKeyFunctions(string culture, string phoneId)
+        {
+            return DcfFacade.GetPhoneKeyFunctions(culture, phoneId);
+        }
+
+        public DcfDeviceInfo CreateNewTerminalIdAndSecureModePinDevice(int tenantId, string macAddress)
+        {
+            libManager.GetDlsAdminFacade().CreateNewTerminalIdForExistingDevice(tenantId, macAddress);
+            return DcfDeviceInfo.FromIpPbxConfigurationModelInfoDcfDeviceInfo(DcfFacade.GetDcfDeviceInfo(macAddress));
+        }
+
+        public DcfDeviceInfo SetDcfDeviceAction(int tenantId, string macAddress, DcfDeviceAction action)
+        {
+            return DcfDeviceInfo.FromIpPbxConfigurationModelInfoDcfDeviceInfo(DcfFacade.PutDcfDeviceAction(macAddress, action));
+        }
+
         public void MoveDcfDevice(string hardwareId, MoveDcfDeviceParameters parameters)
         {
             try

@@ -45,6 +45,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         bool EmulateDcfProvisioning(bool isVelvodexOn, string mac, string activationKey);
         void ResetDcfCredentials();
         EnableRemoteOnDeviceResult ProcessHardphoneOpenVpnAction(HardphoneOpenVpnAction action);
+        System.Collections.Generic.ICollection<DcfPhoneKeyFunctionInfo> GetPhoneKeyFunctions(string culture, string phoneId);
+        DcfDeviceInfo CreateNewTerminalIdAndSecureModePinDevice(int tenantId, string macAddress);
+        DcfDeviceInfo SetDcfDeviceAction(int tenantId, string macAddress, DcfDeviceAction action);
     }
     /// <summary>
     /// Contravariant in the import parameters and covariant in the result, so implementations can

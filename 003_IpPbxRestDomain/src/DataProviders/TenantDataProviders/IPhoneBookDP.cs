@@ -42,5 +42,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// <param name="name">The name of the item that was tried to be created</param>
         /// <returns></returns>
         GlobalPhoneBookItemInfo GetConflictingPhoneBookItem(string name);
+
+        bool IsPhoneBookNameUnique(int tenantId, string name, int id);
     }
 }

@@ -31,5 +31,9 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// </summary>
         /// <returns></returns>
         DomainList<NumberRangeInfo> GetPublicNumberRanges();
+
+        PublicNumberInfo GetPublicNumberById(int tenantId, int numberId);
+
+        DomainList<PublicNumberInfo> GetPublicNumbers(int tenantId, int page, int pageSize, string number);
     }
 }

@@ -134,5 +134,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// Gets all (non-deleted) users' name and telephone. For populating drop-downs.
         /// </summary>
         List<EntityName> GetUserNames();
+
+        IpPbx.Configuration.Model.Parameters.ClientSettingParameters GetClientSettings(int tenantId, int userId);
     }
 }

@@ -180,6 +180,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             return entries.FirstOrDefault(item => item.Name == name);
         }
 
+        public bool IsPhoneBookNameUnique(int tenantId, string name, int id)
+        {
+            return dataProvider.IsNameUnique(name, TorveRia.WSAdminFacade.EntityIdentifierType.PhonebookEntry, id);
+        }
+
         public PhoneBookImportReport<GlobalPhoneBookItemInfo> Import(Stream fileContent, GlobalPhonebookImportParameters importParams, int userId = 0)
         {
             // The whole file is parsed first; the importer returned by the factory then decides

@@ -393,6 +393,25 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             return returnValue;
         }
 
+        public PublicNumberInfo GetPublicNumberById(int tenantId, int numberId)
+        {
+            var publicNumberEnum = libManager.GetPublicNumberEnum();
+            publicNumberEnum.ExecuteIDFilter(numberId);
+            var entry = publicNumberEnum.PrimaryCollection.Cast<TorveRia.Proxies.PublicNumbers.PublicNumberEntry>().FirstOrDefault();
+            if (entry == null)
+                throw new NotFoundException("Public number not found.");
+            return new PublicNumberInfo { Id = entry.PublicNumberID, Number = entry.Number };
+        }
+
+        public DomainList<PublicNumberInfo> GetPublicNumbers(int tenantId, int page, int pageSize, string number)
+        {
+            var publicNumberEnum = libManager.GetPublicNumberEnum();
+            publicNumberEnum.ExecuteNumberFilter(number, new TorveRia.Data.OrderByList());
+            var items = publicNumberEnum.PrimaryCollection.Cast<TorveRia.Proxies.PublicNumbers.PublicNumberEntry>()
+                .Select(entry => new PublicNumberInfo { Id = entry.PublicNumberID, Number = entry.Number }).ToList();
+            return new DomainList<PublicNumberInfo>(items, page, pageSize, this.DetermineRouteForVersion("tenants/publicnumbers"), UrlHelper, items.Count);
+        }
+
         public DomainList<NumberRangeInfo> GetPublicNumberRanges()
         {
             var result = AdminFacade.GetNumberRangeAdminView1().Cast<NumberRangeAdminViewEntry>().ToArray()

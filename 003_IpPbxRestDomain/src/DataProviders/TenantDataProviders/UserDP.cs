@@ -652,6 +652,11 @@ public class UserDP : DataProvider, IUserDP
         return new UserCredentialsEditResult ();
     }
 
+   public IpPbx.Configuration.Model.Parameters.ClientSettingParameters GetClientSettings(int tenantId, int userId)
+   {
+       return AdminFacade.GetClientSettings(userId);
+   }
+
    public List<EntityName> GetUserNames()
    {
        var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.UserID);

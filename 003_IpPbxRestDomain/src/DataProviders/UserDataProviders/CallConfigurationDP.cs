@@ -36,6 +36,22 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             }
         }
 
+        public CallConfiguration GetCallConfiguration(int userId)
+        {
+            return UserInfoDP.GetCallConfiguration(libManager.GetPhoneClientFacade().GetPhoneClientConfigurationView(userId));
+        }
+
+        public CallProperties GetCallProperties(int userId)
+        {
+            var callSignaling = GetCallSignaling(userId);
+            return new CallProperties
+            {
+                IsOwnNumberSuppressed = callSignaling.IsOwnNumberSuppressed,
+                IsSecondCallEnabled = callSignaling.IsSecondCallEnabled,
+                TransferOnHookOn = callSignaling.TransferOnHookOn
+            };
+        }
+
         /// <summary>
         /// Two writes that are not atomic: the user entry flags first, then the settings object. If
         /// the second write fails, the first stays applied.

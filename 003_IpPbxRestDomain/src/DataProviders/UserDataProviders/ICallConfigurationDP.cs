@@ -21,5 +21,9 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         int GetMediaTypeEncryption(int userId);
 
         void SetMediaTypeEncryption(int userId, int mediaTypeEncryption);
+
+        CallConfiguration GetCallConfiguration(int userId);
+
+        CallProperties GetCallProperties(int userId);
     }
 }

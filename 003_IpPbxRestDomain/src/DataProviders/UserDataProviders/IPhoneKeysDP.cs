@@ -35,5 +35,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
         /// <inheritdoc cref="DeletePhoneKey(int, string, int, int)"/>
         void DeletePhoneKey(int userId, string hardwareId, UserDcfPhoneKey key);
+
+        ICollection<IpPbx.Configuration.Model.Info.DcfPhoneKeyFunctionInfo> GetPhoneKeyFunctions(string culture, string phoneId);
     }
 }

@@ -30,6 +30,8 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
         bool IsRemoteInquiryPinValid(int userId, string pin);
 
+        System.Collections.Generic.ICollection<IpPbx.Configuration.Model.Info.UserDeviceInfo> GetActiveDevices(int userId);
+
         /// <summary>
         /// Same as UploadSelectableFile, with a group id; 0 for both ids means no user and no
         /// group.

@@ -58,6 +58,11 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             DcfFacade.DeletePhoneKey(userId, hardwareId, key.KeyModule, key.KeyIndex);
         }
+
+        public ICollection<IpPbx.Configuration.Model.Info.DcfPhoneKeyFunctionInfo> GetPhoneKeyFunctions(string culture, string phoneId)
+        {
+            return DcfFacade.GetPhoneKeyFunctions(culture, phoneId);
+        }
         #endregion
     }
 }

@@ -178,7 +178,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders {
         /// Casts stored numeric encryption values straight to DefaultMediaEncryptionType; a value
         /// outside the enum is kept as an unnamed enum value.
         /// </summary>
-        CallConfiguration GetCallConfiguration(PhoneClientViewEntry currentConfiguration)
+        internal static CallConfiguration GetCallConfiguration(PhoneClientViewEntry currentConfiguration)
         {
             CallConfiguration callConfig = new CallConfiguration();
             callConfig.DefaultMediaEncryptionType = (DefaultMediaEncryptionType)currentConfiguration.UserMediaEncryptionType;

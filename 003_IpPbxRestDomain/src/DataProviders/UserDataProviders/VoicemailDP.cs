@@ -204,6 +204,11 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         /// <summary>
         /// userId is not used; validity depends only on the PIN text.
         /// </summary>
+        public System.Collections.Generic.ICollection<IpPbx.Configuration.Model.Info.UserDeviceInfo> GetActiveDevices(int userId)
+        {
+            return AdminFacade.GetActiveUserDevices(userId);
+        }
+
         public bool IsRemoteInquiryPinValid(int userId, string pin)
         {
             var validator = new RemoteInquiryPinValidator();

@@ -583,6 +583,27 @@ namespace TorveRia.Proxies.Admin
             }
         }
 
+        public IpPbx.Configuration.Model.Parameters.ClientSettingParameters GetClientSettings(int userId)
+        {
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            try
+            {
+                callContext = GetCallContext(false);
+                return callContext.m_Client.GetClientSettings(userId);
+            }
+            catch (Exception ex)
+            {
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
+            }
+            finally
+            {
+                if (callContext != null)
+                {
+                    callContext.Release();
+                }
+            }
+        }
+
         public SIDNTAccountPrimaryCollection GetSidNTAccountList()
         {
             SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;

@@ -85,6 +85,15 @@ namespace TorveRia.Proxies.PortBundle
             Clear();
         }
 
+        /// <summary>
+        /// Entries are matched by name when the primary key lookup fails, so a locally created
+        /// bundle is reused once the server assigns its id (as the location and group lists do).
+        /// </summary>
+        protected override PortBundleEntry GetCustomExistingEntry(TPortBundleEntry tEntry)
+        {
+            return PrimaryCollection.ContainsEntryInLocalCollectionByName(tEntry.m_Name) ? PrimaryCollection.GetEntryFromLocalCollectionByName(tEntry.m_Name) : null;
+        }
+
         private void Load(Func<PortBundleEnumClient, TPortBundleEnum> query)
         {
             object monitor = MonitorEnter("Load");

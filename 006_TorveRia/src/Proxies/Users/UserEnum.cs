@@ -205,9 +205,9 @@ namespace TorveRia.Proxies.Users
         public void DeleteUserEntry(int userId)
         {
             Call(client => client.deleteUserEntry(userId));
-            UserEntry entry = objectList.GetObjectByPrimaryKey(userId);
-            if (entry != null)
-                objectList.Remove(entry);
+            // The deleted user leaves the loaded list too, when it is in it.
+            if (objectList.ContainsObjectByKey(userId.ToString()))
+                objectList.Remove(objectList.GetObjectByPrimaryKey(userId));
         }
 
         public bool HasRole(BuildInRoles role)

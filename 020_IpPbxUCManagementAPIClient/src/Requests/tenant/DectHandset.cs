@@ -69,7 +69,7 @@ public class DectHandset
         public string FilterColumn { get; set; }
         public string SortColumn { get; set; }
         public string Filter { get; set; }
-        public bool? Descending { get; set; }
+        public bool Descending { get; set; }
         public int? Page { get; set; }
         public int? PageSize { get; set; }
     }

@@ -112,6 +112,24 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 		}
 
 		[TokenAuthorization(AccessLevel.TenantAdministration)]
+		[ResponseType(typeof(void))]
+		[IpPbxRedirect(RedirectContext.Tenant)]
+		public HttpResponseMessage Put(int userId, User user)
+		{
+			try
+			{
+				this.dataProvider.Users.EditUser(userId, user);
+				return this.Request.CreateResponse(HttpStatusCode.OK);
+			}
+			catch (Exception e)
+			{
+				var message = $"Cannot edit user with id {userId}";
+				logger.Error(message, e);
+				return ExceptionHandler.HandleIt(this.Request, message, e);
+			}
+		}
+
+		[TokenAuthorization(AccessLevel.TenantAdministration)]
 		[ResponseType(typeof(User))]
 		[IpPbxRedirect(RedirectContext.Tenant)]
 		public HttpResponseMessage GetById(int userId)

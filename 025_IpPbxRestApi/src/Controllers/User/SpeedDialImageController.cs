@@ -32,7 +32,7 @@ namespace IpPbx.Rest.Api.Controllers.User
 		{
 		    try
 		    {
-				var stream = dataProvider.SpeedDials.GetImage(userId, fileName, maxHeight);
+				var stream = dataProvider.ImageAsset.GetImage(userId, fileName, maxHeight);
 
 				// The file name is handed on with the stream, so it affects the response as well
 				// as the lookup.

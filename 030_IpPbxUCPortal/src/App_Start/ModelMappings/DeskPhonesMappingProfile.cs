@@ -27,7 +27,8 @@ namespace IpPbx.UC.Portal.App_Start.ModelMappings
 			// null for either.
 			CreateMap<UserDcfPhoneKey, UserDcfPhoneKeyViewModel>()
 				.ForMember(vm => vm.Label, o => o.MapFrom(m => m.Label != null ? m.Label : ""))
-				.ForMember(vm => vm.SpeedDialNumber, o => o.MapFrom(m => m.SpeedDialNumber != null ? m.SpeedDialNumber : ""));
+				.ForMember(vm => vm.SpeedDialNumber, o => o.MapFrom(m => m.SpeedDialNumber != null ? m.SpeedDialNumber : ""))
+				.ForMember(vm => vm.Number, o => o.MapFrom(m => m.InternalNumber));
 
 			CreateMap<UserDcfDeviceInfo, UserDcfKeysModuleViewModel>()
 				.ForMember(vm => vm.LocalizedFunctionKeyLabels, o => o.MapFrom((deviceInfo, vm) => deviceInfo.LocalizedFunctionKeyLabels));

@@ -22,7 +22,7 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings {
 
             CreateMap<ManagementAPI.Client.Models.UserDomain.DcfDeviceInfo, DectHandsetInfoViewModel>()
                 .ForMember(vm => vm.HandsetIpei, o => o.MapFrom(m => m.Ipei))
-                .ForMember(vm => vm.SecureProvisioning, o => o.MapFrom(m => m.ProvisioningProtocol == ManagementAPI.Client.Models.UserDomain.DcfProvisioningProtocol.Secure));
+                .ForMember(vm => vm.SecureProvisioning, o => o.MapFrom(m => m.ProvisioningProtocol == ManagementAPI.Client.Models.UserDomain.ProvisioningProtocol.Https));
 
             CreateMap<ManagementAPI.Client.Models.UserDomain.UserDcfPhoneConfiguration, EditDectHandsetViewModel>();
 

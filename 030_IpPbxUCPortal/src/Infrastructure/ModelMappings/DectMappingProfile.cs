@@ -2,6 +2,7 @@ using AutoMapper;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.Portal.Models.Devices.Dect;
 using IpPbx.UC.Portal.Parsers;
+using IpPbx.UC.ManagementAPI.Client.Models.DataProviders.TenantDataProviders.HardphoneImport;
 
 namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
 {
@@ -32,6 +33,7 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             // has no user or handset data to supply.
             CreateMap<DectBaseStationCreateModel, NewHardphone>()
                 .ForMember(dest => dest.DectSystemId, opt => opt.MapFrom(source => source.DectSystemId.HasValue && source.DectSystemId.Value != 0 ? source.DectSystemId : null))
+                .ForMember(dest => dest.DeviceName, opt => opt.MapFrom(source => source.Name))
                 .ForMember(dest => dest.userId, src => src.Ignore())
                 .ForMember(dest => dest.NotifyUser, src => src.Ignore())
                 .ForMember(dest => dest.UserPin, src => src.Ignore())
@@ -43,6 +45,11 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             //
             CreateMap<NewDectSystemViewModel, DectSystemCreateModel>().ReverseMap();
             CreateMap<DectSystemsPageViewModel, DectSystemModel>().ReverseMap();
+
+            CreateMap<HardphoneUploadAssignResult, DectBaseStationImportResultViewModel>();
+            CreateMap<HardphoneUploadAssignFailedEntry, DectBaseStationImportResultEntry>()
+                .ForMember(o => o.MacAddress, o => o.MapFrom(entry => entry.Mac))
+                .ForMember(o => o.ErrorMessage, o => o.MapFrom(entry => entry.ErrorType));
         }
     }
 }

@@ -53,8 +53,10 @@ public class GeneralSettingsMappingProfile : Profile
     {
         // The custom SCC URL lives on the login form but is stored in
         // ControlCenterConfiguration.BaseUrl; the reverse map moves it back.
+        // A section the form did not post (null) keeps the stored one it is merged onto.
         CreateMap<SystemSettingsViewModel, SystemSettings>()
-            .ForPath(model => model.ControlCenterConfiguration.BaseUrl, o => o.MapFrom(viewModel => viewModel.LoginSettings.CustomSccUrl));
+            .ForPath(model => model.ControlCenterConfiguration.BaseUrl, o => o.MapFrom(viewModel => viewModel.LoginSettings.CustomSccUrl))
+            .ForAllMembers(o => o.Condition((viewModel, model, section) => section != null));
 
         CreateMap<SystemSettings, SystemSettingsViewModel>()
             .ForMember(viewModel => viewModel.RemoteConnectorSettings, o => o.MapFrom(model => model.RemoteConnectorSettings))

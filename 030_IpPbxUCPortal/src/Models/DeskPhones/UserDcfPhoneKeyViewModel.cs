@@ -46,6 +46,9 @@ namespace IpPbx.UC.Portal.Models.DeskPhones
         [Display(Name = "EditDeskPhone_Index", ResourceType = typeof(Resources.Resources))]
         public int? SpeedDialIndex { get; set; }
 
+        /// <summary>The internal number of an InternalNumber key.</summary>
+        public string Number { get; set; }
+
         #endregion
     }
 }

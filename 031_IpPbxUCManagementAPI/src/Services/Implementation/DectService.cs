@@ -64,6 +64,9 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
             });
         }
 
+        /// <summary>The system is written back as given; the caller has cleared its master base.</summary>
+        public Task RevokeAssignment(DectSystemModel dectSystem) => EditDectSystem(dectSystem);
+
         public async Task<DectBaseStationModelList?> GetAllDectBaseStationsAsync()
         {
             var response = await new DectBaseStationsRequest(clientFactory).DectBaseStations_GetAsync(new DectBaseStationsGetParameters()

@@ -80,6 +80,16 @@ public class NumbersService : BaseService, INumbersService
         return validationResult.Value;
     }
 
+    public async Task<bool> IsValidNumber(string number)
+    {
+        var validationResult = await new NumberValidation(clientFactory).NumberValidation_GetAsync(new NumberValidation.NumberValidationGetParameters
+        {
+            Number = number
+        });
+
+        return validationResult.Value;
+    }
+
     public async Task<string> CheckPublicNumberLength(string publicNumber)
     {
         var validationResult = await new PublicNumberLengthValidation(clientFactory).PublicNumberLengthValidation_GetAsync(new PublicNumberLengthValidation.PublicNumberLengthValidationGetParameters
