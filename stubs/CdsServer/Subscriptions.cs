@@ -86,17 +86,10 @@ namespace CdsServer
                 m_Store.Subscriptions.RemoveAll(s => s.SubscriptionId == gID);
         }
 
-        /// <summary>
-        /// Ends a client's subscriptions and, once the answer is sent, its session: the client
-        /// closes next, and Mono's duplex client waits for the server to end the session first.
-        /// </summary>
         public void UnSubscribeAll(Guid SubscriberID)
         {
             lock (m_Store.Subscriptions)
                 m_Store.Subscriptions.RemoveAll(s => s.SubscriberId == SubscriberID);
-            IContextChannel session = OperationContext.Current.Channel;
-            Console.Error.WriteLine("unsub " + session.GetType().FullName + " " + session.State);
-            ThreadPool.QueueUserWorkItem(state => { Thread.Sleep(500); Console.Error.WriteLine("aborting"); session.Abort(); Console.Error.WriteLine("aborted " + session.State); });
         }
 
         /// <summary>The stand-in sends no server control events.</summary>

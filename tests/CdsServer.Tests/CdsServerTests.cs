@@ -155,27 +155,25 @@ namespace CdsServer.Tests
             // WCF hands the callbacks to the synchronization context the channel opens on; xunit's
             // would hold them while this thread waits.
             SynchronizationContext.SetSynchronizationContext(null);
-            using (LibManager listener = new LibManager { WSBaseUrl = "localhost", BaseProtocol = SProxyObject.BaseProtocol.TCP })
+            // The listener stays open: Mono's duplex client waits a minute on Close for the server to end the session.
+            LibManager listener = new LibManager { WSBaseUrl = "localhost", BaseProtocol = SProxyObject.BaseProtocol.TCP };
             using (LibManager lib = m_Server.Connect())
             {
                 GenericSubscription subscription = new GenericSubscription(TorveRia.WSCDS.SubscriptionType.Groups);
                 CallbackEventArgs received = null;
                 ManualResetEvent notified = new ManualResetEvent(false);
                 subscription.Changed += (sender, args) => { received = args; notified.Set(); };
-                var sw = System.Diagnostics.Stopwatch.StartNew();
                 listener.Subscribe(subscription);
-                System.IO.File.AppendAllText("/tmp/H26/t.log", "sub " + sw.Elapsed + "\n");
 
                 GroupEnum groups = lib.GetGroupEnum();
                 groups.ExecuteNameFilter("Notified", false);
                 groups.PrimaryCollection.Add(new GroupEntry { Name = "Notified" });
                 groups.Update();
-                System.IO.File.AppendAllText("/tmp/H26/t.log", "upd " + sw.Elapsed + "\n");
 
                 Assert.True(notified.WaitOne(TimeSpan.FromSeconds(60)));
                 Assert.Equal(groups.PrimaryCollection[0].GroupID, received.EntryID);
                 Assert.True(received.Created);
-                System.IO.File.AppendAllText("/tmp/H26/t.log", "end " + sw.Elapsed + "\n");
+                listener.UnSubscribe(subscription);
             }
         }
 

@@ -98,7 +98,7 @@ namespace Portal.Tests
             }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();

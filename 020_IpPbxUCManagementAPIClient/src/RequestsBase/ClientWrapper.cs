@@ -68,7 +68,8 @@ namespace IpPbx.UC.ManagementAPI.Client.RequestsBase
             // The templates are absolute ("/ippbx/..."); without the leading slash the path is
             // taken relative to the client's base address, so a base with a virtual directory works.
             path = path.TrimStart('/');
-            var query = string.Join("&", parameters.QueryParameters.Where(p => p.Value != null)
+            // An empty value is left out like a null one: the REST API under Mono refuses "name=" for a string parameter.
+            var query = string.Join("&", parameters.QueryParameters.Where(p => !string.IsNullOrEmpty(p.Value))
                 .Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value)));
             return query.Length == 0 ? path : path + "?" + query;
         }

@@ -1,0 +1,146 @@
+// Jobs 4, 5, 6 and 9 of the REST API through its own route set-up against the started
+// configuration server stand-in: groups and memberships, locations, number ranges, internal
+// numbers and the next free number; system settings, timezones and the administration log;
+// hardphones and DECT systems; the service provider's administration profiles and trunk defaults.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace RestApi.Tests
+{
+    [Collection(ApiCollection.Name)]
+    public class RestApiJobs4to9Tests
+    {
+        private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider";
+        private readonly ApiFixture api;
+        private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+
+        public RestApiJobs4to9Tests(ApiFixture api)
+        {
+            this.api = api;
+        }
+
+        [Fact]
+        public void GroupsMembershipsLocationsNumberRangesAndInternalNumbers()
+        {
+            int groupId = (int)Call(Admin, HttpMethod.Post, "tenant/groups", HttpStatusCode.Created, new JObject
+            {
+                ["Name"] = "Sales", ["InternalNumber"] = "510", ["MemberIds"] = new JArray(2), ["RingingTime"] = 30, ["CallingType"] = "DeliveryType_SequentialFromTop",
+                ["IsEveryoneGroup"] = false, ["ProfileId"] = 0, ["LocationId"] = 1, ["PlayAnnouncement"] = false, ["RecordVoiceMessage"] = false, ["RecordingCodec"] = "0"
+            });
+            Call(Admin, HttpMethod.Put, "users/1/groups", HttpStatusCode.OK, new JArray(groupId));
+            Assert.Equal(new[] { "User", "Administrator" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["Members"].Select(m => (string)m["Name"]));
+            Assert.Contains("Sales", Call(Admin, HttpMethod.Get, "users/2/groups").Select(g => (string)g["Name"]));
+
+            int locationId = (int)Call(Admin, HttpMethod.Post, "tenant/locations", HttpStatusCode.Created, new JObject
+            {
+                ["Name"] = "Branch", ["TimeZoneId"] = "Europe/Berlin", ["PublicAccessPrefix"] = "0", ["CountryCode"] = "49", ["AreaCode"] = "30",
+                ["InternationalCallPrefix"] = "00", ["LongDistCallPrefix"] = "0"
+            });
+            Assert.Equal("Branch", (string)Call(Admin, HttpMethod.Get, "tenant/locations/" + locationId)["Name"]);
+            Call(Admin, HttpMethod.Delete, "tenant/locations/" + locationId);
+            Call(Admin, HttpMethod.Get, "tenant/locations/" + locationId, HttpStatusCode.NotFound);
+
+            Call(Admin, HttpMethod.Post, "tenant/users/2/numbermappings", HttpStatusCode.OK,
+                new JObject { ["InternalNumberId"] = 0, ["InternalNumber"] = "511", ["NumberType"] = "Voice", ["PublicNumbers"] = new JArray() });
+            Assert.Contains("511", Call(Admin, HttpMethod.Get, "tenant/users/2/numbermappings").Select(n => (string)n["InternalNumber"]));
+
+            int trunkId = (int)Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("Main"));
+            Call(Provider, HttpMethod.Post, "tenant/trunks/" + trunkId + "/numberranges", HttpStatusCode.Created, new JObject
+            {
+                ["CountryCode"] = "49", ["AreaCode"] = "30", ["HeadNumber"] = "1234", ["TailNumberStart"] = "00", ["TailNumberEnd"] = "99", ["NumberType"] = "RangeTypIsdn"
+            });
+            Assert.Equal("1234", (string)Call(Provider, HttpMethod.Get, "tenant/trunks/" + trunkId + "/numberranges")["Results"].Single()["HeadNumber"]);
+        }
+
+        [Fact]
+        public void SystemSettingsTimezonesAndAdministrationLog()
+        {
+            JToken range = Call(Provider, HttpMethod.Get, "tenant/systemsettings")["InternalNumbersRange"];
+            Call(Provider, HttpMethod.Put, "tenant/systemsettings", HttpStatusCode.OK, new JObject { ["InternalNumbersRange"] = new JObject { ["Start"] = "500", ["End"] = "599" } });
+            Assert.Equal("599", (string)Call(Provider, HttpMethod.Get, "tenant/systemsettings")["InternalNumbersRange"]["End"]);
+            Assert.Equal("500", (string)Call(Admin, HttpMethod.Get, "tenant/nextfreenumber"));
+            // The other tests' numbers lie in the range the server started with.
+            Call(Provider, HttpMethod.Put, "tenant/systemsettings", HttpStatusCode.OK, new JObject { ["InternalNumbersRange"] = range });
+            Assert.NotEmpty(Call(Admin, HttpMethod.Get, "tenant/timezones"));
+
+            Call(Admin, HttpMethod.Post, "tenant/groups", HttpStatusCode.Created, new JObject
+            {
+                ["Name"] = "Logged", ["RingingTime"] = 30, ["CallingType"] = "DeliveryType_SequentialFromTop", ["IsEveryoneGroup"] = false, ["ProfileId"] = 0,
+                ["LocationId"] = 1, ["PlayAnnouncement"] = false, ["RecordVoiceMessage"] = false, ["RecordingCodec"] = "0"
+            });
+            Assert.Contains(Call(Admin, HttpMethod.Get, "tenant/administrationlog")["Results"], e => (string)e["OwnerName"] == "Logged" && (string)e["User"] == "admin@tenant.local");
+        }
+
+        [Fact]
+        public void HardphonesAndDectSystemsAreCreatedListedAndDeleted()
+        {
+            int dectId = (int)Call(Admin, HttpMethod.Post, "tenant/dectsystems", HttpStatusCode.Created, new JObject { ["Name"] = "Dect1", ["Sari"] = "SARI1" })["DectSystemId"];
+            Assert.Contains("Dect1", Call(Admin, HttpMethod.Get, "tenant/dectsystems").Select(d => (string)d["Name"]));
+            Call(Admin, HttpMethod.Delete, "tenant/dectsystems/" + dectId);
+            Assert.DoesNotContain("Dect1", Call(Admin, HttpMethod.Get, "tenant/dectsystems").Select(d => (string)d["Name"]));
+
+            string hardwareId = (string)Call(Admin, HttpMethod.Post, "tenant/hardphones", HttpStatusCode.Created, new JObject
+            {
+                ["dcfDeviceType"] = "DeskPhone", ["userId"] = 2, ["macAddress"] = "000413000001", ["ipei"] = "012345678901", ["NotifyUser"] = false
+            })["HardwareId"];
+            Assert.Contains(hardwareId, Call(Admin, HttpMethod.Get, "tenant/hardphones")["Results"].Select(d => (string)d["HardwareId"]));
+            Call(Admin, HttpMethod.Delete, "tenant/hardphones?macAddress=" + hardwareId);
+            Assert.DoesNotContain(hardwareId, Call(Admin, HttpMethod.Get, "tenant/hardphones")["Results"].Select(d => (string)d["HardwareId"]));
+        }
+
+        [Fact]
+        public void ServiceProviderAdministrationProfilesAndTrunkDefaults()
+        {
+            Assert.Equal(3, (int)Call(Provider, HttpMethod.Get, "serviceprovider/administrationprofiles")["TotalCount"]);
+            Call(Provider, HttpMethod.Post, "serviceprovider/administrationprofiles/2/users/2");
+            Assert.Equal(2, (int)Call(Provider, HttpMethod.Get, "serviceprovider/administrationprofiles/users/2")["AdministrationProfile"]["AdminProfileId"]);
+
+            JObject defaults = (JObject)Call(Provider, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic");
+            Assert.Equal("Generic SIP provider", (string)defaults["SipCredentials"]["ProviderProfileName"]);
+            int trunkId = (int)Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("FromDefaults", defaults));
+            Assert.Equal("FromDefaults", (string)Call(Provider, HttpMethod.Get, "serviceprovider/trunks/" + trunkId)["Name"]);
+            Call(Admin, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
+        }
+
+        /// <summary>A SIP trunk of the provider profile "generic" (from the given defaults when there are some).</summary>
+        private static JObject Trunk(string name, JObject defaults = null)
+        {
+            JObject trunk = defaults ?? new JObject { ["TrunkType"] = "SIP", ["Enabled"] = true, ["MaxCalls"] = 2, ["MaxIncomingCalls"] = 2, ["MaxOutgoingCalls"] = 2 };
+            trunk["Name"] = name;
+            trunk["LocationId"] = 1;
+            trunk["NumberRanges"] = new JArray();
+            JObject sip = (JObject)trunk["SipCredentials"] ?? new JObject { ["ProviderProfileId"] = "generic" };
+            sip["Registrar"] = sip["Proxy"] = "sip.example.org";
+            sip["SipRealm"] = "example.org";
+            sip["StunServer"] = "stun.example.org";
+            sip["SipUserId"] = sip["SipUserName"] = name;
+            sip["SipUserPassword"] = "secret";
+            trunk["SipCredentials"] = sip;
+            return trunk;
+        }
+
+        /// <summary>One call of the API as the given login ("login:password"); the status must be the expected one.</summary>
+        private JToken Call(string login, HttpMethod method, string path, HttpStatusCode expected = HttpStatusCode.OK, JToken body = null)
+        {
+            string token;
+            if (!tokens.TryGetValue(login, out token))
+                tokens[login] = token = (string)ApiFixture.Json(api.Login(login.Split(':')[0], login.Split(':')[1]))["AccessToken"];
+            HttpRequestMessage request = new HttpRequestMessage(method, path);
+            if (body != null || method == HttpMethod.Post)
+                request.Content = new StringContent(body != null ? body.ToString() : string.Empty, Encoding.UTF8, "application/json");
+            using (HttpClient client = api.Client(token))
+            {
+                HttpResponseMessage response = client.SendAsync(request).Result;
+                string text = response.Content != null ? response.Content.ReadAsStringAsync().Result : null;
+                Assert.True(expected == response.StatusCode, method + " " + path + ": " + (int)response.StatusCode + " " + text);
+                return string.IsNullOrEmpty(text) ? null : JToken.Parse(text);
+            }
+        }
+    }
+}
