@@ -388,7 +388,8 @@ namespace Microsoft.Office.Interop.Outlook
                 ?? throw new System.Runtime.InteropServices.COMException("The free/busy information could not be retrieved.", unchecked((int)0x80040111));
             var complete = CompleteFormat is bool b && b;
             var day = Start.Date;
-            var slots = new char[24 * 60 / MinPerChar];
+            // One month from the start day, as Outlook returns it.
+            var slots = new char[30 * 24 * 60 / MinPerChar];
             for (var i = 0; i < slots.Length; i++)
             {
                 var from = day.AddMinutes(i * MinPerChar);
