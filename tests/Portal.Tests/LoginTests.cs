@@ -9,59 +9,10 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    public class LoginTests
+    /// <summary>Sign-in and the fake API's answers for alice, which the fake-API tests share (jobs 1 and 2 run against the real API in RealJobsTests).</summary>
+    public static class LoginTests
     {
         private const string Api = "/ippbx/api/v1.0/";
-
-        /// <summary>
-        /// Job 1: a wrong password, which the API refuses with 401, brings the login page back with
-        /// the invalid-credentials message; the right one signs in and shows the home page with the
-        /// user's name; logging off leads back to the login page.
-        /// </summary>
-        [Fact]
-        public async Task WrongPasswordShowsTheErrorRightOneSignsInAndLogOffSignsOut()
-        {
-            using (var portal = new PortalServer(request => AnswerApi(request, "UserSelf")))
-            {
-                var wrong = await Login(portal, "alice", "wrong");
-                Assert.Contains("Form validation invalid credentials", wrong);
-                Assert.Contains("name=\"Body.Username\"", wrong);
-
-                var home = await Login(portal, "alice", "secret");
-                Assert.Contains("Alice Example", home);
-                Assert.Contains("alice@example.test", home);
-                Assert.Contains("id=\"logoff\"", home);
-
-                var afterLogOff = await portal.Client.GetStringAsync("Account/LogOff");
-                Assert.Contains("name=\"Body.Username\"", afterLogOff);
-                var home2 = await portal.Client.GetAsync("Home/Index");
-                Assert.Contains("/Account/Login", home2.RequestMessage.RequestUri.ToString());
-            }
-        }
-
-        /// <summary>
-        /// Job 2: the home page's menu holds the screens the user's roles reach: an admin sees the
-        /// admin screens (users, groups, settings), a plain user only Home and the user screens.
-        /// </summary>
-        [Fact]
-        public async Task MenuShowsTheScreensOfTheUsersRoles()
-        {
-            string Menu(string page) => Regex.Match(page, "<nav id=\"menu\">(.*?)</nav>", RegexOptions.Singleline).Groups[1].Value;
-            using (var portal = new PortalServer(request => AnswerApi(request, "UserAdminRW", "GroupRW", "ServerPropertyAdminRW", "UserSelf")))
-            {
-                var menu = Menu(await Login(portal, "alice", "secret"));
-                Assert.Contains("href=\"/Users\"", menu);
-                Assert.Contains("href=\"/Groups\"", menu);
-                Assert.Contains("href=\"/SystemSettings\"", menu);
-            }
-            using (var portal = new PortalServer(request => AnswerApi(request, "UserSelf")))
-            {
-                var menu = Menu(await Login(portal, "alice", "secret"));
-                Assert.Contains("href=\"/\"", menu);
-                Assert.DoesNotContain("href=\"/Groups\"", menu);
-                Assert.DoesNotContain("href=\"/SystemSettings\"", menu);
-            }
-        }
 
         internal static async Task<string> Login(PortalServer portal, string user, string password)
         {

@@ -24,7 +24,8 @@ namespace Portal.Tests
         /// <summary>
         /// Jobs 1 and 2: a wrong password shows the error; the tenant administrator signs in to the
         /// home page with the server's counts and the admin menu, a plain user sees only the user
-        /// screens; logging off leads back to the login page.
+        /// screens, not the user the administrator had selected in this browser session; logging off
+        /// leads back to the login page.
         /// </summary>
         [Fact]
         public async Task LoginHomeMenuByRoleAndLogOff()
@@ -38,6 +39,7 @@ namespace Portal.Tests
             var user = Menu(await LoginTests.Login(Portal, stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword));
             Assert.Contains("href=\"/CallForwarding\"", user);
             Assert.DoesNotContain("href=\"/Groups\"", user);
+            Assert.DoesNotContain(stack.Cds.Settings.AdminLogin, user);
             await Portal.Client.GetStringAsync("Account/LogOff");
         }
 
@@ -62,7 +64,8 @@ namespace Portal.Tests
         /// Job 3: the users grid lists the server's users; a user created, edited and deleted
         /// through the forms is stored, renamed and gone again. (As the service provider's administrator:
         /// the popups read the system settings, which the API serves to that role only; the create
-        /// popup's defaults need a route the API does not serve, so the form gets the edit popup's token.)
+        /// popup's defaults (codec, SIP authentication) need a route the API does not serve, so the form
+        /// gives them and gets the edit popup's token.)
         /// </summary>
         [Fact]
         public async Task UsersListCreateEditDelete()
@@ -71,12 +74,12 @@ namespace Portal.Tests
             Assert.True((await Post("Users/GetUsers")).Contains("\"Name\":\"Administrator\""), Refused);
             await Post("Users/SelectUser?id=1&name=Administrator");
             var edit = await Portal.Client.GetStringAsync("Users/EditUser");
-            var created = await Post("Users/CreateUser", new Dictionary<string, string> { ["DisplayName"] = "Carol", ["InternalNumber"] = "301", ["IpPbxLoginCredentials.Login"] = "carol" }, edit);
+            var created = await Post("Users/CreateUser", new Dictionary<string, string> { ["DisplayName"] = "Carol", ["InternalNumber"] = "301", ["IpPbxLoginCredentials.Login"] = "carol", ["VelvodexPhoneCredentials.VoiceCodecQuality"] = "PreferQualityInclHD", ["SipCredentials.AuthenticationMode"] = "Never" }, edit);
             Assert.True(created.Contains("\"Success\":true"), created + Refused);
             var id = Regex.Match(await Post("Users/GetUsers"), "\"Id\":(\\d+),[^}]*\"Name\":\"Carol\"").Groups[1].Value;
             await Post("Users/SelectUser?id=" + id + "&name=Carol");
             edit = await Portal.Client.GetStringAsync("Users/EditUser");
-            var edited = await Post("Users/EditUser", new Dictionary<string, string> { ["Id"] = id, ["DisplayName"] = "Caroline", ["IpPbxLoginCredentials.Login"] = "carol" }, edit);
+            var edited = await Post("Users/EditUser", new Dictionary<string, string> { ["Id"] = id, ["DisplayName"] = "Caroline", ["IpPbxLoginCredentials.Login"] = "carol", ["SipCredentials.AuthenticationMode"] = Regex.Match(edit, "name=\"SipCredentials.AuthenticationMode\" type=\"hidden\" value=\"(\\w+)\"").Groups[1].Value }, edit);
             Assert.True(edited.Contains("\"Success\":true"), edited + Refused);
             Assert.Contains("\"Name\":\"Caroline\"", await Post("Users/GetUsers"));
             Assert.Contains("\"Success\":true", await Post("Users/DeleteUser", new Dictionary<string, string> { ["id"] = id }, edit));

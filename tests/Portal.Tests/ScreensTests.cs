@@ -19,12 +19,12 @@ namespace Portal.Tests
         private readonly ConcurrentQueue<string> posted = new ConcurrentQueue<string>();
 
         /// <summary>
-        /// Job 3: the users grid lists the API's users; a user created, edited and deleted is sent
-        /// to the API (the edit merged onto the stored user); the create popup marks the required
-        /// display name, so an empty one shows the required-field message in the browser.
+        /// Job 3: the create popup (whose defaults come from a route the real API does not serve)
+        /// marks the required display name, so an empty one shows the required-field message in
+        /// the browser. The grid, create, edit and delete run against the real API in RealJobsTests.
         /// </summary>
         [Fact]
-        public async Task UsersListCreateEditDeleteAndRequiredField()
+        public async Task CreateUserPopupMarksTheRequiredField()
         {
             using (var portal = new PortalServer(request => Answer(request, new Dictionary<string, string>
             {
@@ -33,49 +33,12 @@ namespace Portal.Tests
                 ["GET tenant/systemsettings"] = "{\"LoginSettings\":{\"TenantDomain\":\"tenant.test\"}}",
                 ["GET tenant/smtp"] = "{}",
                 ["GET tenant/adminprofiles"] = "{\"Results\":[]}",
-                ["GET tenant/users/enhancedlist"] = "{\"Results\":[{\"UserInfo\":{\"UserID\":8,\"Name\":\"Bob\"}}]}",
-                ["POST tenant/users"] = "9",
-                ["GET tenant/users/8"] = "{\"UserID\":8,\"Name\":\"Bob\",\"Comment\":\"Sales\",\"IpPbxLoginCredentials\":{\"Login\":\"bob\"}}",
-                ["GET users/8/functionalpermissions"] = "[]",
-                ["GET users/8/image"] = "{}",
-                ["GET tenant/remoteConnector/8"] = "{}",
-                ["PUT tenant/users/8"] = "{}",
-                ["DELETE tenant/users/8"] = "{}",
             })))
             {
                 await LoginTests.Login(portal, "alice", "secret");
-                var users = await (await portal.Client.PostAsync("Users/GetUsers", new StringContent(""))).Content.ReadAsStringAsync();
-                Assert.True(users.Contains("\"Name\":\"Bob\""), users + string.Join(" ", unanswered));
-
                 var popup = await portal.Client.GetStringAsync("Users/CreateUserPopup");
                 Assert.True(popup.Contains("data-val-required=\"Common validation required\""), popup + string.Join(" ", unanswered));
                 Assert.Contains("data-valmsg-for=\"DisplayName\"", popup);
-                var token = Regex.Match(popup, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
-                var created = await portal.Client.PostAsync("Users/CreateUser", new FormUrlEncodedContent(new Dictionary<string, string>
-                {
-                    ["__RequestVerificationToken"] = token,
-                    ["DisplayName"] = "Carol",
-                    ["InternalNumber"] = "301",
-                    ["IpPbxLoginCredentials.Login"] = "carol",
-                }));
-                Assert.True((await created.Content.ReadAsStringAsync()).Contains("\"Success\":true"), string.Join(" ", unanswered));
-                Assert.Contains(posted, body => body.Contains("\"Name\":\"Carol\"") && body.Contains("\"InternalNumber\":\"301\""));
-
-                await portal.Client.PostAsync("Users/SelectUser?id=8&name=Bob", new StringContent(""));
-                var edit = await portal.Client.GetStringAsync("Users/EditUser");
-                Assert.True(edit.Contains("name=\"DisplayName\" type=\"text\" value=\"Bob\""), edit + string.Join(" ", unanswered));
-                var edited = await portal.Client.PostAsync("Users/EditUser", new FormUrlEncodedContent(new Dictionary<string, string>
-                {
-                    ["__RequestVerificationToken"] = token,
-                    ["Id"] = "8",
-                    ["DisplayName"] = "Bobby",
-                    ["IpPbxLoginCredentials.Login"] = "bob",
-                }));
-                Assert.Contains("\"Success\":true", await edited.Content.ReadAsStringAsync());
-                Assert.Contains(posted, body => body.Contains("\"Name\":\"Bobby\"") && body.Contains("\"Login\":\"bob\""));
-
-                var deleted = await portal.Client.PostAsync("Users/DeleteUser", new FormUrlEncodedContent(new Dictionary<string, string> { ["__RequestVerificationToken"] = token, ["id"] = "8" }));
-                Assert.True((await deleted.Content.ReadAsStringAsync()).Contains("\"Success\":true"), string.Join(" ", unanswered));
             }
         }
 

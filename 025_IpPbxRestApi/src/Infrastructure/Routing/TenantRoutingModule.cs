@@ -104,6 +104,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/locations/{locationId}", Prefix + "api/{version}/tenant/locations/{locationId}", new { controller = "Locations" }, "GET,DELETE"),
                 new RoutingTemplate("tenant/msteamsprovisioningtask", Prefix + "api/{version}/tenant/msteamsprovisioningtask/{id}", new { controller = "MsTeamsProvisioningTask" }, "GET,DELETE"),
                 new RoutingTemplate("tenant/relations/{relationId}", Prefix + "api/{version}/tenant/relations/{relationId}", new { controller = "Relations" }, "GET,DELETE"),
+                new RoutingTemplate("tenant/remoteConnector", Prefix + "api/{version}/tenant/remoteConnector/{UserId}", new { controller = "RemoteConnector" }, "GET"),
                 new RoutingTemplate("tenant/switchinfo", Prefix + "api/{version}/tenant/switchinfo/{resellerId}", new { controller = "TenantSwitchInfo" }, "GET"),
                 new RoutingTemplate("tenant/tenantinfo", Prefix + "api/{version}/tenant/tenantinfo/{upn}", new { controller = "TenantInfo" }, "GET"),
                 new RoutingTemplate("tenant/trunkrecording/{trunkRecordingId}", Prefix + "api/{version}/tenant/trunkrecording/{trunkRecordingId}", new { controller = "TrunkRecording" }, "GET"),
