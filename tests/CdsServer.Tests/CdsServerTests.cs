@@ -84,6 +84,8 @@ namespace CdsServer.Tests
             Assert.True(LibManager.RefreshTokenAtCds("localhost", login.RefreshToken).LoginSucceeded);
 
             Assert.False(LibManager.AcquireTokenFromCds("localhost", s.UserLogin, "wrong").LoginSucceeded);
+            using (LibManager wrongPassword = new LibManager { WSBaseUrl = "localhost", AuthenticationMode = SProxyObject.AuthenticationMode.UsernamePassword, Username = s.UserLogin, Password = "wrong" })
+                Assert.Throws<SSecurityAccessException>(() => wrongPassword.GetPhoneClientFacade().GetCurrentUserID());
             string err;
             Assert.False(LibManager.ValidateAccessTokenAtCds("localhost", login.AccessToken + "x", out err));
         }
