@@ -45,6 +45,9 @@ namespace CdsServer
         public string ProviderProfiles = "generic:Generic SIP provider";
         /// <summary>The tenant's range of internal numbers.</summary>
         public string NumberRangeStart = "100", NumberRangeEnd = "999";
+        /// <summary>The installation's music on hold file, and the control center's paths (below its address) where a password reset is asked for and done.</summary>
+        public string HoldMusicFile = "DefaultHoldMusic.wav";
+        public string PasswordResetCreateRelativePath = "Account/ResetPassword", PasswordResetPerformRelativePath = "Account/PerformPasswordReset";
 
         public static CdsSettings FromAppSettings()
         {

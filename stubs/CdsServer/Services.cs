@@ -544,6 +544,7 @@ namespace CdsServer
             m_Entry.m_NumberRangeEnd = store.Settings.NumberRangeEnd;
             // New users get the server's default voicemail announcement.
             m_Entry.m_DefaultVoiceMailFile = "DefaultVoicemail.wav";
+            m_Entry.m_HoldMusicFile = store.Settings.HoldMusicFile;
         }
 
         public TorveRia.WSConfigManager.TOrderBy[] getOrderByList() { return new TorveRia.WSConfigManager.TOrderBy[0]; }
@@ -1021,6 +1022,45 @@ namespace CdsServer
         {
             return m_Store.Devices.Where(d => (userId == null || d.UserId == userId) && Matches(d, filter, filterValue));
         }
+
+        /// <summary>
+        /// A page (1-based; all when no page is named) of the phones of the given types (of a user, of a DECT
+        /// system or by a column's text), sorted by a column, with the number of all that match.
+        /// </summary>
+        public TorveRia.WSDcfFacade.GetDcfDeviceInfosResponse GetDcfDeviceInfos(TorveRia.WSDcfFacade.GetDcfDeviceInfosRequest request)
+        {
+            IpPbx.Configuration.Model.Parameters.UserDcfDeviceQueryParameters q = request.parameters ?? new IpPbx.Configuration.Model.Parameters.UserDcfDeviceQueryParameters();
+            DcfDeviceInfo[] devices = m_Store.Devices.Where(d => (d.DcfDeviceType & q.DcfDeviceType) != 0 && (q.UserId == null || d.UserId == q.UserId)
+                && (q.DeviceId == null || d.DeviceId == q.DeviceId) && Matches(d, q.FilterColumn, q.Filter));
+            Func<DcfDeviceInfo, string> column = d => q.SortColumn == IpPbx.Configuration.Model.Parameters.UserDcfDeviceColumn.MacAddress ? d.MacAddress
+                : q.SortColumn == IpPbx.Configuration.Model.Parameters.UserDcfDeviceColumn.Ipei ? d.Ipei : d.DeviceName;
+            devices = (q.Descending ? devices.OrderByDescending(column) : devices.OrderBy(column)).ToArray();
+            int count = devices.Length;
+            if (q.Page.HasValue && q.PageSize.HasValue)
+                devices = Services.Page(devices, (q.Page.Value - 1) * q.PageSize.Value, q.PageSize.Value);
+            return new TorveRia.WSDcfFacade.GetDcfDeviceInfosResponse(devices, count);
+        }
+
+        private bool Matches(DcfDeviceInfo device, IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn? column, string value)
+        {
+            // Unassigned: the pool's phones (user 0), or with "false" the assigned ones.
+            if (column == IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.Unassigned)
+                return (device.UserId == 0) != string.Equals(value, "false", StringComparison.OrdinalIgnoreCase);
+            if (column == null || string.IsNullOrEmpty(value))
+                return true;
+            switch (column.Value)
+            {
+                case IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.DectSystemId: return device.DectSystemId.ToString() == value;
+                case IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.DectSystemName:
+                    return device.DectSystemId.HasValue && m_Store.DectSystems.Where(s => s.DectSystemId == device.DectSystemId && Contains(s.Name, value)).Length > 0;
+                case IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.HardWareId: return Contains(device.HardwareId, value);
+                case IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.MacAddress: return Contains(device.MacAddress, value);
+                case IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn.Ipei: return Contains(device.Ipei, value);
+                default: return Contains(device.DeviceName, value) || Contains(device.Name, value);
+            }
+        }
+
+        private static bool Contains(string text, string value) { return (text ?? string.Empty).IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0; }
 
         private static bool Matches(DcfDeviceInfo device, DcfDeviceInfoFilter? filter, string value)
         {

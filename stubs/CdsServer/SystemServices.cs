@@ -43,11 +43,14 @@ namespace CdsServer
 
     public partial class AdminService
     {
-        /// <summary>The stored control center configuration (null until one is put); no mail server is configured.</summary>
+        /// <summary>The stored control center configuration (the installation's password reset paths until one is put); no mail server is configured.</summary>
         public ControlCenterConfigurationInfo GetControlCenterConfiguration()
         {
-            ControlCenterConfiguration stored = m_Store.Item<ControlCenterConfiguration>("CDS/ControlCenter");
-            return stored == null ? null : CdsStore.CopyMembers(stored, new ControlCenterConfigurationInfo());
+            ControlCenterConfiguration stored = m_Store.Item("CDS/ControlCenter", new ControlCenterConfiguration
+            {
+                PasswordResetCreateRelativePath = m_Store.Settings.PasswordResetCreateRelativePath, PasswordResetPerformRelativePath = m_Store.Settings.PasswordResetPerformRelativePath
+            });
+            return CdsStore.CopyMembers(stored, new ControlCenterConfigurationInfo());
         }
 
         public void PutControlCenterConfiguration(ControlCenterConfiguration configuration) { m_Store.SetItem("CDS/ControlCenter", configuration); }
@@ -105,8 +108,11 @@ namespace CdsServer
             return m_Store.Item("CDS/RemoteConnector", new RemoteConnectorConfig { AuthenticationEndpoint = new EndPoint(), ConnectorEndpoint = new EndPoint() });
         }
 
+        /// <summary>Stores the config; an endpoint that does not come with it is kept as an empty one, as a new config has it.</summary>
         public bool SaveRemoteConnectorConfig(RemoteConnectorConfig config)
         {
+            config.AuthenticationEndpoint = config.AuthenticationEndpoint ?? new EndPoint();
+            config.ConnectorEndpoint = config.ConnectorEndpoint ?? new EndPoint();
             m_Store.SetItem("CDS/RemoteConnector", config);
             return true;
         }

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using CdsServer;
 using Xunit;
 
 namespace Portal.Tests
@@ -106,9 +108,28 @@ namespace Portal.Tests
         }
 
         /// <summary>
+        /// Job 6: the desk phones grid and the DECT systems grid show the server's data, and a handset
+        /// the server holds for a user is listed among the assigned handsets. (The API refuses a new
+        /// phone without both a MAC address and an IPEI, see README.)
+        /// </summary>
+        [Fact]
+        public async Task DeskPhonesAndDectListAndCreate()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new IpPbx.Configuration.Model.Entities.DectSystem { Name = "Office DECT", Type = "S1" });
+            var grid = await Post("DeskPhones/GetDeskPhones");
+            Assert.True(grid.Contains("\"Data\":["), grid + Refused);
+
+            Assert.True((await Post("DectDevices/GetDectSystems")).Contains("Office DECT"), Refused);
+            new DcfService(stack.Cds.Store).CreateDcfDevice(new IpPbx.Configuration.Model.Entities.UserDcfDevice { UserID = 1, DeviceType = IpPbx.Configuration.Model.Entities.DcfDeviceType.DectHandset, Ipei = "12345 1234568 6", DectSystemId = system.DectSystemId });
+            var handsets = await Post("DectHandsets/GetAssignedDectHandsets");
+            Assert.True(handsets.Contains("\"Data\":[{"), handsets + Refused);
+        }
+
+        /// <summary>
         /// Job 7: for the service provider's administrator (the API serves the system settings to
-        /// that role only) the trunks grid and the system settings page show the server's data.
-        /// (Saving needs settings the stand-in does not hold yet, see README.)
+        /// that role only) the trunks grid and the system settings page show the server's data, and a
+        /// setting saved through the page's form is read back.
         /// </summary>
         [Fact]
         public async Task TrunksAndSystemSettingsShowAndSave()
@@ -120,6 +141,10 @@ namespace Portal.Tests
             var page = await answer.Content.ReadAsStringAsync();
             Assert.True(answer.IsSuccessStatusCode, page + Refused);
             Assert.True(page.Contains("name=\"LoginSettings.MaxLoginAttempts\""), page + Refused);
+            var saved = await Post("SystemSettings/SaveSystemSettings", new Dictionary<string, string> { ["LoginSettings.LockUserAfterFailedLogin"] = "true", ["LoginSettings.MaxLoginAttempts"] = "3" }, page);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            page = await Portal.Client.GetStringAsync("SystemSettings");
+            Assert.True(Regex.IsMatch(page, "<input[^>]*name=\"LoginSettings.MaxLoginAttempts\"[^>]*value=\"3\""), string.Join("\n", Regex.Matches(page, "<input[^>]*MaxLoginAttempts[^>]*>").Cast<Match>().Select(m => m.Value)) + Refused);
         }
     }
 }
