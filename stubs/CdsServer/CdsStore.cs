@@ -183,6 +183,20 @@ namespace CdsServer
                 return ConfigItems.TryGetValue(key, out value) && value != null ? Convert.ToInt32(value) : fallback;
         }
 
+        /// <summary>An item stored for a user under a name (the fallback when unset).</summary>
+        public T UserItem<T>(int userId, string name, T fallback)
+        {
+            object value;
+            lock (ConfigItems)
+                return ConfigItems.TryGetValue("User/" + userId + "/" + name, out value) ? (T)value : fallback;
+        }
+
+        public void SetUserItem(int userId, string name, object value)
+        {
+            lock (ConfigItems)
+                ConfigItems["User/" + userId + "/" + name] = value;
+        }
+
         /// <summary>Copies the members of one record into the same-named members of another (a view of it).</summary>
         public static TView CopyMembers<TView>(object from, TView to)
         {

@@ -85,8 +85,7 @@ namespace CdsServer
         /// <summary>A user's count of name keys (line keys), kept with the server's settings.</summary>
         public bool SetMaxNameKeyCountWithOriginatingSubscription(int UserID, System.Guid? OriginatingSubscription, int MaxNameKeyCount)
         {
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + UserID + "/MaxNameKeyCount"] = MaxNameKeyCount;
+            m_Store.SetUserItem(UserID, "MaxNameKeyCount", MaxNameKeyCount);
             return true;
         }
 
@@ -94,15 +93,13 @@ namespace CdsServer
         public byte[] getUserProfileData(int UserID)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                return m_Store.ConfigItems.TryGetValue("User/" + UserID + "/ProfileData", out object data) ? (byte[])data : null;
+            return m_Store.UserItem<byte[]>(UserID, "ProfileData", null);
         }
 
         public void setUserProfileData(int UserID, byte[] userData)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + UserID + "/ProfileData"] = userData;
+            m_Store.SetUserItem(UserID, "ProfileData", userData);
         }
 
         /// <summary>The view's own names of the user's members, and what the view joins to them.</summary>
@@ -135,16 +132,13 @@ namespace CdsServer
         public TorveRia.WSPhoneClientFacade.TCtiSettings GetCtiSettings(int iUserID)
         {
             m_Store.Users.Get(iUserID);
-            lock (m_Store.ConfigItems)
-                return m_Store.ConfigItems.TryGetValue("User/" + iUserID + "/Cti", out object cti) ? (TorveRia.WSPhoneClientFacade.TCtiSettings)cti
-                    : new TorveRia.WSPhoneClientFacade.TCtiSettings { userID = iUserID };
+            return m_Store.UserItem(iUserID, "Cti", new TorveRia.WSPhoneClientFacade.TCtiSettings { userID = iUserID });
         }
 
         public bool UpdateCtiSettings(TorveRia.WSPhoneClientFacade.TCtiSettings tCtiSetting)
         {
             m_Store.Users.Get(tCtiSetting.userID);
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + tCtiSetting.userID + "/Cti"] = tCtiSetting;
+            m_Store.SetUserItem(tCtiSetting.userID, "Cti", tCtiSetting);
             return true;
         }
 
@@ -248,35 +242,31 @@ namespace CdsServer
 
         public string[] GetUserParallelCalls(int UserID)
         {
-            lock (m_Store.ConfigItems)
-                return m_Store.ConfigItems.TryGetValue("User/" + UserID + "/ParallelCalls", out object numbers) ? (string[])numbers : new string[0];
+            return m_Store.UserItem(UserID, "ParallelCalls", new string[0]);
         }
 
         public void SetUserParallelCalls(int UserID, string[] Numbers)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + UserID + "/ParallelCalls"] = Numbers ?? new string[0];
+            m_Store.SetUserItem(UserID, "ParallelCalls", Numbers ?? new string[0]);
         }
 
         /// <summary>A user's name keys (speed dials), as last written.</summary>
         public TorveRia.WSPhoneClientFacade.NameKeyList GetNameKeyList(int UserID)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                return new TorveRia.WSPhoneClientFacade.NameKeyList
-                {
-                    UserID = UserID,
-                    MaxNameKeyCount = GetMaxNameKeyCount(UserID),
-                    NameKeyListEntries = m_Store.ConfigItems.TryGetValue("User/" + UserID + "/NameKeys", out object keys) ? (TorveRia.WSPhoneClientFacade.NameKeyListEntry[])keys : new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0]
-                };
+            return new TorveRia.WSPhoneClientFacade.NameKeyList
+            {
+                UserID = UserID,
+                MaxNameKeyCount = GetMaxNameKeyCount(UserID),
+                NameKeyListEntries = m_Store.UserItem(UserID, "NameKeys", new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0])
+            };
         }
 
         public bool UpdateNameKeyList(int UserID, TorveRia.WSPhoneClientFacade.NameKeyListEntry[] entryList)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + UserID + "/NameKeys"] = entryList ?? new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0];
+            m_Store.SetUserItem(UserID, "NameKeys", entryList ?? new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0]);
             return true;
         }
 
@@ -333,15 +323,13 @@ namespace CdsServer
         public byte[] GetStaticPSK(int UserID)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                return m_Store.ConfigItems.TryGetValue("User/" + UserID + "/StaticPSK", out object psk) ? (byte[])psk : null;
+            return m_Store.UserItem<byte[]>(UserID, "StaticPSK", null);
         }
 
         public void SetStaticPSK(int UserID, byte[] PSK)
         {
             m_Store.Users.Get(UserID);
-            lock (m_Store.ConfigItems)
-                m_Store.ConfigItems["User/" + UserID + "/StaticPSK"] = PSK;
+            m_Store.SetUserItem(UserID, "StaticPSK", PSK);
         }
 
         public bool DeleteStaticPSK(int UserID)
