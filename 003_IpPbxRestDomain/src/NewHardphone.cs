@@ -17,16 +17,16 @@ namespace IpPbx.Rest.Domain
         public int userId { get; set; }
 
         /// <summary>
-        /// A MAC address is required for the Hsds and Hfa5x0 device types, and an empty one is
-        /// rejected by its format check.
+        /// A MAC address is required for the Hsds and Hfa5x0 device types (RequiredIf, an empty one
+        /// counts as missing); one that is given must pass its format check.
         /// </summary>
-        [MacAddress(required: true)]
+        [MacAddress(required: false)]
         [RequiredIf("dcfDeviceType", new object[] { DcfDeviceType.Hsds, DcfDeviceType.Hfa5x0 }, AllowEmptyStrings = false, ErrorMessage = "MacAddress is Required")]
         public string macAddress { get; set; }
 
         // DECT parameters
         [RequiredIf("dcfDeviceType", DcfDeviceType.DectS1, AllowEmptyStrings = false, ErrorMessage = "Ipei is Required")]
-        [Ipei(required: true)]
+        [Ipei(required: false)]
         public string ipei { get; set; }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace TorveRia
 
         /// <summary>
         /// A refused login comes back as 401/403; the reason phrase tells a locked user or an
-        /// expired password (thrown) from a wrong one (not succeeded).
+        /// expired password (thrown, with whether the password policy applies) from a wrong one (not succeeded).
         /// </summary>
         private static LoginResult ReadLoginResult(HttpResponseMessage response, string userName)
         {
@@ -66,8 +66,14 @@ namespace TorveRia
                         throw new SSecurityAccessException(SSecurityAccessException.AccessErr.g_ERROR_USER_ACCOUNT_LOCKED,
                             SMessageResources.GUI_ERROR_LOGIN_USER_LOCKED, userName);
                     if (reason.StartsWith("PasswordExpired"))
+                    {
+                        string answer = response.Content.ReadAsStringAsync().Result;
                         throw new SSecurityAccessException(SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED,
-                            SMessageResources.GUI_ERROR_LOGIN_INVALID_USER, userName);
+                            SMessageResources.GUI_ERROR_LOGIN_INVALID_USER, userName)
+                        {
+                            PasswordPolicyEnabled = answer.Length > 0 && (bool?)Newtonsoft.Json.Linq.JObject.Parse(answer)["PasswordPolicyEnabled"] == true
+                        };
+                    }
                     // Wrong user or password: refused, as the API reads a plain 401 of the login REST.
                     return new LoginResult { LoginSucceeded = false };
                 }

@@ -53,6 +53,9 @@ namespace IpPbx.Rest.Api
             config.Services.Add(typeof(IFilterProvider), new DefaultFilterProvider(kernel, filterProviders));
             config.Services.Replace(typeof(IHttpControllerSelector), new NamespaceHttpControllerSelector(config));
             config.Filters.Add(new ValidateModelStateAttribute());
+            // [Required] is checked by the models' validation, not by the JSON reader: the management
+            // client leaves out members it does not set (a new group's profile and location).
+            config.Formatters.JsonFormatter.SerializerSettings.ContractResolver = new Newtonsoft.Json.Serialization.DefaultContractResolver();
             if (startupType == StartupType.WebService)
                 config.MessageHandlers.Add(new LoggingHandler());
 

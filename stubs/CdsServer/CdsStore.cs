@@ -240,15 +240,15 @@ namespace CdsServer
                 return Accounts.FirstOrDefault(a => a.UserId == userId);
         }
 
-        /// <summary>The account of a login and password; else an access fault (wrong, locked, expired).</summary>
-        public Account CheckPassword(string login, string password)
+        /// <summary>The account of a login and password; else an access fault (wrong, locked, expired unless changing it).</summary>
+        public Account CheckPassword(string login, string password, bool changing = false)
         {
             Account account = FindAccount(login);
             if (account == null || account.Password != password)
                 throw CdsFault.AccessDenied("Wrong user name or password.");
             if (account.Locked)
                 throw new CdsFault("SSecurityAccessException", "The user is locked.", (int)SSecurityAccessException.AccessErr.g_ERROR_USER_ACCOUNT_LOCKED);
-            if (account.PasswordExpired)
+            if (account.PasswordExpired && !changing)
                 throw new CdsFault("SSecurityAccessException", "The password must be changed.", (int)SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED);
             return account;
         }

@@ -105,10 +105,10 @@ namespace CdsServer
         private void Answer(HttpListenerContext context)
         {
             HttpListenerResponse response = context.Response;
+            JObject body = new JObject();
             try
             {
                 string action = context.Request.Url.AbsolutePath.Substring(BasePath.Length).ToLowerInvariant();
-                JObject body = new JObject();
                 if (context.Request.HasEntityBody)
                     using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                         body = JObject.Parse(reader.ReadToEnd());
@@ -118,11 +118,12 @@ namespace CdsServer
             }
             catch (CdsFault fault)
             {
-                // A refused login: 401, or 403 with the reason the client reads (UserLocked, PasswordExpired).
+                // A refused login: 401, or 403 with the reason the client reads (UserLocked, PasswordExpired,
+                // with whether the user's password policy applies to the new one).
                 if (fault.ErrorCode == (int)TorroTia.Exceptions.SSecurityAccessException.AccessErr.g_ERROR_USER_ACCOUNT_LOCKED)
                     Write(response, 403, "UserLocked", null);
                 else if (fault.ErrorCode == (int)TorroTia.Exceptions.SSecurityAccessException.AccessErr.g_ERROR_PASSWORD_MUST_BE_CHANGED)
-                    Write(response, 403, "PasswordExpired", null);
+                    Write(response, 403, "PasswordExpired", new { PasswordPolicyEnabled = m_Store.Users.Get(m_Store.FindAccount((string)body["UserName"]).UserId).m_PasswordPolicyEnabled != 0 });
                 else
                     Write(response, 401, "InvalidCredentials", fault.Message);
             }
@@ -144,7 +145,7 @@ namespace CdsServer
                         throw CdsFault.AccessDenied("Unknown refresh token.");
                     return m_Store.IssueTokens(account);
                 case "credentials":
-                    CdsStore.Account changed = m_Store.CheckPassword((string)(body["UserName"] ?? body["Username"]), (string)(body["OldPassword"] ?? body["Password"]));
+                    CdsStore.Account changed = m_Store.CheckPassword((string)(body["UserName"] ?? body["Username"]), (string)(body["OldPassword"] ?? body["Password"]), true);
                     changed.Password = (string)body["NewPassword"];
                     changed.PasswordExpired = false;
                     return new JObject();

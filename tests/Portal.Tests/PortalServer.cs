@@ -14,7 +14,8 @@ namespace Portal.Tests
 {
     /// <summary>
     /// The portal (030) served by tools/serve-web.sh on a free port, with MGMT_API_ADDR pointing at
-    /// a small local HttpListener that plays the REST API's routes the test hands it.
+    /// a small local HttpListener that answers the portal's API calls as the test's handler does
+    /// (RealStack hands them to the real REST API).
     /// </summary>
     public sealed class PortalServer : IDisposable
     {

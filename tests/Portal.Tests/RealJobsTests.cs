@@ -32,24 +32,31 @@ namespace Portal.Tests
         [Fact]
         public async Task LoginHomeMenuByRoleAndLogOff()
         {
-            Assert.Contains("Form validation invalid credentials", await LoginTests.Login(Portal, stack.Cds.Settings.AdminLogin, "wrong"));
+            Assert.Contains("Form validation invalid credentials", await Login(stack.Cds.Settings.AdminLogin, "wrong"));
             var home = await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
             Assert.True(Menu(home).Contains("href=\"/Groups\""), home);
             Assert.Contains("href=\"/Users\"", Menu(home));
             Assert.Contains("name=\"Body.Username\"", await Portal.Client.GetStringAsync("Account/LogOff"));
 
-            var user = Menu(await LoginTests.Login(Portal, stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword));
+            var user = Menu(await Login(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword));
             Assert.Contains("href=\"/CallForwarding\"", user);
             Assert.DoesNotContain("href=\"/Groups\"", user);
             Assert.DoesNotContain(stack.Cds.Settings.AdminLogin, user);
             await Portal.Client.GetStringAsync("Account/LogOff");
         }
 
+        /// <summary>Posts the login form with its anti-forgery token; the page the portal answers with.</summary>
+        private async Task<string> Login(string user, string password)
+        {
+            var page = await Portal.Client.GetStringAsync("Account/Login");
+            return await Post("Account/Login", new Dictionary<string, string> { ["Body.Username"] = user, ["Body.Password"] = password }, page);
+        }
+
         /// <summary>Signs in anew (the tests share the portal and its cookies).</summary>
         private async Task<string> SignIn(string login, string password)
         {
             await Portal.Client.GetAsync("Account/LogOff");
-            return await LoginTests.Login(Portal, login, password);
+            return await Login(login, password);
         }
 
         private string Refused => string.Join("\n", stack.Refused);
@@ -63,24 +70,24 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 3: the users grid lists the server's users; a user created, edited and deleted
-        /// through the forms is stored, renamed and gone again. (As the service provider's administrator:
-        /// the popups read the system settings, which the API serves to that role only; the create
-        /// popup's defaults (codec, SIP authentication) need a route the API does not serve, so the form
-        /// gives them and gets the edit popup's token.)
+        /// Job 3: the users grid lists the server's users; the create popup marks the required display
+        /// name (the browser shows its message when it is empty); a user created, edited and deleted
+        /// through the forms is stored, renamed and gone again. (As the service provider's
+        /// administrator: the popups read the system settings, which the API serves to that role only.)
         /// </summary>
         [Fact]
         public async Task UsersListCreateEditDelete()
         {
             await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
             Assert.True((await Post("Users/GetUsers")).Contains("\"Name\":\"Administrator\""), Refused);
-            await Post("Users/SelectUser?id=1&name=Administrator");
-            var edit = await Portal.Client.GetStringAsync("Users/EditUser");
-            var created = await Post("Users/CreateUser", new Dictionary<string, string> { ["DisplayName"] = "Carol", ["InternalNumber"] = "301", ["IpPbxLoginCredentials.Login"] = "carol", ["VelvodexPhoneCredentials.VoiceCodecQuality"] = "PreferQualityInclHD", ["SipCredentials.AuthenticationMode"] = "Never" }, edit);
+            var popup = await Portal.Client.GetStringAsync("Users/CreateUserPopup");
+            Assert.True(popup.Contains("data-val-required=\"Common validation required\""), popup + Refused);
+            Assert.Contains("data-valmsg-for=\"DisplayName\"", popup);
+            var created = await Post("Users/CreateUser", new Dictionary<string, string> { ["DisplayName"] = "Carol", ["InternalNumber"] = "301", ["IpPbxLoginCredentials.Login"] = "carol", ["VelvodexPhoneCredentials.VoiceCodecQuality"] = "PreferQualityInclHD", ["SipCredentials.AuthenticationMode"] = "Never" }, popup);
             Assert.True(created.Contains("\"Success\":true"), created + Refused);
             var id = Regex.Match(await Post("Users/GetUsers"), "\"Id\":(\\d+),[^}]*\"Name\":\"Carol\"").Groups[1].Value;
             await Post("Users/SelectUser?id=" + id + "&name=Carol");
-            edit = await Portal.Client.GetStringAsync("Users/EditUser");
+            var edit = await Portal.Client.GetStringAsync("Users/EditUser");
             var edited = await Post("Users/EditUser", new Dictionary<string, string> { ["Id"] = id, ["DisplayName"] = "Caroline", ["IpPbxLoginCredentials.Login"] = "carol", ["SipCredentials.AuthenticationMode"] = Regex.Match(edit, "name=\"SipCredentials.AuthenticationMode\" type=\"hidden\" value=\"(\\w+)\"").Groups[1].Value }, edit);
             Assert.True(edited.Contains("\"Success\":true"), edited + Refused);
             Assert.Contains("\"Name\":\"Caroline\"", await Post("Users/GetUsers"));
@@ -89,17 +96,20 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: the groups grid lists the server's groups; the locations grid lists the server's
-        /// locations and one created through the popup's form. (The group popup's public number
-        /// suggestion is a route the API does not serve, see README.)
+        /// Job 5: the groups and locations grids list the server's groups and locations and one of
+        /// each created through the popups' forms.
         /// </summary>
         [Fact]
         public async Task GroupsAndLocationsListAndCreate()
         {
             await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
-            Assert.True((await Post("Groups/GetGroups")).Contains("\"Data\":["), Refused);
-            var popup = await Portal.Client.GetStringAsync("Locations/CreateLocationPopup");
-            var answer = await Post("Locations/CreateLocation", new Dictionary<string, string>
+            var popup = await Portal.Client.GetStringAsync("Groups/CreateGroupPopup");
+            var answer = await Post("Groups/CreateGroup", new Dictionary<string, string> { ["Name"] = "Marketing", ["InternalNumber"] = "310", ["CallingType"] = "DeliveryType_Parallel" }, popup);
+            Assert.True(answer.Contains("\"Success\":true"), popup + answer + Refused);
+            Assert.Contains("Marketing", await Post("Groups/GetGroups"));
+
+            popup = await Portal.Client.GetStringAsync("Locations/CreateLocationPopup");
+            answer = await Post("Locations/CreateLocation", new Dictionary<string, string>
             {
                 ["Name"] = "Hamburg", ["CountryCode"] = "49", ["AreaCode"] = "40", ["InternationalCallPrefix"] = "00", ["LongDistCallPrefix"] = "0", ["PublicAccessPrefix"] = "0", ["TimeZoneID"] = "Europe/Berlin",
             }, popup);
@@ -108,22 +118,26 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 6: the desk phones grid and the DECT systems grid show the server's data, and a handset
-        /// the server holds for a user is listed among the assigned handsets. (The API refuses a new
-        /// phone without both a MAC address and an IPEI, see README.)
+        /// Job 6: the desk phones grid and the DECT systems grid show the server's data; a desk phone
+        /// (by MAC address) and a DECT handset (by IPEI) created through the popups' forms are listed.
         /// </summary>
         [Fact]
         public async Task DeskPhonesAndDectListAndCreate()
         {
             await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
             var system = stack.Cds.Store.DectSystems.Save(new IpPbx.Configuration.Model.Entities.DectSystem { Name = "Office DECT", Type = "S1" });
-            var grid = await Post("DeskPhones/GetDeskPhones");
-            Assert.True(grid.Contains("\"Data\":["), grid + Refused);
-
             Assert.True((await Post("DectDevices/GetDectSystems")).Contains("Office DECT"), Refused);
-            new DcfService(stack.Cds.Store).CreateDcfDevice(new IpPbx.Configuration.Model.Entities.UserDcfDevice { UserID = 1, DeviceType = IpPbx.Configuration.Model.Entities.DcfDeviceType.DectHandset, Ipei = "12345 1234568 6", DectSystemId = system.DectSystemId });
+
+            var popup = await Portal.Client.GetStringAsync("DeskPhones/CreateDeskPhonePopup?userId=1");
+            var created = await Post("DeskPhones/CreateDeskPhone", new Dictionary<string, string> { ["UserId"] = "1", ["MacAddress"] = "00:11:22:33:44:55" }, popup);
+            Assert.True(created.Contains("\"Success\":true"), popup + created + Refused);
+            Assert.Contains("00:11:22:33:44:55", await Post("DeskPhones/GetDeskPhones"));
+
+            popup = await Portal.Client.GetStringAsync("DectHandsets/CreateDectHandsetPopup?userId=1");
+            created = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = "1", ["HandsetIpei"] = "12345 1234568 6", ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
+            Assert.True(created.Contains("\"Success\":true"), popup + created + Refused);
             var handsets = await Post("DectHandsets/GetAssignedDectHandsets");
-            Assert.True(handsets.Contains("\"Data\":[{"), handsets + Refused);
+            Assert.True(handsets.Contains("12345"), handsets + Refused);
         }
 
         /// <summary>
@@ -145,6 +159,57 @@ namespace Portal.Tests
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             page = await Portal.Client.GetStringAsync("SystemSettings");
             Assert.True(Regex.IsMatch(page, "<input[^>]*name=\"LoginSettings.MaxLoginAttempts\"[^>]*value=\"3\""), string.Join("\n", Regex.Matches(page, "<input[^>]*MaxLoginAttempts[^>]*>").Cast<Match>().Select(m => m.Value)) + Refused);
+        }
+
+        /// <summary>
+        /// Job 4: the plain user's numbers, call forwarding and personal phonebook show the server's
+        /// data, and the phonebook's CSV export downloads the entries.
+        /// </summary>
+        [Fact]
+        public async Task UserNumbersForwardingAndPhonebookWithCsvExport()
+        {
+            var user = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
+            stack.Cds.Store.PhonebookEntries.Save(new TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry { m_UserID = user, m_Name = "Carol", m_Number = "+4930555" });
+            await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
+            var numbersPage = await Portal.Client.GetStringAsync("UserNumbers");
+            Assert.True(numbersPage.Contains("id=\"numbers\""), numbersPage + Refused);
+            var numbers = await Post("UserNumbers/GetNumbers?id=" + user + "&numberType=Voice");
+            Assert.True(numbers.Contains("\"Data\":["), numbers + Refused);
+            var forwarding = await Portal.Client.GetStringAsync("CallForwarding");
+            Assert.True(forwarding.Contains("Unconditional"), forwarding + Refused);
+            var entries = await Post("PersonalPhonebook/GetPersonalPhonebookEntries");
+            Assert.True(entries.Contains("Carol"), entries + Refused);
+            var page = await Portal.Client.GetStringAsync("PersonalPhonebook");
+            var export = await Post("PersonalPhonebookExport/Export", new Dictionary<string, string> { ["includeHeaders"] = "true" }, page);
+            var guid = Regex.Match(export, "\"FileGuid\":\"([^\"]+)\"").Groups[1].Value;
+            Assert.True(guid != "", export + Refused);
+            var csv = await Portal.Client.GetStringAsync("PersonalPhonebookExport/DownloadFile?fileGuid=" + guid + "&fileName=phonebook.csv");
+            Assert.Contains("Carol", csv);
+        }
+
+        /// <summary>
+        /// Job 8: a user whose password has expired gets the change form at login; the new password
+        /// is stored and the portal then signs in with it.
+        /// </summary>
+        [Fact]
+        public async Task ChangePasswordThenSignsInWithTheNewOne()
+        {
+            var account = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin);
+            account.PasswordExpired = true;
+            var user = stack.Cds.Store.Users.Get(account.UserId);
+            user.m_PasswordPolicyEnabled = 1;
+            stack.Cds.Store.Users.Save(user);
+            var form = await SignIn(account.Login, account.Password);
+            Assert.True(form.Contains("name=\"Body.ChangePassword\""), form + Refused);
+            var old = account.Password;
+            var answer = await Post("Account/ChangePassword", new Dictionary<string, string>
+            {
+                ["Body.LoginData.Username"] = account.Login, ["Body.LoginData.Password"] = old, ["Body.ChangePassword"] = "Secret-123", ["Body.ChangePasswordRepeat"] = "Secret-123",
+            }, form);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.Equal("Secret-123", account.Password);
+            Assert.Contains("href=\"/CallForwarding\"", await Portal.Client.GetStringAsync("Home/Index"));
+            account.Password = old;
         }
     }
 }

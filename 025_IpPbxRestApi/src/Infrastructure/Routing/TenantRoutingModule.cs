@@ -87,6 +87,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/hardphones/resetdcfcredentials", Prefix + "api/{version}/tenant/hardphones/resetdcfcredentials", new { controller = "ResetDcfCredentials" }, "DELETE"),
                 new RoutingTemplate("tenant/hardphones/resetprovisioningurls", Prefix + "api/{version}/tenant/hardphones/resetprovisioningurls", new { controller = "HardphoneProvisioningReset" }, "GET"),
                 new RoutingTemplate("tenant/pmcscanning", Prefix + "api/{version}/tenant/pmcscanning", new { controller = "PhoneManagerScanning" }, "GET,PUT"),
+                new RoutingTemplate("tenant/publicnumbers/suggestions", Prefix + "api/{version}/tenant/publicnumbers/suggestions", new { controller = "PublicNumbersSuggestion" }, "GET"),
+                new RoutingTemplate("tenant/userdefaultvalues", Prefix + "api/{version}/tenant/userdefaultvalues", new { controller = "UserDefaultValues" }, "GET"),
                 new RoutingTemplate("tenant/publicnumbers/ranges", Prefix + "api/{version}/tenant/publicnumbers/ranges", new { controller = "PublicNumberRanges" }, "GET"),
                 new RoutingTemplate("tenant/routednumbers/validation", Prefix + "api/{version}/tenant/routednumbers/validation", new { controller = "RoutedNumbersValidation" }, "POST"),
                 new RoutingTemplate("tenant/users/enhancedlist", Prefix + "api/{version}/tenant/users/enhancedlist", new { controller = "EnhancedUserList" }, "GET"),
