@@ -157,6 +157,8 @@ namespace CdsServer
                         return null;
                     }
                     return new JObject { ["TenantDomain"] = m_Store.Settings.TenantDomain, ["TenantName"] = m_Store.Settings.TenantDomain, ["UserId"] = user.UserId };
+                case "systemhealth":
+                    return SystemHealth();
                 case "passwordreset/request":
                     return RequestReset((string)body["UserEmailAddress"]);
                 case "passwordreset/validate":

@@ -142,8 +142,8 @@ namespace Portal.Tests
 
         /// <summary>
         /// Job 7: for the service provider's administrator (the API serves the system settings to
-        /// that role only) the trunks grid and the system settings page show the server's data, and a
-        /// setting saved through the page's form is read back.
+        /// that role only) the trunks grid, the system settings page and the service-health overview
+        /// show the server's data, and a setting saved through the page's form is read back.
         /// </summary>
         [Fact]
         public async Task TrunksAndSystemSettingsShowAndSave()
@@ -159,6 +159,9 @@ namespace Portal.Tests
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             page = await Portal.Client.GetStringAsync("SystemSettings");
             Assert.True(Regex.IsMatch(page, "<input[^>]*name=\"LoginSettings.MaxLoginAttempts\"[^>]*value=\"3\""), string.Join("\n", Regex.Matches(page, "<input[^>]*MaxLoginAttempts[^>]*>").Cast<Match>().Select(m => m.Value)) + Refused);
+            stack.Cds.Store.Devices.Save(new IpPbx.Configuration.Model.Info.DcfDeviceInfo { PhoneID = "health", CurrentFirmwareVersion = "4.2.1" });
+            var health = await Portal.Client.GetStringAsync("MaintenanceOverviews");
+            Assert.True(health.Contains("4.2.1") && health.Contains("No Registration"), health + Refused);
         }
 
         /// <summary>

@@ -115,6 +115,10 @@ namespace IpPbx.UC.Portal.App_Start
             BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.Implementation.UserRelationshipsService(context.ClientFactory));
             BindToService<IDectService>(kernel, context => new ManagementAPI.Services.Implementation.DectService(context.ClientFactory));
             BindToService<IDectHandsetService>(kernel, context => new ManagementAPI.Services.Implementation.DectHandsetService(context.ClientFactory));
+            BindToService<IMaintenanceService>(kernel, context => new MaintenanceService(context.ClientFactory));
+            BindToService<IScstService>(kernel, context => new ScstService(context.ClientFactory));
+            BindToService<IActiveCallService>(kernel, context => new ActiveCallService(context.ClientFactory));
+            BindToService<IActiveDeviceService>(kernel, context => new ActiveDeviceService(context.ClientFactory));
             
             // Licensing alerts need the singleton management service together with the current
             // session, not a per-token client.

@@ -9,7 +9,7 @@ using IpPbx.UC.Portal.Models.GeneralSettings;
 using IpPbx.UC.Portal.Models.Maintenance;
 using IpPbx.UC.Portal.Models.Shared;
 using Kendo.Mvc.UI;
-using Microsoft.AspNetCore.Mvc;
+using System.Web.Mvc;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +17,8 @@ using System.Threading.Tasks;
 using IpPbx.UC.Logging;
 using IpPbx.UC.ManagementAPI.Client.Models.Extensions.Info;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
+using ActiveCallInfo = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.ActiveCallInfo;
+using InstallationState = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.InstallationState;
 
 namespace IpPbx.UC.Portal.Controllers
 {
@@ -25,7 +27,6 @@ namespace IpPbx.UC.Portal.Controllers
     /// their own AuthorizeRole attributes.
     /// </summary>
     [AuthorizeRole(Models.RoleTypes.Admin, Models.RoleTypes.UserSelf)]
-    [Route("Maintenance/Overviews/[action]")]
     public class MaintenanceOverviewsController : BaseController
     {
         private static readonly ILogger logger = LogManager.GetLogger(typeof(MaintenanceOverviewsController));
@@ -35,9 +36,9 @@ namespace IpPbx.UC.Portal.Controllers
         private readonly IActiveDeviceService activeDeviceService;
 
         public MaintenanceOverviewsController(IMaintenanceService maintenanceService, IScstService scstService, IActiveCallService activeCallService, IActiveDeviceService activeDeviceService,
-            IMapper mapper, IWebCallMonitor webCallMonitor)
+            IMapper mapper)
             :
-            base(mapper, webCallMonitor)
+            base(mapper)
         {
             this.maintenanceService = maintenanceService;
             this.scstService = scstService;
@@ -153,8 +154,8 @@ namespace IpPbx.UC.Portal.Controllers
             };
 
             // The match is a case-insensitive substring test. Null or empty fields are skipped
-            // before Contains is called on them.
-            return props.Any(prop => !string.IsNullOrEmpty(prop) && prop.Contains(search, StringComparison.InvariantCultureIgnoreCase));
+            // before IndexOf is called on them.
+            return props.Any(prop => !string.IsNullOrEmpty(prop) && prop.IndexOf(search, StringComparison.InvariantCultureIgnoreCase) >= 0);
         }
 
         [HttpPost]
@@ -171,7 +172,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
             }
 
-            return new JsonResult("OK");
+            return Json("OK");
         }
 
         private async Task<ServiceHealthViewModel> GetServiceHealth()
@@ -337,7 +338,7 @@ namespace IpPbx.UC.Portal.Controllers
 
             // Eight device fields are searched case-insensitively by substring, and null or empty
             // fields never match.
-            return props.Any(prop => !string.IsNullOrEmpty(prop) && prop.Contains(search, StringComparison.InvariantCultureIgnoreCase));
+            return props.Any(prop => !string.IsNullOrEmpty(prop) && prop.IndexOf(search, StringComparison.InvariantCultureIgnoreCase) >= 0);
         }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using Microsoft.AspNetCore.Mvc;
+using System.Web.Mvc;
 
 namespace IpPbx.UC.Portal.HtmlHelpers;
 

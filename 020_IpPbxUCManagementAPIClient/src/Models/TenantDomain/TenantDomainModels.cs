@@ -57,7 +57,9 @@ namespace IpPbx.UC.ManagementAPI.Client.Models.TenantDomain
     {
         Installed = 0,
         NotInstalled,
-        InstallationFailed
+        InstallationFailed,
+        /// <summary>The portal's name of Installed (a service's TLS certificate is in place).</summary>
+        Ok = Installed
     }
 
     public enum Mode

@@ -34,9 +34,9 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         {
             try
             {
-                // Health is not read locally. It is fetched over HTTPS from the host in
-                // ServicesConfig.CdsAddres on port 9100.
-                var requestUrl = $"https://{DataProvidersContextFactory.ServicesConfig.CdsAddres}:9100/ippbx/client/v1.0/login/systemhealth";
+                // Health is not read locally. It is fetched over HTTPS from the login REST
+                // (setting LoginRestAddress) of the host in ServicesConfig.CdsAddres.
+                var requestUrl = string.Format(TorveRia.Properties.Settings.Default.LoginRestAddress, DataProvidersContextFactory.ServicesConfig.CdsAddres) + "systemhealth";
                 using (var http = InitializeHttpClient())
                 {
                     // .Result blocks the request thread until the call and the body read finish.
