@@ -430,6 +430,9 @@ namespace CdsServer
                 m_Store.LogChange(KindOfChange.GroupChanged_Membership_Added, saved.m_Name, m_Store.Users.Get(added).m_Name);
             foreach (int removed in before.Except(after))
                 m_Store.LogChange(KindOfChange.GroupChanged_Membership_Removed, saved.m_Name, m_Store.Users.Where(u => u.m_UserID == removed).Select(u => u.m_Name).FirstOrDefault());
+            if (saved.m_TMembershipEnum.MembershipEntries.Length == 0)
+                return saved;
+            // The members get the new group's id: saved again (subscribers see a second, modified change).
             foreach (TMembershipEnum.TMembershipEntry member in saved.m_TMembershipEnum.MembershipEntries)
                 member.m_GroupID = saved.m_GroupID;
             return m_Store.Groups.Save(saved);
