@@ -91,6 +91,12 @@ namespace CdsServer
             }
         }
 
+        /// <summary>The public numbers an internal number has.</summary>
+        public static IEnumerable<string> PublicNumbersOf(InternalNumber.TInternalNumberEnum.TInternalNumberEntry number)
+        {
+            return (number.m_TPublicNumberEnum?.PublicNumbersEntries ?? new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0]).Select(p => p.m_Number);
+        }
+
         /// <summary>Rows firstRow.. (maxRows &lt; 0: all).</summary>
         public static T[] Page<T>(T[] rows, int firstRow, int maxRows)
         {
@@ -854,7 +860,7 @@ namespace CdsServer
             {
                 Owner = n.m_UserID == userId ? userName : groups[n.m_GroupID], InternalNumber = n.m_Number,
                 Type = n.m_UserID == userId ? (n.m_IsFaxNumber ? NumberType.Fax : NumberType.User) : NumberType.Group,
-                PublicNumbers = (n.m_TPublicNumberEnum != null && n.m_TPublicNumberEnum.PublicNumbersEntries != null ? n.m_TPublicNumberEnum.PublicNumbersEntries : new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0]).Select(p => p.m_Number).ToList()
+                PublicNumbers = Services.PublicNumbersOf(n).ToList()
             }).ToArray();
         }
 
@@ -1135,20 +1141,29 @@ namespace CdsServer
         }
 
         /// <summary>
-        /// Lists the numbers of a number range (head number with each tail from start to end) that
-        /// no internal number has as its public number; reset starts the list anew.
+        /// Lists the numbers of a number range that no internal number has as its public number;
+        /// reset starts the list anew.
         /// </summary>
         public void FindAndPersistFreeNumbers(int portNumberRangeId, bool reset)
         {
-            TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry range = m_Store.PortBundles.Where(b => true)
-                .SelectMany(b => b.m_TPortEnum != null && b.m_TPortEnum.PortEntries != null ? b.m_TPortEnum.PortEntries : new TorveRia.WSPortBundle.TPortEnum.TPortEntry[0])
-                .SelectMany(p => p.m_TPortNumberRangeEnum != null && p.m_TPortNumberRangeEnum.PortNumberRangesEntries != null ? p.m_TPortNumberRangeEnum.PortNumberRangesEntries : new TorveRia.WSPortBundle.TPortNumberRangeEnum.TPortNumberRangeEntry[0])
-                .FirstOrDefault(r => r.m_PortNumberRangeID == portNumberRangeId);
+            List<string> free = FreeNumbers(portNumberRangeId);
+            lock (m_Store.FreeNumbers)
+            {
+                List<string> stored;
+                if (reset || !m_Store.FreeNumbers.TryGetValue(portNumberRangeId, out stored))
+                    m_Store.FreeNumbers[portNumberRangeId] = free;
+                else
+                    stored.RemoveAll(n => !free.Contains(n));
+            }
+        }
+
+        /// <summary>The numbers of a number range (head number with each tail from start to end) that no internal number has as its public number.</summary>
+        private List<string> FreeNumbers(int portNumberRangeId)
+        {
+            TPortNumberRangeEnum.TPortNumberRangeEntry range = NumberRanges().Select(r => r.Range).FirstOrDefault(r => r.m_PortNumberRangeID == portNumberRangeId);
             if (range == null)
                 throw CdsFault.NotFound("Number range", portNumberRangeId);
-            HashSet<string> used = new HashSet<string>(m_Store.InternalNumbers.Where(n => true)
-                .SelectMany(n => n.m_TPublicNumberEnum != null && n.m_TPublicNumberEnum.PublicNumbersEntries != null ? n.m_TPublicNumberEnum.PublicNumbersEntries : new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0])
-                .Select(p => p.m_Number));
+            HashSet<string> used = new HashSet<string>(m_Store.InternalNumbers.Where(n => true).SelectMany(Services.PublicNumbersOf));
             List<string> free = new List<string>();
             long start, end;
             if (long.TryParse(range.m_TailNumberStart, out start) && long.TryParse(range.m_TailNumberEnd, out end))
@@ -1158,14 +1173,16 @@ namespace CdsServer
                     if (!used.Contains(number))
                         free.Add(number);
                 }
-            lock (m_Store.FreeNumbers)
-            {
-                List<string> stored;
-                if (reset || !m_Store.FreeNumbers.TryGetValue(portNumberRangeId, out stored))
-                    m_Store.FreeNumbers[portNumberRangeId] = free;
-                else
-                    stored.RemoveAll(n => !free.Contains(n));
-            }
+            return free;
+        }
+
+        /// <summary>Every stored number range with its port and trunk group.</summary>
+        private IEnumerable<(TPortBundleEnum.TPortBundleEntry Bundle, TPortEnum.TPortEntry Port, TPortNumberRangeEnum.TPortNumberRangeEntry Range)> NumberRanges()
+        {
+            foreach (TPortBundleEnum.TPortBundleEntry bundle in m_Store.PortBundles.Where(b => true))
+                foreach (TPortEnum.TPortEntry port in bundle.m_TPortEnum?.PortEntries ?? new TPortEnum.TPortEntry[0])
+                    foreach (TPortNumberRangeEnum.TPortNumberRangeEntry range in port.m_TPortNumberRangeEnum?.PortNumberRangesEntries ?? new TPortNumberRangeEnum.TPortNumberRangeEntry[0])
+                        yield return (bundle, port, range);
         }
 
         /// <summary>Takes a number off the free numbers; the id of its number range, or 0 when it was not listed.</summary>
