@@ -48,6 +48,12 @@ namespace CdsServer
         /// <summary>The installation's music on hold file, and the control center's paths (below its address) where a password reset is asked for and done.</summary>
         public string HoldMusicFile = "DefaultHoldMusic.wav";
         public string PasswordResetCreateRelativePath = "Account/ResetPassword", PasswordResetPerformRelativePath = "Account/PerformPasswordReset";
+        /// <summary>
+        /// The outside services the server hands on to (none when empty): the firmware information service (its address,
+        /// whether its certificate is checked, the version id it lists firmware under) and the redirect provisioning service.
+        /// </summary>
+        public string FisUrl = "", FisVersionId = "", RpsUrl = "";
+        public bool FisSslCheck = true;
 
         public static CdsSettings FromAppSettings()
         {

@@ -341,7 +341,7 @@ namespace CdsServer
 
     public partial class DcfService
     {
-        /// <summary>The stand-in has no redirect provisioning service to register phones at.</summary>
-        public bool CanUseRps() { return false; }
+        /// <summary>Phones are registered at the redirect provisioning service when one is configured (RpsUrl).</summary>
+        public bool CanUseRps() { return !string.IsNullOrEmpty(m_Store.Settings.RpsUrl); }
     }
 }

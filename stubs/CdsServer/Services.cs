@@ -1015,7 +1015,7 @@ namespace CdsServer
             });
         }
 
-        /// <summary>The phone of this hardware id, or null.</summary>
+        /// <summary>The phone of this hardware id (or MAC address), or null.</summary>
         public DcfDeviceInfo GetDcfDeviceInfo(string hardwareId) { return Find(hardwareId); }
 
         public bool DeleteDcfDevice(string hardwareId)
@@ -1084,9 +1084,10 @@ namespace CdsServer
             }
         }
 
+        /// <summary>The phone of a hardware id or of a MAC address as it was stored (the REST API looks phones up by either).</summary>
         private DcfDeviceInfo Find(string hardwareId)
         {
-            return m_Store.Devices.Where(d => hardwareId != null && d.HardwareId == hardwareId).FirstOrDefault();
+            return m_Store.Devices.Where(d => hardwareId != null && (d.HardwareId == hardwareId || d.MacAddress == hardwareId)).FirstOrDefault();
         }
     }
 
