@@ -1,6 +1,6 @@
 // Stand-in for the outside services the REST API reaches through its clients (032): the cloud
-// backend's API (tenant info, login, token refresh, password change, tenant token, tenant switch
-// list, key-value session store), the firmware information service (the firmware of a version
+// backend's API (tenant info, login with one or two factors, token refresh, password change,
+// tenant token, tenant switch list, key-value session store), the firmware information service (the firmware of a version
 // id) and the redirect provisioning service (register, update, unregister phones), each at its
 // own base address from CloudServices.exe.config, answered from the in-memory CloudStore. Errors
 // of the cloud API come back as its error document (ErrorCode, Message).
@@ -129,14 +129,19 @@ namespace CloudServices
                 else
                     Write(context, 200, Store.TenantInfo(account));
             }
-            else if (call == "POST login")
+            else if (call == "POST login" || call == "POST loginfirstfactor")
             {
                 int? tenantId = (int?)Value(body, "targetTenantId");
                 if (tenantId != null && tenantId != Store.Settings.TenantId)
                     Error(context, 404, PowerCloudManagementApiErrorCode.TenantNotFound, "Unknown tenant " + tenantId + ".");
                 else
-                    Write(context, 200, accounts.IssueTokens(accounts.CheckPassword((string)Value(body, "upn"), (string)Value(body, "password"))));
+                {
+                    CdsStore.Account account = accounts.CheckPassword((string)Value(body, "upn"), (string)Value(body, "password"));
+                    Write(context, 200, call == "POST login" ? (object)accounts.IssueTokens(account) : Store.FirstFactor(account));
+                }
             }
+            else if (call == "POST logintwofactors")
+                Write(context, 200, accounts.IssueTokens(Store.SecondFactor((string)Value(body, "firstFactor"), (string)Value(body, "secondFactor"))));
             else if (call == "POST refreshtoken")
             {
                 CdsStore.Account account = accounts.UseRefreshToken((string)body);

@@ -1,8 +1,9 @@
 // Stand-in for the cloud services the REST API's clients (032) call: its settings and in-memory
 // store. The accounts, their passwords and the tokens are the configuration server stand-in's own
 // (CdsStore, made from the same settings), so a token issued here opens that server; beside them
-// the store holds the tenant with its reseller, the key-value sessions, the firmware list and the
-// phones registered for redirect provisioning, with a log of each registration call.
+// the store holds the second factors' shared keys (time-based codes, by Otp.NET), the tenant with
+// its reseller, the key-value sessions, the firmware list and the phones registered for redirect
+// provisioning, with a log of each registration call.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -12,6 +13,7 @@ using CdsServer;
 using IpPbx.Rest.CommonServices.FirmwareInfoService.Models;
 using IpPbx.Rest.CommonServices.PowerCloudApiService;
 using IpPbx.Rest.CommonServices.RedirectProvisioningService.Models;
+using OtpNet;
 
 namespace CloudServices
 {
@@ -71,6 +73,41 @@ namespace CloudServices
 
         /// <summary>Each registration call as "register|updateregistration|unregister MAC tenant url".</summary>
         public readonly List<string> RegistrationLog = new List<string>();
+
+        /// <summary>The accounts' shared keys of the second factor (Base32), by user id, made at their first login with two factors.</summary>
+        public readonly Dictionary<int, string> SharedKeys = new Dictionary<int, string>();
+
+        /// <summary>The first factors given out, to the account each is of (used once).</summary>
+        public readonly Dictionary<string, CdsStore.Account> FirstFactors = new Dictionary<string, CdsStore.Account>();
+
+        /// <summary>The first factor of an account whose password was checked, with the shared key its second factor (a time-based code) is made from.</summary>
+        public PowerCloudFirstFactorAuthenticationResult FirstFactor(CdsStore.Account account)
+        {
+            string firstFactor = Guid.NewGuid().ToString("N");
+            lock (FirstFactors)
+            {
+                FirstFactors[firstFactor] = account;
+                if (!SharedKeys.ContainsKey(account.UserId))
+                    SharedKeys[account.UserId] = Base32Encoding.ToString(KeyGeneration.GenerateRandomKey(20));
+                return new PowerCloudFirstFactorAuthenticationResult { AccessToken = firstFactor, UserId = account.UserId, SharedKey = SharedKeys[account.UserId] };
+            }
+        }
+
+        /// <summary>The account of a first factor and the current code of its shared key; else an access fault.</summary>
+        public CdsStore.Account SecondFactor(string firstFactor, string code)
+        {
+            CdsStore.Account account;
+            lock (FirstFactors)
+            {
+                if (firstFactor == null || !FirstFactors.TryGetValue(firstFactor, out account))
+                    throw CdsFault.AccessDenied("Unknown first factor.");
+                long step;
+                if (!new Totp(Base32Encoding.ToBytes(SharedKeys[account.UserId])).VerifyTotp(code ?? string.Empty, out step))
+                    throw CdsFault.AccessDenied("Wrong second factor.");
+                FirstFactors.Remove(firstFactor);
+            }
+            return account;
+        }
 
         public TenantInfoModel TenantInfo(CdsStore.Account account)
         {
