@@ -284,7 +284,9 @@ namespace CdsServer
                 ["tenant_domain"] = m_Settings.TenantDomain,
                 ["nbf"] = iat,
                 ["iat"] = iat,
-                ["exp"] = iat + m_Settings.TokenMinutes * 60
+                ["exp"] = iat + m_Settings.TokenMinutes * 60,
+                // Two tokens of one account in the same second differ (the API keeps each token's session).
+                ["jti"] = Guid.NewGuid().ToString("N")
             };
             string refresh = Guid.NewGuid().ToString("N");
             lock (m_RefreshTokens)
