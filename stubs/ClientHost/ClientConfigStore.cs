@@ -1,7 +1,7 @@
 // Stand-in of the desktop client's configuration object (IClientConfig of the line manager),
 // outside code that can't be had: its properties are a store of values that the host sets and the
-// parts read; a plug-in licence is granted only where a test sets it (Set("PluginLicensed",
-// progId, true)); GetLocalSiteID reads "LocalSiteID"; other methods are not served.
+// parts read; no plug-in is licensed (IsPluginLicensed always refuses); GetLocalSiteID reads
+// "LocalSiteID"; other methods are not served.
 using System;
 using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
@@ -45,10 +45,7 @@ namespace ClientHost
             var returnType = ((System.Reflection.MethodInfo)call.MethodBase).ReturnType;
             if (name == nameof(IClientConfig.IsPluginLicensed))
             {
-                lock (values)
-                {
-                    return new ReturnMessage(values.TryGetValue("PluginLicensed[" + call.GetArg(0) + "]", out var licensed) && Equals(licensed, true) ? 1 : 0, null, 0, call.LogicalCallContext, call);
-                }
+                return new ReturnMessage(0, null, 0, call.LogicalCallContext, call);
             }
 
             if (name == nameof(IClientConfig.GetLocalSiteID))

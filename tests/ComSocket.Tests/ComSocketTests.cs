@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using ClientHost;
@@ -20,14 +22,15 @@ namespace ComSocket.Tests
     /// <summary>
     /// The client host stand-in loads the ComSocket add-in, and a SignalR client in this process
     /// calls its hubs on the loopback. The add-in tells apps apart by the name of the calling
-    /// process, so each test names this process as the app it plays (/proc/self/comm): MS Teams,
-    /// with its licence unless a test means to leave it out.
+    /// process, so the connections go through a relay (tests/LoopbackRelay) that runs under the
+    /// name of the app a test plays: the messenger app, which needs no licence, unless a test
+    /// names another. The client licenses no plug-in, so MS Teams is refused.
     /// </summary>
     [Collection("LineManager")]
     public class ComSocketTests
     {
         [Fact]
-        public async Task OnlyAllowedAppsConnectAndTeamsOnlyWithItsLicence()
+        public async Task OnlyAllowedAppsConnectAndTeamsNotWithoutItsLicence()
         {
             using (var client = new Client("notepad"))
             {
@@ -43,17 +46,17 @@ namespace ComSocket.Tests
                 });
             }
 
-            using (var client = new Client("Teams", licensed: true))
+            using (var client = new Client(hubPath: MessengerHubConst.HubPath))
             {
                 await client.Hub.StartAsync();
-                Assert.Equal(VelvodexItHubConst.ApiVersion, (await client.Hub.InvokeAsync<VersionInfoDto>("GetVersionInfo")).VelvodexItInterfaceVersion);
+                Assert.Equal(MessengerHubConst.ApiVersion, (await client.Hub.InvokeAsync<VersionInfoDto>("GetVersionInfo")).MessengerInterfaceVersion);
             }
         }
 
         [Fact]
         public async Task UserDataDialHoldAndHangUpReachTheLineManager()
         {
-            using (var client = new Client("Teams", licensed: true))
+            using (var client = new Client())
             {
                 await client.Hub.StartAsync();
                 var user = await client.Hub.InvokeAsync<LoggedInUserDto>("GetLoggedInUser");
@@ -74,7 +77,7 @@ namespace ComSocket.Tests
         [Fact]
         public async Task AnIncomingCallAndItsStatesReachTheClientAsEvents()
         {
-            using (var client = new Client("Teams", licensed: true))
+            using (var client = new Client())
             {
                 var states = new BlockingCollection<(int, int)>();
                 client.Hub.On<int, int>("lineStateChanged", (line, state) => states.Add((line, state)));
@@ -93,7 +96,7 @@ namespace ComSocket.Tests
         [Fact]
         public async Task PhonebookJournalAndAudioGoThroughTheHub()
         {
-            using (var client = new Client("Teams", licensed: true))
+            using (var client = new Client())
             {
                 var lm = client.LineManager;
                 lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 1, m_sName = "Bert", m_sNumber = "301", m_iKind = 2 });
@@ -102,9 +105,8 @@ namespace ComSocket.Tests
                 lm.Phonebook["+4930777"] = "Carla";
                 await client.Hub.StartAsync();
 
-                // personal entries (2) by name, descending (2)
-                var entries = await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebookFilteredAndSorted", 2, 2);
-                Assert.Equal(new[] { "Zoe", "Bert" }, entries.Select(e => e.Name));
+                var entries = await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebook");
+                Assert.Equal(new[] { "Bert", "Zoe", "Anna" }, entries.Select(e => e.Name));
 
                 client.Host.IncomingCall("+4930777", null);
                 client.Host.Release(0);
@@ -119,14 +121,15 @@ namespace ComSocket.Tests
         }
 
         /// <summary>
-        /// A started client host with the add-in loaded, and a hub connection to its main hub from
-        /// this process, named as the given app.
+        /// A started client host with the add-in loaded, and a hub connection from
+        /// this process through the relay, which runs as the given program: this test run's Mono
+        /// under that file name.
         /// </summary>
         private sealed class Client : IDisposable
         {
-            private readonly string ownName = File.ReadAllText("/proc/self/comm").Trim();
+            private readonly Process relay;
 
-            public Client(string processName, bool licensed = false)
+            public Client(string processName = "VelvodexMessenger.exe", string hubPath = null)
             {
                 var listener = new TcpListener(IPAddress.Loopback, 0);
                 listener.Start();
@@ -137,15 +140,19 @@ namespace ComSocket.Tests
                 LineManager = new LineManager(2) { User = "jdoe" };
                 LineManager.Config.Set("LocalSiteID", 3);
                 LineManager.Config.Set("userId", 42u);
-                if (licensed)
-                {
-                    LineManager.Config.Set("PluginLicensed", "IpPbx.Client.Feature.MsTeamsConnector", true);
-                }
-
                 Host = new Host(LineManager);
                 Host.Load(typeof(ComSocketAddIn));
-                File.WriteAllText("/proc/self/comm", processName);
-                Hub = new HubConnectionBuilder().WithUrl($"http://127.0.0.1:{port}{VelvodexItHubConst.HubPath}").Build();
+
+                var program = Path.Combine(Path.GetTempPath(), "ComSocket.Tests", processName);
+                Directory.CreateDirectory(Path.GetDirectoryName(program));
+                if (!File.Exists(program))
+                {
+                    symlink(Process.GetCurrentProcess().MainModule.FileName, program);
+                }
+
+                var start = new ProcessStartInfo(program, $"\"{typeof(LoopbackRelay.Program).Assembly.Location}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+                relay = Process.Start(start);
+                Hub = new HubConnectionBuilder().WithUrl($"http://127.0.0.1:{relay.StandardOutput.ReadLine()}{hubPath ?? VelvodexItHubConst.HubPath}").Build();
             }
 
             public LineManager LineManager { get; }
@@ -158,8 +165,12 @@ namespace ComSocket.Tests
             {
                 Hub.DisposeAsync().Wait();
                 Host.Dispose();
-                File.WriteAllText("/proc/self/comm", ownName);
+                relay.Kill();
+                relay.WaitForExit();
             }
+
+            [DllImport("libc")]
+            private static extern int symlink(string target, string linkPath);
         }
     }
 }

@@ -24,8 +24,9 @@ namespace IpPbx.Shared.WinApiHelper.ProcessCache
     }
 
     /// <summary>
-    /// Reads a process's name and user from /proc once and keeps them while that process lives
-    /// (a record is dropped when a later process reuses the id).
+    /// Reads a process's name (the program it runs: its command line's first argument, without the
+    /// folder) and user from /proc once and keeps them while that process lives (a record is dropped
+    /// when a later process reuses the id).
     /// </summary>
     public class ProcessCache : IProcessCache
     {
@@ -52,7 +53,7 @@ namespace IpPbx.Shared.WinApiHelper.ProcessCache
                     var sid = UserMethods.GetUnixUserSid(dir);
                     var record = new ProcessCacheRecord
                     {
-                        ProcessName = File.ReadAllText(Path.Combine(dir, "comm")).Trim(),
+                        ProcessName = Path.GetFileName(File.ReadAllText(Path.Combine(dir, "cmdline")).Split('\0')[0]),
                         UserSid = sid,
                         UserName = sid == UserMethods.GetCurrentUserSid() ? Environment.UserName : string.Empty,
                     };

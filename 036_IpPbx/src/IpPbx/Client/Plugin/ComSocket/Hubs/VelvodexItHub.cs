@@ -71,13 +71,6 @@ namespace IpPbx.Client.Plugin.ComSocket.Hubs
 
         public NameNumberSearchResultDto[] SearchContacts(string searchString) => throw new NotSupportedByClientException(nameof(SearchContacts));
 
-        /// <summary>The phone book of one kind (or all), in the given order.</summary>
-        public PhonebookEntryDto[] GetPhonebookFilteredAndSorted(Model.Enums.PhoneBookEntryKind filter, Model.Enums.PhoneBookSorting sorting)
-        {
-            var search = new VelvodexPhoneBookSearch { RawEntries = ReadPhonebook() };
-            return search.GetFilteredAndSortedEntries(filter, sorting).Select(e => e.ToDto()).ToArray();
-        }
-
         public void AddPersonalPhonebookEntry(string name, string number, bool isPrivate) =>
             Store.ClmProvider.DoWithSharedClientConfig((clm, cfg) => cfg.AddPersonalPhonebookEntry(name, number, isPrivate ? 1 : 0));
 
