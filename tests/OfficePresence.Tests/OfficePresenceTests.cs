@@ -60,6 +60,7 @@ namespace OfficePresence.Tests
             var client = OfficeCalls.Client(OfficeCalls.Connect());
             var contact = OfficeCalls.Lookup(client, "201");
             Assert.Null(OfficeCalls.Lookup(client, "bob@example.com"));
+            Assert.Equal("sip:alice@example.com", OfficeCalls.Lookup(client, "sip:alice@example.com").Uri);
             var changed = new ManualResetEventSlim();
             contact.OnContactInformationChanged += (source, data) => changed.Set();
             OfficeCalls.Subscribe(client, contact);

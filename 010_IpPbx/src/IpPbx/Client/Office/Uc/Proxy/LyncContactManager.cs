@@ -444,9 +444,7 @@ namespace IpPbx.Client.Office.Uc.Proxy {
                 if((this.controller.GetSubscribedContact(_lookupString) != null) ||
                     (this.controller.LookupContact(_lookupString))) {
                     asyncOperation.StatusCode = 0;
-                    // The "sip:" prefix is always added here, so a lookup string that already
-                    // carries it ends up as "sip:sip:...".
-                    LyncContact foundContact = new LyncContact(this, "sip:"+_lookupString);
+                    LyncContact foundContact = new LyncContact(this, _lookupString.StartsWith("sip:") ? _lookupString : "sip:"+_lookupString);
 
                     Trace.TraceInfo("LookupContactTask", "('{0}') callback OnLookup with new sip:LyncContact", _lookupString);
                     callback.OnLookup(this, foundContact, asyncOperation);
