@@ -225,7 +225,7 @@ namespace ClientHost
             return Phonebook.TryGetValue(ConvertNumber(2, number), out name) || Phonebook.TryGetValue(number, out name) ? name : string.Empty;
         }
 
-        /// <summary>Style 1 gives the plain (national) form, 2 the canonical form (+country...).</summary>
+        /// <summary>Style 1 gives the plain form (the number without its dialling prefixes: trunk 0, 00 or +, and the own country code), 2 the canonical form (+country...).</summary>
         public string ConvertNumber(uint style, string number)
         {
             if (string.IsNullOrWhiteSpace(number))
@@ -238,14 +238,14 @@ namespace ClientHost
                 : digits.StartsWith("00") ? "+" + digits.Substring(2)
                 : digits.StartsWith("0") && CountryCode.Length > 0 ? "+" + CountryCode + digits.Substring(1)
                 : digits;
-            if (style != 1 || !canonical.StartsWith("+"))
+            if (style != 1)
             {
                 return canonical;
             }
 
             return CountryCode.Length > 0 && canonical.StartsWith("+" + CountryCode)
-                ? "0" + canonical.Substring(CountryCode.Length + 1)
-                : "00" + canonical.Substring(1);
+                ? canonical.Substring(CountryCode.Length + 1)
+                : canonical.TrimStart('+', '0');
         }
 
         /// <summary>A call comes in on the first free line, which becomes the selected one.</summary>

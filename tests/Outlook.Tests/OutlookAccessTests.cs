@@ -28,6 +28,14 @@ namespace Outlook.Tests
             anna.FileAs = "Meier, Anna";
             anna.BusinessTelephoneNumber = "030 1234567";
             anna.Save();
+            foreach (var (fileAs, number) in new[] { ("Kraus, Karl", "+49 40 3344556"), ("Cole, Carl", "+44 20 79460000") })
+            {
+                var contact = (ContactItem)outlook.CreateItem(OlItemType.olContactItem);
+                contact.FileAs = fileAs;
+                contact.BusinessTelephoneNumber = number;
+                contact.Save();
+            }
+
             host = new Host(new LineManager(2) { CountryCode = "49" });
             loader = (ClientAddInLoader)host.Load(typeof(ClientAddInLoader)).Instance;
             Assert.True(SpinWait.SpinUntil(() => loader.ResolveNumber("1", out _) != unchecked((int)0x80004002), 10000), "contacts indexed");
@@ -46,6 +54,10 @@ namespace Outlook.Tests
             Assert.Equal(0, loader.ResolveNumber("+49 30 1234567", out var name));
             Assert.Equal("Meier, Anna", name);
             Assert.Equal(1, loader.ResolveNumber("+49 30 7654321", out _));
+            Assert.Equal(0, loader.ResolveNumber("040 3344556", out name));
+            Assert.Equal("Kraus, Karl", name);
+            Assert.Equal(0, loader.ResolveNumber("0044 20 79460000", out name));
+            Assert.Equal("Cole, Carl", name);
 
             var results = new NameNumberSearchResultCollection();
             Assert.Equal(0, loader.FulltextSearchInContacts("meier", false, results));
