@@ -2,6 +2,7 @@
 // plays calls typed on standard input.
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using IpPbx.CommonLogin;
 
 namespace ClientHost
@@ -33,9 +34,16 @@ namespace ClientHost
                         continue;
                     }
 
-                    foreach (var addIn in host.LoadAddIns(args[i]))
+                    try
                     {
-                        Console.WriteLine($"loaded {addIn.Name} {addIn.Version}");
+                        foreach (var addIn in host.LoadAddIns(args[i]))
+                        {
+                            Console.WriteLine($"loaded {addIn.Name} {addIn.Version}");
+                        }
+                    }
+                    catch (COMException ex)
+                    {
+                        Console.WriteLine($"not loaded: {ex.Message} 0x{ex.ErrorCode:X8}");
                     }
                 }
 
