@@ -25,6 +25,8 @@ namespace ClientHost
             {
                 AppDomain.CurrentDomain.SetData("RunningObjectTable", new Dictionary<Guid, object>());
             }
+
+            lineManager.ClientThread = AppDomain.CurrentDomain.GetData("RunningObjectTable");
         }
 
         public LineManager LineManager { get; }

@@ -1,12 +1,15 @@
 // Stand-in of the desktop phone client's line manager server (outside code that can't be had):
 // the one object behind every ClientLineMgrClass of the process, as the COM server is. It holds
-// the lines, the audio, cloud connector and sound player state and raises the notifications.
+// the lines, the audio, cloud connector and sound player state and posts the notifications, which
+// reach the subscribers one after another on another thread, as the client's message loop
+// delivers what it posts.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
+using System.Threading;
 using IpPbx.CLMgrLib;
 
 namespace ClientHost
@@ -22,6 +25,8 @@ namespace ClientHost
 
         private readonly object sync = new object();
         private readonly Stopwatch playClock = new Stopwatch();
+        private readonly Queue<KeyValuePair<int, int>> posted = new Queue<KeyValuePair<int, int>>();
+        private bool delivering;
         private int nextCallId;
 
         public LineManager(int numberOfLines)
@@ -40,6 +45,13 @@ namespace ClientHost
         }
 
         public event IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler Notification;
+
+        /// <summary>
+        /// The client's one thread: each notification is delivered holding it, and a call that
+        /// another program makes into an add-in holds it too (the host hands in its running object
+        /// table, through which those calls come), as COM runs both on that thread, one at a time.
+        /// </summary>
+        public object ClientThread { get; set; } = new object();
 
         public IList<Line> Lines { get; }
 
@@ -279,6 +291,7 @@ namespace ClientHost
 
             line.ConnectedAt = DateTime.Now;
             SetState(line, CLMgrLineStates.lsActive);
+            NotifyDetails(line);
         }
 
         public void Release(int lineIndex)
@@ -300,6 +313,7 @@ namespace ClientHost
             }
 
             SetState(line, CLMgrLineStates.lsInactive);
+            NotifyDetails(line);
         }
 
         public void Hold(int lineIndex)
@@ -336,9 +350,52 @@ namespace ClientHost
             Notify(LineDetailsChangedMessage, line.Index);
         }
 
+        /// <summary>Posts a notification: the subscribers get it after the one posted before it.</summary>
         public void Notify(int msg, int param)
         {
-            Notification?.Invoke(msg, param);
+            lock (posted)
+            {
+                posted.Enqueue(new KeyValuePair<int, int>(msg, param));
+                if (delivering)
+                {
+                    return;
+                }
+
+                delivering = true;
+            }
+
+            ThreadPool.QueueUserWorkItem(_ => Deliver());
+        }
+
+        /// <summary>Delivers the posted notifications in order; a subscriber's failure is traced, as the client ignores it.</summary>
+        private void Deliver()
+        {
+            while (true)
+            {
+                KeyValuePair<int, int> next;
+                lock (posted)
+                {
+                    if (posted.Count == 0)
+                    {
+                        delivering = false;
+                        return;
+                    }
+
+                    next = posted.Dequeue();
+                }
+
+                lock (ClientThread)
+                {
+                    try
+                    {
+                        Notification?.Invoke(next.Key, next.Value);
+                    }
+                    catch (Exception ex)
+                    {
+                        Trace.TraceError($"Notification {next.Key} {next.Value} failed: {ex}");
+                    }
+                }
+            }
         }
 
         /// <summary>Length in milliseconds from a RIFF/WAVE header; 0 for any other file.</summary>

@@ -30,19 +30,21 @@ namespace Datev
             }
         }
 
-        /// <summary>Asks the registered telephony adapter to dial a number, as DATEV's dial button does.</summary>
+        /// <summary>
+        /// Asks the registered telephony adapter to dial a number, as DATEV's dial button does. The
+        /// call holds the host's table: COM runs it on the client's thread, so the client's
+        /// notifications wait until it returns.
+        /// </summary>
         public CtiData Dial(string number, string adressatenId)
         {
-            object adapter;
             var table = Table();
             lock (table)
             {
-                table.TryGetValue(AdapterClassId, out adapter);
+                table.TryGetValue(AdapterClassId, out var adapter);
+                var data = new CtiData { CalledNumber = number, AdressatenId = adressatenId, Direction = ENUM_DIRECTION.eCallOutgoing };
+                ((IDatevCtiControl)adapter ?? throw new InvalidOperationException("No telephony adapter is registered.")).Dial(data);
+                return data;
             }
-
-            var data = new CtiData { CalledNumber = number, AdressatenId = adressatenId, Direction = ENUM_DIRECTION.eCallOutgoing };
-            ((IDatevCtiControl)adapter ?? throw new InvalidOperationException("No telephony adapter is registered.")).Dial(data);
-            return data;
         }
 
         public void NewCall(IDatevCtiData callData) => Record(nameof(NewCall), callData);

@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using ClientHost;
 using Datev;
 using IpPbx.Client.PlugIns.ContactStore.AddIn;
@@ -180,13 +181,20 @@ namespace ContactStore.Tests
             try
             {
                 var line = store.Host.IncomingCall("+49 231 4711", "Anna");
+                Assert.True(SpinWait.SpinUntil(() => telephony.Notifications.Count == 1, 5000));
                 datev.OnContactListChanged(line, repository.GetContactsByNumber("+492314711"));
                 var click = datev.CallMethod("DatevClick", new NameValueCollection { { "id", "7d3f2c1a-0b4e-4c55-9a61-2f8e9b1c0d42" } }, null);
                 Assert.True(click.Success, click.Message);
                 Assert.Equal(new[] { "NewCall", "CallAdressatChanged" }, telephony.Notifications.Select(n => n.Item1));
                 var attached = telephony.Notifications.Last().Item2;
                 Assert.Equal(("7d3f2c1a-0b4e-4c55-9a61-2f8e9b1c0d42", "Anna Berg", "+492314711"), (attached.AdressatenId, attached.Adressatenname, attached.CalledNumber));
+
+                // Connected and ended calls reach DATEV as state changes.
+                store.Host.Connect(line);
+                Assert.True(SpinWait.SpinUntil(() => telephony.Notifications.Count == 3, 5000));
                 store.Host.Release(line);
+                Assert.True(SpinWait.SpinUntil(() => telephony.Notifications.Count == 4, 5000));
+                Assert.Equal(new[] { ENUM_CALLSTATE.eCSConnected, ENUM_CALLSTATE.eCSFinished }, telephony.Notifications.Skip(2).Select(n => n.Item2.CallState).ToArray());
 
                 var journal = datev.CallMethod("SendToDatev", new NameValueCollection { { "no", "+492314711" }, { "d", "0" }, { "s", "1" }, { "st", "20261214093000" } }, null);
                 Assert.True(journal.Success);
@@ -197,6 +205,8 @@ namespace ContactStore.Tests
                 var dialLine = store.Host.LineManager.Lines.Single(l => l.State == IpPbx.CLMgrLib.CLMgrLineStates.lsAlerting);
                 Assert.Equal("+49301234", dialLine.PeerNumber);
                 Assert.False(string.IsNullOrEmpty(dialled.CallID));
+                Assert.True(SpinWait.SpinUntil(() => telephony.Notifications.Count == 6, 5000));
+                Assert.Equal(("NewCall", dialled.CallID), (telephony.Notifications.Last().Item1, telephony.Notifications.Last().Item2.CallID));
                 store.Host.Release(dialLine.Index);
             }
             finally

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using ClientHost;
 using IpPbx.Client.Plugin.Outlook;
+using IpPbx.CLMgrLib;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Win32;
 using OutlookAccessLib;
@@ -71,11 +72,11 @@ namespace Outlook.Tests
             var journal = ((OutlookFolder)outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderJournal)).ItemList.List;
 
             // Known external caller (default options): the contact pops up, a journal entry is written and saved again on release.
-            var line = Call("+49301234567");
+            Delivered(() => Call("+49301234567"));
             Assert.Equal("Meier, Anna", ((ContactItem)outlook.InspectorList.ShownItems.Single()).FileAs);
             var entry = (OutlookJournalItem)journal.Single();
             Assert.Equal("Meier, Anna", ((ContactItem)entry.LinkList.List.Single().Item).FileAs);
-            host.Release(line);
+            Delivered(() => host.Release(0));
             Assert.Equal(2, entry.SaveCount);
 
             // The options change in the registry: unknown numbers get a new unsaved contact, no journal entry.
@@ -87,10 +88,10 @@ namespace Outlook.Tests
 
             Thread.Sleep(1000);
             outlook.InspectorList.List.Clear();
-            line = Call("+49407777");
+            Delivered(() => Call("+49407777"));
             var created = (OutlookContactItem)outlook.InspectorList.ShownItems.Single();
             Assert.Equal(("+49407777", false), (created.BusinessTelephoneNumber, created.Saved));
-            host.Release(line);
+            Delivered(() => host.Release(0));
             Assert.Single(journal);
         }
 
@@ -123,6 +124,25 @@ namespace Outlook.Tests
         private int Call(string number)
         {
             return host.IncomingCall(number, string.Empty);
+        }
+
+        /// <summary>Runs a command on line 0 and waits until the client has delivered the line's details change that ends it.</summary>
+        private void Delivered(Action command)
+        {
+            using (var delivered = new ManualResetEventSlim())
+            {
+                IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler seen = (msg, param) =>
+                {
+                    if (msg == LineManager.LineDetailsChangedMessage && param == 0)
+                    {
+                        delivered.Set();
+                    }
+                };
+                host.LineManager.Notification += seen;
+                command();
+                Assert.True(delivered.Wait(5000));
+                host.LineManager.Notification -= seen;
+            }
         }
     }
 }
