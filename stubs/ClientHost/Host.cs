@@ -64,11 +64,30 @@ namespace ClientHost
             Check(addIn.Call("UnInitialize", 0), addIn.Instance.GetType(), "UnInitialize");
         }
 
-        public int IncomingCall(string peerNumber, string peerName) => LineManager.IncomingCall(peerNumber, peerName);
+        // The calls are played on the client's thread: their notifications follow when they return.
+        public int IncomingCall(string peerNumber, string peerName)
+        {
+            lock (LineManager.ClientThread)
+            {
+                return LineManager.IncomingCall(peerNumber, peerName);
+            }
+        }
 
-        public void Connect(int line) => LineManager.Connect(line);
+        public void Connect(int line)
+        {
+            lock (LineManager.ClientThread)
+            {
+                LineManager.Connect(line);
+            }
+        }
 
-        public void Release(int line) => LineManager.Release(line);
+        public void Release(int line)
+        {
+            lock (LineManager.ClientThread)
+            {
+                LineManager.Release(line);
+            }
+        }
 
         public void Dispose()
         {

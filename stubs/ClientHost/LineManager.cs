@@ -47,9 +47,10 @@ namespace ClientHost
         public event IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler Notification;
 
         /// <summary>
-        /// The client's one thread: each notification is delivered holding it, and a call that
-        /// another program makes into an add-in holds it too (the host hands in its running object
-        /// table, through which those calls come), as COM runs both on that thread, one at a time.
+        /// The client's one thread: each notification is delivered holding it, and the calls the
+        /// host plays and a call that another program makes into an add-in hold it too (the host
+        /// hands in its running object table, through which those calls come), as the client runs
+        /// all of them on that thread, one at a time.
         /// </summary>
         public object ClientThread { get; set; } = new object();
 
