@@ -150,7 +150,7 @@ namespace ComSocket.Tests
                     symlink(Process.GetCurrentProcess().MainModule.FileName, program);
                 }
 
-                var start = new ProcessStartInfo(program, $"\"{typeof(LoopbackRelay.Program).Assembly.Location}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+                var start = new ProcessStartInfo(program, $"\"{typeof(LoopbackRelay.Program).Assembly.Location}\" {port}") { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
                 relay = Process.Start(start);
                 Hub = new HubConnectionBuilder().WithUrl($"http://127.0.0.1:{relay.StandardOutput.ReadLine()}{hubPath ?? VelvodexItHubConst.HubPath}").Build();
             }
@@ -165,7 +165,7 @@ namespace ComSocket.Tests
             {
                 Hub.DisposeAsync().Wait();
                 Host.Dispose();
-                relay.Kill();
+                relay.StandardInput.Close();
                 relay.WaitForExit();
             }
 
