@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using ClientHost;
 using IpPbx.Client.Plugin.Outlook;
+using IpPbx.CLMgrLib;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Win32;
 using OutlookAccessLib;
@@ -28,6 +29,14 @@ namespace Outlook.Tests
             anna.FileAs = "Meier, Anna";
             anna.BusinessTelephoneNumber = "030 1234567";
             anna.Save();
+            foreach (var (fileAs, number) in new[] { ("Kraus, Karl", "+49 40 3344556"), ("Cole, Carl", "+44 20 79460000") })
+            {
+                var contact = (ContactItem)outlook.CreateItem(OlItemType.olContactItem);
+                contact.FileAs = fileAs;
+                contact.BusinessTelephoneNumber = number;
+                contact.Save();
+            }
+
             host = new Host(new LineManager(2) { CountryCode = "49" });
             loader = (ClientAddInLoader)host.Load(typeof(ClientAddInLoader)).Instance;
             Assert.True(SpinWait.SpinUntil(() => loader.ResolveNumber("1", out _) != unchecked((int)0x80004002), 10000), "contacts indexed");
@@ -46,6 +55,10 @@ namespace Outlook.Tests
             Assert.Equal(0, loader.ResolveNumber("+49 30 1234567", out var name));
             Assert.Equal("Meier, Anna", name);
             Assert.Equal(1, loader.ResolveNumber("+49 30 7654321", out _));
+            Assert.Equal(0, loader.ResolveNumber("040 3344556", out name));
+            Assert.Equal("Kraus, Karl", name);
+            Assert.Equal(0, loader.ResolveNumber("0044 20 79460000", out name));
+            Assert.Equal("Cole, Carl", name);
 
             var results = new NameNumberSearchResultCollection();
             Assert.Equal(0, loader.FulltextSearchInContacts("meier", false, results));
@@ -59,11 +72,11 @@ namespace Outlook.Tests
             var journal = ((OutlookFolder)outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderJournal)).ItemList.List;
 
             // Known external caller (default options): the contact pops up, a journal entry is written and saved again on release.
-            var line = Call("+49301234567");
+            Delivered(() => Call("+49301234567"));
             Assert.Equal("Meier, Anna", ((ContactItem)outlook.InspectorList.ShownItems.Single()).FileAs);
             var entry = (OutlookJournalItem)journal.Single();
             Assert.Equal("Meier, Anna", ((ContactItem)entry.LinkList.List.Single().Item).FileAs);
-            host.Release(line);
+            Delivered(() => host.Release(0));
             Assert.Equal(2, entry.SaveCount);
 
             // The options change in the registry: unknown numbers get a new unsaved contact, no journal entry.
@@ -75,10 +88,10 @@ namespace Outlook.Tests
 
             Thread.Sleep(1000);
             outlook.InspectorList.List.Clear();
-            line = Call("+49407777");
+            Delivered(() => Call("+49407777"));
             var created = (OutlookContactItem)outlook.InspectorList.ShownItems.Single();
             Assert.Equal(("+49407777", false), (created.BusinessTelephoneNumber, created.Saved));
-            host.Release(line);
+            Delivered(() => host.Release(0));
             Assert.Single(journal);
         }
 
@@ -111,6 +124,25 @@ namespace Outlook.Tests
         private int Call(string number)
         {
             return host.IncomingCall(number, string.Empty);
+        }
+
+        /// <summary>Runs a command on line 0 and waits until the client has delivered the line's details change that ends it.</summary>
+        private void Delivered(Action command)
+        {
+            using (var delivered = new ManualResetEventSlim())
+            {
+                IClientLineMgrEventsPub_PubOnLineMgrNotificationEventHandler seen = (msg, param) =>
+                {
+                    if (msg == LineManager.LineDetailsChangedMessage && param == 0)
+                    {
+                        delivered.Set();
+                    }
+                };
+                host.LineManager.Notification += seen;
+                command();
+                Assert.True(delivered.Wait(5000));
+                host.LineManager.Notification -= seen;
+            }
         }
     }
 }
