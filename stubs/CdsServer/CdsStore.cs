@@ -216,7 +216,8 @@ namespace CdsServer
 
         private Account AddAccount(string name, string login, string password, bool isAdmin)
         {
-            TUserEnum.TUserEntry user = Users.Save(new TUserEnum.TUserEntry { m_Name = name, m_Login = login, m_IpPbxLoginAllowed = true });
+            // Forwarding on no answer after 60 s and voicemails of up to 180 s, as the server's new users have.
+            TUserEnum.TUserEntry user = Users.Save(new TUserEnum.TUserEntry { m_Name = name, m_Login = login, m_IpPbxLoginAllowed = true, m_FwdOnNoAnswerTimeout = 60, m_MaxVoiceMailRecLen = 180 });
             Account account = new Account { UserId = user.m_UserID, Login = login, Password = password, IsAdmin = isAdmin };
             Accounts.Add(account);
             return account;

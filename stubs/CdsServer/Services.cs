@@ -995,16 +995,16 @@ namespace CdsServer
             return deleted;
         }
 
-        /// <summary>A phone of a stored user; a hardware id given twice is refused.</summary>
+        /// <summary>A phone of a stored user or of the pool (user 0, as a base station's); a hardware id given twice is refused.</summary>
         public DcfDeviceInfo CreateDcfDevice(UserDcfDevice dcfDevice)
         {
             string hardwareId = dcfDevice.HardwareId;
             if (Find(hardwareId) != null)
                 throw CdsFault.Duplicate("Device", hardwareId);
-            TUserEnum.TUserEntry user = m_Store.Users.Get(dcfDevice.UserID);
+            TUserEnum.TUserEntry user = dcfDevice.UserID == 0 ? new TUserEnum.TUserEntry() : m_Store.Users.Get(dcfDevice.UserID);
             if (dcfDevice.DectSystemId.HasValue)
                 m_Store.DectSystems.Get(dcfDevice.DectSystemId.Value);
-            InternalNumber.TInternalNumberEnum.TInternalNumberEntry number = m_Store.InternalNumbers.Where(n => n.m_UserID == user.m_UserID).FirstOrDefault();
+            InternalNumber.TInternalNumberEnum.TInternalNumberEntry number = m_Store.InternalNumbers.Where(n => n.m_UserID == user.m_UserID && user.m_UserID != 0).FirstOrDefault();
             return m_Store.Devices.Save(new DcfDeviceInfo
             {
                 UserId = dcfDevice.UserID, Name = user.m_Name, Number = number != null ? number.m_Number : null, PhoneID = dcfDevice.PhoneID,
@@ -1034,13 +1034,13 @@ namespace CdsServer
 
         /// <summary>
         /// A page (1-based; all when no page is named) of the phones of the given types (of a user, of a DECT
-        /// system or by a column's text), sorted by a column, with the number of all that match.
+        /// system, of one device id unless it is 0, or by a column's text), sorted by a column, with the number of all that match.
         /// </summary>
         public TorveRia.WSDcfFacade.GetDcfDeviceInfosResponse GetDcfDeviceInfos(TorveRia.WSDcfFacade.GetDcfDeviceInfosRequest request)
         {
             IpPbx.Configuration.Model.Parameters.UserDcfDeviceQueryParameters q = request.parameters ?? new IpPbx.Configuration.Model.Parameters.UserDcfDeviceQueryParameters();
             DcfDeviceInfo[] devices = m_Store.Devices.Where(d => (d.DcfDeviceType & q.DcfDeviceType) != 0 && (q.UserId == null || d.UserId == q.UserId)
-                && (q.DeviceId == null || d.DeviceId == q.DeviceId) && Matches(d, q.FilterColumn, q.Filter));
+                && (q.DeviceId.GetValueOrDefault() == 0 || d.DeviceId == q.DeviceId) && Matches(d, q.FilterColumn, q.Filter));
             Func<DcfDeviceInfo, string> column = d => q.SortColumn == IpPbx.Configuration.Model.Parameters.UserDcfDeviceColumn.MacAddress ? d.MacAddress
                 : q.SortColumn == IpPbx.Configuration.Model.Parameters.UserDcfDeviceColumn.Ipei ? d.Ipei : d.DeviceName;
             devices = (q.Descending ? devices.OrderByDescending(column) : devices.OrderBy(column)).ToArray();
@@ -1084,9 +1084,16 @@ namespace CdsServer
             }
         }
 
+        /// <summary>The phone of a hardware id, a MAC address or a handset's IPEI, or null.</summary>
         private DcfDeviceInfo Find(string hardwareId)
         {
-            return m_Store.Devices.Where(d => hardwareId != null && d.HardwareId == hardwareId).FirstOrDefault();
+            string mac;
+            List<string> ids = new List<string> { hardwareId };
+            if (IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute.TryGetMacAddressFromHardwareId(hardwareId, out mac))
+                ids.Add(IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute.FromMacAddressToHardwareId(mac));
+            if (hardwareId != null && new IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute(true).IsValid(hardwareId))
+                ids.Add(IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute.IpeiToHardwareId(hardwareId));
+            return m_Store.Devices.Where(d => hardwareId != null && ids.Contains(d.HardwareId)).FirstOrDefault();
         }
     }
 

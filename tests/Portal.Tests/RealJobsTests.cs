@@ -214,5 +214,125 @@ namespace Portal.Tests
             Assert.Contains("href=\"/CallForwarding\"", await Portal.Client.GetStringAsync("Home/Index"));
             account.Password = old;
         }
+            // Issue 19, items 7-14 and the licensing screen.
+
+        /// <summary>The fields a browser posts from a served form: named inputs (checked boxes only), each select's chosen option.</summary>
+        private static Dictionary<string, string> FormAsServed(string html)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match input in Regex.Matches(html, "<input[^>]*>"))
+            {
+                string Attribute(string name) => Regex.Match(input.Value, "\\s" + name + "=\"([^\"]*)\"").Groups[1].Value;
+                var type = Attribute("type");
+                if (Attribute("name") != "" && !form.ContainsKey(Attribute("name")) && ((type != "checkbox" && type != "radio") || input.Value.Contains("checked")))
+                    form[Attribute("name")] = System.Net.WebUtility.HtmlDecode(Attribute("value"));
+            }
+            foreach (Match select in Regex.Matches(html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                var option = Regex.Match(select.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected");
+                option = option.Success ? option : Regex.Match(select.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
+                form[select.Groups[1].Value] = option.Groups[1].Value + option.Groups[2].Value;
+            }
+            return form;
+        }
+
+        /// <summary>
+        /// Items 7, 9 and 10: the tenant administrator opens what the menu offers (system settings,
+        /// service health) and creates a user and a location from the popups' forms as served.
+        /// </summary>
+        [Fact]
+        public async Task TenantAdministratorOpensSettingsAndCreatesUserAndLocationAsServed()
+        {
+            var home = await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.Contains("href=\"/SystemSettings\"", Menu(home));
+            var settings = await Portal.Client.GetAsync("SystemSettings");
+            Assert.True(settings.IsSuccessStatusCode, await settings.Content.ReadAsStringAsync() + Refused);
+            var health = await Portal.Client.GetAsync("MaintenanceOverviews");
+            Assert.True(health.IsSuccessStatusCode, await health.Content.ReadAsStringAsync() + Refused);
+
+            var popup = await Portal.Client.GetStringAsync("Users/CreateUserPopup");
+            var form = FormAsServed(popup);
+            form["DisplayName"] = "Dora";
+            var created = await Post("Users/CreateUser", form);
+            Assert.True(created.Contains("\"Success\":true"), created + Refused);
+            Assert.Contains("\"Name\":\"Dora\"", await Post("Users/GetUsers"));
+
+            popup = await Portal.Client.GetStringAsync("Locations/CreateLocationPopup");
+            form = FormAsServed(popup);
+            foreach (var field in new Dictionary<string, string> { ["Name"] = "Bremen", ["CountryCode"] = "49", ["AreaCode"] = "421", ["InternationalCallPrefix"] = "00", ["LongDistCallPrefix"] = "0", ["PublicAccessPrefix"] = "0" })
+                form[field.Key] = field.Value;
+            var answer = await Post("Locations/CreateLocation", form);
+            Assert.True(answer.Contains("\"Success\":true") && stack.Cds.Store.Locations.Where(l => l.m_Name == "Bremen").Length == 1, answer + Refused);
+        }
+
+        /// <summary>
+        /// Items 8, 12 and 14: the plain user opens the own user screens and saves call forwarding,
+        /// edits a personal phonebook entry, and a password change whose repeat differs is refused.
+        /// </summary>
+        [Fact]
+        public async Task UserOwnScreensPhonebookEditAndPasswordRepeat()
+        {
+            var account = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin);
+            var entry = stack.Cds.Store.PhonebookEntries.Save(new TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry { m_UserID = account.UserId, m_Name = "Erin", m_Number = "+4940111" });
+            await SignIn(account.Login, account.Password);
+            foreach (var screen in new[] { "Users", "Users/EditUser" })
+            {
+                var page = await Portal.Client.GetAsync(screen);
+                Assert.True(page.IsSuccessStatusCode, screen + await page.Content.ReadAsStringAsync() + Refused);
+            }
+            var forwarding = await Portal.Client.GetStringAsync("CallForwarding");
+            var saved = await Post("CallForwarding/SaveCallForwardingSettings", FormAsServed(forwarding));
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+
+            var popup = await Portal.Client.GetStringAsync("PersonalPhonebook/DisplayPhonebookEntryDialog?id=" + entry.m_EntryID);
+            var form = FormAsServed(popup);
+            form["Name"] = "Erin Meyer";
+            var edited = await Post("PersonalPhonebook/SavePersonalPhonebookEntry", form);
+            Assert.True(edited.Contains("\"Success\":true"), edited + Refused);
+            Assert.Equal("Erin Meyer", stack.Cds.Store.PhonebookEntries.Get(entry.m_EntryID).m_Name);
+
+            var refused = await Post("Account/ChangePassword", new Dictionary<string, string>
+            {
+                ["Body.LoginData.Username"] = account.Login, ["Body.LoginData.Password"] = account.Password, ["Body.ChangePassword"] = "Secret-123", ["Body.ChangePasswordRepeat"] = "Secret-124",
+            }, popup);
+            Assert.True(refused.Contains("\"Success\":false"), refused);
+            Assert.NotEqual("Secret-123", account.Password);
+        }
+
+        /// <summary>
+        /// Items 11 and 13: a DECT base station created from its popup as served is listed as one,
+        /// a handset created shows in the DECT screen's grid, and a desk phone and the handset are deleted
+        /// through the grids' buttons (by the MAC address and the IPEI they show).
+        /// </summary>
+        [Fact]
+        public async Task DectBaseStationAndHandsetListedAndPhonesDeleted()
+        {
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new IpPbx.Configuration.Model.Entities.DectSystem { Name = "Hall DECT", Type = "S1" });
+            var popup = await Portal.Client.GetStringAsync("DectDevices/CreateDectBaseStationPopup");
+            var form = FormAsServed(popup);
+            form["Name"] = "Hall base";
+            form["MacAddress"] = "00:11:22:33:44:66";
+            form["DectSystemId"] = system.DectSystemId.ToString();
+            var created = await Post("DectDevices/CreateDectBaseStation", form);
+            Assert.True(created.Contains("\"Success\":true"), created + Refused);
+            Assert.Contains("Hall base", await Post("DectDevices/GetDectBaseStations"));
+
+            popup = await Portal.Client.GetStringAsync("DectHandsets/CreateDectHandsetPopup?userId=" + UserId());
+            created = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 1234569 7", ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
+            Assert.True(created.Contains("\"Success\":true"), created + Refused);
+            stack.Cds.Store.Devices.Save(new IpPbx.Configuration.Model.Info.DcfDeviceInfo { UserId = UserId(), DcfDeviceType = IpPbx.Configuration.Model.Entities.DcfDeviceType.DeskPhone, MacAddress = "00:11:22:33:44:77" });
+            var page = await Portal.Client.GetStringAsync("DectDevices");
+            var read = Regex.Match(page, "portalGrid\\(\"assigned-dect-handsets\", \"([^\"]+)\"").Groups[1].Value;
+            var handsets = await Post(System.Net.WebUtility.HtmlDecode(read).TrimStart('/'));
+            Assert.True(handsets.Contains("12345 1234569 7"), read + handsets + Refused);
+            var deleted = await Post("DectHandsets/DeleteDectHandset", new Dictionary<string, string> { ["id"] = "12345 1234569 7" });
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            deleted = await Post("DeskPhones/DeleteDeskPhone", new Dictionary<string, string> { ["id"] = "00:11:22:33:44:77" }, page);
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            Assert.Empty(stack.Cds.Store.Devices.Where(d => d.Ipei == "12345 1234569 7" || d.MacAddress == "00:11:22:33:44:77"));
+        }
+
+        private int UserId() => stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
     }
 }

@@ -16,7 +16,7 @@ namespace RestApi.Tests
     [Collection(ApiCollection.Name)]
     public class RestApiJobs4to9Tests
     {
-        private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider";
+        private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider", User = "user@tenant.local:user";
         private readonly ApiFixture api;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 
@@ -105,7 +105,7 @@ namespace RestApi.Tests
             Assert.Equal("Generic SIP provider", (string)defaults["SipCredentials"]["ProviderProfileName"]);
             int trunkId = (int)Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("FromDefaults", defaults));
             Assert.Equal("FromDefaults", (string)Call(Provider, HttpMethod.Get, "serviceprovider/trunks/" + trunkId)["Name"]);
-            Call(Admin, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
+            Call(User, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
         }
 
         /// <summary>A SIP trunk of the provider profile "generic" (from the given defaults when there are some).</summary>

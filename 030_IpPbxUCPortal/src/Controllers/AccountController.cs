@@ -213,6 +213,13 @@ namespace IpPbx.UC.Portal.Controllers
         {
             logger.LogMethodEnter();
 
+            // The form's own attributes refuse a repeat that differs and a blank password.
+            var refusals = new System.Collections.Generic.List<System.ComponentModel.DataAnnotations.ValidationResult>();
+            if (!System.ComponentModel.DataAnnotations.Validator.TryValidateObject(model, new System.ComponentModel.DataAnnotations.ValidationContext(model), refusals, true))
+            {
+                return ErrorResult(refusals[0].ErrorMessage);
+            }
+
             try
             {
                 await UpdatePasswordAsync(model);

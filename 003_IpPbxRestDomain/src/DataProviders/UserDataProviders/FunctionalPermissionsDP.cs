@@ -29,11 +29,12 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             var resultPermissions = new List<FunctionalPermission>();
 
-            // Every Permission enum value is reported except obsolete values and ShowChat; each
-            // one's enabled state is taken from the UserCapabilities key/value pairs.
+            // Every Permission enum value is reported except obsolete values, ShowChat and
+            // Use3pccAllowed (added from the CTI settings below); each one's enabled state is taken
+            // from the UserCapabilities key/value pairs.
             foreach (var permission in permissions)
             {
-                if (!permission.IsObsolete() && permission != Web.Model.Permission.ShowChat)
+                if (!permission.IsObsolete() && permission != Web.Model.Permission.ShowChat && permission != Web.Model.Permission.Use3pccAllowed)
                 {
                     resultPermissions.Add(permission.ToFunctionalPermission(keyValuePairs));
                 }

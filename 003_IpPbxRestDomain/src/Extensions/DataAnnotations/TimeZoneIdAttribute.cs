@@ -16,8 +16,9 @@ namespace IpPbx.Rest.Domain.Extensions.DataAnnotations
             }
 
             // The comparison is case-sensitive, so an ID must match the system time zone ID
-            // exactly.
-            if (!TimeZoneInfo.GetSystemTimeZones().Select(tz => tz.Id).Any(tz => string.Compare(tz, timezone, StringComparison.InvariantCulture) == 0))
+            // exactly. The machine's own zone counts too (Mono's list leaves out zones such as
+            // Etc/UTC).
+            if (!TimeZoneInfo.GetSystemTimeZones().Select(tz => tz.Id).Concat(new[] { TimeZoneInfo.Local.Id }).Any(tz => string.Compare(tz, timezone, StringComparison.InvariantCulture) == 0))
             {
                 ErrorMessage = $"{timezone} is not a valid timezone";
                 return false;

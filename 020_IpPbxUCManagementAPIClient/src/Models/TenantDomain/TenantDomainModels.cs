@@ -160,6 +160,8 @@ namespace IpPbx.UC.ManagementAPI.Client.Models.TenantDomain
     public class DectBaseStationCreateModel
     {
         public DeviceType DcfDeviceType { get; set; }
+        /// <summary>Goes out as the new device's name, under the name the hardphones route reads.</summary>
+        [Newtonsoft.Json.JsonProperty("DeviceName")]
         public string Name { get; set; }
         public string MacAddress { get; set; }
         public bool MasterBase { get; set; }

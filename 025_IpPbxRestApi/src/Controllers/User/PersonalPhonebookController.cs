@@ -104,6 +104,36 @@ namespace IpPbx.Rest.Api.Controllers.User
 		}
 
 		/// <summary>
+		///     Updates a phonebook entry of the given user by the given id
+		/// </summary>
+		/// <param name="id">The <see cref="PersonalPhonebookEntry.Id" /></param>
+		/// <param name="userId">The user's internal id</param>
+		/// <param name="phonebookEntry">The <see cref="PersonalPhonebookEntry" />, which must be valid</param>
+		[TokenAuthorization]
+		[ResponseType(typeof(void))]
+		[IpPbxRedirect(RedirectContext.User)]
+		public HttpResponseMessage Put(int id, int userId, PersonalPhonebookEntry phonebookEntry)
+		{
+			try
+			{
+				if (phonebookEntry == null)
+				{
+					return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Cannot parse the phonebook entry.");
+				}
+
+				phonebookEntry.Validate();
+				dataProvider.PersonalPhonebook.UpdatePhonebookEntry(id, userId, phonebookEntry);
+				return Request.CreateResponse(HttpStatusCode.OK);
+			}
+			catch (Exception e)
+			{
+				string m = $"Cannot update phonebook entry with id {id} for user with id {userId}";
+				logger.Error(m, e);
+				return ExceptionHandler.HandleIt(Request, m, e);
+			}
+		}
+
+		/// <summary>
 		///     Deletes a phonebook entry from the database
 		/// </summary>
 		/// <param name="id">The <see cref="PersonalPhonebookEntry.Id" /></param>

@@ -84,7 +84,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("users/{UserId}/voicemail/file/{fileId}", Prefix + "api/{version}/users/{UserId}/voicemail/file/{fileId}", new { controller = "VoicemailFile" }, "DELETE"),
                 new RoutingTemplate("users/{UserId}/files/{fileId}", Prefix + "api/{version}/users/{UserId}/files/{fileId}", new { controller = "UserFiles" }, "DELETE"),
                 new RoutingTemplate("users/{UserId}/linekeys/{lineKeyId}", Prefix + "api/{version}/users/{UserId}/linekeys/{lineKeyId}", new { controller = "LineKey" }, "GET"),
-                new RoutingTemplate("users/{UserId}/personalphonebook/{id}", Prefix + "api/{version}/users/{UserId}/personalphonebook/{id}", new { controller = "PersonalPhonebook" }, "GET,DELETE"),
+                new RoutingTemplate("users/{UserId}/personalphonebook/{id}", Prefix + "api/{version}/users/{UserId}/personalphonebook/{id}", new { controller = "PersonalPhonebook" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("users/{UserId}/secretariate/{partnerUserId}", Prefix + "api/{version}/users/{UserId}/secretariate/{partnerUserId}", new { controller = "Secretariate" }, "GET,DELETE"),
                 new RoutingTemplate("users/{UserId}/shortcuts/{shortcutId}", Prefix + "api/{version}/users/{UserId}/shortcuts/{shortcutId}", new { controller = "Shortcuts" }, "GET,DELETE"),
                 new RoutingTemplate("users/{UserId}/speeddials/{speedDialId}", Prefix + "api/{version}/users/{UserId}/speeddials/{speedDialId}", new { controller = "SpeedDials" }, "GET,DELETE"),

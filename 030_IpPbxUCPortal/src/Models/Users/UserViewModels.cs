@@ -209,7 +209,8 @@ namespace IpPbx.UC.Portal.Models.Users
     {
         public string UserId { get; set; }
 
-        public string AuthenticationMode { get; set; }
+        /// <summary>A new user's is the server's default.</summary>
+        public string AuthenticationMode { get; set; } = "Default";
 
         public string UserName { get; set; }
 
@@ -236,7 +237,8 @@ namespace IpPbx.UC.Portal.Models.Users
 
         public bool AutomaticLogonEnabled { get; set; }
 
-        public string VoiceCodecQuality { get; set; }
+        /// <summary>A new user's prefers quality with HD codecs (the server's first mode).</summary>
+        public string VoiceCodecQuality { get; set; } = "PreferQualityInclHD";
 
         public ActionInfo UpdateCredentialsAction { get; set; }
 
