@@ -108,6 +108,15 @@ namespace RestApi.Tests
             Call(User, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
         }
 
+        /// <summary>The licence activation: the installation is not licensed, and the licence server refuses an activation.</summary>
+        [Fact]
+        public void LicenseActivationIsRefused()
+        {
+            Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/activation")["IsLicensed"]);
+            Assert.False((bool)Call(Admin, HttpMethod.Post, "tenant/license/activation", HttpStatusCode.OK, new JObject { ["ActivationType"] = "Standard" }));
+            Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/activation")["IsLicensed"]);
+        }
+
         /// <summary>A SIP trunk of the provider profile "generic" (from the given defaults when there are some).</summary>
         private static JObject Trunk(string name, JObject defaults = null)
         {

@@ -108,7 +108,7 @@ namespace IpPbx.UC.Portal.App_Start
             BindToService<ISystemSettingsService>(kernel, context => new SystemSettingsService(context.ClientFactory));
             BindToService<ICallDetailRecordsService>(kernel, context => new CallDetailRecordsService(context.ClientFactory));
             BindToService<IConferenceRoomsService>(kernel, context => new ConferenceRoomsService(context.ClientFactory));
-            BindToService<ILicensingService>(kernel, context => new LicensingService(context.ClientFactory));
+            BindToService<ILicensingService>(kernel, context => new LicensingService(context.ClientFactory, context.TenantId));
             // Services of the current service layer that the screens in the build take.
             BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.ClientFactory));
             BindToService<IPersonalPhonebookService>(kernel, context => new PersonalPhonebookService(context.ClientFactory));

@@ -41,7 +41,7 @@ namespace IpPbx.UC.Portal.Controllers
                                             {
                                                 var activationKey = await licensingService.GetActivationKey();
                                                 var activationStatus = await licensingService.GetActivationStatus();
-                                                var licensesInfo = await licensingService.GetLicenseInfo();
+                                                var licensesInfo = await licensingService.GetLicenseInfo(ManagementSession);
 
                                                 var featureProfiles = await licensingService.GetFeatureProfiles();
                                                 var users = (await usersService.GetUsersAsync(true)).Where(user => featureProfiles.Any(profile => profile.ProfileId == user.FeatureProfileID)).ToArray();
@@ -158,7 +158,7 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await JsonResultAction(async () =>
                                           {
-                                              var activationRequest = await licensingService.SendActivationRequest("Standard");
+                                              var activationRequest = await licensingService.SendActivationRequest("Standard", await licensingService.GetActivationKey());
                                               return activationRequest
                                                   ? SuccessResult(activationRequest, Resources.Resources.Activation_SuccessfullResult)
                                                   : SuccessResult(activationRequest, Resources.Resources.Activation_UnsuccessfullResult);
@@ -171,7 +171,7 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await JsonResultAction(async () =>
                                           {
-                                              var activationRequest = await licensingService.SendActivationRequest("Evaluation");
+                                              var activationRequest = await licensingService.SendActivationRequest("Evaluation", await licensingService.GetActivationKey());
                                               return activationRequest
                                                   ? SuccessResult(activationRequest, Resources.Resources.Activation_Evaluation_SuccessfullResult)
                                                   : SuccessResult(activationRequest, Resources.Resources.Activation_Evaluation_UnsuccessfullResult);
@@ -194,7 +194,7 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task UpdateLicensingAlerts()
         {
             logger.LogMethodEnter(nameof(UpdateLicensingAlerts));
-            await sessionLicensingAlerts.UpdateLicensingAlerts(AlertCause.GetAll);
+            await sessionLicensingAlerts.UpdateLicensingAlerts(AlertCauses.All);
             logger.LogMethodLeaving(nameof(UpdateLicensingAlerts));
         }
 

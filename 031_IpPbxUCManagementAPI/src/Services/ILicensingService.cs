@@ -14,6 +14,12 @@ namespace IpPbx.UC.ManagementAPI.Services
     {
         Task<LicenseActivationStatus> GetActivationStatus();
 
+        /// <summary>The installation's activation key (the licensing screen shows it and sends it with an activation request).</summary>
+        Task<string> GetActivationKey();
+
+        /// <summary>Has the server make a new activation key, and returns it.</summary>
+        Task<string> CreateActivationKey();
+
         Task<bool> EnterActivationKey(string activationKey);
 
         Task<bool> SendActivationRequest(string activationType, string activationKey);

@@ -64,6 +64,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/systemsettings", Prefix + "api/{version}/tenant/systemsettings", new { controller = "SystemSettings" }, "GET,PUT"),
                 new RoutingTemplate("tenant/technicalcontact", Prefix + "api/{version}/tenant/technicalcontact", new { controller = "TechnicalContact" }, "GET"),
                 new RoutingTemplate("tenant/technicalcontactconfiguration", Prefix + "api/{version}/tenant/technicalcontactconfiguration", new { controller = "TechnicalContactConfiguration" }, "GET,PUT"),
+                new RoutingTemplate("tenant/license/activation", Prefix + "api/{version}/tenant/license/activation", new { controller = "LicenseActivation" }, "GET,POST"),
                 new RoutingTemplate("tenant/timezones", Prefix + "api/{version}/tenant/timezones", new { controller = "Timezones" }, "GET"),
                 new RoutingTemplate("tenant/trunkaddressvalidation", Prefix + "api/{version}/tenant/trunkaddressvalidation", new { controller = "TenantTrunkAddressValidation" }, "GET"),
                 new RoutingTemplate("tenant/trunkgroups", Prefix + "api/{version}/tenant/trunkgroups", new { controller = "TrunkGroups" }, "GET"),

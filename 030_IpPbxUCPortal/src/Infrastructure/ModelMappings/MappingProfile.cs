@@ -38,6 +38,11 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
                 .ForMember(vm => vm.AdminProfileName, o => o.MapFrom(m => m.UserInfo.AdminProfileName))
                 .ForMember(vm => vm.Locked, o => o.MapFrom(m => m.UserInfo.Locked))
                 .ForMember(vm => vm.NonDeletable, o => o.Ignore());
+            // The licensing screen's users.
+            CreateMap<IpPbx.UC.ManagementAPI.Client.Models.IpPbx.Configuration.Model.Entities.UserWebInfo, UserViewModel>()
+                .ForMember(vm => vm.Id, o => o.MapFrom(m => m.UserID))
+                .ForMember(vm => vm.DisplayName, o => o.MapFrom(m => m.Name))
+                .ForMember(vm => vm.FeatureProfileId, o => o.MapFrom(m => m.FeatureProfileID));
 
             // The Windows accounts are one text in the form, separated by ", ".
             CreateMap<IpPbxLoginCredentials, IpPbxLoginCredentialsViewModel>()

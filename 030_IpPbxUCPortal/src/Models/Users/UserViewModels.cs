@@ -38,6 +38,11 @@ namespace IpPbx.UC.Portal.Models.Users
 
         public string FeatureProfileDisplayName { get; set; }
 
+        /// <summary>The name and feature profile the licensing screen lists its users by.</summary>
+        public string DisplayName { get; set; }
+
+        public int FeatureProfileId { get; set; }
+
         public string AdminProfileName { get; set; }
 
         public bool Locked { get; set; }

@@ -34,8 +34,31 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
     /// </summary>
     public class LicensingService : BaseService, ILicensingService
     {
-        public LicensingService(IClientFactory clientFactory) : base(clientFactory)
-        { }
+        /// <summary>The tenant whose activation key the older key request names.</summary>
+        private readonly int tenantId;
+
+        public LicensingService(IClientFactory clientFactory, int tenantId = 0) : base(clientFactory)
+        {
+            this.tenantId = tenantId;
+        }
+
+        public async Task<string> GetActivationKey()
+        {
+            return await GetActivationKey(false);
+        }
+
+        public async Task<string> CreateActivationKey()
+        {
+            return await GetActivationKey(true);
+        }
+
+        /// <summary>The key as the tenant's activation-key request answers it; createNew has a new one made first.</summary>
+        private async Task<string> GetActivationKey(bool createNew)
+        {
+            var request = new IpPbx.UC.ManagementAPI.Client.Requests.tenants.LicenseActivationKey(clientFactory);
+            var parameters = new IpPbx.UC.ManagementAPI.Client.Requests.tenants.LicenseActivationKey.LicenseActivationKey_Get_Parameters { tenantId = tenantId.ToString(), createNew = createNew };
+            return (await request.LicenseActivationKey_GetAsync(parameters)).Value;
+        }
 
         public async Task<LicenseActivationInfo> GetActivationStatus()
         {

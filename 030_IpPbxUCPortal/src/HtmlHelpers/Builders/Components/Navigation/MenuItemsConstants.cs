@@ -68,12 +68,10 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components.Navigation
 
             // The licensing entry appears only for these two installation types. Any other value,
             // including null, leaves it out.
-#if LICENSING_CONTROLLER // LicensingController is out of the build: it calls an older licensing API (see the README).
             if (installationType == "OnPrem" || installationType == "CloudLicensed")
             {
                 children.Add(new MenuEntity(urlHelper, "Navigation_GeneralSettings_LicensesAndFeatures", typeof(LicensingController)));
             }
-#endif
 
             return new MenuEntity(urlHelper, "Navigation_GeneralSettings", typeof(GeneralSettingsController), "fa-cogs")
             {
