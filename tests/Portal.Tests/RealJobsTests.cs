@@ -328,7 +328,10 @@ namespace Portal.Tests
             Assert.True(handsets.Contains("12345 1234569 7"), read + handsets + Refused);
             var deleted = await Post("DectHandsets/DeleteDectHandset", new Dictionary<string, string> { ["id"] = "12345 1234569 7" });
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
-            deleted = await Post("DeskPhones/DeleteDeskPhone", new Dictionary<string, string> { ["id"] = "00:11:22:33:44:77" }, page);
+            // The desk phones grid's delete button posts this field of the phone's row.
+            var field = Regex.Match(await Portal.Client.GetStringAsync("DeskPhones"), "id: '\" \\+ phone\\.(\\w+)").Groups[1].Value;
+            var row = Regex.Match(await Post("DeskPhones/GetDeskPhones"), "\\{[^{}]*\"00:11:22:33:44:77\"[^{}]*\\}").Value;
+            deleted = await Post("DeskPhones/DeleteDeskPhone", new Dictionary<string, string> { ["id"] = Regex.Match(row, "\"" + field + "\":\"([^\"]*)\"").Groups[1].Value }, page);
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.Empty(stack.Cds.Store.Devices.Where(d => d.Ipei == "12345 1234569 7" || d.MacAddress == "00:11:22:33:44:77"));
         }
