@@ -1,7 +1,8 @@
 // Jobs 4, 5, 6 and 9 of the REST API through its own route set-up against the started
 // configuration server stand-in: groups and memberships, locations, number ranges, internal
 // numbers and the next free number; system settings, timezones and the administration log;
-// hardphones and DECT systems; the service provider's administration profiles and trunk defaults.
+// hardphones and DECT systems; the service provider's administration profiles and trunk defaults;
+// the licence activation.
 using System;
 using System.Collections.Generic;
 using System.Linq;
