@@ -1,7 +1,8 @@
 // Jobs 4, 5, 6 and 9 of the REST API through its own route set-up against the started
 // configuration server stand-in: groups and memberships, locations, number ranges, internal
 // numbers and the next free number; system settings, timezones and the administration log;
-// hardphones and DECT systems; the service provider's administration profiles and trunk defaults.
+// hardphones and DECT systems; the service provider's administration profiles and trunk defaults;
+// the licence activation.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,7 +17,7 @@ namespace RestApi.Tests
     [Collection(ApiCollection.Name)]
     public class RestApiJobs4to9Tests
     {
-        private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider";
+        private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider", User = "user@tenant.local:user";
         private readonly ApiFixture api;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 
@@ -105,7 +106,16 @@ namespace RestApi.Tests
             Assert.Equal("Generic SIP provider", (string)defaults["SipCredentials"]["ProviderProfileName"]);
             int trunkId = (int)Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("FromDefaults", defaults));
             Assert.Equal("FromDefaults", (string)Call(Provider, HttpMethod.Get, "serviceprovider/trunks/" + trunkId)["Name"]);
-            Call(Admin, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
+            Call(User, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
+        }
+
+        /// <summary>The licence activation: the installation is not licensed, and the licence server refuses an activation.</summary>
+        [Fact]
+        public void LicenseActivationIsRefused()
+        {
+            Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/activation")["IsLicensed"]);
+            Assert.False((bool)Call(Admin, HttpMethod.Post, "tenant/license/activation", HttpStatusCode.OK, new JObject { ["ActivationType"] = "Standard" }));
+            Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/activation")["IsLicensed"]);
         }
 
         /// <summary>A SIP trunk of the provider profile "generic" (from the given defaults when there are some).</summary>
