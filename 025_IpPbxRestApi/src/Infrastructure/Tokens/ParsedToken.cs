@@ -32,11 +32,9 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 			}
 			InstanceIpAddress = jwtSecurityToken.Claims.Where((x) => x.Type == "UCTenantAddress" || x.Type == "InstanceIpAddress").Select(x => x.Value).FirstOrDefault();
 			Role = UserRole.User;
-			// The server's administrator, like the provider, holds the service-provider level: the
-			// older attribute gave its Administrator and Provisioner the same rights.
 			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsAdmin").Select(x => x.Value).FirstOrDefault(), out var result2) && result2)
 			{
-				Role = UserRole.ServiceProvider;
+				Role = UserRole.Tenant;
 			}
 			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsProvider").Select(x => x.Value).FirstOrDefault(), out result2) && result2)
 			{

@@ -131,7 +131,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 
                 case AccessLevel.ServiceAdmin:
 
-                    rigthts = (metadata.Role == UserRole.ServiceProvider);
+                    rigthts = (metadata.Role == UserRole.ServiceProvider)
+                        || (metadata.Role == UserRole.Tenant);
                     break;
 
                 case AccessLevel.TenantAdministration:
