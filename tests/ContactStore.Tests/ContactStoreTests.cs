@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using ClientHost;
 using Datev;
@@ -82,6 +83,9 @@ namespace ContactStore.Tests
             Ldap.Dispose();
             Registry.CurrentUser.DeleteSubKeyTree(PluginKey, false);
             Registry.LocalMachine.DeleteSubKeyTree(PluginKey, false);
+
+            // The add-in's shutdown stopped its HTTP server: nothing listens on its port any more.
+            Assert.Throws<SocketException>(() => new TcpClient().Connect(IPAddress.Loopback, new Uri(Url).Port));
         }
     }
 
