@@ -241,6 +241,7 @@ namespace CdsServer
                 try
                 {
                     CdsCall.Begin(m_Owner.Store, ReadAuthorization(), IsDuplex(m_Contract));
+                    CdsCall.CheckOwnData(parameters, args);
                     if (m_Handler == null)
                         m_Handler = m_Owner.FindHandler(m_Contract, m_Method);
                     if (m_Handler == null)
@@ -379,6 +380,20 @@ namespace CdsServer
                 s_Account = store.CheckAccessToken(header.Substring(7).Trim());
             else if (!anonymous)
                 throw CdsFault.AccessDenied("No credentials.");
+        }
+
+        /// <summary>
+        /// A session without administrator rights reads and writes its own user's data only: an
+        /// operation that names another user (a parameter UserID, userId, iUserID) is refused.
+        /// </summary>
+        internal static void CheckOwnData(ParameterInfo[] parameters, object[] args)
+        {
+            if (s_Account == null || s_Account.IsAdmin)
+                return;
+            for (int i = 0; i < parameters.Length; i++)
+                if (parameters[i].ParameterType == typeof(int) && string.Equals(parameters[i].Name.TrimStart('i'), "UserID", StringComparison.OrdinalIgnoreCase)
+                    && (int)args[i] > 0 && (int)args[i] != s_Account.UserId)
+                    throw new CdsFault("SSecurityException", "Only an administrator may read or write another user's data.");
         }
 
         internal static void End()

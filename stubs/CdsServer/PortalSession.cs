@@ -45,7 +45,7 @@ namespace CdsServer
                 PrincipalId = n.m_GroupID > 0 ? n.m_GroupID : n.m_UserID,
                 PrincipalName = n.m_GroupID > 0 ? m_Store.Groups.Where(g => g.m_GroupID == n.m_GroupID).Select(g => g.m_Name).FirstOrDefault()
                     : m_Store.Users.Where(u => u.m_UserID == n.m_UserID).Select(u => u.m_Name).FirstOrDefault(),
-                PublicNumbers = new System.Collections.Generic.List<string>()
+                PublicNumbers = Services.PublicNumbersOf(n).ToList()
             }).ToArray();
         }
     }

@@ -192,20 +192,36 @@ namespace CdsServer
             return new IpPbx.Web.Model.Tenant { TenantId = 1, Name = m_Store.Settings.TenantDomain, DomainName = m_Store.Settings.TenantDomain };
         }
 
-        /// <summary>A user's call forwardings, from the user's own members.</summary>
+        /// <summary>The number a forwarding to voice mail has, beside its flag 1.</summary>
+        private const string VoiceMail = "voicemail";
+
+        /// <summary>A user's call forwardings, from the user's own members (flag 0 or 1, and the number).</summary>
         public IpPbx.Web.Model.ForwardingConfiguration GetForwardingConfiguration(int userId)
         {
             TorveRia.WSUser.TUserEnum.TUserEntry u = m_Store.Users.Get(userId);
             return new IpPbx.Web.Model.ForwardingConfiguration
             {
-                Unconditional = new IpPbx.Web.Model.Forwarding { State = (IpPbx.Web.Model.ForwardingState)u.m_DefaultFwd, Number = u.m_DefaultFwdNum },
-                Busy = new IpPbx.Web.Model.Forwarding { State = (IpPbx.Web.Model.ForwardingState)u.m_FwdOnBusy, Number = u.m_FwdOnBusyNumber },
-                NoReply = new IpPbx.Web.Model.Forwarding { State = (IpPbx.Web.Model.ForwardingState)u.m_FwdOnNoAnswer, Number = u.m_FwdOnNoAnswerNumber, Timeout = u.m_FwdOnNoAnswerTimeout },
+                Unconditional = new IpPbx.Web.Model.Forwarding { State = State(u.m_DefaultFwd, u.m_DefaultFwdNum), Number = u.m_DefaultFwdNum },
+                Busy = new IpPbx.Web.Model.Forwarding { State = State(u.m_FwdOnBusy, u.m_FwdOnBusyNumber), Number = u.m_FwdOnBusyNumber },
+                NoReply = new IpPbx.Web.Model.Forwarding { State = State(u.m_FwdOnNoAnswer, u.m_FwdOnNoAnswerNumber), Number = u.m_FwdOnNoAnswerNumber, Timeout = u.m_FwdOnNoAnswerTimeout },
                 IsParallelCallsEnabled = u.m_EnableParallelCalls,
                 ParallelNumbers = GetUserParallelCalls(userId),
                 AnnouncementFilename = u.m_VoiceMailFile,
                 MaxRecordLengthForVoiceMail = u.m_MaxVoiceMailRecLen
             };
+        }
+
+        private static IpPbx.Web.Model.ForwardingState State(short flag, string number)
+        {
+            return flag == 0 ? IpPbx.Web.Model.ForwardingState.Disabled
+                : number == VoiceMail ? IpPbx.Web.Model.ForwardingState.ToVoiceMail : IpPbx.Web.Model.ForwardingState.Enabled;
+        }
+
+        /// <summary>A forwarding's flag (0 or 1) and number, as the user's members keep it.</summary>
+        private static short Flag(IpPbx.Web.Model.Forwarding forwarding, out string number)
+        {
+            number = forwarding.State == IpPbx.Web.Model.ForwardingState.ToVoiceMail ? VoiceMail : forwarding.Number;
+            return (short)(forwarding.State == IpPbx.Web.Model.ForwardingState.Disabled ? 0 : 1);
         }
 
         /// <summary>Writes the given forwardings (a missing one stays) into the user's members.</summary>
@@ -214,18 +230,18 @@ namespace CdsServer
             TorveRia.WSUser.TUserEnum.TUserEntry u = m_Store.Users.Get(userId);
             if (forwardingconfiguration.Unconditional != null)
             {
-                u.m_DefaultFwd = (short)forwardingconfiguration.Unconditional.State;
-                u.m_DefaultFwdNum = forwardingconfiguration.Unconditional.Number;
+                u.m_DefaultFwd = Flag(forwardingconfiguration.Unconditional, out string number);
+                u.m_DefaultFwdNum = number;
             }
             if (forwardingconfiguration.Busy != null)
             {
-                u.m_FwdOnBusy = (short)forwardingconfiguration.Busy.State;
-                u.m_FwdOnBusyNumber = forwardingconfiguration.Busy.Number;
+                u.m_FwdOnBusy = Flag(forwardingconfiguration.Busy, out string number);
+                u.m_FwdOnBusyNumber = number;
             }
             if (forwardingconfiguration.NoReply != null)
             {
-                u.m_FwdOnNoAnswer = (short)forwardingconfiguration.NoReply.State;
-                u.m_FwdOnNoAnswerNumber = forwardingconfiguration.NoReply.Number;
+                u.m_FwdOnNoAnswer = Flag(forwardingconfiguration.NoReply, out string number);
+                u.m_FwdOnNoAnswerNumber = number;
                 u.m_FwdOnNoAnswerTimeout = forwardingconfiguration.NoReply.Timeout ?? u.m_FwdOnNoAnswerTimeout;
             }
             if (forwardingconfiguration.IsParallelCallsEnabled.HasValue)

@@ -86,7 +86,7 @@ namespace CdsServer
                 typeof(T).GetProperty("m_IsGroup").SetValue(view, isGroup);
                 typeof(T).GetProperty("m_OwnerID").SetValue(view, ownerId);
                 typeof(T).GetProperty("m_OwnerName").SetValue(view, ownerName);
-                typeof(T).GetProperty("m_PublicNumberList_Is_Null").SetValue(view, true);
+                typeof(T).GetProperty("m_PublicNumberList").SetValue(view, string.Join(";", PublicNumbersOf(number)));
                 yield return view;
             }
         }
@@ -213,6 +213,8 @@ namespace CdsServer
                 m_Store.InternalNumbers.Delete(number.m_InternalNumberID);
             foreach (TUserPhoneBookEnum.TUserPhoneBookEntry contact in m_Store.PhonebookEntries.Where(e => e.m_UserID == UserID))
                 m_Store.PhonebookEntries.Delete(contact.m_EntryID);
+            foreach (DcfDeviceInfo device in m_Store.Devices.Where(d => d.UserId == UserID))
+                m_Store.Devices.Delete(device.DeviceId);
             RemoveMemberships(UserID);
         }
 
@@ -298,13 +300,14 @@ namespace CdsServer
 
         /// <summary>
         /// Stores a user; its internal numbers are kept in the internal number table (new ones get
-        /// their id there, a number given twice is refused).
+        /// their id there, a number given twice is refused); a stored one stays as that table has
+        /// it, where it is changed.
         /// </summary>
         private TUserEnum.TUserEntry Save(TUserEnum.TUserEntry entry)
         {
             TorveRia.WSUser.TInternalNumberEnum numbers = entry.m_TInternalNumberEnum;
             foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in numbers != null && numbers.InternalNumbersEntries != null ? numbers.InternalNumbersEntries : new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
-                if (m_Store.InternalNumbers.Where(n => n.m_Number == number.m_Number && n.m_InternalNumberID != number.m_InternalNumberID).Any())
+                if (number.m_InternalNumberID <= 0 && m_Store.InternalNumbers.Where(n => n.m_Number == number.m_Number).Any())
                     throw CdsFault.Duplicate("Internal number", number.m_Number);
             string oldName = entry.m_UserID > 0 ? m_Store.Users.Get(entry.m_UserID).m_Name : null;
             DefaultNotNullColumns(entry);
@@ -318,7 +321,7 @@ namespace CdsServer
                 foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry deleted in numbers.InternalNumbersDeletedEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
                     if (deleted.m_InternalNumberID > 0)
                         m_Store.InternalNumbers.Delete(deleted.m_InternalNumberID);
-                foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in numbers.InternalNumbersEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0])
+                foreach (TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry number in (numbers.InternalNumbersEntries ?? new TorveRia.WSUser.TInternalNumberEnum.TInternalNumberEntry[0]).Where(n => n.m_InternalNumberID <= 0))
                     m_Store.InternalNumbers.Save(new InternalNumber.TInternalNumberEnum.TInternalNumberEntry
                     {
                         m_InternalNumberID = number.m_InternalNumberID,
@@ -393,13 +396,17 @@ namespace CdsServer
             };
         }
 
-        public void updateEntry(ref TGroupEnum.TGroupEntry tEntry, bool validateAndSave) { tEntry = Save(tEntry); }
+        public void updateEntry(ref TGroupEnum.TGroupEntry tEntry, bool validateAndSave) { tEntry = ToEnum(new[] { Save(tEntry) }).GroupsEntries[0]; }
 
         public void updateEnum(ref TGroupEnum tEnum)
         {
             foreach (TGroupEnum.TGroupEntry deleted in tEnum.GroupsDeletedEntries ?? new TGroupEnum.TGroupEntry[0])
+            {
                 m_Store.Groups.Delete(deleted.m_GroupID);
-            tEnum.GroupsEntries = (tEnum.GroupsEntries ?? new TGroupEnum.TGroupEntry[0]).Select(Save).ToArray();
+                foreach (InternalNumber.TInternalNumberEnum.TInternalNumberEntry number in m_Store.InternalNumbers.Where(n => n.m_GroupID == deleted.m_GroupID))
+                    m_Store.InternalNumbers.Delete(number.m_InternalNumberID);
+            }
+            tEnum.GroupsEntries = ToEnum((tEnum.GroupsEntries ?? new TGroupEnum.TGroupEntry[0]).Select(Save)).GroupsEntries;
             tEnum.GroupsDeletedEntries = new TGroupEnum.TGroupEntry[0];
         }
 
@@ -422,7 +429,9 @@ namespace CdsServer
         private TGroupEnum.TGroupEntry Save(TGroupEnum.TGroupEntry group)
         {
             if (group.m_GroupID <= 0)
-                group.m_CallingTimeout_Is_Null = group.m_LastCalledPosition_Is_Null = group.m_AllowMemCalls_Is_Null = false;
+                group.m_CallingTimeout_Is_Null = group.m_LastCalledPosition_Is_Null = group.m_AllowMemCalls_Is_Null = group.m_CallingType_Is_Null = group.m_LocationID_Is_Null
+                    = group.m_PlayAnnouncement_Is_Null = group.m_ProfileID_Is_Null = group.m_RecordVoiceMessage_Is_Null = group.m_RemoteInquiryEnabled_Is_Null
+                    = group.m_VoiceTranscriptionEnabled_Is_Null = false;
             List<TMembershipEnum.TMembershipEntry> members = Members(group).ToList();
             foreach (TMembershipEnum.TMembershipEntry member in members)
                 m_Store.Users.Get(member.m_UserID);
@@ -453,8 +462,16 @@ namespace CdsServer
             return members.MembershipEntries.Where(m => !deleted.Contains(m.m_UserID)).GroupBy(m => m.m_UserID).Select(g => g.First());
         }
 
-        private static TGroupEnum ToEnum(IEnumerable<TGroupEnum.TGroupEntry> groups)
+        /// <summary>The groups, each with the internal numbers the number table holds for it.</summary>
+        private TGroupEnum ToEnum(IEnumerable<TGroupEnum.TGroupEntry> groups)
         {
+            foreach (TGroupEnum.TGroupEntry group in groups = groups.ToArray())
+                group.m_TInternalNumberEnum = new TorveRia.WSGroup.TInternalNumberEnum
+                {
+                    InternalNumbersEntries = m_Store.InternalNumbers.Where(n => n.m_GroupID == group.m_GroupID)
+                        .Select(n => CdsStore.CopyMembers(n, new TorveRia.WSGroup.TInternalNumberEnum.TInternalNumberEntry())).ToArray(),
+                    InternalNumbersDeletedEntries = new TorveRia.WSGroup.TInternalNumberEnum.TInternalNumberEntry[0]
+                };
             return new TGroupEnum { GroupsEntries = groups.ToArray(), GroupsDeletedEntries = new TGroupEnum.TGroupEntry[0] };
         }
     }
@@ -519,14 +536,18 @@ namespace CdsServer
             tEnum.InternalNumbersDeletedEntries = new InternalNumber.TInternalNumberEnum.TInternalNumberEntry[0];
         }
 
-        /// <summary>A number belongs to a stored user or group.</summary>
+        /// <summary>A number belongs to a stored user or group; its new public numbers get their ids.</summary>
         private InternalNumber.TInternalNumberEnum.TInternalNumberEntry Save(InternalNumber.TInternalNumberEnum.TInternalNumberEntry entry)
         {
             if (entry.m_UserID > 0)
                 m_Store.Users.Get(entry.m_UserID);
             if (entry.m_GroupID > 0)
                 m_Store.Groups.Get(entry.m_GroupID);
-            return m_Store.InternalNumbers.Save(entry);
+            lock (m_Store.InternalNumbers)
+            {
+                NumberPublicNumbers(entry);
+                return m_Store.InternalNumbers.Save(entry);
+            }
         }
 
         private static InternalNumber.TInternalNumberEnum ToEnum(IEnumerable<InternalNumber.TInternalNumberEnum.TInternalNumberEntry> numbers)
@@ -1318,8 +1339,11 @@ namespace CdsServer
             return new TPortBundleEnum { PortBundleEntries = bundles.ToArray(), PortBundleDeletedEntries = new TPortBundleEnum.TPortBundleEntry[0] };
         }
 
-        /// <summary>The server keeps no bot links.</summary>
-        public BotLinkInfo[] GetBotLinkInfos() { return new BotLinkInfo[0]; }
+        /// <summary>The bot links: the trunk groups of that type (the stand-in keeps no routing entries for them).</summary>
+        public BotLinkInfo[] GetBotLinkInfos()
+        {
+            return m_Store.PortBundles.Where(b => b.m_PortBundleType == (short)PortBundleType.BotLink).Select(b => new BotLinkInfo { PortBundleId = b.m_PortBundleID, Name = b.m_Name }).ToArray();
+        }
 
         public TorveRia.WSPortBundle.TProviderProfileEnum GetProviderProfileByID(string providerID)
         {

@@ -144,7 +144,8 @@ namespace CdsServer.Tests
                 groups.Update();
                 GroupEntry sales = groups.PrimaryCollection[0];
                 sales.MembershipEntryCollection.Add(new GroupMembership { GroupID = sales.GroupID, UserID = userId, Position = 32767 });
-                sales.Update(false);
+                // Saved with the library's own check: the server gave the new group each required field.
+                sales.Update(true);
 
                 GroupEntry reloaded = lib.GetGroupEnum().GetGroup(sales.GroupID, false);
                 Assert.Equal(userId, reloaded.MembershipEntryCollection.Cast<GroupMembership>().Single().UserID);
@@ -198,6 +199,13 @@ namespace CdsServer.Tests
                 files.RemoveFileFromCache(added.FileID);
                 FileListEntry entry = files.GetFileListEntryByFileID(added.FileID);
                 Assert.Equal(data, files.GetIpPbxFileBuffer(entry, true));
+
+                // A list holds each file once, under its id.
+                path = System.IO.Path.GetTempFileName();
+                FileListEntry second = files.AddIpPbxFile("roundtrip2.bin", FileScope.Global, "Test", 0, false, false, "", false, false, "", path, true);
+                System.IO.File.Delete(path);
+                Assert.Equal(new[] { added.FileID, second.FileID }.OrderBy(id => id),
+                    files.GetFileList("roundtrip%", FileScope.Global, new[] { "Test" }, 0, false).Cast<FileListEntry>().Select(f => f.FileID).OrderBy(id => id));
             }
         }
 

@@ -36,6 +36,12 @@ namespace RestApi.Tests
             Call(Admin, HttpMethod.Put, "users/1/groups", HttpStatusCode.OK, new JArray(groupId));
             Assert.Equal(new[] { "User", "Administrator" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["Members"].Select(m => (string)m["Name"]));
             Assert.Contains("Sales", Call(Admin, HttpMethod.Get, "users/2/groups").Select(g => (string)g["Name"]));
+            Assert.Equal(new[] { "510" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["InternalNumbers"].Select(n => (string)n));
+            // A deleted group's numbers are free again.
+            int soloId = (int)Call(Admin, HttpMethod.Post, "tenant/groups", HttpStatusCode.Created, new JObject { ["Name"] = "Solo", ["InternalNumber"] = "513" });
+            Assert.Contains("513", Call(Admin, HttpMethod.Get, "tenant/internalnumbers").Select(n => (string)n["InternalNumber"]));
+            Call(Admin, HttpMethod.Delete, "tenant/groups/" + soloId);
+            Assert.DoesNotContain("513", Call(Admin, HttpMethod.Get, "tenant/internalnumbers").Select(n => (string)n["InternalNumber"]));
 
             int locationId = (int)Call(Admin, HttpMethod.Post, "tenant/locations", HttpStatusCode.Created, new JObject
             {
@@ -56,6 +62,13 @@ namespace RestApi.Tests
                 ["CountryCode"] = "49", ["AreaCode"] = "30", ["HeadNumber"] = "1234", ["TailNumberStart"] = "00", ["TailNumberEnd"] = "99", ["NumberType"] = "RangeTypIsdn"
             });
             Assert.Equal("1234", (string)Call(Provider, HttpMethod.Get, "tenant/trunks/" + trunkId + "/numberranges")["Results"].Single()["HeadNumber"]);
+            // A public number of the trunk's range is mapped, listed, and goes with the trunk.
+            Call(Admin, HttpMethod.Post, "tenant/users/2/numbermappings", HttpStatusCode.OK,
+                new JObject { ["InternalNumberId"] = 0, ["InternalNumber"] = "512", ["NumberType"] = "Voice", ["PublicNumbers"] = new JArray("+4930123405") });
+            Assert.Contains("+4930123405", Call(Admin, HttpMethod.Get, "tenants/1/publicnumbers")["Results"].Select(n => (string)n["Number"]));
+            Assert.Contains("+4930123405", Call(Admin, HttpMethod.Get, "tenant/internalnumbers").Single(n => (string)n["InternalNumber"] == "512")["PublicNumbers"].Select(n => (string)n));
+            Call(Provider, HttpMethod.Delete, "tenant/trunks/" + trunkId);
+            Assert.DoesNotContain("+4930123405", Call(Admin, HttpMethod.Get, "tenants/1/publicnumbers")["Results"].Select(n => (string)n["Number"]));
         }
 
         [Fact]
@@ -91,6 +104,18 @@ namespace RestApi.Tests
             })["HardwareId"];
             Assert.Contains(hardwareId, Call(Admin, HttpMethod.Get, "tenant/hardphones")["Results"].Select(d => (string)d["HardwareId"]));
             Call(Admin, HttpMethod.Delete, "tenant/hardphones?macAddress=" + hardwareId);
+            Assert.DoesNotContain(hardwareId, Call(Admin, HttpMethod.Get, "tenant/hardphones")["Results"].Select(d => (string)d["HardwareId"]));
+
+            // A deleted user's phone goes with the user.
+            int userId = (int)Call(Admin, HttpMethod.Post, "tenant/users", HttpStatusCode.Created, new JObject
+            {
+                ["Name"] = "Phoned", ["InternalNumber"] = "514", ["IpPbxLoginCredentials"] = new JObject { ["Login"] = "phoned@tenant.local", ["Password"] = "Secret123!" }
+            });
+            hardwareId = (string)Call(Admin, HttpMethod.Post, "tenant/hardphones", HttpStatusCode.Created, new JObject
+            {
+                ["dcfDeviceType"] = "DeskPhone", ["userId"] = userId, ["macAddress"] = "000413000002", ["NotifyUser"] = false
+            })["HardwareId"];
+            Call(Admin, HttpMethod.Delete, "tenant/users/" + userId);
             Assert.DoesNotContain(hardwareId, Call(Admin, HttpMethod.Get, "tenant/hardphones")["Results"].Select(d => (string)d["HardwareId"]));
         }
 

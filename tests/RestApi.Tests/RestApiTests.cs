@@ -89,8 +89,11 @@ namespace RestApi.Tests
             var user = ApiFixture.Json(admin.GetAsync("tenant/users/" + id).Result);
             Assert.Equal("Carol", (string)user["Name"]);
             user["Comment"] = "Sales";
+            user["VoiceNumber"]["InternalNumber"] = "125";
             Assert.Equal(HttpStatusCode.OK, admin.PutAsync("tenant/users/" + id, ApiFixture.Body(user)).Result.StatusCode);
-            Assert.Equal("Sales", (string)ApiFixture.Json(admin.GetAsync("tenant/users/" + id).Result)["Comment"]);
+            user = ApiFixture.Json(admin.GetAsync("tenant/users/" + id).Result);
+            Assert.Equal("Sales", (string)user["Comment"]);
+            Assert.Equal("125", (string)user["VoiceNumber"]["InternalNumber"]);
 
             var renamed = admin.PutAsync("tenants/1/rename/" + id, ApiFixture.Body(new { Username = "caroline@tenant.local", Password = "Secret456!" })).Result;
             Assert.Equal(HttpStatusCode.OK, renamed.StatusCode);
@@ -105,15 +108,18 @@ namespace RestApi.Tests
         {
             var admin = api.Client((string)api.LoginAdmin()["AccessToken"]);
             var bytes = new byte[] { 0, 1, 2, 250, 255, 10, 13, 65 };
-            var upload = new MultipartFormDataContent
+            Func<string, string> upload = name => (string)ApiFixture.Json(admin.PostAsync("tenant/files", new MultipartFormDataContent
             {
-                { new StringContent("{\"Name\":\"greeting.wav\",\"Category\":\"Announcements\",\"Scope\":\"Global\"}"), "file" },
-                { new ByteArrayContent(bytes), "content", "greeting.wav" }
-            };
-            var id = (string)ApiFixture.Json(admin.PostAsync("tenant/files", upload).Result);
+                { new StringContent("{\"Name\":\"" + name + "\",\"Category\":\"Announcements\",\"Scope\":\"Global\"}"), "file" },
+                { new ByteArrayContent(bytes), "content", name }
+            }).Result);
+            var id = upload("greeting.wav");
+            var other = upload("greeting2.wav");
 
+            // Both files are listed, each under its own id.
             var list = ApiFixture.Json(admin.GetAsync("tenant/files?name=greeting").Result);
             Assert.Contains(list["Results"], f => (string)f["Id"] == id && (string)f["Name"] == "greeting.wav" && (string)f["Category"] == "Announcements");
+            Assert.Contains(list["Results"], f => (string)f["Id"] == other);
 
             Assert.Equal(bytes, admin.GetByteArrayAsync("tenant/files/" + id + "/content").Result);
         }
@@ -135,9 +141,20 @@ namespace RestApi.Tests
             var forwarding = ApiFixture.Json(me.GetAsync(users + "/forwardingconfiguration").Result);
             forwarding["Unconditional"]["State"] = "Enabled";
             forwarding["Unconditional"]["Number"] = "555";
+            forwarding["Busy"]["State"] = "ToVoiceMail";
             forwarding["NoReply"]["Timeout"] = 20;
             ApiFixture.Json(me.PutAsync(users + "/forwardingconfiguration", ApiFixture.Body(forwarding)).Result);
-            Assert.Equal("555", (string)ApiFixture.Json(me.GetAsync(users + "/forwardingconfiguration").Result)["Unconditional"]["Number"]);
+            var stored = ApiFixture.Json(me.GetAsync(users + "/forwardingconfiguration").Result);
+            Assert.Equal("555", (string)stored["Unconditional"]["Number"]);
+            Assert.Equal("ToVoiceMail", (string)stored["Busy"]["State"]);
+            // Another user's data is the administrator's to change.
+            var others = "users/" + api.Cds.Store.FindAccount(api.Cds.Settings.UserLogin).UserId + "/forwardingconfiguration";
+            Assert.Equal(HttpStatusCode.Unauthorized, me.PutAsync(others, ApiFixture.Body(forwarding)).Result.StatusCode);
+            Assert.NotEqual("555", (string)ApiFixture.Json(admin.GetAsync(others).Result)["Unconditional"]["Number"]);
+
+            var export = me.GetAsync(users + "/buttons/export?fileName=buttons.xml&includeSpeedDials=true&includeShortcuts=true").Result;
+            Assert.True(export.IsSuccessStatusCode, export.Content.ReadAsStringAsync().Result);
+            Assert.Equal("buttons.xml", export.Content.Headers.ContentDisposition.FileName.Trim('"'));
 
             var entryId = (int)ApiFixture.Json(me.PostAsync(users + "/personalphonebook", ApiFixture.Body(new { Name = "Alice", Number = "0301234" })).Result);
             Assert.Equal("0301234", (string)ApiFixture.Json(me.GetAsync(users + "/personalphonebook/" + entryId).Result)["Number"]);

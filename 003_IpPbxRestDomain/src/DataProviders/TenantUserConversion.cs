@@ -423,7 +423,7 @@ namespace IpPbx.Rest.Domain.DataProviders
         }
 
         /// <summary>
-        /// Only callers with the ReadWriteAll role add the user to Everyone. Without that role, or
+        /// Only callers with the GroupRW role add the user to Everyone. Without that role, or
         /// without an Everyone group, the result is null.
         /// </summary>
         private int? AddUserToEveryoneGroup(UserEntry userEntry)
@@ -846,7 +846,7 @@ namespace IpPbx.Rest.Domain.DataProviders
                 }
 
                 userEntry.SIPAuthMode = (TorveRia.Proxies.Users.SIPAuthMode)(user.SipCredentials.AuthenticationMode);
-                // In NormalWithoutPassword mode only the SIP user id is kept, with the name and
+                // In SIPAuthModeOff mode only the SIP user id is kept, with the name and
                 // password blanked.
                 var sipCredentials = userEntry.SIPAuthMode == TorveRia.Proxies.Users.SIPAuthMode.SIPAuthModeOff ? 
                     new Domain.TenantDomain.SipCredentials {UserId = user.SipCredentials.UserId, UserName = string.Empty, Password = string.Empty }

@@ -604,8 +604,6 @@ namespace TorveRia.WSUser {
         private void OnaddUserByUserIDOperationCompleted(object arg) {
             if ((this.addUserByUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // aon must be set before the async add is started, or the added entry is never
-                // seen.
                 this.addUserByUserIDCompleted(this, new addUserByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }

@@ -5,7 +5,7 @@ using TorveRia.WSFileFacade;
 namespace TorveRia.Proxies.Files
 {
     /// <summary>One file of the server's file list: the transport record with its null flags.</summary>
-    public class FileListEntry : IDisposable
+    public class FileListEntry : SObject, IDisposable
     {
         /// <summary>Holds no resources; callers read it inside a using block.</summary>
         public void Dispose() { }
@@ -36,6 +36,12 @@ namespace TorveRia.Proxies.Files
         internal FileListEntry(TFileListEnum.TFileListEntry tEntry)
         {
             m_TFileListEntry = tEntry;
+        }
+
+        /// <summary>The key its collection holds it by: FileID when it has a value, else the base SObjectID.</summary>
+        public override string ToString()
+        {
+            return m_TFileListEntry.m_FileID_Is_Null ? SObjectID.ToString() : m_TFileListEntry.m_FileID.ToString();
         }
 
         public string Category

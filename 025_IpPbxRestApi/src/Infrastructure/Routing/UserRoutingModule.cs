@@ -74,7 +74,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/speeddialimage", Prefix + "api/{version}/users/{userId}/speeddialimage", new { controller = "SpeedDialImage" }, "GET"),
                 new RoutingTemplate("user/tenant", Prefix + "api/{version}/users/{userId}/tenant", new { controller = "Tenant" }, "GET"),
                 new RoutingTemplate("user/voicenumber", Prefix + "api/{version}/users/{userId}/voicenumber", new { controller = "VoiceNumber" }, "GET"),
-                new RoutingTemplate("user/buttons/export", Prefix + "api/{version}/users/{UserId}/buttons/export", new { controller = "Buttons" }, "GET"),
+                new RoutingTemplate("user/buttons/export", Prefix + "api/{version}/users/{UserId}/buttons/export", new { controller = "ButtonsExport" }, "GET"),
                 new RoutingTemplate("user/buttons/import", Prefix + "api/{version}/users/{UserId}/buttons/import", new { controller = "ButtonsImport" }, "POST"),
                 new RoutingTemplate("user/personalphonebook/export", Prefix + "api/{version}/users/{UserId}/personalphonebook/export", new { controller = "PersonalPhonebookExport" }, "GET"),
                 new RoutingTemplate("user/personalphonebook/import", Prefix + "api/{version}/users/{UserId}/personalphonebook/import", new { controller = "PersonalPhonebookImport" }, "POST"),
