@@ -161,6 +161,8 @@ namespace CdsServer
                 AdminProfiles.Save(new TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry { m_AdminProfileID = int.Parse(profile[0]), m_Name = profile[1] }, true);
             foreach (string[] profile in Pairs(settings.ProviderProfiles))
                 ProviderProfiles.Save(new TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry { m_ProviderID = profile[0], m_ProviderName = profile[1], m_PortBundleType = 4 });
+            // No transcription service is connected to the stand-in, and none was asked for a transcription.
+            ConfigItems["CDS/TranscriptionService"] = new TranscriptionServiceInfo { State = TranscriptionServiceState.NotConnected, FailedTranscriptions = new List<VoiceMessageTranscription>() };
         }
 
         /// <summary>"a:b;c:d" as [a, b], [c, d].</summary>

@@ -33,7 +33,7 @@ namespace CdsServer
             m_Store = store;
             m_Prefix = string.Format("https://localhost:{0}{1}", port, BasePath);
             m_Port = port;
-            MakeCertificate(port);
+            m_Store.InstallCertificate(MakeCertificate(port), "Login REST");
             m_Listener.Prefixes.Add(m_Prefix);
             // The clients address the server by its IP address (IpPbx.CDSAddress).
             m_Listener.Prefixes.Add(string.Format("https://127.0.0.1:{0}{1}", port, BasePath));
@@ -41,9 +41,9 @@ namespace CdsServer
 
         /// <summary>
         /// The stand-in's self-signed certificate for localhost (made once with openssl), put where
-        /// Mono's HttpListener looks for the port's one.
+        /// Mono's HttpListener looks for the port's one; the certificate's file.
         /// </summary>
-        private static void MakeCertificate(int port)
+        private static string MakeCertificate(int port)
         {
             string directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
             string cer = Path.Combine(directory, "cdsserver.cer"), pvk = Path.Combine(directory, "cdsserver.pvk");
@@ -57,6 +57,7 @@ namespace CdsServer
             }
             File.Copy(cer, Path.Combine(directory, port + ".cer"), true);
             File.Copy(pvk, Path.Combine(directory, port + ".pvk"), true);
+            return cer;
         }
 
         private static void OpenSsl(string arguments)

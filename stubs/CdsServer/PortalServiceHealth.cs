@@ -1,7 +1,8 @@
 // Stand-in for the configuration server: the system health of its login REST (login/systemhealth)
 // and the transcription service's state (AdminService), which the portal's maintenance overview
 // reads through the REST API (tenant/servicehealth, tenant/voicetranscriptionserviceinfo). Both are
-// made from the store; the stand-in runs no calls, registrations or transcription service.
+// made from the store, which holds no calls and no registrations (a device's record has no
+// registration time) and the transcription service's state it starts with.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -12,8 +13,8 @@ namespace CdsServer
     public partial class LoginRest
     {
         /// <summary>
-        /// The stored trunks and the firmware versions of the stored devices; nothing is logged on,
-        /// no call was made (-1), no device registered (the latest date) and no licence is held.
+        /// The stored trunks and the firmware versions of the stored devices; as the store holds no
+        /// call and no registration, none is reported (-1 seconds, the latest date); no licence is held.
         /// </summary>
         private SystemHealthInfo SystemHealth()
         {
@@ -32,10 +33,7 @@ namespace CdsServer
 
     public partial class AdminService
     {
-        /// <summary>No transcription service is connected, and none was requested.</summary>
-        public TranscriptionServiceInfo GetTranscriptionServiceInfo()
-        {
-            return new TranscriptionServiceInfo { State = TranscriptionServiceState.NotConnected, FailedTranscriptions = new System.Collections.Generic.List<VoiceMessageTranscription>() };
-        }
+        /// <summary>The stored state of the transcription service and its requests.</summary>
+        public TranscriptionServiceInfo GetTranscriptionServiceInfo() { return m_Store.Item<TranscriptionServiceInfo>("CDS/TranscriptionService"); }
     }
 }

@@ -1,9 +1,12 @@
 // Stand-in for the configuration server: what the portal's service layer reads through the REST
 // API beside the login itself (users/currentuser/roles, tenant/scstConfiguration and
 // tenant/scstCertificate at login, tenant/internalnumbers); members of the AdminService handler
-// in Services.cs.
+// in Services.cs. The server's TLS configuration and certificate are the stand-in's own
+// certificate, which the store holds from the start (CdsStore.InstallCertificate).
 using System;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using IpPbx.Configuration.Model.Entities;
 using TorveRia.WSAdminFacade;
 
 namespace CdsServer
@@ -27,11 +30,11 @@ namespace CdsServer
             };
         }
 
-        /// <summary>The stand-in holds no TLS configuration of the server, so the portal sees none.</summary>
-        public IpPbx.Configuration.Model.Entities.ScstConfiguration GetScstConfiguration(string name) { return null; }
+        /// <summary>The stored TLS configuration of that name (null when none is stored under it).</summary>
+        public ScstConfiguration GetScstConfiguration(string name) { return m_Store.Item<ScstConfiguration>("CDS/Scst/" + name); }
 
-        /// <summary>The stand-in holds no certificates, so there is none to describe.</summary>
-        public IpPbx.Configuration.Model.Entities.ScstCertificateInfo GetScstCertificateInfo(string name) { return null; }
+        /// <summary>The stored description of the certificate of the TLS configuration of that name (null when none).</summary>
+        public ScstCertificateInfo GetScstCertificateInfo(string name) { return m_Store.Item<ScstCertificateInfo>("CDS/Scst/" + name + "/Certificate"); }
 
         /// <summary>Each stored internal number with its owner (a user or a group).</summary>
         public IpPbx.Configuration.Model.Info.InternalNumberInfo[] GetInternalNumberInfos()
@@ -47,6 +50,35 @@ namespace CdsServer
                     : m_Store.Users.Where(u => u.m_UserID == n.m_UserID).Select(u => u.m_Name).FirstOrDefault(),
                 PublicNumbers = Services.PublicNumbersOf(n).ToList()
             }).ToArray();
+        }
+    }
+
+    public partial class CdsStore
+    {
+        /// <summary>
+        /// Stores what the server holds of its certificate (a file), installed at the service named: the TLS
+        /// configuration under the default name (the certificate's server name, the instance address, self-signed),
+        /// the certificate's description, and the remote connector's server certificate and root (a self-signed
+        /// certificate is its own root).
+        /// </summary>
+        public void InstallCertificate(string file, string service)
+        {
+            X509Certificate2 certificate = new X509Certificate2(file);
+            ScstConfiguration configuration = new ScstConfiguration
+            {
+                ServerName = certificate.GetNameInfo(X509NameType.SimpleName, false), PublicIpAddress = Settings.InstanceAddress, LetsEncryptEmail = string.Empty,
+                TlsCertificateMode = ScstCertificateMode.SelfSigned
+            };
+            ScstCertificateInfo info = new ScstCertificateInfo
+            {
+                Name = configuration.ServerName, ThumbPrint = certificate.Thumbprint, Issuer = certificate.Issuer, ValidUntil = certificate.NotAfter,
+                StoreName = System.Security.Cryptography.X509Certificates.StoreName.My, StoreLocation = StoreLocation.CurrentUser, ConfigName = configuration.ConfigName
+            };
+            info.InstallationStates[service] = InstallationState.Installed;
+            SetItem("CDS/Scst/" + configuration.ConfigName, configuration);
+            SetItem("CDS/Scst/" + configuration.ConfigName + "/Certificate", info);
+            SetItem("CDS/RemoteConnector/ServerCertificate", info);
+            SetItem("CDS/RemoteConnector/RootCertificate", info);
         }
     }
 }

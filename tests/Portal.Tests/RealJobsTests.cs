@@ -162,6 +162,7 @@ namespace Portal.Tests
             stack.Cds.Store.Devices.Save(new IpPbx.Configuration.Model.Info.DcfDeviceInfo { PhoneID = "health", CurrentFirmwareVersion = "4.2.1" });
             var health = await Portal.Client.GetStringAsync("MaintenanceOverviews");
             Assert.True(health.Contains("4.2.1") && health.Contains("No Registration"), health + Refused);
+            Assert.Contains("<td>Login REST</td><td>True</td>", health);
         }
 
         /// <summary>
