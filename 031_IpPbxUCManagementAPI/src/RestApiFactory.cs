@@ -40,15 +40,17 @@ namespace IpPbx.UC.ManagementAPI
          return new ClientFactory(httpClient,
                                    new RestApiExceptionHandler(response =>
                                    {
-                                      // A 503 is reported as a missing tenant, and any status
-                                      // other than 401 or 503 becomes a general server error
-                                      // carrying the response.
+                                      // A 503 is reported as a missing tenant, a 404 as a missing
+                                      // object, and any other status becomes a general server
+                                      // error carrying the response.
                                       switch (response.StatusCode)
                                       {
                                          case System.Net.HttpStatusCode.Unauthorized: // 401
                                             return new System.UnauthorizedAccessException();
                                          case System.Net.HttpStatusCode.ServiceUnavailable: // 503
                                             return new TenantNotFoundException();
+                                         case System.Net.HttpStatusCode.NotFound: // 404
+                                            return new Exceptions.ObjectNotFoundException(response);
                                          default:
                                             return new VelvodexServerException(response);
                                       }

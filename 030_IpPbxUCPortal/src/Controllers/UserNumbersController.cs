@@ -44,11 +44,18 @@ namespace IpPbx.UC.Portal.Controllers
 
                 var ctiConfig = await userNumbersService.GetCtiConfiguration(currentUserId);
 
-                // Fax forwarding is fetched only for NumberAdminRW callers. For every other role
-                // it stays null, so the model carries no fax forwarding section.
-                var faxForwardConfig = isNumberAdminRW ?
-                    await userNumbersService.GetFaxForwardingConfigAsync(currentUserId) :
-                    null;
+                // Fax forwarding is fetched only for NumberAdminRW callers. For every other role,
+                // and when the server cannot read it, it stays null, so the model carries no fax
+                // forwarding section and the numbers still show.
+                ManagementAPI.Client.Models.UserDomain.FaxForwardingConfiguration faxForwardConfig = null;
+                try
+                {
+                    faxForwardConfig = isNumberAdminRW ? await userNumbersService.GetFaxForwardingConfigAsync(currentUserId) : null;
+                }
+                catch (Exception e)
+                {
+                    logger.Error(nameof(Index) + ": the fax forwarding could not be read", e);
+                }
                 var model = new EditUserNumbersViewModel(session.SelectedUserId)
                 {
                     CtiConfiguration = mapper.Map<Models.Users.CtiConfigurationViewModel>(ctiConfig),

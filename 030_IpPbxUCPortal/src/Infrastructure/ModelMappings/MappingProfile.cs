@@ -51,6 +51,8 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             CreateMap<VelvodexPhoneCredentialsViewModel, VelvodexPhoneCredentials>();
             CreateMap<CallConfiguration, CallConfigurationViewModel>();
             CreateMap<CallConfigurationViewModel, CallConfiguration>();
+            CreateMap<CallProperties, UserSwitchesViewModel>();
+            CreateMap<UserSwitchesViewModel, CallProperties>();
 
             CreateMap<User, EditUserViewModel>()
                 .ForMember(vm => vm.Id, o => o.MapFrom(m => m.UserId))
