@@ -1,0 +1,50 @@
+// Stand-in for the configuration server: what the portal's client preferences of a user
+// (PhoneClientService: the user's app mode) and a group's edit (AdminService: the signal relations
+// view) read through the REST API, made from the store.
+using System;
+using System.Linq;
+using IpPbx.Configuration.Model.Entities;
+
+namespace CdsServer
+{
+    public partial class PhoneClientService
+    {
+        /// <summary>The app mode kept in the user's row.</summary>
+        public TorveRia.WSPhoneClientFacade.UserAppMode GetAppMode(int userId)
+        {
+            return (TorveRia.WSPhoneClientFacade.UserAppMode)m_Store.Users.Get(userId).m_AppMode;
+        }
+
+        public void SetAppMode(int userId, TorveRia.WSPhoneClientFacade.AppMode appMode)
+        {
+            TorveRia.WSUser.TUserEnum.TUserEntry user = m_Store.Users.Get(userId);
+            user.m_AppMode = (int)appMode;
+            m_Store.Users.Save(user);
+        }
+    }
+
+    public partial class AdminService
+    {
+        /// <summary>
+        /// A page (1-based; all when no page is named) of the stored signal relations from or to the
+        /// user or group (all when neither is named) whose names contain the filter, with the names
+        /// of their users and groups, and the number of all that match.
+        /// </summary>
+        public SignalRelationWebInfo[] GetSignalRelationsView(out int count, int? userId, int? groupId, string filter, int? page, int? pageSize)
+        {
+            SignalRelationWebInfo[] relations = m_Store.SignalRelations.Where(r =>
+                (userId == null || r.UserId == userId || r.SignalToUserId == userId) && (groupId == null || r.GroupId == groupId || r.SignalToGroupId == groupId)).ToArray();
+            foreach (SignalRelationWebInfo relation in relations)
+            {
+                relation.FromUserName = m_Store.Users.Where(u => u.m_UserID == relation.UserId).Select(u => u.m_Name).FirstOrDefault();
+                relation.FromGroupsName = m_Store.Groups.Where(g => g.m_GroupID == relation.GroupId).Select(g => g.m_Name).FirstOrDefault();
+                relation.ToUserName = m_Store.Users.Where(u => u.m_UserID == relation.SignalToUserId).Select(u => u.m_Name).FirstOrDefault();
+                relation.ToGroupsName = m_Store.Groups.Where(g => g.m_GroupID == relation.SignalToGroupId).Select(g => g.m_Name).FirstOrDefault();
+            }
+            relations = relations.Where(r => string.IsNullOrEmpty(filter)
+                || new[] { r.FromUserName, r.FromGroupsName, r.ToUserName, r.ToGroupsName }.Any(n => n != null && n.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)).ToArray();
+            count = relations.Length;
+            return page.HasValue && pageSize.HasValue ? Services.Page(relations, (page.Value - 1) * pageSize.Value, pageSize.Value) : relations;
+        }
+    }
+}
