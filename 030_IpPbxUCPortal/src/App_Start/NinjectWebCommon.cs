@@ -112,6 +112,7 @@ namespace IpPbx.UC.Portal.App_Start
             // Services of the current service layer that the screens in the build take.
             BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.ClientFactory));
             BindToService<IPersonalPhonebookService>(kernel, context => new PersonalPhonebookService(context.ClientFactory));
+            BindToService<IPhoneBookService>(kernel, context => new PhoneBookService(context.ClientFactory));
             BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.Implementation.UserRelationshipsService(context.ClientFactory));
             BindToService<IDectService>(kernel, context => new ManagementAPI.Services.Implementation.DectService(context.ClientFactory));
             BindToService<IDectHandsetService>(kernel, context => new ManagementAPI.Services.Implementation.DectHandsetService(context.ClientFactory));

@@ -49,6 +49,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/locations", Prefix + "api/{version}/tenant/locations", new { controller = "Locations" }, "GET,POST"),
                 new RoutingTemplate("tenant/loginsettings", Prefix + "api/{version}/tenant/loginsettings", new { controller = "LoginSettings" }, "GET"),
                 new RoutingTemplate("tenant/nextfreenumber", Prefix + "api/{version}/tenant/nextfreenumber", new { controller = "NextFreeNumber" }, "GET"),
+                new RoutingTemplate("tenant/phonebook/list", Prefix + "api/{version}/tenant/phonebook/list", new { controller = "PhoneBookList" }, "GET"),
+                new RoutingTemplate("tenant/phonebook", Prefix + "api/{version}/tenant/phonebook", new { controller = "PhoneBook" }, "GET,POST,PUT,DELETE"),
                 new RoutingTemplate("tenant/passwordpolicy", Prefix + "api/{version}/tenant/passwordpolicy", new { controller = "PasswordPolicy" }, "GET"),
                 new RoutingTemplate("tenant/relationpeers", Prefix + "api/{version}/tenant/relationpeers", new { controller = "RelationPeer" }, "GET"),
                 new RoutingTemplate("tenant/relations", Prefix + "api/{version}/tenant/relations", new { controller = "Relations" }, "GET,POST"),
