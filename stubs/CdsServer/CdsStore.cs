@@ -96,6 +96,8 @@ namespace CdsServer
         public readonly EntityTable<DectSystem> DectSystems = new EntityTable<DectSystem>("DECT system", "DectSystemId", "Name");
         public readonly EntityTable<DcfDeviceInfo> Devices = new EntityTable<DcfDeviceInfo>("Device", "DeviceId", "PhoneID", false);
         public readonly EntityTable<SignalRelationWebInfo> SignalRelations = new EntityTable<SignalRelationWebInfo>("Signal relation", "SigRelID", "FromUserName", false);
+        public readonly EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry> GlobalPhonebook =
+            new EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry>("Phonebook entry", "m_EntryID", "m_Name");
         public readonly EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry> AdminProfiles =
             new EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry>("Administration profile", "m_AdminProfileID", "m_Name");
         public readonly EntityTable<TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry> ProviderProfiles =

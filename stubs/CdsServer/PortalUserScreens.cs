@@ -1,6 +1,7 @@
 // Stand-in for the configuration server: what the portal's client preferences of a user
-// (PhoneClientService: the user's app mode) and a group's edit (AdminService: the signal relations
-// view) read through the REST API, made from the store.
+// (PhoneClientService: the user's app mode), a group's edit (AdminService: the signal relations
+// view) and the global phonebook (EditablePhonebookService) read through the REST API, made from
+// the store.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -45,6 +46,24 @@ namespace CdsServer
                 || new[] { r.FromUserName, r.FromGroupsName, r.ToUserName, r.ToGroupsName }.Any(n => n != null && n.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)).ToArray();
             count = relations.Length;
             return page.HasValue && pageSize.HasValue ? Services.Page(relations, (page.Value - 1) * pageSize.Value, pageSize.Value) : relations;
+        }
+    }
+
+    /// <summary>The tenant's global phonebook: its stored entries.</summary>
+    [Serves(typeof(TorveRia.WSEditablePhonebook.IEditablePhonebookEnum))]
+    public class EditablePhonebookService
+    {
+        private readonly CdsStore m_Store;
+
+        public EditablePhonebookService(CdsStore store) { m_Store = store; }
+
+        public TorveRia.WSEditablePhonebook.TEditablePhonebookEnum getEnumAll()
+        {
+            return new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum
+            {
+                EditablePhonebookEntries = m_Store.GlobalPhonebook.Where(e => true),
+                EditablePhonebookDeletedEntries = new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry[0]
+            };
         }
     }
 }

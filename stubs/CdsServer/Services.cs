@@ -38,6 +38,7 @@ namespace CdsServer
             yield return new AdminService(store);
             yield return new PortBundleService(store);
             yield return new CallbackService(store);
+            yield return new EditablePhonebookService(store);
         }
 
         /// <summary>

@@ -115,7 +115,7 @@ namespace ManagementServices.Tests
             Assert.Equal("Carla Jobs", (await users.GetUserById(id)).Name);
             await users.DeleteUserAsync(id);
 
-            var missing = await Assert.ThrowsAsync<VelvodexServerException>(() => users.GetUserById(id));
+            var missing = await Assert.ThrowsAsync<IpPbx.UC.ManagementAPI.Exceptions.ObjectNotFoundException>(() => users.GetUserById(id));
             Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
         }
 

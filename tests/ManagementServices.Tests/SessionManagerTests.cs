@@ -65,7 +65,7 @@ namespace ManagementServices.Tests
                 api.FailWith = 503;
                 await Assert.ThrowsAsync<TenantNotFoundException>(() => users.UserInformation_GetAsync(parameters));
                 api.FailWith = 404;
-                var notFound = await Assert.ThrowsAsync<VelvodexServerException>(() => users.UserInformation_GetAsync(parameters));
+                var notFound = await Assert.ThrowsAsync<IpPbx.UC.ManagementAPI.Exceptions.ObjectNotFoundException>(() => users.UserInformation_GetAsync(parameters));
                 Assert.Equal(HttpStatusCode.NotFound, notFound.StatusCode);
 
                 api.FailWith = 432;

@@ -214,5 +214,38 @@ namespace Portal.Tests
             Assert.Contains("href=\"/CallForwarding\"", await Portal.Client.GetStringAsync("Home/Index"));
             account.Password = old;
         }
+
+        /// <summary>
+        /// Issue 19: the global phonebook lists the server's entries; for a selected user the switches
+        /// (with their menu text), buttons, numbers (whose fax forwarding the server cannot read) and
+        /// client preferences screens open with the server's data, and a group's edit opens with its
+        /// signal relations read.
+        /// </summary>
+        [Fact]
+        public async Task PhonebookAndUserAndGroupScreensOpen()
+        {
+            stack.Cds.Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry { m_Name = "Reception", m_Number = "+4940123" });
+            var user = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
+            stack.Cds.Store.SignalRelations.Save(new IpPbx.Configuration.Model.Entities.SignalRelationWebInfo { GroupId = 1, SignalToUserId = user });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.Contains("id=\"phonebook\"", await Portal.Client.GetStringAsync("PhoneBook"));
+            var entries = await Post("PhoneBook/GetPhonebookEntries");
+            Assert.True(entries.Contains("Reception"), entries + Refused);
+
+            await Post("Users/SelectUser?id=" + user + "&name=User");
+            var switches = await Portal.Client.GetStringAsync("Switches");
+            Assert.Contains(">Switches</a>", Menu(switches));
+            Assert.Contains("name=\"IsSecondCallEnabled\"", switches);
+            Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
+            var lineKeys = await Post("Buttons/GetLineKeys");
+            Assert.True(lineKeys.Contains("\"Data\":["), lineKeys + Refused);
+            var numbers = await Portal.Client.GetAsync("UserNumbers");
+            Assert.True(numbers.IsSuccessStatusCode, await numbers.Content.ReadAsStringAsync() + Refused);
+            var preferences = await Portal.Client.GetAsync("UserClientPreferences");
+            Assert.True(preferences.IsSuccessStatusCode, await preferences.Content.ReadAsStringAsync() + Refused);
+            Assert.Contains("name=\"VelvodexIt.AppMode\"", await preferences.Content.ReadAsStringAsync());
+            var group = await Portal.Client.GetAsync("Groups/EditGroup/1");
+            Assert.True(group.IsSuccessStatusCode, await group.Content.ReadAsStringAsync() + Refused);
+        }
     }
 }
