@@ -1,7 +1,7 @@
 // Stand-in for the configuration server: what the portal's client preferences of a user
 // (PhoneClientService: the user's app mode), a group's edit (AdminService: the signal relations
-// view) and the global phonebook (EditablePhonebookService) read through the REST API, made from
-// the store.
+// view) and the global phonebook (EditablePhonebookService; AdminService adds an entry) read and
+// write through the REST API, made from the store.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -46,6 +46,15 @@ namespace CdsServer
                 || new[] { r.FromUserName, r.FromGroupsName, r.ToUserName, r.ToGroupsName }.Any(n => n != null && n.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)).ToArray();
             count = relations.Length;
             return page.HasValue && pageSize.HasValue ? Services.Page(relations, (page.Value - 1) * pageSize.Value, pageSize.Value) : relations;
+        }
+
+        /// <summary>A new entry of the global phonebook, stored; its id.</summary>
+        public int addEditablePhoneBookEntry(string Name, string Number, string SearchNumber, string Description, bool Hide)
+        {
+            return m_Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry
+            {
+                m_Name = Name, m_Number = Number, m_SearchNumber = SearchNumber, m_Description = Description, m_Hide = Hide
+            }).m_EntryID;
         }
     }
 
