@@ -98,6 +98,7 @@ namespace CdsServer
         public readonly EntityTable<SignalRelationWebInfo> SignalRelations = new EntityTable<SignalRelationWebInfo>("Signal relation", "SigRelID", "FromUserName", false);
         public readonly EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry> GlobalPhonebook =
             new EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry>("Phonebook entry", "m_EntryID", "m_Name");
+        public readonly EntityTable<FirmwareDcf> FirmwareDcfs = new EntityTable<FirmwareDcf>("Firmware", "Id", "DeviceTypeId", false);
         public readonly EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry> AdminProfiles =
             new EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry>("Administration profile", "m_AdminProfileID", "m_Name");
         public readonly EntityTable<TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry> ProviderProfiles =

@@ -38,6 +38,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/groupnames", Prefix + "api/{version}/tenant/groupnames", new { controller = "GroupNames" }, "GET"),
                 new RoutingTemplate("tenant/groups", Prefix + "api/{version}/tenant/groups", new { controller = "Groups" }, "GET,POST"),
                 new RoutingTemplate("tenant/hardphonelist", Prefix + "api/{version}/tenant/hardphonelist", new { controller = "HardphoneList" }, "POST"),
+                new RoutingTemplate("tenant/hardphones/dcffirmwares", Prefix + "api/{version}/tenant/hardphones/dcffirmwares", new { controller = "HardphoneDcfFirmware" }, "GET,POST"),
+                new RoutingTemplate("tenant/fisConnection", Prefix + "api/{version}/tenant/fisConnection", new { controller = "FisConnection" }, "GET"),
                 new RoutingTemplate("tenant/hardphones", Prefix + "api/{version}/tenant/hardphones", new { controller = "Hardphone" }, "GET,POST,PUT,DELETE"),
                 new RoutingTemplate("tenant/home", Prefix + "api/{version}/tenant/home", new { controller = "TenantHome" }, "GET"),
                 new RoutingTemplate("tenant/identityproviderconfiguration", Prefix + "api/{version}/tenant/identityproviderconfiguration", new { controller = "IdentityProviderConfiguration" }, "GET,PUT"),

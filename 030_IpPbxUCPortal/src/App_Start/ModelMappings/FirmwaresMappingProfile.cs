@@ -1,7 +1,7 @@
 namespace IpPbx.UC.Portal.App_Start.ModelMappings
 {
     using AutoMapper;
-    using IpPbx.UC.ManagementAPI.Client.Models.ServiceProviderDomain;
+    using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
     using Models.Firmwares;
 
     public class FirmwaresMappingProfile : Profile

@@ -1,0 +1,43 @@
+// Stand-in for the configuration server: what the portal's general settings screens read and write
+// through the REST API, made from the store: the desk phones' firmwares (DcfService) and the
+// address of the firmware information service (AdminService; none unless the store names one).
+using System;
+using System.Linq;
+using IpPbx.Configuration.Model.Entities;
+using IpPbx.Configuration.Model.Info;
+
+namespace CdsServer
+{
+    public partial class DcfService
+    {
+        public FirmwareDcf[] GetFirmwareDcfEntries()
+        {
+            return m_Store.FirmwareDcfs.Where(f => true);
+        }
+
+        /// <summary>Stores each firmware, in place of the one stored for its vendor and device type.</summary>
+        public bool AddFirmwareDcfs(FirmwareDcf[] firmwareDcf)
+        {
+            foreach (FirmwareDcf firmware in firmwareDcf ?? new FirmwareDcf[0])
+            {
+                FirmwareDcf stored = m_Store.FirmwareDcfs.Where(f => f.VendorId == firmware.VendorId && f.DeviceTypeId == firmware.DeviceTypeId).FirstOrDefault();
+                firmware.Id = stored == null ? 0 : stored.Id;
+                m_Store.FirmwareDcfs.Save(firmware);
+            }
+            return true;
+        }
+    }
+
+    public partial class AdminService
+    {
+        public FisConnectionInfo GetFisConnectionInfo()
+        {
+            return new FisConnectionInfo
+            {
+                Url = m_Store.Item<string>("FIS/Url"),
+                FisVersionId = m_Store.Item<string>("FIS/VersionId"),
+                SslCheck = m_Store.Item("FIS/SslCheck", true)
+            };
+        }
+    }
+}
