@@ -47,6 +47,8 @@ namespace CdsServer
         public string NumberRangeStart = "100", NumberRangeEnd = "999";
         /// <summary>The installation's music on hold file, and the control center's paths (below its address) where a password reset is asked for and done.</summary>
         public string HoldMusicFile = "DefaultHoldMusic.wav";
+        /// <summary>The most days the server keeps call detail records in its database.</summary>
+        public int MaxCdrRetentionDays = 365;
         public string PasswordResetCreateRelativePath = "Account/ResetPassword", PasswordResetPerformRelativePath = "Account/PerformPasswordReset";
 
         public static CdsSettings FromAppSettings()

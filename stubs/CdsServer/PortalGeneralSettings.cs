@@ -1,6 +1,7 @@
 // Stand-in for the configuration server: what the portal's general settings screens read and write
-// through the REST API, made from the store: the desk phones' firmwares (DcfService) and the
-// address of the firmware information service (AdminService; none unless the store names one).
+// through the REST API, made from the store: the desk phones' firmwares (DcfService), the
+// address of the firmware information service (AdminService; none unless the store names one) and
+// the most days call detail records are kept (GlobalConfigService, from the settings).
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -38,6 +39,14 @@ namespace CdsServer
                 FisVersionId = m_Store.Item<string>("FIS/VersionId"),
                 SslCheck = m_Store.Item("FIS/SslCheck", true)
             };
+        }
+    }
+
+    public partial class GlobalConfigService
+    {
+        public int GetMaxRetentionDays()
+        {
+            return m_Store.Settings.MaxCdrRetentionDays;
         }
     }
 }

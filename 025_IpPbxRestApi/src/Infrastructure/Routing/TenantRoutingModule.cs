@@ -24,6 +24,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/adminnotes", Prefix + "api/{version}/tenant/adminnotes", new { controller = "AdminNotes" }, "GET,POST"),
                 new RoutingTemplate("tenant/adminprofiles", Prefix + "api/{version}/tenant/adminprofiles", new { controller = "AdminProfiles" }, "GET"),
                 new RoutingTemplate("tenant/briefmailqueuestatus", Prefix + "api/{version}/tenant/briefmailqueuestatus", new { controller = "BriefMailQueueStatus" }, "GET"),
+                new RoutingTemplate("tenant/calldetailrecordsconfiguration", Prefix + "api/{version}/tenant/calldetailrecordsconfiguration", new { controller = "CallDetailRecordsConfiguration" }, "GET,PUT"),
                 new RoutingTemplate("tenant/callingrightsprofiles", Prefix + "api/{version}/tenant/callingrights", new { controller = "CallingRights" }, "GET,POST"),
                 new RoutingTemplate("tenant/connectedsites", Prefix + "api/{version}/tenant/connectedsites", new { controller = "ConnectedSites" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("tenant/dectsystems", Prefix + "api/{version}/tenant/dectsystems", new { controller = "DectSystem" }, "GET,POST"),
