@@ -152,6 +152,8 @@ namespace CdsServer
             // What the client takes for granted on every server: the Everyone group and the default location (id 1).
             Groups.Save(new TGroupEnum.TGroupEntry { m_Name = "Everyone", m_IsEveryoneGroup = true });
             Locations.Save(new TorveRia.WSLocation.TLocationEnum.TLocationEntry { m_Name = "Default" });
+            // And the conference user, whose numbers are the conference rooms.
+            Users.Save(new TUserEnum.TUserEntry { m_Name = "Conference", m_ConferenceUser = true });
             NotifyChangesOf(Users, TorveRia.WSCDS.SubscriptionType.UserChanged);
             NotifyChangesOf(Groups, TorveRia.WSCDS.SubscriptionType.Groups);
             NotifyChangesOf(Locations, TorveRia.WSCDS.SubscriptionType.Location);

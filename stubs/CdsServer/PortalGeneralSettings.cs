@@ -1,7 +1,8 @@
 // Stand-in for the configuration server: what the portal's general settings screens read and write
 // through the REST API, made from the store: the desk phones' firmwares (DcfService), the
 // address of the firmware information service (AdminService; none unless the store names one) and
-// the most days call detail records are kept (GlobalConfigService, from the settings).
+// the most days call detail records are kept (GlobalConfigService, from the settings) and the
+// conference user, known to the server by its internal name (UserService).
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -47,6 +48,15 @@ namespace CdsServer
         public int GetMaxRetentionDays()
         {
             return m_Store.Settings.MaxCdrRetentionDays;
+        }
+    }
+
+    public partial class UserService
+    {
+        /// <summary>The server's own users by their internal name: "conf" is the conference user.</summary>
+        public TorveRia.WSUser.TUserEnum getEnumByInternalNameFilter(Guid aRowId, int firstRow, int maxRows, string szFilter, TorveRia.WSUser.TOrderBy[] orderByList)
+        {
+            return ToEnum(Services.Page(m_Store.Users.Where(u => szFilter == "conf" && u.m_ConferenceUser), firstRow, maxRows));
         }
     }
 }
