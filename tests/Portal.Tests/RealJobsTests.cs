@@ -247,5 +247,35 @@ namespace Portal.Tests
             var group = await Portal.Client.GetAsync("Groups/EditGroup/1");
             Assert.True(group.IsSuccessStatusCode, await group.Content.ReadAsStringAsync() + Refused);
         }
+
+        /// <summary>
+        /// Issue 19: the general settings' firmwares list the server's firmwares, a conference room
+        /// created through its popup is listed, and the call detail records settings saved through
+        /// their form are read back.
+        /// </summary>
+        [Fact]
+        public async Task FirmwaresConferenceRoomsAndCallDetailRecords()
+        {
+            stack.Cds.Store.FirmwareDcfs.Save(new IpPbx.Configuration.Model.Entities.FirmwareDcf { VendorId = "Acme", VendorName = "Acme", DeviceTypeId = "desk-9", FwVersion = "7.1.3" });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.Contains("id=\"firmwares\"", await Portal.Client.GetStringAsync("Firmwares"));
+            var firmwares = await Post("Firmwares/GetFirmwares");
+            Assert.True(firmwares.Contains("7.1.3"), firmwares + Refused);
+
+            Assert.Contains("id=\"conference-rooms\"", await Portal.Client.GetStringAsync("ConferenceRooms"));
+            var popup = await Portal.Client.GetStringAsync("ConferenceRooms/EditConferenceRoomPopup");
+            var saved = await Post("ConferenceRooms/SaveConferenceRoom", new Dictionary<string, string> { ["InternalNumber"] = "350", ["Pin"] = "1234" }, popup);
+            Assert.True(saved.Contains("\"Success\":true"), popup + saved + Refused);
+            Assert.Contains("\"InternalNumber\":\"350\"", await Post("ConferenceRooms/GetConferenceRooms"));
+
+            var page = await Portal.Client.GetStringAsync("CallDetailRecords");
+            Assert.True(page.Contains("id=\"cdr-form\""), page + Refused);
+            saved = await Post("CallDetailRecords/EditCallDetailRecordsConfiguration", new Dictionary<string, string>
+            {
+                ["EnableCdr"] = "true", ["StorageType"] = "Internal", ["AnonymizationType"] = "HideDigits", ["HiddenDigitsNumber"] = "3", ["DatabaseRetentionDays"] = "30", ["FilePath"] = "/tmp", ["FileName"] = "cdr.txt",
+            }, page);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Matches("name=\"HiddenDigitsNumber\"[^>]*value=\"3\"", await Portal.Client.GetStringAsync("CallDetailRecords"));
+        }
     }
 }
