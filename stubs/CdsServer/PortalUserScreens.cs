@@ -1,7 +1,7 @@
 // Stand-in for the configuration server: what the portal's client preferences of a user
 // (PhoneClientService: the user's app mode), a group's edit (AdminService: the signal relations
-// view) and the global phonebook (EditablePhonebookService; AdminService adds an entry) read and
-// write through the REST API, made from the store.
+// view) and the global phonebook (EditablePhonebookService; AdminService adds, changes and deletes
+// entries) read and write through the REST API, made from the store.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -55,6 +55,22 @@ namespace CdsServer
             {
                 m_Name = Name, m_Number = Number, m_SearchNumber = SearchNumber, m_Description = Description, m_Hide = Hide
             }).m_EntryID;
+        }
+
+        public void modifyEditablePhoneBookEntry(int EntryID, string Name, string Number, string SearchNumber, string Description, bool Hide)
+        {
+            TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry entry = m_Store.GlobalPhonebook.Get(EntryID);
+            entry.m_Name = Name;
+            entry.m_Number = Number;
+            entry.m_SearchNumber = SearchNumber;
+            entry.m_Description = Description;
+            entry.m_Hide = Hide;
+            m_Store.GlobalPhonebook.Save(entry);
+        }
+
+        public void deleteEditablePhoneBookEntry(int EntryID)
+        {
+            m_Store.GlobalPhonebook.Delete(EntryID);
         }
     }
 

@@ -216,7 +216,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 19: the global phonebook lists the server's entries; for a selected user the switches
+        /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user the switches
         /// (with their menu text), buttons, numbers (whose fax forwarding the server cannot read) and
         /// client preferences screens open with the server's data, and a group's edit opens with its
         /// signal relations read.
@@ -224,13 +224,15 @@ namespace Portal.Tests
         [Fact]
         public async Task PhonebookAndUserAndGroupScreensOpen()
         {
-            stack.Cds.Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry { m_Name = "Reception", m_Number = "+4940123" });
             var user = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
             stack.Cds.Store.SignalRelations.Save(new IpPbx.Configuration.Model.Entities.SignalRelationWebInfo { GroupId = 1, SignalToUserId = user });
             await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
             Assert.Contains("id=\"phonebook\"", await Portal.Client.GetStringAsync("PhoneBook"));
+            var popup = await Portal.Client.GetStringAsync("PhoneBook/CreatePhoneBookItemPopup");
+            var created = await Post("PhoneBook/CreatePhoneBookItem", new Dictionary<string, string> { ["Name"] = "Reception", ["Number"] = "+4940123", ["ShowInPhonebook"] = "true" }, popup);
+            Assert.True(created.Contains("\"Success\":true"), popup + created + Refused);
             var entries = await Post("PhoneBook/GetPhonebookEntries");
-            Assert.True(entries.Contains("Reception"), entries + Refused);
+            Assert.True(entries.Contains("\"Name\":\"Reception\""), entries + Refused);
 
             await Post("Users/SelectUser?id=" + user + "&name=User");
             var switches = await Portal.Client.GetStringAsync("Switches");
