@@ -84,9 +84,20 @@ namespace CdsServer
 
         public TorveRia.WSEditablePhonebook.TEditablePhonebookEnum getEnumAll()
         {
+            return ToEnum(m_Store.GlobalPhonebook.Where(e => true));
+        }
+
+        /// <summary>The stored entry of the id (none when there is none).</summary>
+        public TorveRia.WSEditablePhonebook.TEditablePhonebookEnum getEnum(int EntryID)
+        {
+            return ToEnum(m_Store.GlobalPhonebook.Where(e => e.m_EntryID == EntryID));
+        }
+
+        private static TorveRia.WSEditablePhonebook.TEditablePhonebookEnum ToEnum(TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry[] entries)
+        {
             return new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum
             {
-                EditablePhonebookEntries = m_Store.GlobalPhonebook.Where(e => true),
+                EditablePhonebookEntries = entries,
                 EditablePhonebookDeletedEntries = new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry[0]
             };
         }

@@ -217,9 +217,9 @@ namespace Portal.Tests
 
         /// <summary>
         /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user the switches
-        /// (with their menu text), buttons, numbers (whose fax forwarding the server cannot read) and
-        /// client preferences screens open with the server's data, and a group's edit opens with its
-        /// signal relations read.
+        /// (with their menu text) and client preferences are saved and read back, the buttons and numbers
+        /// (whose fax forwarding the server cannot read) screens open with the server's data, and a
+        /// group's edit opens with its signal relations read.
         /// </summary>
         [Fact]
         public async Task PhonebookAndUserAndGroupScreensOpen()
@@ -237,7 +237,9 @@ namespace Portal.Tests
             await Post("Users/SelectUser?id=" + user + "&name=User");
             var switches = await Portal.Client.GetStringAsync("Switches");
             Assert.Contains(">Switches</a>", Menu(switches));
-            Assert.Contains("name=\"IsSecondCallEnabled\"", switches);
+            var saved = await Post("Switches/SaveSwitches", new Dictionary<string, string> { ["IsSecondCallEnabled"] = "true" }, switches);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Matches("checked=\"checked\" id=\"IsSecondCallEnabled\"", await Portal.Client.GetStringAsync("Switches"));
             Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
             var lineKeys = await Post("Buttons/GetLineKeys");
             Assert.True(lineKeys.Contains("\"Data\":["), lineKeys + Refused);
@@ -245,7 +247,9 @@ namespace Portal.Tests
             Assert.True(numbers.IsSuccessStatusCode, await numbers.Content.ReadAsStringAsync() + Refused);
             var preferences = await Portal.Client.GetAsync("UserClientPreferences");
             Assert.True(preferences.IsSuccessStatusCode, await preferences.Content.ReadAsStringAsync() + Refused);
-            Assert.Contains("name=\"VelvodexIt.AppMode\"", await preferences.Content.ReadAsStringAsync());
+            saved = await Post("UserClientPreferences/SaveClientPreferences", new Dictionary<string, string> { ["VelvodexIt.AppMode"] = "Classic" }, await preferences.Content.ReadAsStringAsync());
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Contains("name=\"VelvodexIt.AppMode\" type=\"text\" value=\"Classic\"", await Portal.Client.GetStringAsync("UserClientPreferences"));
             var group = await Portal.Client.GetAsync("Groups/EditGroup/1");
             Assert.True(group.IsSuccessStatusCode, await group.Content.ReadAsStringAsync() + Refused);
         }

@@ -71,6 +71,32 @@ namespace IpPbx.Rest.Api.Controllers.User
             }
         }
 
+
+        /// <summary>
+        ///     Sets the call properties of a user: they are the user's call signaling flags.
+        /// </summary>
+        [TokenAuthorization]
+        [IpPbxRedirect(RedirectContext.User)]
+        public HttpResponseMessage Put(int userId, [FromBody] CallProperties callProperties)
+        {
+            try
+            {
+                dataProvider.CallConfiguration.SetCallSignaling(userId, new CallSignaling
+                {
+                    IsOwnNumberSuppressed = callProperties.IsOwnNumberSuppressed,
+                    IsSecondCallEnabled = callProperties.IsSecondCallEnabled,
+                    TransferOnHookOn = callProperties.TransferOnHookOn
+                });
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception e)
+            {
+                var msg = $"could not set call properties for user {userId}";
+                logger.Error(msg, e);
+                return ExceptionHandler.HandleIt(Request, msg, e);
+            }
+        }
+
         #endregion
     }
 }

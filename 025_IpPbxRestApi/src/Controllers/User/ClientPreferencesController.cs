@@ -47,5 +47,25 @@ namespace IpPbx.Rest.Api.Controllers.User
 				return ExceptionHandler.HandleIt(Request, m, e);
 			}
 		}
+
+		/// <summary>
+		///     Saves the client preferences of the chosen user; a section left out is kept.
+		/// </summary>
+		[TokenAuthorization]
+		[IpPbxRedirect(RedirectContext.User)]
+		public HttpResponseMessage Put(int userId, [FromBody] ClientPreferences clientPreferences)
+		{
+			try
+			{
+				dataProvider.ClientPreferences.SetClientPreferences(userId, clientPreferences);
+				return Request.CreateResponse(HttpStatusCode.OK);
+			}
+			catch (Exception e)
+			{
+				string m = $"Could not set the client preferences for the user with id {userId}";
+				logger.Error(m, e);
+				return ExceptionHandler.HandleIt(Request, m, e);
+			}
+		}
 	}
 }
