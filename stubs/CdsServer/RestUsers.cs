@@ -275,7 +275,8 @@ namespace CdsServer
             return UpdateNameKeyList(UserID, entryList);
         }
 
-        public int GetMaxNameKeyCount(int UserID) { return m_Store.ConfigInt("User/" + UserID + "/MaxNameKeyCount", 0); }
+        /// <summary>The user's count of name keys; one never set is the default the client library takes for 0 (60).</summary>
+        public int GetMaxNameKeyCount(int UserID) { return m_Store.ConfigInt("User/" + UserID + "/MaxNameKeyCount", 60); }
     }
 
     public partial class UserService

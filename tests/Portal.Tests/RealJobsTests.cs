@@ -217,8 +217,8 @@ namespace Portal.Tests
 
         /// <summary>
         /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user the switches
-        /// (with their menu text) and client preferences are saved and read back, the buttons and numbers
-        /// (whose fax forwarding the server cannot read) screens open with the server's data, and a
+        /// (with their menu text) and client preferences are saved and read back, the buttons (with the
+        /// user's speed dials) and numbers (whose fax forwarding the server cannot read) screens open, and a
         /// group's edit opens with its signal relations read.
         /// </summary>
         [Fact]
@@ -241,8 +241,8 @@ namespace Portal.Tests
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             Assert.Matches("checked=\"checked\" id=\"IsSecondCallEnabled\"", await Portal.Client.GetStringAsync("Switches"));
             Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
-            var lineKeys = await Post("Buttons/GetLineKeys");
-            Assert.True(lineKeys.Contains("\"Data\":["), lineKeys + Refused);
+            var speedDials = await Post("Buttons/GetSpeedDials");
+            Assert.True(speedDials.Contains("\"Index\":1,"), speedDials + Refused);
             var numbers = await Portal.Client.GetAsync("UserNumbers");
             Assert.True(numbers.IsSuccessStatusCode, await numbers.Content.ReadAsStringAsync() + Refused);
             var preferences = await Portal.Client.GetAsync("UserClientPreferences");
