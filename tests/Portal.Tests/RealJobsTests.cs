@@ -255,9 +255,9 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 19: the general settings' firmwares list the server's firmwares, a conference room
-        /// created through its popup is listed, and the call detail records settings saved through
-        /// their form are read back.
+        /// Issue 19: the general settings' firmwares list the server's firmwares and save a new version
+        /// of one, a conference room created through its popup is listed, and the call detail records
+        /// settings saved through their form are read back.
         /// </summary>
         [Fact]
         public async Task FirmwaresConferenceRoomsAndCallDetailRecords()
@@ -267,10 +267,15 @@ namespace Portal.Tests
             Assert.Contains("id=\"firmwares\"", await Portal.Client.GetStringAsync("Firmwares"));
             var firmwares = await Post("Firmwares/GetFirmwares");
             Assert.True(firmwares.Contains("7.1.3"), firmwares + Refused);
+            var popup = await Portal.Client.GetStringAsync("Firmwares/DisplayFirmwareDialog?vendorId=Acme&deviceTypeId=desk-9");
+            Assert.Contains("value=\"7.1.3\"", popup);
+            var saved = await Post("Firmwares/SaveFirmware", new Dictionary<string, string> { ["VendorId"] = "Acme", ["VendorName"] = "Acme", ["DeviceTypeId"] = "desk-9", ["FirmwareVersion"] = "7.2.0", ["FirmwareUrl"] = "http://fw.example/desk-9" });
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Contains("7.2.0", await Post("Firmwares/GetFirmwares"));
 
             Assert.Contains("id=\"conference-rooms\"", await Portal.Client.GetStringAsync("ConferenceRooms"));
-            var popup = await Portal.Client.GetStringAsync("ConferenceRooms/EditConferenceRoomPopup");
-            var saved = await Post("ConferenceRooms/SaveConferenceRoom", new Dictionary<string, string> { ["InternalNumber"] = "350", ["Pin"] = "1234" }, popup);
+            popup = await Portal.Client.GetStringAsync("ConferenceRooms/EditConferenceRoomPopup");
+            saved = await Post("ConferenceRooms/SaveConferenceRoom", new Dictionary<string, string> { ["InternalNumber"] = "350", ["Pin"] = "1234" }, popup);
             Assert.True(saved.Contains("\"Success\":true"), popup + saved + Refused);
             Assert.Contains("\"InternalNumber\":\"350\"", await Post("ConferenceRooms/GetConferenceRooms"));
 
