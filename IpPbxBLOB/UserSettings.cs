@@ -70,8 +70,14 @@ namespace IpPbxBLOB
             }
         }
 
+        /// <summary>
+        /// The record's bytes; the numbers of line keys and URL keys are those of their lists, as the
+        /// record counts each list it holds (part 003 resizes the lists and reads the numbers back).
+        /// </summary>
         public byte[] GetBLOB()
         {
+            m_iNumberOfLineKeys = m_LineKeySettings.Length;
+            m_iNumberOfUrlKeys = m_UrlKeySettings.Length;
             using (var stream = new MemoryStream())
             {
                 Serializer.Serialize(stream, this);

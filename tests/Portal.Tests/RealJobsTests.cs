@@ -216,10 +216,11 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user the switches
-        /// (with their menu text) and client preferences are saved and read back, the buttons (with the
-        /// user's speed dials) and numbers (whose fax forwarding the server cannot read) screens open, and a
-        /// group's edit opens with its signal relations read.
+        /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user
+        /// the switches (with their menu text) and client preferences are saved and read back, the
+        /// buttons (the user's speed dials, and as many line keys as saved) and numbers (whose fax
+        /// forwarding the server cannot read) screens open, and a group's edit opens with its signal
+        /// relations read.
         /// </summary>
         [Fact]
         public async Task PhonebookAndUserAndGroupScreensOpen()
@@ -243,6 +244,10 @@ namespace Portal.Tests
             Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
             var speedDials = await Post("Buttons/GetSpeedDials");
             Assert.True(speedDials.Contains("\"Index\":1,"), speedDials + Refused);
+            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" });
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            var lineKeys = await Post("Buttons/GetLineKeys");
+            Assert.True(lineKeys.Contains("\"Index\":2,"), lineKeys + Refused);
             var numbers = await Portal.Client.GetAsync("UserNumbers");
             Assert.True(numbers.IsSuccessStatusCode, await numbers.Content.ReadAsStringAsync() + Refused);
             var preferences = await Portal.Client.GetAsync("UserClientPreferences");
