@@ -47,6 +47,8 @@ namespace CdsServer
         public string NumberRangeStart = "100", NumberRangeEnd = "999";
         /// <summary>The installation's music on hold file, and the control center's paths (below its address) where a password reset is asked for and done.</summary>
         public string HoldMusicFile = "DefaultHoldMusic.wav";
+        /// <summary>The most days the server keeps call detail records in its database.</summary>
+        public int MaxCdrRetentionDays = 365;
         public string PasswordResetCreateRelativePath = "Account/ResetPassword", PasswordResetPerformRelativePath = "Account/PerformPasswordReset";
         /// <summary>
         /// The outside services the server hands on to (none when empty): the firmware information service (its address,
@@ -101,6 +103,10 @@ namespace CdsServer
             new EntityTable<TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry>("Phonebook entry", "m_EntryID", "m_Name", false);
         public readonly EntityTable<DectSystem> DectSystems = new EntityTable<DectSystem>("DECT system", "DectSystemId", "Name");
         public readonly EntityTable<DcfDeviceInfo> Devices = new EntityTable<DcfDeviceInfo>("Device", "DeviceId", "PhoneID", false);
+        public readonly EntityTable<SignalRelationWebInfo> SignalRelations = new EntityTable<SignalRelationWebInfo>("Signal relation", "SigRelID", "FromUserName", false);
+        public readonly EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry> GlobalPhonebook =
+            new EntityTable<TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry>("Phonebook entry", "m_EntryID", "m_Name");
+        public readonly EntityTable<FirmwareDcf> FirmwareDcfs = new EntityTable<FirmwareDcf>("Firmware", "Id", "DeviceTypeId", false);
         public readonly EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry> AdminProfiles =
             new EntityTable<TorveRia.WSAdminFacade.TAdminProfileEnum.TAdminProfileEntry>("Administration profile", "m_AdminProfileID", "m_Name");
         public readonly EntityTable<TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry> ProviderProfiles =
@@ -152,6 +158,8 @@ namespace CdsServer
             // What the client takes for granted on every server: the Everyone group and the default location (id 1).
             Groups.Save(new TGroupEnum.TGroupEntry { m_Name = "Everyone", m_IsEveryoneGroup = true });
             Locations.Save(new TorveRia.WSLocation.TLocationEnum.TLocationEntry { m_Name = "Default" });
+            // And the conference user, whose numbers are the conference rooms.
+            Users.Save(new TUserEnum.TUserEntry { m_Name = "Conference", m_ConferenceUser = true });
             NotifyChangesOf(Users, TorveRia.WSCDS.SubscriptionType.UserChanged);
             NotifyChangesOf(Groups, TorveRia.WSCDS.SubscriptionType.Groups);
             NotifyChangesOf(Locations, TorveRia.WSCDS.SubscriptionType.Location);

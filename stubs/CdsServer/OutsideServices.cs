@@ -1,10 +1,7 @@
 // Stand-in for the configuration server: what it hands on to the outside services when they are
 // configured (FisUrl, RpsUrl in CdsServer.exe.config): the firmware information service's
-// connection the REST API reads, the firmware entries the server stores, and the phones it
-// registers at the redirect provisioning service, through the REST API's own client of it (032).
-using System.Collections.Generic;
-using System.Linq;
-using IpPbx.Configuration.Model.Entities;
+// connection the REST API reads, and the phones it registers at the redirect provisioning
+// service, through the REST API's own client of it (032).
 using IpPbx.Configuration.Model.Info;
 using IpPbx.Rest.CommonServices;
 using Newtonsoft.Json.Linq;
@@ -24,26 +21,6 @@ namespace CdsServer
 
     public partial class DcfService
     {
-        private const string FirmwaresItem = "CDS/Dcf/Firmwares";
-
-        /// <summary>The firmware entries stored for the phones (none until some are added).</summary>
-        public FirmwareDcf[] GetFirmwareDcfEntries() { return m_Store.Item(FirmwaresItem, new List<FirmwareDcf>()).ToArray(); }
-
-        public bool AddFirmwareDcfs(FirmwareDcf[] firmwareDcf)
-        {
-            lock (m_Store.ConfigItems)
-            {
-                List<FirmwareDcf> stored = m_Store.Item(FirmwaresItem, new List<FirmwareDcf>());
-                foreach (FirmwareDcf entry in firmwareDcf)
-                {
-                    entry.Id = stored.Count == 0 ? 1 : stored.Max(f => f.Id) + 1;
-                    stored.Add(entry);
-                }
-                m_Store.SetItem(FirmwaresItem, stored);
-            }
-            return true;
-        }
-
         public CdsResponse RpsRegister(CdsRegistration devicesRegistrationInfo) { return CallRps((rps, info) => rps.Register(info), devicesRegistrationInfo); }
 
         public CdsResponse RpsUpdateRegistration(CdsRegistration devicesRegistrationInfo) { return CallRps((rps, info) => rps.UpdateRegistration(info), devicesRegistrationInfo); }

@@ -338,5 +338,84 @@ namespace Portal.Tests
         }
 
         private int UserId() => stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
+
+        /// <summary>
+        /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user
+        /// the switches (with their menu text) and client preferences are saved and read back, the
+        /// buttons (the user's speed dials, and as many line keys as saved) and numbers (whose fax
+        /// forwarding the server cannot read) screens open, and a group's edit opens with its signal
+        /// relations read.
+        /// </summary>
+        [Fact]
+        public async Task PhonebookAndUserAndGroupScreensOpen()
+        {
+            var user = stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
+            stack.Cds.Store.SignalRelations.Save(new IpPbx.Configuration.Model.Entities.SignalRelationWebInfo { GroupId = 1, SignalToUserId = user });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.Contains("id=\"phonebook\"", await Portal.Client.GetStringAsync("PhoneBook"));
+            var popup = await Portal.Client.GetStringAsync("PhoneBook/CreatePhoneBookItemPopup");
+            var created = await Post("PhoneBook/CreatePhoneBookItem", new Dictionary<string, string> { ["Name"] = "Reception", ["Number"] = "+4940123", ["ShowInPhonebook"] = "true" }, popup);
+            Assert.True(created.Contains("\"Success\":true"), popup + created + Refused);
+            var entries = await Post("PhoneBook/GetPhonebookEntries");
+            Assert.True(entries.Contains("\"Name\":\"Reception\""), entries + Refused);
+
+            await Post("Users/SelectUser?id=" + user + "&name=User");
+            var switches = await Portal.Client.GetStringAsync("Switches");
+            Assert.Contains(">Switches</a>", Menu(switches));
+            var saved = await Post("Switches/SaveSwitches", new Dictionary<string, string> { ["IsSecondCallEnabled"] = "true" }, switches);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Matches("checked=\"checked\" id=\"IsSecondCallEnabled\"", await Portal.Client.GetStringAsync("Switches"));
+            Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
+            var speedDials = await Post("Buttons/GetSpeedDials");
+            Assert.True(speedDials.Contains("\"Index\":1,"), speedDials + Refused);
+            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" });
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            var lineKeys = await Post("Buttons/GetLineKeys");
+            Assert.True(lineKeys.Contains("\"Index\":2,"), lineKeys + Refused);
+            var numbers = await Portal.Client.GetAsync("UserNumbers");
+            Assert.True(numbers.IsSuccessStatusCode, await numbers.Content.ReadAsStringAsync() + Refused);
+            var preferences = await Portal.Client.GetAsync("UserClientPreferences");
+            Assert.True(preferences.IsSuccessStatusCode, await preferences.Content.ReadAsStringAsync() + Refused);
+            saved = await Post("UserClientPreferences/SaveClientPreferences", new Dictionary<string, string> { ["VelvodexIt.AppMode"] = "Classic" }, await preferences.Content.ReadAsStringAsync());
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Contains("name=\"VelvodexIt.AppMode\" type=\"text\" value=\"Classic\"", await Portal.Client.GetStringAsync("UserClientPreferences"));
+            var group = await Portal.Client.GetAsync("Groups/EditGroup/1");
+            Assert.True(group.IsSuccessStatusCode, await group.Content.ReadAsStringAsync() + Refused);
+        }
+
+        /// <summary>
+        /// Issue 19: the general settings' firmwares list the server's firmwares and save a new version
+        /// of one, a conference room created through its popup is listed, and the call detail records
+        /// settings saved through their form are read back.
+        /// </summary>
+        [Fact]
+        public async Task FirmwaresConferenceRoomsAndCallDetailRecords()
+        {
+            stack.Cds.Store.FirmwareDcfs.Save(new IpPbx.Configuration.Model.Entities.FirmwareDcf { VendorId = "Acme", VendorName = "Acme", DeviceTypeId = "desk-9", FwVersion = "7.1.3" });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.Contains("id=\"firmwares\"", await Portal.Client.GetStringAsync("Firmwares"));
+            var firmwares = await Post("Firmwares/GetFirmwares");
+            Assert.True(firmwares.Contains("7.1.3"), firmwares + Refused);
+            var popup = await Portal.Client.GetStringAsync("Firmwares/DisplayFirmwareDialog?vendorId=Acme&deviceTypeId=desk-9");
+            Assert.Contains("value=\"7.1.3\"", popup);
+            var saved = await Post("Firmwares/SaveFirmware", new Dictionary<string, string> { ["VendorId"] = "Acme", ["VendorName"] = "Acme", ["DeviceTypeId"] = "desk-9", ["FirmwareVersion"] = "7.2.0", ["FirmwareUrl"] = "http://fw.example/desk-9" });
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Contains("7.2.0", await Post("Firmwares/GetFirmwares"));
+
+            Assert.Contains("id=\"conference-rooms\"", await Portal.Client.GetStringAsync("ConferenceRooms"));
+            popup = await Portal.Client.GetStringAsync("ConferenceRooms/EditConferenceRoomPopup");
+            saved = await Post("ConferenceRooms/SaveConferenceRoom", new Dictionary<string, string> { ["InternalNumber"] = "350", ["Pin"] = "1234" }, popup);
+            Assert.True(saved.Contains("\"Success\":true"), popup + saved + Refused);
+            Assert.Contains("\"InternalNumber\":\"350\"", await Post("ConferenceRooms/GetConferenceRooms"));
+
+            var page = await Portal.Client.GetStringAsync("CallDetailRecords");
+            Assert.True(page.Contains("id=\"cdr-form\""), page + Refused);
+            saved = await Post("CallDetailRecords/EditCallDetailRecordsConfiguration", new Dictionary<string, string>
+            {
+                ["EnableCdr"] = "true", ["StorageType"] = "Internal", ["AnonymizationType"] = "HideDigits", ["HiddenDigitsNumber"] = "3", ["DatabaseRetentionDays"] = "30", ["FilePath"] = "/tmp", ["FileName"] = "cdr.txt",
+            }, page);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            Assert.Matches("name=\"HiddenDigitsNumber\"[^>]*value=\"3\"", await Portal.Client.GetStringAsync("CallDetailRecords"));
+        }
     }
 }
