@@ -337,6 +337,22 @@ namespace Portal.Tests
             Assert.Empty(stack.Cds.Store.Devices.Where(d => d.Ipei == "12345 1234569 7" || d.MacAddress == "00:11:22:33:44:77"));
         }
 
+        /// <summary>
+        /// Issue 19: the tenant administrator's menu offers the licences screen (the installation type read at
+        /// sign-in), which shows the installation unlicensed; its activation request is refused.
+        /// </summary>
+        [Fact]
+        public async Task LicensesScreenUnlicensedAndActivationRefused()
+        {
+            var home = await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            Assert.True(Menu(home).Contains("href=\"/Licensing\""), home + Refused);
+            var page = await Portal.Client.GetStringAsync("Licensing");
+            Assert.True(page.Contains("<td id=\"activation-status\">Home activation status not activated</td>"), page + Refused);
+            var activation = Regex.Match(page, "id=\"activate-license\" onclick=\"portalPost\\('([^']+)'").Groups[1].Value;
+            var answer = await Post(activation.TrimStart('/'), new Dictionary<string, string>(), page);
+            Assert.True(answer.Contains("\"Data\":false") && answer.Contains("Activation unsuccessfull result"), activation + answer + Refused);
+        }
+
         private int UserId() => stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
     }
 }

@@ -102,5 +102,10 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
             AdminFacade.PutActivationKey(activationKey);
             return true;
         }
+
+        public string GetActivationKey(bool createNew)
+        {
+            return createNew ? AdminFacade.CreateActivationKey() : AdminFacade.GetActivationKey();
+        }
     }
 }

@@ -26,5 +26,10 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// Enters an ActivationKey so that the server can start working (at least until setting up a FreeTrial 30 license type)
         /// </summary>
         bool EnterActivationKey(string activationKey);
+
+        /// <summary>
+        /// The installation's activation key; createNew has a new one made first.
+        /// </summary>
+        string GetActivationKey(bool createNew);
     }
 }
