@@ -69,6 +69,10 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
 					$"{Prefix}api/{{version}}/installationdetails",
 					new { action = "InstallationDetails" }),
 
+				new RoutingTemplate("global/tenantinfo",
+					$"{Prefix}api/{{version}}/tenantinfo/{{upn}}",
+					new { action = "TenantInfo" }),
+
 				new RoutingTemplate("global/passwordresetrequestcreate",
 					$"{Prefix}api/{{version}}/passwordresetrequest/create",
 					new { action = "PasswordResetRequestCreate" }),

@@ -125,7 +125,6 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/callingrightsentry", Prefix + "api/{version}/tenant/callingrights/{profileId}/entries/{entryId}", new { controller = "CallingRightsEntries" }, "GET,DELETE"),
                 new RoutingTemplate("tenant/trunks/{trunkId}/numberranges/{numberRangeId}", Prefix + "api/{version}/tenant/trunks/{trunkId}/numberranges/{numberRangeId}", new { controller = "NumberRanges" }, "GET"),
                 new RoutingTemplate("tenant/users/{UserId}/numbermappings/{internalNumberId}", Prefix + "api/{version}/tenant/users/{UserId}/numbermappings/{internalNumberId}", new { controller = "UserNumber" }, "GET,DELETE"),
-                new RoutingTemplate("tenantinfo", Prefix + "api/{version}/tenantinfo/{upn}", new { controller = "TenantInfo" }, "GET"),
                 new RoutingTemplate("tenants/license/activationkey", Prefix + "api/{version}/tenants/{tenantId}/license/activationkey", new { controller = "LicenseActivationKey" }, "GET"),
                 new RoutingTemplate("tenants/defaultannouncement", Prefix + "api/{version}/tenants/{tenantId}/defaultannouncement", new { controller = "DefaultAnnouncementSettings" }, "GET"),
                 new RoutingTemplate("tenants/globalvoicemailfile", Prefix + "api/{version}/tenants/{tenantId}/globalvoicemailfile", new { controller = "GlobalVoicemailFile" }, "GET,POST"),
