@@ -1,4 +1,7 @@
+using System;
+using System.Net.Http;
 using System.Web.Http;
+using IpPbx.Rest.Api.Infrastructure;
 using IpPbx.Rest.Api.Infrastructure.DataProvidersFactory;
 using IpPbx.Rest.Domain.DataProviders;
 
@@ -22,6 +25,20 @@ namespace IpPbx.Rest.Api.Controllers
         public override DataProvider GetDataProvider()
         {
             return (DataProvider)dataProvider;
+        }
+
+        /// <summary>One action's answer; a failure is logged and answered as the API's exception handler maps it.</summary>
+        protected HttpResponseMessage Handle(Func<HttpResponseMessage> call, string action, TorroTia.Tracing.STraceInfo logger)
+        {
+            try
+            {
+                return call();
+            }
+            catch (Exception exception)
+            {
+                logger.Error(action, exception);
+                return ExceptionHandler.HandleIt(Request, action, exception);
+            }
         }
     }
 }

@@ -33,7 +33,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(IEnumerable<ConferenceRoomInfo>))]
         public HttpResponseMessage Get()
         {
-            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.GetConferenceRooms()), "Cannot get the conference rooms");
+            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.GetConferenceRooms()), "Cannot get the conference rooms", logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
@@ -41,7 +41,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(ConferenceRoomInfo))]
         public HttpResponseMessage Get(string internalNumber)
         {
-            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.GetConferenceRoomByUserId(internalNumber)), "Cannot get the conference room " + internalNumber);
+            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.GetConferenceRoomByUserId(internalNumber)), "Cannot get the conference room " + internalNumber, logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
@@ -49,7 +49,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(int))]
         public HttpResponseMessage Post([FromBody] ConferenceRoom conference)
         {
-            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.CreateConferenceRoom(conference)), "Cannot create the conference room");
+            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.ConferenceRooms.CreateConferenceRoom(conference)), "Cannot create the conference room", logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
@@ -57,27 +57,14 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(ConferenceRoom))]
         public HttpResponseMessage Put(string internalNumber, [FromBody] ConferenceRoom room)
         {
-            return Handle(() => { dataProvider.ConferenceRooms.EditConferenceRoom(internalNumber, room); return Request.CreateResponse(HttpStatusCode.OK, room); }, "Cannot edit the conference room " + internalNumber);
+            return Handle(() => { dataProvider.ConferenceRooms.EditConferenceRoom(internalNumber, room); return Request.CreateResponse(HttpStatusCode.OK, room); }, "Cannot edit the conference room " + internalNumber, logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Delete(string internalNumber)
         {
-            return Handle(() => { dataProvider.ConferenceRooms.DeleteConferenceRoom(internalNumber); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot delete the conference room " + internalNumber);
-        }
-
-        private HttpResponseMessage Handle(Func<HttpResponseMessage> call, string action)
-        {
-            try
-            {
-                return call();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(action, exception);
-                return ExceptionHandler.HandleIt(Request, action, exception);
-            }
+            return Handle(() => { dataProvider.ConferenceRooms.DeleteConferenceRoom(internalNumber); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot delete the conference room " + internalNumber, logger);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(GlobalPhoneBookItemInfo))]
         public HttpResponseMessage Get(int id)
         {
-            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.PhoneBook.GetPhoneBookItemById(id)), "Cannot get the phonebook entry " + id);
+            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.PhoneBook.GetPhoneBookItemById(id)), "Cannot get the phonebook entry " + id, logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
@@ -40,34 +40,21 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof(int))]
         public HttpResponseMessage Post([FromBody] GlobalPhoneBookItemInfo phoneBookItem)
         {
-            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.PhoneBook.Create(phoneBookItem)), "Cannot create the phonebook entry");
+            return Handle(() => Request.CreateResponse(HttpStatusCode.OK, dataProvider.PhoneBook.Create(phoneBookItem)), "Cannot create the phonebook entry", logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Put(int id, [FromBody] GlobalPhoneBookItemInfo item)
         {
-            return Handle(() => { dataProvider.PhoneBook.Update(id, item); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot update the phonebook entry " + id);
+            return Handle(() => { dataProvider.PhoneBook.Update(id, item); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot update the phonebook entry " + id, logger);
         }
 
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         public HttpResponseMessage Delete(int phonebookEntryId)
         {
-            return Handle(() => { dataProvider.PhoneBook.DeletePhonebookEntry(phonebookEntryId); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot delete the phonebook entry " + phonebookEntryId);
-        }
-
-        private HttpResponseMessage Handle(Func<HttpResponseMessage> call, string action)
-        {
-            try
-            {
-                return call();
-            }
-            catch (Exception exception)
-            {
-                logger.Error(action, exception);
-                return ExceptionHandler.HandleIt(Request, action, exception);
-            }
+            return Handle(() => { dataProvider.PhoneBook.DeletePhonebookEntry(phonebookEntryId); return Request.CreateResponse(HttpStatusCode.OK); }, "Cannot delete the phonebook entry " + phonebookEntryId, logger);
         }
     }
 }
