@@ -40,10 +40,16 @@ namespace ClientHost
 
         public int DispCallId => CallId;
 
-        /// <summary>Takes the line off hook: it waits for digits.</summary>
+        /// <summary>Takes the line off hook: it waits for digits; an idle line starts without the previous call's data.</summary>
         public void DispHookOff()
         {
+            if (State == CLMgrLineStates.lsInactive)
+            {
+                StartCall(0, true, null, null);
+            }
+
             manager.SetState(this, CLMgrLineStates.lsDialing);
+            manager.NotifyDetails(this);
         }
 
         public void DispDial(string number)

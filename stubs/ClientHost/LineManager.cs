@@ -299,7 +299,7 @@ namespace ClientHost
         {
             var line = Lines[lineIndex];
             line.FinishedAt = DateTime.Now;
-            if (line.State != CLMgrLineStates.lsInactive)
+            if (line.State != CLMgrLineStates.lsInactive && line.CallId != 0)
             {
                 var connected = line.ConnectedAt != default(DateTime);
                 CallJournal.Add(new PubCLMgrCallJournalEntry
