@@ -18,8 +18,10 @@ namespace ClientHost
     {
         // Numbers of the client's notifications (PubCLMgrMessages in IpPbx.Client.Interfaces).
         public const int LineStateChangedMessage = 0;
+        public const int LineSelectionChangedMessage = 1;
         public const int LineDetailsChangedMessage = 2;
         public const int LineStateChangedMessageEx = 28;
+        public const int PlaySoundFileStateMessage = 40;
 
         private static LineManager current = new LineManager(2);
 
@@ -28,6 +30,7 @@ namespace ClientHost
         private readonly Queue<KeyValuePair<int, int>> posted = new Queue<KeyValuePair<int, int>>();
         private bool delivering;
         private int nextCallId;
+        private int selectedLine;
 
         public LineManager(int numberOfLines)
         {
@@ -56,7 +59,19 @@ namespace ClientHost
 
         public IList<Line> Lines { get; }
 
-        public int SelectedLine { get; set; }
+        /// <summary>The selected line; a change is posted.</summary>
+        public int SelectedLine
+        {
+            get { return selectedLine; }
+            set
+            {
+                if (selectedLine != value)
+                {
+                    selectedLine = value;
+                    Notify(LineSelectionChangedMessage, value);
+                }
+            }
+        }
 
         public string Server { get; set; } = string.Empty;
 
@@ -186,6 +201,8 @@ namespace ClientHost
                 playStart = startPosition;
                 playClock.Restart();
             }
+
+            NotifySoundFileState();
         }
 
         /// <summary>Pauses the playing file, or resumes a paused one.</summary>
@@ -202,6 +219,8 @@ namespace ClientHost
                     playClock.Start();
                 }
             }
+
+            NotifySoundFileState();
         }
 
         public void SetSoundFilePosition(int position, bool play)
@@ -230,6 +249,8 @@ namespace ClientHost
                 playStart = 0;
                 PlayingFile = string.Empty;
             }
+
+            NotifySoundFileState();
         }
 
         public string ResolveNumber(string number)
@@ -349,6 +370,12 @@ namespace ClientHost
         internal void NotifyDetails(Line line)
         {
             Notify(LineDetailsChangedMessage, line.Index);
+        }
+
+        /// <summary>Posts the sound player's state: 0 stopped, 1 playing, 2 paused.</summary>
+        private void NotifySoundFileState()
+        {
+            Notify(PlaySoundFileStateMessage, IsPlaying ? 1 : PlayingFile.Length > 0 ? 2 : 0);
         }
 
         /// <summary>Posts a notification: the subscribers get it after the one posted before it.</summary>

@@ -75,21 +75,34 @@ namespace ComSocket.Tests
         }
 
         [Fact]
-        public async Task AnIncomingCallAndItsStatesReachTheClientAsEvents()
+        public async Task AnIncomingCallItsStatesDetailsTheLineSelectionAndTheSoundFileReachTheClientAsEvents()
         {
             using (var client = new Client())
             {
                 var states = new BlockingCollection<(int, int)>();
+                var details = new BlockingCollection<(int, string)>();
+                var selections = new BlockingCollection<int>();
+                var soundFileStates = new BlockingCollection<int>();
                 client.Hub.On<int, int>("lineStateChanged", (line, state) => states.Add((line, state)));
+                client.Hub.On<LineDetailsDto>("lineDetailsChanged", d => details.Add((d.LineId, d.PeerNumber)));
+                client.Hub.On<int>("lineSelectionChanged", selections.Add);
+                client.Hub.On<int>("playSoundFileStateChanged", soundFileStates.Add);
                 await client.Hub.StartAsync();
                 await client.Hub.InvokeAsync("EnableEventNotifications");
 
                 var index = client.Host.IncomingCall("+4930123456", "Anna");
                 client.Host.Connect(index);
                 client.Host.Release(index);
+                await client.Hub.InvokeAsync("Dial", 1, "201", false);
+                await client.Hub.InvokeAsync("PlayMediaFile", typeof(ComSocketTests).Assembly.Location);
+                await client.Hub.InvokeAsync("StopPlayMediaFile");
 
+                var timeout = new CancellationTokenSource(10000).Token;
                 var expected = new[] { LineState.LSRinging, LineState.LSActive, LineState.LSInactive }.Select(s => (index, (int)s));
-                Assert.Equal(expected, states.GetConsumingEnumerable(new CancellationTokenSource(10000).Token).Take(3).ToArray());
+                Assert.Equal(expected, states.GetConsumingEnumerable(timeout).Take(3).ToArray());
+                Assert.Equal(new[] { (index, "+4930123456"), (index, "+4930123456"), (index, "+4930123456"), (1, "201") }, details.GetConsumingEnumerable(timeout).Take(4).ToArray());
+                Assert.Equal(1, selections.Take(timeout));
+                Assert.Equal(new[] { 1, 0 }, soundFileStates.GetConsumingEnumerable(timeout).Take(2).ToArray());
             }
         }
 

@@ -64,6 +64,14 @@ namespace IpPbx.Client.Plugin.ComSocket.Model
             switch ((PubCLMgrMessages)e.Msg)
             {
 
+                case PubCLMgrMessages.PubCLMgrLineSelectionChangedMessage:
+                    velvodexItHubBack.NotifyLineSelectionChanged(e.Param);
+                    break;
+
+                case PubCLMgrMessages.PubCLMgrLineDetailsChangedMessage:
+                    clientLineManagerProvider?.DoWithSharedClm(clm => velvodexItHubBack.NotifyLineDetailsChanged(clm, e.Param));
+                    break;
+
                 case PubCLMgrMessages.PubCLMgrUserDataChangedMessage:
                     velvodexItHubBack.NotifyUserDataChanged(e.Param);
                     break;
@@ -119,6 +127,14 @@ namespace IpPbx.Client.Plugin.ComSocket.Model
 
                 case PubCLMgrMessages.CLMgrPhoneBookReloaded:
                     velvodexItHubBack.NotifyPhoneBookReloaded();
+                    break;
+
+                case PubCLMgrMessages.PubCLMgrPlaySoundFileState:
+                    velvodexItHubBack.NotifyPlaySoundFileStateChanged(e.Param);
+                    break;
+
+                case (PubCLMgrMessages)ClmgrMessages.PubCLMgrNotificationCallsChanged:
+                    clientLineManagerProvider?.DoWithSharedClm(clm => velvodexItHubBack.NotifyNotificationCallsChanged(clm));
                     break;
             }
         }
