@@ -1,9 +1,11 @@
 // Stand-in of the desktop client's configuration object (IClientConfig of the line manager),
 // outside code that can't be had: its properties are a store of values that the host sets and the
 // parts read; no plug-in is licensed (IsPluginLicensed always refuses); GetLocalSiteID reads
-// "LocalSiteID"; other methods are not served.
+// "LocalSiteID"; the personal phone book members add, edit and delete entries of the line
+// manager's phone book; other methods are not served.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using IpPbx.CLMgrLib;
@@ -12,11 +14,17 @@ namespace ClientHost
 {
     public class ClientConfigStore : RealProxy
     {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        // The line manager's notification CLMgrPhoneBookReloaded and the kind of a personal entry.
+        private const int PhoneBookReloadedMessage = 52;
+        private const int PersonalKind = 2;
 
-        public ClientConfigStore()
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private readonly LineManager lineManager;
+
+        public ClientConfigStore(LineManager lineManager)
             : base(typeof(IClientConfig))
         {
+            this.lineManager = lineManager;
             ClientConfig = (IClientConfig)GetTransparentProxy();
         }
 
@@ -46,6 +54,11 @@ namespace ClientHost
             if (name == nameof(IClientConfig.IsPluginLicensed))
             {
                 return new ReturnMessage(0, null, 0, call.LogicalCallContext, call);
+            }
+
+            if (ChangePersonalPhonebook(name, call.Args))
+            {
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
             }
 
             if (name == nameof(IClientConfig.GetLocalSiteID))
@@ -78,6 +91,45 @@ namespace ClientHost
             }
 
             return new ReturnMessage(new NotSupportedException(name + " is not served by the client host stand-in."), call);
+        }
+
+        /// <summary>
+        /// Adds (with the next free id), edits or deletes personal entries of the line manager's phone
+        /// book, keeps each entry's private flag as given ("IsPrivate[id]") and announces the change.
+        /// </summary>
+        private bool ChangePersonalPhonebook(string name, object[] args)
+        {
+            var entries = lineManager.PhonebookEntries;
+            switch (name)
+            {
+                case nameof(IClientConfig.AddPersonalPhonebookEntry):
+                    var id = entries.Select(e => e.m_iId).DefaultIfEmpty().Max() + 1;
+                    entries.Add(new PubCLMgrPhonebookEntry { m_iId = id, m_sName = (string)args[0], m_sNumber = (string)args[1], m_iKind = PersonalKind });
+                    Set("IsPrivate", id.ToString(), args[2]);
+                    break;
+
+                case nameof(IClientConfig.EditPersonalPhonebookEntry):
+                    var index = entries.IndexOf(entries.First(e => e.m_iId == (int)args[0] && e.m_iKind == PersonalKind));
+                    entries[index] = new PubCLMgrPhonebookEntry { m_iId = (int)args[0], m_sName = (string)args[1], m_sNumber = (string)args[2], m_iKind = PersonalKind };
+                    Set("IsPrivate", args[0].ToString(), args[3]);
+                    break;
+
+                case nameof(IClientConfig.DeletePersonalPhonebookEntries):
+                case nameof(IClientConfig.DeletePersonalPhonebook):
+                    var ids = args.Length == 1 ? (int[])args[0] : null;
+                    foreach (var entry in entries.Where(e => e.m_iKind == PersonalKind && (ids == null || ids.Contains(e.m_iId))).ToList())
+                    {
+                        entries.Remove(entry);
+                    }
+
+                    break;
+
+                default:
+                    return false;
+            }
+
+            lineManager.Notify(PhoneBookReloadedMessage, 0);
+            return true;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace ClientHost
         public LineManager(int numberOfLines)
         {
             Lines = Enumerable.Range(0, numberOfLines).Select(i => new Line(this, i)).ToList();
-            Config = new ClientConfigStore();
+            Config = new ClientConfigStore(this);
             Volumes = new int[4];
             Phonebook = new Dictionary<string, string>();
         }

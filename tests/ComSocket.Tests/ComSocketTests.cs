@@ -103,10 +103,23 @@ namespace ComSocket.Tests
                 lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 2, m_sName = "Zoe", m_sNumber = "302", m_iKind = 2 });
                 lm.PhonebookEntries.Add(new PubCLMgrPhonebookEntry { m_iId = 3, m_sName = "Anna", m_sNumber = "200", m_iKind = 1 });
                 lm.Phonebook["+4930777"] = "Carla";
+                var reloaded = new SemaphoreSlim(0);
+                client.Hub.On("phoneBookReloaded", () => reloaded.Release());
                 await client.Hub.StartAsync();
+                await client.Hub.InvokeAsync("EnableEventNotifications");
 
                 var entries = await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebook");
                 Assert.Equal(new[] { "Bert", "Zoe", "Anna" }, entries.Select(e => e.Name));
+
+                await client.Hub.InvokeAsync("AddPersonalPhonebookEntry", "Dora", "303", true);
+                await client.Hub.InvokeAsync("EditPersonalPhonebookEntry", 4, "Dora Roth", "304", false);
+                await client.Hub.InvokeAsync("DeletePersonalPhonebookEntries", new[] { 1 });
+                Assert.True(await reloaded.WaitAsync(10000));
+                entries = await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebook");
+                Assert.Equal(new[] { "Zoe 302", "Anna 200", "Dora Roth 304" }, entries.Select(e => e.Name + " " + e.Number));
+                Assert.Equal((4, PhonebookEntryKind.Personal), (entries[2].Id, entries[2].EntryKind));
+                await client.Hub.InvokeAsync("DeletePersonalPhonebook");
+                Assert.Equal("Anna", (await client.Hub.InvokeAsync<PhonebookEntryDto[]>("GetPhonebook")).Single().Name);
 
                 client.Host.IncomingCall("+4930777", null);
                 client.Host.Release(0);
