@@ -1017,9 +1017,15 @@ namespace CdsServer
             return deleted;
         }
 
-        /// <summary>A phone of a stored user or of the pool (user 0, as a base station's); a hardware id given twice is refused.</summary>
+        /// <summary>
+        /// A phone of a stored user or of the pool (user 0, as a base station's); a hardware id given twice is refused.
+        /// A handset's IPEI is kept (and keys it) in its normalized form, however it was entered.
+        /// </summary>
         public DcfDeviceInfo CreateDcfDevice(UserDcfDevice dcfDevice)
         {
+            DeviceAddressFormat format;
+            if (dcfDevice.Ipei != null)
+                dcfDevice.Ipei = IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute.NormalizeIpei(dcfDevice.Ipei, out format);
             string hardwareId = dcfDevice.HardwareId;
             if (Find(hardwareId) != null)
                 throw CdsFault.Duplicate("Device", hardwareId);
@@ -1038,7 +1044,7 @@ namespace CdsServer
         }
 
         /// <summary>The phone of this hardware id (or MAC address), or null.</summary>
-        public DcfDeviceInfo GetDcfDeviceInfo(string hardwareId) { return Find(hardwareId); }
+        public DcfDeviceInfo GetDcfDeviceInfo(string hardwareId) { return WithSystemNames(Find(hardwareId)).FirstOrDefault(); }
 
         public bool DeleteDcfDevice(string hardwareId)
         {
@@ -1051,7 +1057,15 @@ namespace CdsServer
         /// <summary>The phones of a user (all when none is named), filtered by name, number, MAC address or user id.</summary>
         public DcfDeviceInfo[] GetDeviceInfos(int? userId, DcfDeviceInfoFilter? filter, string filterValue)
         {
-            return m_Store.Devices.Where(d => (userId == null || d.UserId == userId) && Matches(d, filter, filterValue));
+            return WithSystemNames(m_Store.Devices.Where(d => (userId == null || d.UserId == userId) && Matches(d, filter, filterValue)));
+        }
+
+        /// <summary>The phones, each with the name of its DECT system.</summary>
+        private DcfDeviceInfo[] WithSystemNames(params DcfDeviceInfo[] devices)
+        {
+            foreach (DcfDeviceInfo device in devices.Where(d => d != null && d.DectSystemId.HasValue))
+                device.DectSystemName = m_Store.DectSystems.Where(s => s.DectSystemId == device.DectSystemId).Select(s => s.Name).FirstOrDefault();
+            return devices.Where(d => d != null).ToArray();
         }
 
         /// <summary>
@@ -1069,7 +1083,7 @@ namespace CdsServer
             int count = devices.Length;
             if (q.Page.HasValue && q.PageSize.HasValue)
                 devices = Services.Page(devices, (q.Page.Value - 1) * q.PageSize.Value, q.PageSize.Value);
-            return new TorveRia.WSDcfFacade.GetDcfDeviceInfosResponse(devices, count);
+            return new TorveRia.WSDcfFacade.GetDcfDeviceInfosResponse(WithSystemNames(devices), count);
         }
 
         private bool Matches(DcfDeviceInfo device, IpPbx.Configuration.Model.Parameters.UserDcfDeviceFilterColumn? column, string value)
@@ -1106,15 +1120,16 @@ namespace CdsServer
             }
         }
 
-        /// <summary>The phone of a hardware id, a MAC address (also as it was stored) or a handset's IPEI, or null.</summary>
+        /// <summary>The phone of a hardware id, a MAC address (also as it was stored) or a handset's IPEI (in any of its forms), or null.</summary>
         private DcfDeviceInfo Find(string hardwareId)
         {
             string mac;
             List<string> ids = new List<string> { hardwareId };
             if (IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute.TryGetMacAddressFromHardwareId(hardwareId, out mac))
                 ids.Add(IpPbx.Configuration.Model.DataAnnotations.MacAddressAttribute.FromMacAddressToHardwareId(mac));
+            DeviceAddressFormat format;
             if (hardwareId != null && new IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute(true).IsValid(hardwareId))
-                ids.Add(IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute.IpeiToHardwareId(hardwareId));
+                ids.Add(IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute.IpeiToHardwareId(IpPbx.Configuration.Model.DataAnnotations.IpeiAttribute.NormalizeIpei(hardwareId, out format)));
             return m_Store.Devices.Where(d => hardwareId != null && (ids.Contains(d.HardwareId) || d.MacAddress == hardwareId)).FirstOrDefault();
         }
     }

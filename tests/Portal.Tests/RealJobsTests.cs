@@ -302,8 +302,8 @@ namespace Portal.Tests
 
         /// <summary>
         /// Items 11 and 13: a DECT base station created from its popup as served is listed as one,
-        /// a handset created shows in the DECT screen's grid, and a desk phone and the handset are deleted
-        /// through the grids' buttons (by the MAC address and the IPEI they show).
+        /// a handset created (issue 24: its IPEI entered in hex form) shows in the DECT screen's grid, and a
+        /// desk phone and the handset are deleted through the grids' buttons (by the MAC address and the IPEI they show).
         /// </summary>
         [Fact]
         public async Task DectBaseStationAndHandsetListedAndPhonesDeleted()
@@ -320,21 +320,21 @@ namespace Portal.Tests
             Assert.Contains("Hall base", await Post("DectDevices/GetDectBaseStations"));
 
             popup = await Portal.Client.GetStringAsync("DectHandsets/CreateDectHandsetPopup?userId=" + UserId());
-            created = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 1234569 7", ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
+            created = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "0143646190", ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
             Assert.True(created.Contains("\"Success\":true"), created + Refused);
             stack.Cds.Store.Devices.Save(new IpPbx.Configuration.Model.Info.DcfDeviceInfo { UserId = UserId(), DcfDeviceType = IpPbx.Configuration.Model.Entities.DcfDeviceType.DeskPhone, MacAddress = "00:11:22:33:44:77" });
             var page = await Portal.Client.GetStringAsync("DectDevices");
             var read = Regex.Match(page, "portalGrid\\(\"assigned-dect-handsets\", \"([^\"]+)\"").Groups[1].Value;
             var handsets = await Post(System.Net.WebUtility.HtmlDecode(read).TrimStart('/'));
-            Assert.True(handsets.Contains("12345 1234569 7"), read + handsets + Refused);
-            var deleted = await Post("DectHandsets/DeleteDectHandset", new Dictionary<string, string> { ["id"] = "12345 1234569 7" });
+            Assert.True(handsets.Contains("05174 0287120 3"), read + handsets + Refused);
+            var deleted = await Post("DectHandsets/DeleteDectHandset", new Dictionary<string, string> { ["id"] = "05174 0287120 3" });
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             // The desk phones grid's delete button posts this field of the phone's row.
             var field = Regex.Match(await Portal.Client.GetStringAsync("DeskPhones"), "id: '\" \\+ phone\\.(\\w+)").Groups[1].Value;
             var row = Regex.Match(await Post("DeskPhones/GetDeskPhones"), "\\{[^{}]*\"00:11:22:33:44:77\"[^{}]*\\}").Value;
             deleted = await Post("DeskPhones/DeleteDeskPhone", new Dictionary<string, string> { ["id"] = Regex.Match(row, "\"" + field + "\":\"([^\"]*)\"").Groups[1].Value }, page);
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
-            Assert.Empty(stack.Cds.Store.Devices.Where(d => d.Ipei == "12345 1234569 7" || d.MacAddress == "00:11:22:33:44:77"));
+            Assert.Empty(stack.Cds.Store.Devices.Where(d => d.Ipei == "05174 0287120 3" || d.MacAddress == "00:11:22:33:44:77"));
         }
 
         /// <summary>
