@@ -1,7 +1,7 @@
 // Stand-in for the configuration server: what the portal's client preferences of a user
 // (PhoneClientService: the user's app mode), a group's edit (AdminService: the signal relations
-// view) and the global phonebook (EditablePhonebookService; AdminService adds, changes and deletes
-// entries) read and write through the REST API, made from the store.
+// view, adding and deleting relations) and the global phonebook (EditablePhonebookService;
+// AdminService adds, changes and deletes entries) read and write through the REST API, made from the store.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -46,6 +46,42 @@ namespace CdsServer
                 || new[] { r.FromUserName, r.FromGroupsName, r.ToUserName, r.ToGroupsName }.Any(n => n != null && n.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0)).ToArray();
             count = relations.Length;
             return page.HasValue && pageSize.HasValue ? Services.Page(relations, (page.Value - 1) * pageSize.Value, pageSize.Value) : relations;
+        }
+
+        /// <summary>A new signal relation, stored; the entry with its id.</summary>
+        public TorveRia.WSAdminFacade.TSignalRelationEnum.TSignalRelationEntry AddSignalRelation(TorveRia.WSAdminFacade.TSignalRelationEnum.TSignalRelationEntry newEntry)
+        {
+            newEntry.m_SigRelID = m_Store.SignalRelations.Save(new SignalRelationWebInfo
+            {
+                UserId = newEntry.m_UserId_Is_Null ? (int?)null : newEntry.m_UserId,
+                GroupId = newEntry.m_GroupId_Is_Null ? (int?)null : newEntry.m_GroupId,
+                SignalToUserId = newEntry.m_SignalToUserId_Is_Null ? (int?)null : newEntry.m_SignalToUserId,
+                SignalToGroupId = newEntry.m_SignalToGroupId_Is_Null ? (int?)null : newEntry.m_SignalToGroupId,
+                Type = newEntry.m_Type, SiteId = newEntry.m_SiteId, SignalToSiteId = newEntry.m_SignalToSiteId,
+            }).SigRelID;
+            newEntry.m_SigRelID_Is_Null = false;
+            return newEntry;
+        }
+
+        /// <summary>The stored signal relations (with their ids, ends and type).</summary>
+        public TorveRia.WSAdminFacade.TSignalRelationEnum GetAllSignalRelations()
+        {
+            return new TorveRia.WSAdminFacade.TSignalRelationEnum
+            {
+                SignalRelationsEntries = m_Store.SignalRelations.Where(r => true).Select(r => new TorveRia.WSAdminFacade.TSignalRelationEnum.TSignalRelationEntry
+                {
+                    m_SigRelID = r.SigRelID, m_Type = r.Type, m_SiteId = r.SiteId, m_SignalToSiteId = r.SignalToSiteId,
+                    m_UserId = r.UserId ?? 0, m_UserId_Is_Null = r.UserId == null, m_GroupId = r.GroupId ?? 0, m_GroupId_Is_Null = r.GroupId == null,
+                    m_SignalToUserId = r.SignalToUserId ?? 0, m_SignalToUserId_Is_Null = r.SignalToUserId == null,
+                    m_SignalToGroupId = r.SignalToGroupId ?? 0, m_SignalToGroupId_Is_Null = r.SignalToGroupId == null,
+                }).ToArray(),
+            };
+        }
+
+        public bool DeleteSignalRelation(int SignalRelationID)
+        {
+            m_Store.SignalRelations.Delete(SignalRelationID);
+            return true;
         }
 
         /// <summary>A new entry of the global phonebook, stored; its id.</summary>

@@ -118,6 +118,49 @@ namespace Portal.Tests
         }
 
         /// <summary>
+        /// Issue 24, item 1: a group's edit (description and member changed, then its signal relations)
+        /// and a location's edit (time zone) saved through the edit pages' forms as served are read back.
+        /// </summary>
+        [Fact]
+        public async Task GroupAndLocationEditSavedAndReadBack()
+        {
+            var member = new TorveRia.WSGroup.TMembershipEnum.TMembershipEntry { m_UserID = UserId() };
+            var group = stack.Cds.Store.Groups.Save(new TorveRia.WSGroup.TGroupEnum.TGroupEntry { m_Name = "Support", m_TMembershipEnum = new TorveRia.WSGroup.TMembershipEnum { MembershipEntries = new[] { member } } });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            string Form(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
+
+            var edit = await Portal.Client.GetStringAsync("Groups/EditGroup/" + group.m_GroupID);
+            var form = FormAsServed(Form(edit, "edit-group-form"));
+            form["Description"] = "Second level";
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            form["AssignedUserIds"] = admin.ToString();
+            var saved = await Post("Groups/EditGroup", form);
+            Assert.True(saved.Contains("\"Success\":true"), edit + saved + Refused);
+            form = FormAsServed(Form(edit, "group-relationships-form"));
+            form["GroupRelationships.CallSignaling"] = "true";
+            saved = await Post("Groups/EditGroup", form);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            edit = await Portal.Client.GetStringAsync("Groups/EditGroup/" + group.m_GroupID);
+            Assert.True(edit.Contains("name=\"Description\" value=\"Second level\"") && edit.Contains("value=\"" + admin + "\" checked=\"checked\"") && !edit.Contains("value=\"" + UserId() + "\" checked"), edit);
+            Assert.Contains("checked=\"checked\" id=\"GroupRelationships_CallSignaling\"", edit);
+
+            form = FormAsServed(await Portal.Client.GetStringAsync("Locations/CreateLocationPopup"));
+            foreach (var field in new Dictionary<string, string> { ["Name"] = "Kiel", ["CountryCode"] = "49", ["AreaCode"] = "431", ["InternationalCallPrefix"] = "00", ["LongDistCallPrefix"] = "0", ["PublicAccessPrefix"] = "0", ["TimeZoneID"] = "Etc/UTC" })
+                form[field.Key] = field.Value;
+            Assert.Contains("\"Success\":true", await Post("Locations/CreateLocation", form));
+            var location = stack.Cds.Store.Locations.Where(l => l.m_Name == "Kiel").Single().m_LocationID;
+            foreach (var zone in new[] { "Europe/Berlin", "America/New_York" })
+            {
+                edit = await Portal.Client.GetStringAsync("Locations/EditLocation/" + location);
+                form = FormAsServed(Form(edit, "edit-location-form"));
+                form["TimeZoneID"] = zone;
+                saved = await Post("Locations/EditLocation", form);
+                Assert.True(saved.Contains("\"success\":true"), edit + saved + Refused);
+                Assert.Matches("name=\"TimeZoneID\" type=\"text\" value=\"" + zone + "\"", await Portal.Client.GetStringAsync("Locations/EditLocation/" + location));
+            }
+        }
+
+        /// <summary>
         /// Job 6: the desk phones grid and the DECT systems grid show the server's data; a desk phone
         /// (by MAC address) and a DECT handset (by IPEI) created through the popups' forms are listed.
         /// </summary>
@@ -230,9 +273,10 @@ namespace Portal.Tests
             }
             foreach (Match select in Regex.Matches(html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
-                var option = Regex.Match(select.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected");
+                // An option without a value attribute posts its text.
+                var option = Regex.Match(select.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"[^>]*selected|<option selected=\"selected\">([^<]*)<");
                 option = option.Success ? option : Regex.Match(select.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
-                form[select.Groups[1].Value] = option.Groups[1].Value + option.Groups[2].Value;
+                form[select.Groups[1].Value] = option.Groups[1].Value + option.Groups[2].Value + option.Groups[3].Value;
             }
             return form;
         }

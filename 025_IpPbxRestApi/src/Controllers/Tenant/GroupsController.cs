@@ -73,6 +73,30 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 		[TokenAuthorization(AccessLevel.TenantAdministration)]
 		[ResponseType(typeof(void))]
 		[IpPbxRedirect(RedirectContext.Tenant)]
+		public HttpResponseMessage Put(int groupId, EditGroupModel group)
+		{
+			try
+			{
+				if (group == null)
+				{
+					return this.Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Cannot parse the group");
+				}
+
+				group.Validate();
+				this.dataProvider.Groups.EditGroup(groupId, group);
+				return this.Request.CreateResponse(HttpStatusCode.OK);
+			}
+			catch (Exception exception)
+			{
+				string msg = $"Cannot edit group with id {groupId}";
+				logger.Error(msg, exception);
+				return ExceptionHandler.HandleIt(this.Request, msg, exception);
+			}
+		}
+
+		[TokenAuthorization(AccessLevel.TenantAdministration)]
+		[ResponseType(typeof(void))]
+		[IpPbxRedirect(RedirectContext.Tenant)]
 		public HttpResponseMessage Delete(int groupId)
 		{
 			try

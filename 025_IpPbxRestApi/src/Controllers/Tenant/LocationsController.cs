@@ -74,6 +74,36 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         }
 
         /// <summary>
+        /// Edit a location
+        /// </summary>
+        /// <param name="locationId">The ID of the location to be edited</param>
+        /// <param name="location">Location information</param>
+        /// <returns>The edited location</returns>
+        [ResponseType(typeof(LocationInfo))]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Put(int locationId, LocationInfoWrite location)
+        {
+            try
+            {
+                if (location == null)
+                {
+                    return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "location could not be parsed");
+                }
+
+                ValidateLocation(location);
+                dataProvider.Locations.EditLocation(locationId, location);
+                return Request.CreateResponse(HttpStatusCode.OK, dataProvider.Locations.GetLocationById(locationId));
+            }
+            catch (Exception e)
+            {
+                var message = $"Cannot edit location with id {locationId}";
+                logger.Error(message, e);
+                return ExceptionHandler.HandleIt(Request, message, e);
+            }
+        }
+
+        /// <summary>
         /// Delete a location
         /// </summary>
         /// <param name="locationId">The ID of the location to be deleted</param>

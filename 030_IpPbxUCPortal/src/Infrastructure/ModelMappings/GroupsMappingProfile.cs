@@ -27,7 +27,7 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
                 .ForMember(vm => vm.AvailableUsers, o => o.Ignore());
             CreateMap<EditGroupViewModel, GroupFullInfo>()
                 .ForMember(m => m.Id, o => o.Ignore())
-                .ForMember(m => m.Members, o => o.Ignore())
+                .ForMember(m => m.Members, o => o.MapFrom(vm => (vm.AssignedUserIds ?? new int[0]).Select(id => new GroupMembershipInfo { Id = id })))
                 .ForMember(m => m.InternalNumbers, o => o.Ignore())
                 .ForMember(m => m.PublicNumbers, o => o.Ignore())
                 .ForMember(m => m.AlternativeNumbers, o => o.Ignore())
