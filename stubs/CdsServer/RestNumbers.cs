@@ -65,14 +65,14 @@ namespace CdsServer
 
         private IEnumerable<InternalNumber.TPublicNumberEnum.TPublicNumberEntry> PublicNumbers()
         {
-            return m_Store.InternalNumbers.Where(n => true).SelectMany(n => n.m_TPublicNumberEnum?.PublicNumbersEntries ?? new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0]);
+            return m_Store.InternalNumbers.Where(n => true).SelectMany(Services.PublicNumberEntriesOf);
         }
 
         /// <summary>A public number new to an internal number gets the next id of all public numbers (the caller holds the table's lock).</summary>
         private void NumberPublicNumbers(InternalNumber.TInternalNumberEnum.TInternalNumberEntry entry)
         {
             int last = PublicNumbers().Select(p => p.m_PublicNumberID).DefaultIfEmpty(0).Max();
-            foreach (InternalNumber.TPublicNumberEnum.TPublicNumberEntry number in entry.m_TPublicNumberEnum?.PublicNumbersEntries ?? new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0])
+            foreach (InternalNumber.TPublicNumberEnum.TPublicNumberEntry number in Services.PublicNumberEntriesOf(entry))
                 if (number.m_PublicNumberID <= 0)
                 {
                     number.m_PublicNumberID = ++last;

@@ -95,7 +95,13 @@ namespace CdsServer
         /// <summary>The public numbers an internal number has.</summary>
         public static IEnumerable<string> PublicNumbersOf(InternalNumber.TInternalNumberEnum.TInternalNumberEntry number)
         {
-            return (number.m_TPublicNumberEnum?.PublicNumbersEntries ?? new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0]).Select(p => p.m_Number);
+            return PublicNumberEntriesOf(number).Select(p => p.m_Number);
+        }
+
+        /// <summary>The public number entries an internal number has (none when it has no list).</summary>
+        public static InternalNumber.TPublicNumberEnum.TPublicNumberEntry[] PublicNumberEntriesOf(InternalNumber.TInternalNumberEnum.TInternalNumberEntry number)
+        {
+            return number.m_TPublicNumberEnum?.PublicNumbersEntries ?? new InternalNumber.TPublicNumberEnum.TPublicNumberEntry[0];
         }
 
         /// <summary>Rows firstRow.. (maxRows &lt; 0: all).</summary>
