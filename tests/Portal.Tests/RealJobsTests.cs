@@ -10,7 +10,7 @@ namespace Portal.Tests
 {
     /// <summary>The jobs against the real REST API and the configuration server stand-in.</summary>
     [Collection(RealStackCollection.Name)]
-    public class RealJobsTests
+    public partial class RealJobsTests
     {
         private readonly RealStack stack;
 

@@ -15,7 +15,7 @@ using Xunit;
 namespace RestApi.Tests
 {
     [Collection(ApiCollection.Name)]
-    public class RestApiJobs4to9Tests
+    public partial class RestApiJobs4to9Tests
     {
         private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider", User = "user@tenant.local:user";
         private readonly ApiFixture api;
