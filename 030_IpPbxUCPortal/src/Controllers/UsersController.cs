@@ -345,14 +345,14 @@ namespace IpPbx.UC.Portal.Controllers
             });
         }
 
-        public async Task<ActionResult> IsUniqueVelvodexPhonePin(string velvodexPhonePin)
+        public async Task<ActionResult> IsUniqueUserPin(string userPin)
         {
             return await ValidationAction(async () =>
             {
                 var selectedUserId = ManagementSession.SelectedUserId;
-                var decodedParameter = HttpUtility.UrlDecode(velvodexPhonePin);
+                var decodedParameter = HttpUtility.UrlDecode(userPin);
 
-                return await userService.IsVelvodexPhonePinUnique(selectedUserId, decodedParameter);
+                return await userService.IsUserPinUnique(selectedUserId, decodedParameter);
             });
         }
 

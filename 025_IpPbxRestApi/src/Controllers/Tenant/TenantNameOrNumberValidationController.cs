@@ -13,8 +13,7 @@ using JetBrains.Annotations;
 namespace IpPbx.Rest.Api.Controllers.Tenant
 {
     /// <summary>
-    /// This tenant controller defines no actions, so no route reaches behaviour of its own. It is
-    /// still constructed through dependency injection like the others.
+    /// Checks an internal number for tenant administrators (tenant/internalnumber/validate).
     /// </summary>
     [UsedImplicitly]
     public class TenantNameOrNumberValidationController : IpPbxTenantController
@@ -27,9 +26,6 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 
         #region Member Variables
 
-        /// <summary>
-        /// A static trace source that no code in this class writes to.
-        /// </summary>
         private static STraceInfo logger = new STraceInfo(new System.Diagnostics.TraceSwitch("Mgmt", "Mgmt", "2"), typeof(TenantNameOrNumberValidationController), true); 
 
         #endregion
@@ -37,6 +33,26 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         #endregion
 
         #region Member Methods
+
+        /// <summary>The outcome's name (OK, NotFree, OutOfRange, ...); an internal number id names the number being edited.</summary>
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [ResponseType(typeof(string))]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Get(string internalNumber, int? internalNumberId = null)
+        {
+            try
+            {
+                var outcome = this.dataProvider.PhoneNumbers.ValidateInternalNumber(internalNumber, internalNumberId);
+                return Request.CreateResponse(System.Net.HttpStatusCode.OK, outcome.ToString());
+            }
+            catch (System.Exception ex)
+            {
+                string message = "Cannot validate internal number.";
+                logger.Error(message, ex);
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
         #endregion
     }
 }

@@ -48,6 +48,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/identityproviderconfiguration", Prefix + "api/{version}/tenant/identityproviderconfiguration", new { controller = "IdentityProviderConfiguration" }, "GET,PUT"),
                 new RoutingTemplate("tenant/identityproviderinfo", Prefix + "api/{version}/tenant/identityproviderinfo", new { controller = "IdentityProviderInfo" }, "GET"),
                 new RoutingTemplate("tenant/kvsessionstore", Prefix + "api/{version}/tenant/kvsessionstore", new { controller = "KvSessionStore" }, "GET,POST"),
+                new RoutingTemplate("tenant/internalnumber/validate", Prefix + "api/{version}/tenant/internalnumber/validate", new { controller = "TenantNameOrNumberValidation" }, "GET"),
                 new RoutingTemplate("tenant/internalnumbers", Prefix + "api/{version}/tenant/internalnumbers", new { controller = "InternalNumbers" }, "GET"),
                 new RoutingTemplate("tenant/ldapconfigurationinfo", Prefix + "api/{version}/tenant/ldapconfigurationinfo", new { controller = "LdapConfigurationInfo" }, "GET"),
                 new RoutingTemplate("tenant/locationnames", Prefix + "api/{version}/tenant/locationnames", new { controller = "LocationNames" }, "GET"),
