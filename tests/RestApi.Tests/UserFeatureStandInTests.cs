@@ -1,0 +1,53 @@
+// Issue 31: calling-rights profiles and a user's features through the REST API's own route set-up
+// against the started configuration server stand-in.
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace RestApi.Tests
+{
+    public partial class RestApiJobs4to9Tests
+    {
+        /// <summary>A calling-rights profile with two entries is created, read and deleted; an unknown profile is not found.</summary>
+        [Fact]
+        public void CallingRightsProfileWithEntriesCreatedReadAndDeleted()
+        {
+            int profileId = (int)Call(Admin, HttpMethod.Post, "tenant/callingrights", HttpStatusCode.Created, new JObject { ["Name"] = "No premium", ["Description"] = "blocks 0900" });
+            int denied = (int)Call(Admin, HttpMethod.Post, "tenant/callingrights/" + profileId + "/entries", HttpStatusCode.Created, new JObject { ["CalledParty"] = "0900*", ["Deny"] = true });
+            Call(Admin, HttpMethod.Post, "tenant/callingrights/" + profileId + "/entries", HttpStatusCode.Created, new JObject { ["CalledParty"] = "00*", ["Deny"] = false });
+            Assert.Equal("No premium", (string)Call(Admin, HttpMethod.Get, "tenant/callingrights/" + profileId)["Name"]);
+            Assert.Contains("No premium", Call(Admin, HttpMethod.Get, "tenant/callingrights")["Results"].Select(p => (string)p["Name"]));
+            Assert.Equal(new[] { "0900*", "00*" }, Call(Admin, HttpMethod.Get, "tenant/callingrights/" + profileId + "/entries").Select(e => (string)e["CalledParty"]));
+            Assert.True((bool)Call(Admin, HttpMethod.Get, "tenant/callingrights/" + profileId + "/entries/" + denied)["Deny"]);
+
+            Call(Admin, HttpMethod.Delete, "tenant/callingrights/" + profileId + "/entries/" + denied);
+            Assert.Equal(new[] { "00*" }, Call(Admin, HttpMethod.Get, "tenant/callingrights/" + profileId + "/entries").Select(e => (string)e["CalledParty"]));
+            Call(Admin, HttpMethod.Delete, "tenant/callingrights/" + profileId);
+            Call(Admin, HttpMethod.Get, "tenant/callingrights/" + profileId, HttpStatusCode.NotFound);
+        }
+
+        /// <summary>
+        /// A user's call intrusion numbers and presence are read as stored; the feature list holds
+        /// nothing unlicensed; the media encryption is changed and read back.
+        /// </summary>
+        [Fact]
+        public void UserCallIntrusionFeatureListPresenceAndMediaEncryption()
+        {
+            int userId = api.Cds.Store.FindAccount(api.Cds.Settings.UserLogin).UserId;
+            api.Cds.Store.SetUserItem(userId, "IntrusionNumbers", new[] { "555" });
+            Assert.Equal("555", (string)Call(Admin, HttpMethod.Get, "users/" + userId + "/callintrusion").Single()["Number"]);
+
+            Assert.Empty(Call(Admin, HttpMethod.Get, "users/" + userId + "/featurelist"));
+
+            api.Cds.Store.SetUserItem(userId, "RichPresence", new CdsServer.CdsStore.RichPresence { Away = true, AwayText = "At lunch", Expiration = DateTime.Now.AddHours(1) });
+            JToken presence = Call(User, HttpMethod.Get, "users/" + userId + "/presenceconfiguration");
+            Assert.True((bool)presence["IsAway"] && (string)presence["AwayText"] == "At lunch", presence.ToString());
+
+            Call(Admin, HttpMethod.Put, "users/" + userId + "/mediatypeencryption?mediaTypeEncryption=2");
+            Assert.Equal(2, (int)Call(User, HttpMethod.Get, "users/" + userId + "/mediatypeencryption"));
+        }
+    }
+}
