@@ -48,13 +48,15 @@ namespace CdsServer
 
     public partial class AdminService
     {
-        /// <summary>Whether no other user (or group) than id has this name; the stand-in keeps no other named entities.</summary>
+        /// <summary>Whether no other user (group, global phonebook entry) than id has this name; other kinds of entity count as unique.</summary>
         public bool IsNameUniqueWithinVelvodexWare(string name, TorveRia.WSAdminFacade.EntityIdentifierType entityType, int id)
         {
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.User)
                 return !m_Store.Users.Where(u => u.m_UserID != id && string.Equals(u.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.Group)
                 return !m_Store.Groups.Where(g => g.m_GroupID != id && string.Equals(g.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
+            if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.PhonebookEntry)
+                return !m_Store.GlobalPhonebook.Where(e => e.m_EntryID != id && string.Equals(e.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
             return true;
         }
 

@@ -302,7 +302,7 @@ namespace IpPbx.UC.Portal.Controllers
             var isValid = autoDetectUrl || (Uri.CheckHostName(provisioningUrlHost) != UriHostNameType.Unknown);
 
             // Remote validation expects true for valid or an error message string for invalid.
-            return Json(isValid ? (object)true : Resources.Resources.ProvisioningSettings_InvalidProvisioningUrlHost);
+            return Json(isValid ? (object)true : Resources.Resources.ProvisioningSettings_InvalidProvisioningUrlHost, JsonRequestBehavior.AllowGet);
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [ResponseType(typeof(List<string>))]
         [IpPbxRedirect(RedirectContext.Tenant)]
-        public HttpResponseMessage Get(string suggestion)
+        public HttpResponseMessage Get(string suggestion = "")
         {
             try
             {
