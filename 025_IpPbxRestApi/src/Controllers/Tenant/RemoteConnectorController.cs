@@ -19,7 +19,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
     /// <summary>
     /// A user's remote connector information (tenant/remoteConnector/{UserId}): the client
     /// certificate's thumbprint and the server certificate's state, read through the certificates
-    /// data provider.
+    /// data provider; a new client certificate for a user (POST tenant/remoteConnector).
     /// </summary>
     public class RemoteConnectorController : IpPbxTenantController
     {
@@ -42,6 +42,23 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             catch (Exception ex)
             {
                 string message = "Cannot get the remote connector information";
+                logger.Error(message, ex);
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
+        [ResponseType(typeof(bool))]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Post(ClientCertificateInfo clientCertificateInfo)
+        {
+            try
+            {
+                return Request.CreateResponse(HttpStatusCode.OK, this.dataProvider.Certificates.CreateClientCertificate(clientCertificateInfo));
+            }
+            catch (Exception ex)
+            {
+                string message = "Cannot create the client certificate";
                 logger.Error(message, ex);
                 return ExceptionHandler.HandleIt(Request, message, ex);
             }
