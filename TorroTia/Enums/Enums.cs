@@ -1,6 +1,10 @@
 namespace TorroTia.Enums
 {
-    /// <summary>The kind of entity a name key or a signal relation points at. NONE is the same value as None.</summary>
+    /// <summary>
+    /// The kind of entity a name key or a signal relation points at. NONE is the same value as None;
+    /// Extension, a signal relation's user end, is the same value as User (the server lists a relation's
+    /// users as users).
+    /// </summary>
     public enum QualilifiedEntityType
     {
         None = 0,
@@ -9,8 +13,8 @@ namespace TorroTia.Enums
         Group,
         GlobalPhonebookEntry,
         PersonalPhoneBookEntry,
-        Extension,
-        AllNumbers,
+        Extension = User,
+        AllNumbers = 6,
     }
 
     /// <summary>Where a contact's number comes from. NONE is the same value as None.</summary>

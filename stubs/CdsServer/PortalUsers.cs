@@ -51,6 +51,7 @@ namespace CdsServer
                 OpenSsl(null, string.Format("req -x509 -newkey rsa:2048 -nodes -days 3650 -subj \"/CN={0}\" -keyout \"{1}\" -out \"{2}\"", user.m_Name.Replace("\"", ""), key, cer));
                 OpenSsl(Password ?? string.Empty, string.Format("pkcs12 -export -inkey \"{0}\" -in \"{1}\" -passout env:CDS_CERTIFICATE_PASSWORD -out \"{2}\"", key, cer, pfx));
                 user.m_CertificateThumbprint = new X509Certificate2(File.ReadAllBytes(cer)).Thumbprint;
+                user.m_CertificateThumbprint_Is_Null = false;
                 m_Store.Users.Save(user);
                 m_Store.SetUserItem(UserID, "ClientCertificate", File.ReadAllBytes(pfx));
                 return true;

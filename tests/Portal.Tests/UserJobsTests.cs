@@ -78,7 +78,8 @@ namespace Portal.Tests
             var own = await Portal.Client.GetStringAsync("Users/EditUser");
             var readOnly = Attr(own, "portalGrid\\(\"relationships\", \"([^\"]+)\"");
             Assert.True(readOnly.StartsWith("/ReadOnlyUsersRelationships/GetRelationships") && !own.Contains("id=\"add-relationship\""), own);
-            Assert.Contains("\"Name\":\"Rel Partner\"", await Post(readOnly));
+            rows = await Post(readOnly);
+            Assert.True(rows.Contains("\"Name\":\"Rel Partner\""), rows + Refused);
 
             await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
             edit = await EditUserPage(UserId(), name);
@@ -119,9 +120,9 @@ namespace Portal.Tests
             form["Password"] = "secret";
             var made = await Post(Attr(popup, "<form action=\"([^\"]+)\""), form);
             Assert.True(made.Contains("\"Success\":true"), popup + made + Refused);
-            var thumbprint = await Portal.Client.GetStringAsync("Users/GetCertificateThumbprint?userId=" + user);
-            Assert.Contains("\"Thumbprint\":\"" + stack.Cds.Store.Users.Get(user).m_CertificateThumbprint + "\"", thumbprint);
-            Assert.NotEmpty(stack.Cds.Store.Users.Get(user).m_CertificateThumbprint);
+            var stored = stack.Cds.Store.Users.Get(user).m_CertificateThumbprint;
+            Assert.True(!string.IsNullOrEmpty(stored), made + Refused);
+            Assert.Contains("\"Thumbprint\":\"" + stored + "\"", await Portal.Client.GetStringAsync("Users/GetCertificateThumbprint?userId=" + user));
         }
 
         /// <summary>

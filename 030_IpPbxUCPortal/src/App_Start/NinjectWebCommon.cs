@@ -113,7 +113,7 @@ namespace IpPbx.UC.Portal.App_Start
             BindToService<IRemoteConnectorService>(kernel, context => new RemoteConnectorService(context.ClientFactory));
             BindToService<IPersonalPhonebookService>(kernel, context => new PersonalPhonebookService(context.ClientFactory));
             BindToService<IPhoneBookService>(kernel, context => new PhoneBookService(context.ClientFactory));
-            BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.Implementation.UserRelationshipsService(context.ClientFactory));
+            BindToService<IReadOnlyUsersRelationshipsService>(kernel, context => new ManagementAPI.Services.ReadOnlyUserRelationshipsService(context.TenantId, context.ClientFactory));
             BindToService<IDectService>(kernel, context => new ManagementAPI.Services.Implementation.DectService(context.ClientFactory));
             BindToService<IDectHandsetService>(kernel, context => new ManagementAPI.Services.Implementation.DectHandsetService(context.ClientFactory));
             BindToService<IMaintenanceService>(kernel, context => new MaintenanceService(context.ClientFactory));

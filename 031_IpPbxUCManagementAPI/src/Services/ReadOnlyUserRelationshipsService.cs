@@ -24,9 +24,9 @@ namespace IpPbx.UC.ManagementAPI.Services
         public async Task<IEnumerable<SignalRelationInfo>> GetRelationshipsAsync(int principalId)
         {
             var result = await new UserRelations(clientFactory).UserRelations_GetAsync(
-                new UserRelations.UserRelations_Get_Parameters()
+                new UserRelations.UserRelationsGetParameters()
                 {
-                    userId = principalId
+                    UserId = principalId
                 });
             return result.Value.ToList();
         }
