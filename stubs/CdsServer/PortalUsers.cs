@@ -2,7 +2,7 @@
 // (members of the service handlers in Services.cs). A welcome mail is recorded as sent, to the user's
 // mail address; a client certificate for the remote connector is made with openssl (self-signed for the
 // user's name, its key in a PKCS#12 file protected by the password given), and its thumbprint is stored
-// with the user; a user's default media encryption is the user's member. The add-on features are the
+// with the user. The add-on features are the
 // licence's: there is no licence here, so none is possible or assigned and assigning one is refused.
 using System;
 using System.Collections.Generic;
@@ -75,22 +75,6 @@ namespace CdsServer
                 if (process.ExitCode != 0)
                     throw new InvalidOperationException("openssl " + arguments + ": " + error);
             }
-        }
-    }
-
-    public partial class PhoneClientService
-    {
-        /// <summary>The user's default media encryption (MediaEncryptionType), the user's own member.</summary>
-        public int GetDefaultMediaEncryptionType(int userId)
-        {
-            return m_Store.Users.Get(userId).m_MediaEncryptionType;
-        }
-
-        public void SetDefaultMediaEncryptionType(int userId, int defaultMediaEncryptionType)
-        {
-            TorveRia.WSUser.TUserEnum.TUserEntry user = m_Store.Users.Get(userId);
-            user.m_MediaEncryptionType = (short)defaultMediaEncryptionType;
-            m_Store.Users.Save(user);
         }
     }
 
