@@ -221,7 +221,8 @@ namespace CdsServer
                 m_Contract = contract;
                 m_Method = operation.SyncMethod;
                 FaultDescription fault = operation.Faults.FirstOrDefault(f => f.DetailType == typeof(TException));
-                m_FaultAction = fault != null ? fault.Action : operation.Messages[0].Action + "TExceptionFault";
+                // An operation that declares no TException fault gets a fault without detail, which its client can read.
+                m_FaultAction = fault != null ? fault.Action : null;
             }
 
             public bool IsSynchronous { get { return true; } }
@@ -298,9 +299,10 @@ namespace CdsServer
                 FaultToSend send = error as FaultToSend;
                 if (send == null)
                     return;
-                MessageFault messageFault = MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), new FaultReason(send.Detail.Message ?? send.Detail.ExceptionType),
-                    send.Detail, new DataContractSerializer(typeof(TException)));
-                fault = Message.CreateMessage(version, messageFault, send.Action);
+                FaultReason reason = new FaultReason(send.Detail.Message ?? send.Detail.ExceptionType);
+                MessageFault messageFault = send.Action == null ? MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), reason)
+                    : MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), reason, send.Detail, new DataContractSerializer(typeof(TException)));
+                fault = Message.CreateMessage(version, messageFault, send.Action ?? "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault");
             }
         }
     }

@@ -136,5 +136,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         List<EntityName> GetUserNames();
 
         IpPbx.Configuration.Model.Parameters.ClientSettingParameters GetClientSettings(int tenantId, int userId);
+
+        void SetClientSettings(int tenantId, int userId, IpPbx.Configuration.Model.Parameters.ClientSettingParameters settings);
     }
 }

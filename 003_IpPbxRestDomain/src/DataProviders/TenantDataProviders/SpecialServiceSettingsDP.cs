@@ -83,7 +83,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
 
             // For now we need to be able to change StringList settings to Normal in order to use them, but cannot be changed backwards in the DCF
-            if (!serviceSetting.ValueType.ToString().Equals(receivedServiceSetting.ValueType.ToString()))
+            if ((int)serviceSetting.ValueType != (int)receivedServiceSetting.ValueType)
             {
                 // The only change allowed is StringList to Normal; for example, Dword to Normal
                 // throws.

@@ -657,6 +657,11 @@ public class UserDP : DataProvider, IUserDP
        return AdminFacade.GetClientSettings(userId);
    }
 
+   public void SetClientSettings(int tenantId, int userId, IpPbx.Configuration.Model.Parameters.ClientSettingParameters settings)
+   {
+       AdminFacade.SetClientSettings(settings, new[] { userId });
+   }
+
    public List<EntityName> GetUserNames()
    {
        var valueLists = libManager.GetUserEnum ().getValueLists (Proxies.Users.ValueLists.UserID);

@@ -604,6 +604,27 @@ namespace TorveRia.Proxies.Admin
             }
         }
 
+        public IpPbx.Configuration.Model.Info.BulkAdminResult SetClientSettings(IpPbx.Configuration.Model.Parameters.ClientSettingParameters parameters, int[] destinationUserIds)
+        {
+            SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;
+            try
+            {
+                callContext = GetCallContext(false);
+                return callContext.m_Client.SetClientSettings(parameters, destinationUserIds);
+            }
+            catch (Exception ex)
+            {
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
+            }
+            finally
+            {
+                if (callContext != null)
+                {
+                    callContext.Release();
+                }
+            }
+        }
+
         public SIDNTAccountPrimaryCollection GetSidNTAccountList()
         {
             SWCFProxy<AdminFacadeClient, IAdminFacade>.CallContext callContext = null;

@@ -48,5 +48,26 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 return ExceptionHandler.HandleIt(Request, action, exception);
             }
         }
+
+        /// <summary>
+        /// Sets the switches given (a null switch stays as it is) of the user within the tenant.
+        /// </summary>
+        [TokenAuthorization( AccessLevel.UserAdministration )]
+        [IpPbxRedirect( RedirectContext.User )]
+        public HttpResponseMessage Put(int tenantId, int userId, [FromBody] Configuration.Model.Parameters.ClientSettingParameters model)
+        {
+            try
+            {
+                dataProvider.Users.SetClientSettings(tenantId, userId, model);
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception exception)
+            {
+                var action = string.Format("Cannot set switches for userId {0}, tenantId {1}", userId, tenantId);
+                logger.Error(action, exception);
+
+                return ExceptionHandler.HandleIt(Request, action, exception);
+            }
+        }
     }
 }

@@ -149,7 +149,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenants/{tenantId}/locations/{locationId}", Prefix + "api/{version}/tenants/{tenantId}/locations/{locationId}", new { controller = "Locations" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("tenants/{tenantId}/publicnumbers/{numberId}", Prefix + "api/{version}/tenants/{tenantId}/publicnumbers/{numberId}", new { controller = "PublicNumbers" }, "GET"),
                 new RoutingTemplate("tenants/rename", Prefix + "api/{version}/tenants/{tenantId}/rename/{userId}", new { controller = "UserRename" }, "PUT"),
-                new RoutingTemplate("tenants/switches", Prefix + "api/{version}/tenants/{tenantId}/switches/{userId}", new { controller = "Switches" }, "GET"),
+                new RoutingTemplate("tenants/switches", Prefix + "api/{version}/tenants/{tenantId}/switches/{userId}", new { controller = "Switches" }, "GET,PUT"),
                 new RoutingTemplate("tenant/groups/users", Prefix + "api/{version}/tenants/{tenantId}/groups/{groupId}/users", new { controller = "UsersToGroups" }, "GET"),
                 new RoutingTemplate("tenants/{tenantId}/groups/{groupId}/users/{userId}", Prefix + "api/{version}/tenants/{tenantId}/groups/{groupId}/users/{userId}", new { controller = "UsersToGroups" }, "DELETE"),
             };
