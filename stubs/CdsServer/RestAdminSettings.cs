@@ -290,9 +290,11 @@ namespace CdsServer
             return typeof(ClientSettingParameters).GetProperties().Where(p => typeof(IpPbxBLOB.UserSettings).GetField("m_b" + p.Name) != null);
         }
 
-        /// <summary>The user as the web view lists users.</summary>
+        /// <summary>The user (0: the caller) as the web view lists users.</summary>
         public UserWebInfo GetUserWebAdminViewEntry(int userId)
         {
+            if (userId == 0 && CdsCall.Account != null)
+                userId = CdsCall.Account.UserId;
             m_Store.Users.Get(userId);
             int count;
             return GetUserWebAdminViewEx(out count, new UserViewParameters()).Single(u => u.UserID == userId);
@@ -325,6 +327,45 @@ namespace CdsServer
         {
             certData = null;
             return false;
+        }
+
+        /// <summary>The product version is that of the contracts the server serves.</summary>
+        public int GetProductInfo(out TIpPbxProductInformation3 ProductInformation)
+        {
+            ProductInformation = new TIpPbxProductInformation3
+            {
+                m_sProdVersion = typeof(IAdminFacade).Assembly.GetName().Version.ToString(), m_sLanguage = System.Globalization.CultureInfo.InstalledUICulture.Name
+            };
+            return 0;
+        }
+
+        /// <summary>
+        /// Checks another server's link address "host[:port]" (SIP's 5060 when none): its form, its name, a
+        /// connection to it (SCl5CheckLinkAddressResult). The check itself succeeds (0).
+        /// </summary>
+        public int CheckLinkAddress(string LinkRemoteAddress, ref int iResult)
+        {
+            string[] parts = (LinkRemoteAddress ?? string.Empty).Trim().Split(':');
+            int port = 5060;
+            if (parts.Length > 2 || Uri.CheckHostName(parts[0]) == UriHostNameType.Unknown || parts.Length == 2 && !int.TryParse(parts[1], out port))
+            {
+                iResult = 2;
+                return 0;
+            }
+            IPAddress[] addresses;
+            try { addresses = Dns.GetHostAddresses(parts[0]); }
+            catch (System.Net.Sockets.SocketException) { addresses = new IPAddress[0]; }
+            if (addresses.Length == 0)
+            {
+                iResult = 3;
+                return 0;
+            }
+            using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+            {
+                try { iResult = client.ConnectAsync(addresses[0], port).Wait(5000) && client.Connected ? 1 : 4; }
+                catch (AggregateException) { iResult = 4; }
+            }
+            return 0;
         }
 
         /// <summary>The stored configuration of the server's LDAP directory (none until stored: empty).</summary>
@@ -402,6 +443,23 @@ namespace CdsServer
             totalCount = recordings.Length;
             int pageSize = parameters.PageSize.GetValueOrDefault(recordings.Length);
             return Services.Page(recordings, (parameters.Page.GetValueOrDefault(1) - 1) * pageSize, pageSize);
+        }
+
+        /// <summary>The conference rooms are the conference user's internal numbers.</summary>
+        public int GetNumberOfConferenceRooms()
+        {
+            int[] conferenceUsers = m_Store.Users.Where(u => u.m_ConferenceUser).Select(u => u.m_UserID).ToArray();
+            return m_Store.InternalNumbers.Where(n => conferenceUsers.Contains(n.m_UserID)).Length;
+        }
+
+        /// <summary>The server's built-in recording codecs (RecordingCodec 1 to 4), each with its file type.</summary>
+        public RecordingCodecType[] GetRecordingCodecs()
+        {
+            string[][] codecs = { new[] { "1", "WAV PCM", ".wav", "audio/wav" }, new[] { "2", "WAV GSM", ".wav", "audio/wav" }, new[] { "3", "WAV G.711", ".wav", "audio/wav" }, new[] { "4", "OGG Opus", ".ogg", "audio/ogg" } };
+            return codecs.Select(c => new RecordingCodecType
+            {
+                idField = c[0], codecnameField = c[1], extensionField = c[2], mimetypeField = c[3], encodercommandlineField = string.Empty, decodercommandlineField = string.Empty
+            }).ToArray();
         }
 
         /// <summary>The stored routing table entries (the stand-in keeps none unless stored).</summary>

@@ -582,6 +582,8 @@ namespace CdsServer
             // New users get the server's default voicemail announcement.
             m_Entry.m_DefaultVoiceMailFile = "DefaultVoicemail.wav";
             m_Entry.m_HoldMusicFile = store.Settings.HoldMusicFile;
+            // No numbers' calls are recorded automatically until some are set.
+            m_Entry.m_RecAutoNumbers_Is_Null = true;
         }
 
         public TorveRia.WSConfigManager.TOrderBy[] getOrderByList() { return new TorveRia.WSConfigManager.TOrderBy[0]; }
