@@ -262,11 +262,17 @@ namespace CdsServer
             return switches;
         }
 
-        /// <summary>Sets the switches given (not null) of each user.</summary>
+        /// <summary>Sets the switches given (not null) of each user, with a result for each (a user not stored fails).</summary>
         public BulkAdminResult SetClientSettings(ClientSettingParameters parameters, int[] destinationUserIds)
         {
+            BulkAdminResult result = new BulkAdminResult();
             foreach (int userId in destinationUserIds)
             {
+                if (!m_Store.Users.Contains(userId))
+                {
+                    result.ResultList.Add(new SingleBulkAdminResult { UserId = userId, Succeeded = false, Message = CdsFault.NotFound("User", userId).Message });
+                    continue;
+                }
                 TorveRia.WSUser.TUserEnum.TUserEntry user = m_Store.Users.Get(userId);
                 if (parameters.IsOwnNumberSuppressed.HasValue)
                     user.m_SuppressOwnNumber = (short)(parameters.IsOwnNumberSuppressed.Value ? 1 : 0);
@@ -280,8 +286,9 @@ namespace CdsServer
                         typeof(IpPbxBLOB.UserSettings).GetField("m_b" + flag.Name).SetValue(settings, (bool)flag.GetValue(parameters) ? 1 : 0);
                     m_Store.SetUserItem(userId, "ProfileData", settings.GetBLOB());
                 }
+                result.ResultList.Add(new SingleBulkAdminResult { UserId = userId, Succeeded = true });
             }
-            return new BulkAdminResult();
+            return result;
         }
 
         /// <summary>The switches kept in the user's settings record (m_b and their name).</summary>
