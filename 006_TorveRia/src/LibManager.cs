@@ -150,27 +150,27 @@ namespace TorveRia
             return AuthenticationMode == SProxyObject.AuthenticationMode.TrustedLocal;
         }
 
-        /// <summary>The address of a service: &lt;scheme&gt;://&lt;WSBaseUrl&gt;:&lt;port&gt;/&lt;servicePath&gt;.</summary>
-        internal Uri GetServiceUri(string servicePath)
+        /// <summary>The address of a service: &lt;scheme&gt;://&lt;WSBaseUrl&gt;:&lt;port&gt;/&lt;servicePath&gt; (net.tcp for a duplex one).</summary>
+        internal Uri GetServiceUri(string servicePath, bool duplex = false)
         {
             if (string.IsNullOrEmpty(WSBaseUrl))
                 throw new TorroTia.Exceptions.SConfigException("The address of the configuration server (WSBaseUrl) is not set.");
             if (IsLocal())
                 return new Uri("net.pipe://localhost/" + servicePath);
-            bool tcp = BaseProtocol == SProxyObject.BaseProtocol.TCP;
-            int port = WSPort != 0 ? WSPort : (tcp ? Settings.WcfTcpPort : Settings.WcfHttpPort);
+            bool tcp = BaseProtocol == SProxyObject.BaseProtocol.TCP || duplex;
+            int port = WSPort != 0 && tcp == (BaseProtocol == SProxyObject.BaseProtocol.TCP) ? WSPort : (tcp ? Settings.WcfTcpPort : Settings.WcfHttpPort);
             return new Uri(string.Format("{0}://{1}:{2}/{3}", tcp ? "net.tcp" : "http", WSBaseUrl, port, servicePath));
         }
 
-        /// <summary>The binding of the protocol and authentication mode, with the request timeout.</summary>
-        internal Binding CreateBinding()
+        /// <summary>The binding of the protocol (net.tcp for a duplex contract) and authentication mode, with the request timeout.</summary>
+        internal Binding CreateBinding(bool duplex = false)
         {
             Binding binding;
             if (IsLocal())
             {
                 binding = new NetNamedPipeBinding(NetNamedPipeSecurityMode.Transport) { MaxReceivedMessageSize = int.MaxValue };
             }
-            else if (BaseProtocol == SProxyObject.BaseProtocol.TCP)
+            else if (BaseProtocol == SProxyObject.BaseProtocol.TCP || duplex)
             {
                 bool windows = IsWindowsAuthentication();
                 NetTcpBinding tcp = new NetTcpBinding(windows ? SecurityMode.Transport : SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };

@@ -70,21 +70,24 @@ namespace CdsServer
             ServiceBehaviorAttribute behavior = m_Host.Description.Behaviors.Find<ServiceBehaviorAttribute>();
             behavior.InstanceContextMode = InstanceContextMode.Single;
             behavior.ConcurrencyMode = ConcurrencyMode.Multiple;
+            // Duplex contracts (change notifications, the fax server's) need the session that net.tcp has and basicHttp
+            // has not; Mono listens once for each listen address, so the served ones share one address and binding.
+            NetTcpBinding tcp = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
             foreach (KeyValuePair<string, Type> contract in contracts)
             {
-                // Duplex contracts (change notifications) need the session that net.tcp has and basicHttp has not;
-                // Mono listens once for each of them, so only the served ones share the port.
                 bool duplex = IsDuplex(contract.Value);
                 if (duplex && !m_Handlers.ContainsKey(contract.Value))
                     continue;
-                Binding binding = duplex ? (Binding)new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue }
-                    : new BasicHttpBinding(BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
+                Binding binding = duplex ? (Binding)tcp : new BasicHttpBinding(BasicHttpSecurityMode.None) { MaxReceivedMessageSize = int.MaxValue };
                 System.Xml.XmlDictionaryReaderQuotas quotas = duplex ? ((NetTcpBinding)binding).ReaderQuotas : ((BasicHttpBinding)binding).ReaderQuotas;
                 quotas.MaxArrayLength = int.MaxValue;
                 quotas.MaxStringContentLength = int.MaxValue;
                 try
                 {
-                    m_Host.AddServiceEndpoint(contract.Value, binding, (duplex ? "net.tcp" : "http") + "://localhost:" + (duplex ? Settings.WcfTcpPort : Settings.WcfHttpPort) + "/" + contract.Key);
+                    if (duplex)
+                        m_Host.AddServiceEndpoint(contract.Value, tcp, "net.tcp://localhost:" + Settings.WcfTcpPort + "/" + contract.Key, new Uri("net.tcp://localhost:" + Settings.WcfTcpPort + "/ConfigDataStore"));
+                    else
+                        m_Host.AddServiceEndpoint(contract.Value, binding, "http://localhost:" + Settings.WcfHttpPort + "/" + contract.Key);
                 }
                 catch (Exception ex)
                 {

@@ -66,8 +66,10 @@ namespace TorveRia.WCF
         {
             if (m_LibManager == null)
                 throw new SSystemCodeException("The facade class is invalid. There is no valid LibManager reference");
-            Binding binding = m_LibManager.CreateBinding();
-            EndpointAddress address = new EndpointAddress(m_LibManager.GetServiceUri(m_BaseUrl));
+            // A duplex contract needs a session that basicHttp has not: its client goes over net.tcp.
+            bool duplex = typeof(DuplexClientBase<TInterface>).IsAssignableFrom(typeof(TClient));
+            Binding binding = m_LibManager.CreateBinding(duplex);
+            EndpointAddress address = new EndpointAddress(m_LibManager.GetServiceUri(m_BaseUrl, duplex));
             TClient client = CreateClient(binding, address);
             m_LibManager.ApplyCredentials(client.Endpoint, client.ClientCredentials);
             return client;

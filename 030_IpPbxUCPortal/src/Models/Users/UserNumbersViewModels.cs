@@ -49,7 +49,7 @@ namespace IpPbx.UC.Portal.Models.Users
     /// </summary>
     public static class FaxForwardingAttachmentTypes
     {
-        public const string Tiff = "Tiff";
+        public const string Tiff = "TIFF";
     }
 
     /// <summary>
