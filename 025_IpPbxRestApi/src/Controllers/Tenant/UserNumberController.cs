@@ -114,6 +114,31 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
         [ResponseType(typeof(void))]
+        public HttpResponseMessage Put(int userId, int internalNumberId, NumberMapping numberMapping)
+        {
+            try
+            {
+                if (numberMapping == null) return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Cannot parse the NumberMapping.");
+
+                this.dataProvider.NumberMappings.ValidateNumberMapping(numberMapping, false);
+
+                this.dataProvider.NumberMappings.EditUserNumberMapping(userId, internalNumberId, numberMapping);
+
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception ex)
+            {
+                string message = string.Format("Cannot edit NumberMapping, userId: {0}.", userId);
+
+                logger.Error(message, ex);
+
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        [ResponseType(typeof(void))]
         public HttpResponseMessage Delete(int userId, int internalNumberId)
         {
             try

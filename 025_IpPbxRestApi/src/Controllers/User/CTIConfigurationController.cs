@@ -58,6 +58,30 @@ namespace IpPbx.Rest.Api.Controllers.User
                 return Infrastructure.ExceptionHandler.HandleIt(Request, msg, e);
             }
         }
+
+        /// <summary>
+        /// Changes the cti configuration of a user (the portal's user numbers page saves it).
+        /// </summary>
+        [TokenAuthorization(AccessLevel.UserAdministration)]
+        [IpPbxRedirect(RedirectContext.User)]
+        public HttpResponseMessage Put(int userId, CtiConfiguration ctiConfiguration)
+        {
+            try
+            {
+                if (ctiConfiguration == null)
+                {
+                    throw new System.ComponentModel.DataAnnotations.ValidationException("The cti configuration could not be parsed.");
+                }
+                dataProvider.Cti.SetCtiConfiguration(userId, ctiConfiguration);
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception e)
+            {
+                var msg = $"Could not update cti setting for user {userId}.";
+                logger.Error(msg, e);
+                return Infrastructure.ExceptionHandler.HandleIt(Request, msg, e);
+            }
+        }
     }
 
    

@@ -26,7 +26,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/callsignaling", Prefix + "api/{version}/users/{UserId}/callsignaling", new { controller = "CallSignaling" }, "GET"),
                 new RoutingTemplate("user/clientpreferences", Prefix + "api/{version}/users/{UserId}/clientpreferences", new { controller = "ClientPreferences" }, "GET,PUT"),
                 new RoutingTemplate("user/codecfilter", Prefix + "api/{version}/users/{UserId}/codecfilter", new { controller = "UserCodecFilter" }, "GET"),
-                new RoutingTemplate("user/cticonfiguration", Prefix + "api/{version}/users/{UserId}/cticonfiguration", new { controller = "CTIConfiguration" }, "GET"),
+                new RoutingTemplate("user/cticonfiguration", Prefix + "api/{version}/users/{UserId}/cticonfiguration", new { controller = "CTIConfiguration" }, "GET,PUT"),
                 new RoutingTemplate("user/faxforwarding", Prefix + "api/{version}/users/{UserId}/faxforwarding", new { controller = "FaxForwarding" }, "GET,POST"),
                 new RoutingTemplate("user/featurelist", Prefix + "api/{version}/users/{UserId}/featurelist", new { controller = "UserFeatureList" }, "GET"),
                 new RoutingTemplate("user/files", Prefix + "api/{version}/users/{UserId}/files", new { controller = "UserFiles" }, "GET,POST"),

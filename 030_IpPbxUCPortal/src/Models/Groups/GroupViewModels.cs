@@ -114,7 +114,7 @@ namespace IpPbx.UC.Portal.Models.Groups
 
         public string PrincipalNumbersController => "GroupNumbers";
 
-        public string NumbersType => nameof(PrincipalType.Group);
+        public string NumbersType => "Voice";
 
         public string DescriptionText => Resources.Resources.Groups_Group;
 
