@@ -116,7 +116,7 @@ namespace IpPbx.UC.Portal.Models.Groups
 
         public string NumbersType => "Voice";
 
-        public string DescriptionText => Resources.Resources.Groups_Group;
+        public string DescriptionText => Resources.Resources.NumbersEditor_Group_Description;
 
         public ActionInfo AddNumberAction { get; set; }
 
