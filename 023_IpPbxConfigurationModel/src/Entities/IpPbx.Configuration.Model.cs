@@ -297,7 +297,8 @@ namespace IpPbx.Configuration.Model.Entities {
 
         // Names the REST domain models and data providers use (part 003).
         Unknown = 0,
-        SalesInfo = 8,
+        // 003's name for a DECT base station: its import reads the DECT systems for it and an existing one is never taken over.
+        SalesInfo = DectBase,
         AllRequiringManagement = DeskPhone | DectBase | DectHandset,
         Hardphone = DeskPhone,
         Handset = DectHandset,

@@ -117,5 +117,51 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 return ExceptionHandler.HandleIt(this.Request, usrMessage, ex);
             }
         }
+
+        /// <summary>
+        /// Gets the DECT system with the given ID
+        /// </summary>
+        [ResponseType(typeof(DectSystem))]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Get([FromUri] int dectSystemId)
+        {
+            try
+            {
+                return this.Request.CreateResponse(HttpStatusCode.OK, this.dataProvider.DectSystems.getDectSystem(dectSystemId));
+            }
+            catch (Exception ex)
+            {
+                var usrMessage = $"Cannot get dect system {dectSystemId}.";
+                logger.Error(usrMessage, ex);
+                return ExceptionHandler.HandleIt(this.Request, usrMessage, ex);
+            }
+        }
+
+        /// <summary>
+        /// Saves the DECT system with the given ID
+        /// </summary>
+        [ResponseType(typeof(DectSystem))]
+        [TokenAuthorization(AccessLevel.TenantAdministration)]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Put([FromUri] int dectSystemId, [FromBody] DectSystem dectSystem)
+        {
+            try
+            {
+                if (dectSystem == null)
+                {
+                    throw new System.ComponentModel.DataAnnotations.ValidationException("DectSystem could not be parsed.");
+                }
+
+                dectSystem.DectSystemId = dectSystemId;
+                return this.Request.CreateResponse(HttpStatusCode.OK, this.dataProvider.DectSystems.editDectSystem(dectSystem));
+            }
+            catch (Exception ex)
+            {
+                var usrMessage = $"Cannot edit dect system {dectSystemId}.";
+                logger.Error(usrMessage, ex);
+                return ExceptionHandler.HandleIt(this.Request, usrMessage, ex);
+            }
+        }
     }
 }

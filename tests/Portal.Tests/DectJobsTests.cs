@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using IpPbx.Configuration.Model.Entities;
+using IpPbx.Configuration.Model.Info;
+using Xunit;
+
+namespace Portal.Tests
+{
+    /// <summary>Issue 27, the DECT screen's actions (/DectDevices) as the service provider's administrator.</summary>
+    public partial class RealJobsTests
+    {
+        /// <summary>The stored phone of a MAC address (in any spelling) or IPEI.</summary>
+        private DcfDeviceInfo Device(string hardwareId) => stack.Cds.Store.Devices.Where(d => Mac(d.MacAddress) == Mac(hardwareId) || d.Ipei == hardwareId).FirstOrDefault();
+
+        private static string Mac(string address) => (address ?? "-").Replace(":", "").ToUpperInvariant();
+
+        /// <summary>Posts the pairs (a bulk action's ids as one field each) with the page's anti-forgery token.</summary>
+        private async Task<string> PostAll(string action, string tokenFrom, params (string Name, string Value)[] fields)
+        {
+            var token = Regex.Match(tokenFrom, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var pairs = fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)).Append(new KeyValuePair<string, string>("__RequestVerificationToken", token));
+            return await (await Portal.Client.PostAsync(action, new FormUrlEncodedContent(pairs))).Content.ReadAsStringAsync();
+        }
+
+        /// <summary>Uploads a CSV file as the import popup's form does.</summary>
+        private async Task<string> Upload(string action, string fileName, string text)
+        {
+            var form = new MultipartFormDataContent { { new ByteArrayContent(Encoding.UTF8.GetBytes(text)), "importFile", fileName } };
+            return await (await Portal.Client.PostAsync(action.TrimStart('/'), form)).Content.ReadAsStringAsync();
+        }
+
+        /// <summary>A page the portal serves, its error shown when it fails.</summary>
+        private async Task<string> Page(string url)
+        {
+            var answer = await Portal.Client.GetAsync(url);
+            var text = await answer.Content.ReadAsStringAsync();
+            Assert.True(answer.IsSuccessStatusCode, url + "\n" + text + Refused);
+            return text;
+        }
+
+        private static string Attribute(string html, string pattern) => System.Net.WebUtility.HtmlDecode(Regex.Match(html, pattern).Groups[1].Value).TrimStart('/');
+
+        /// <summary>Job 1: a DECT system and a base station are edited from the grids' edit links and read back (the base station's name too).</summary>
+        [Fact]
+        public async Task DectSystemAndBaseStationEditedAndReadBack()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Attic DECT", Type = "S1" });
+            var page = await Page("DectDevices");
+            var edit = await Page(Attribute(page, "class='edit-dect-system' href='([^'?]+)") + "?id=" + system.DectSystemId);
+            var form = FormAsServed(edit);
+            form["Body.Name"] = "Loft DECT";
+            var answer = await Post("DectDevices/EditDectSystem", form);
+            Assert.True(answer.Contains("\"isSuccess\":true"), answer + Refused);
+            Assert.Equal("Loft DECT", stack.Cds.Store.DectSystems.Get(system.DectSystemId).Name);
+
+            form = FormAsServed(await Page("DectDevices/CreateDectBaseStationPopup"));
+            form["Name"] = "Attic base";
+            form["MacAddress"] = "00:11:22:33:45:01";
+            form["DectSystemId"] = system.DectSystemId.ToString();
+            Assert.Contains("\"Success\":true", await Post("DectDevices/CreateDectBaseStation", form));
+            edit = await Page(Attribute(page, "class='edit-dect-base-station' href='([^'?]+)") + "?id=" + Device("00:11:22:33:45:01").DeviceId);
+            form = FormAsServed(edit);
+            Assert.Equal("Attic base", form["Body.DeviceName"]);
+            form["Body.DeviceName"] = "Loft base";
+            answer = await Post("DectDevices/EditDectBaseStation", form);
+            Assert.True(answer.Contains("\"isSuccess\":true"), answer + Refused);
+            Assert.Contains("\"DeviceName\":\"Loft base\"", await Post("DectDevices/GetDectBaseStations"));
+            Assert.Equal(system.DectSystemId, Device("00:11:22:33:45:01").DectSystemId);
+        }
+
+        /// <summary>Job 2: two DECT systems and two base stations, checked in their grids, go in one bulk delete each.</summary>
+        [Fact]
+        public async Task DectSystemsAndBaseStationsDeletedInBulk()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var first = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Shed DECT", Type = "S1" });
+            var second = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Barn DECT", Type = "S1" });
+            foreach (var mac in new[] { "00:11:22:33:45:21", "00:11:22:33:45:22" })
+                stack.Cds.Store.Devices.Save(new DcfDeviceInfo { DcfDeviceType = DcfDeviceType.DectBase, MacAddress = mac, DeviceName = "Shed base" });
+            var page = await Page("DectDevices");
+            Assert.Contains("portalCheck(s.DectSystemId)", page);
+            var answer = await PostAll(Attribute(page, "id=\"bulk-delete-dect-systems\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", first.DectSystemId.ToString()), ("ids", second.DectSystemId.ToString()));
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.Empty(stack.Cds.Store.DectSystems.Where(s => s.DectSystemId == first.DectSystemId || s.DectSystemId == second.DectSystemId));
+
+            answer = await PostAll(Attribute(page, "id=\"bulk-delete-dect-base-stations\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "00:11:22:33:45:21"), ("ids", "00:11:22:33:45:22"));
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.Null(Device("00:11:22:33:45:21") ?? Device("00:11:22:33:45:22"));
+        }
+
+        /// <summary>Job 3: base stations imported from a file are assigned to the DECT system the import tab chose.</summary>
+        [Fact]
+        public async Task DectBaseStationsImportedAndAssigned()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Cellar DECT", Type = "S1" });
+            var page = await Page("DectDevices");
+            var popup = await Page(Attribute(page, "id=\"import-dect-base-stations\" onclick=\"portalPopup\\('([^']+)'"));
+            var tab = await Upload(Attribute(popup, "fetch\\('([^']+)'"), "bases.csv", "00:11:22:33:45:31;Cellar base 1;Cellar DECT\n00:11:22:33:45:32;Cellar base 2;Cellar DECT\n");
+            var form = FormAsServed(tab);
+            Assert.True(form.ContainsKey("entries[1].MacAddress") && form["entries[1].DectSystemId"] == system.DectSystemId.ToString(), tab + Refused);
+            var result = await Post(Attribute(tab, "fetch\\('([^']+)'"), form);
+            Assert.True(result.Contains("<p id=\"dect-import-result\">2</p>"), result + Refused);
+            Assert.Equal("Cellar base 2", Device("00:11:22:33:45:32").DeviceName);
+            Assert.Equal(system.DectSystemId, Device("00:11:22:33:45:31").DectSystemId);
+        }
+    }
+}
