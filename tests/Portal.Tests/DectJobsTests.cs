@@ -109,5 +109,71 @@ namespace Portal.Tests
             Assert.Equal("Cellar base 2", Device("00:11:22:33:45:32").DeviceName);
             Assert.Equal(system.DectSystemId, Device("00:11:22:33:45:31").DectSystemId);
         }
+
+        /// <summary>
+        /// Job 4: a handset is moved (to another user and DECT system) from its grid's move popup, unassigned into the pool,
+        /// and assigned again from the pool through the unassigned grid's create popup.
+        /// </summary>
+        [Fact]
+        public async Task DectHandsetMovedUnassignedAndAssignedFromPool()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Porch DECT", Type = "S1" });
+            var other = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Garage DECT", Type = "S1" });
+            var adminId = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            const string ipei = "12345 2000001 2";
+            var popup = await Page("DectHandsets/CreateDectHandsetPopup?userId=" + UserId());
+            Assert.Contains("\"Success\":true", await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = ipei, ["DectSystemId"] = system.DectSystemId.ToString() }, popup));
+
+            var page = await Page("DectDevices");
+            var move = await Page(Attribute(page, "portalPopup\\('([^'?]*DisplayMovePopup)") + "?HandsetIpei=" + ipei + "&UserId=" + UserId() + "&DectSystemId=" + system.DectSystemId);
+            var form = FormAsServed(move);
+            form["DestinationUserId"] = adminId.ToString();
+            form["DestinationDectSystemId"] = other.DectSystemId.ToString();
+            var answer = await Post(Attribute(move, "<form action=\"([^\"]+)\""), form);
+            Assert.True(answer.Contains("\"Success\":true"), move + answer + Refused);
+            Assert.Equal(adminId, Device(ipei).UserId);
+            Assert.Equal(other.DectSystemId, Device(ipei).DectSystemId);
+
+            answer = await Post("DectHandsets/UnassignDectHandset", new Dictionary<string, string> { ["handsetIpei"] = ipei, ["userId"] = adminId.ToString() });
+            Assert.True(answer.Contains("\"Success\":true") && Device(ipei).UserId == 0, answer + Refused);
+            Assert.Contains("id=\"create-unassigned-dect-handsets\"", page);
+            popup = await Page("DectHandsets/CreateDectHandsetPopup");
+            answer = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = ipei, ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.Equal(UserId(), Device(ipei).UserId);
+        }
+
+        /// <summary>
+        /// Job 5: two handsets imported from a file are assigned to the user and DECT system the import tab chose, then
+        /// unassigned and deleted in bulk; a malformed IPEI is refused by the form's check and by the create.
+        /// </summary>
+        [Fact]
+        public async Task DectHandsetsImportedAndDeletedInBulkAndMalformedIpeiRefused()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var system = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Terrace DECT", Type = "S1" });
+            var page = await Page("DectDevices");
+            var popup = await Page(Attribute(page, "id=\"import-assigned-dect-handsets\" onclick=\"portalPopup\\('([^']+)'"));
+            var tab = await Upload(Attribute(popup, "fetch\\('([^']+)'"), "handsets.csv", "12345 2000003 4;" + stack.Cds.Settings.UserName + ";Terrace DECT\n12345 2000004 5;" + stack.Cds.Settings.UserName + ";Terrace DECT\n");
+            var form = FormAsServed(tab);
+            Assert.True(form.ContainsKey("entries[1].HandsetIpei") && form["entries[1].UserId"] == UserId().ToString(), tab + Refused);
+            var result = await Post(Attribute(tab, "fetch\\('([^']+)'"), form);
+            Assert.True(result.Contains("<p id=\"dect-import-result\">2</p>"), result + Refused);
+            Assert.Equal(system.DectSystemId, Device("12345 2000004 5").DectSystemId);
+            Assert.Equal(UserId(), Device("12345 2000003 4").UserId);
+
+            var answer = await PostAll(Attribute(page, "id=\"bulk-unassign-assigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
+            Assert.True(answer.Contains("\"Success\":true") && Device("12345 2000004 5").UserId == 0, answer + Refused);
+            answer = await PostAll(Attribute(page, "id=\"bulk-delete-unassigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.Null(Device("12345 2000003 4") ?? Device("12345 2000004 5"));
+
+            Assert.Contains("Dect validation ipei", await Post("DectHandsets/VerifyIpei", new Dictionary<string, string> { ["handsetIpei"] = "12345 2000004 6" }));
+            popup = await Page("DectHandsets/CreateDectHandsetPopup");
+            Assert.Contains("data-val-required", Regex.Match(popup, "<input[^>]*name=\"HandsetIpei\"[^>]*>").Value);
+            answer = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 2000004 6" }, popup);
+            Assert.True(answer.Contains("\"Success\":false") && Device("12345 2000004 6") == null, answer);
+        }
     }
 }
