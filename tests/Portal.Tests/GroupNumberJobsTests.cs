@@ -48,8 +48,8 @@ namespace Portal.Tests
 
         /// <summary>
         /// Job 2: on a group's edit page, a second internal number is added through its popup and
-        /// deleted; another user's number is chosen as alternative number and removed; a relationship
-        /// with a user is added and deleted.
+        /// deleted; another group's number is chosen as alternative number and removed; a relationship
+        /// with the partner its add popup offers first is added and deleted.
         /// </summary>
         [Fact]
         public async Task GroupNumbersAlternativeNumberAndRelationship()
@@ -78,11 +78,12 @@ namespace Portal.Tests
             Assert.Contains("\"Success\":true", await PostFields("GroupNumbers/DeleteNumber", edit, ("id", group.m_GroupID.ToString()), ("InternalNumberId", added), ("InternalNumber", "522")));
             Assert.DoesNotContain("\"522\"", await Post("GroupNumbers/GetNumbers?id=" + group.m_GroupID + "&numberType=Voice"));
 
-            var relation = new[] { ("PrincipalId", group.m_GroupID.ToString()), ("PrincipalType", "Group"), ("Relationship.Selection.Id", UserId().ToString()), ("Relationship.Selection.IsUser", "true"), ("Relationship.SignalIncommingCalls", "true") };
-            saved = await PostFields("GroupRelationships/EditRelationship", edit, relation);
-            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
-            Assert.Contains(stack.Cds.Settings.UserName, await Post("GroupRelationships/GetRelationships?id=" + group.m_GroupID));
-            Assert.Contains("\"Success\":true", await PostFields("GroupRelationships/DeleteRelationship", edit, relation));
+            popup = await PostFields("GroupRelationships/AddRelationship", edit, ("principalId", group.m_GroupID.ToString()), ("principalType", "Group"), ("editedRelation.EditMode", "false"));
+            form = FormAsServed(popup);
+            saved = await Post("GroupRelationships/EditRelationship", form);
+            Assert.True(saved.Contains("\"Success\":true"), popup + saved + Refused);
+            Assert.Contains("\"Name\":\"" + form["Relationship.Selection.Name"] + "\"", await Post("GroupRelationships/GetRelationships?id=" + group.m_GroupID));
+            Assert.Contains("\"Success\":true", await PostFields("GroupRelationships/DeleteRelationship", edit, ("PrincipalId", group.m_GroupID.ToString()), ("PrincipalType", "Group"), ("Relationship.Selection.Id", form["Relationship.Selection.Id"])));
             Assert.Contains("\"Data\":[]", await Post("GroupRelationships/GetRelationships?id=" + group.m_GroupID));
         }
 
