@@ -114,9 +114,9 @@ namespace IpPbx.UC.Portal.Models.Groups
 
         public string PrincipalNumbersController => "GroupNumbers";
 
-        public string NumbersType => nameof(PrincipalType.Group);
+        public string NumbersType => "Voice";
 
-        public string DescriptionText => Resources.Resources.Groups_Group;
+        public string DescriptionText => Resources.Resources.NumbersEditor_Group_Description;
 
         public ActionInfo AddNumberAction { get; set; }
 
