@@ -27,6 +27,7 @@ namespace CdsServer
         private readonly CommonService m_Common;
         private ServiceHost m_Host;
         private LoginRest m_LoginRest;
+        private MailService m_MailService;
 
         public CdsHost(CdsSettings settings)
         {
@@ -95,12 +96,16 @@ namespace CdsServer
             m_Host.Open();
             m_LoginRest = new LoginRest(Store, Settings.LoginPort);
             m_LoginRest.Start();
+            if (Settings.MailServicePort > 0)
+                (m_MailService = new MailService(Store, Settings.MailServicePort)).Start();
         }
 
         public void Dispose()
         {
             if (m_LoginRest != null)
                 m_LoginRest.Stop();
+            if (m_MailService != null)
+                m_MailService.Dispose();
             if (m_Host != null)
             {
                 try { m_Host.Close(); }

@@ -29,6 +29,8 @@ namespace CdsServer
         public int WcfHttpPort = 9200;
         public int WcfTcpPort = 9201;
         public int LoginPort = 9100;
+        /// <summary>The mail service stand-in's https port (MailService.cs); 0: not served.</summary>
+        public int MailServicePort = 0;
         public string InstanceAddress = "127.0.0.1";
         public string TenantDomain = "tenant.local";
         public string TokenKey = "cds-stand-in-signing-key-change-me";

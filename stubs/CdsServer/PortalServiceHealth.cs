@@ -2,7 +2,8 @@
 // and the transcription service's state (AdminService), which the portal's maintenance overview
 // reads through the REST API (tenant/servicehealth, tenant/voicetranscriptionserviceinfo). Both are
 // made from the store, which holds no calls and no registrations (a device's record has no
-// registration time) and the transcription service's state it starts with.
+// registration time), the services' reload confirmations (PortalSettings.cs) and the transcription
+// service's state it starts with.
 using System;
 using System.Linq;
 using IpPbx.Configuration.Model.Entities;
@@ -25,7 +26,7 @@ namespace CdsServer
                 SecondsSinceLastCall = -1,
                 LastRegistration = DateTime.MaxValue.ToString("s"),
                 FirmwareVersions = m_Store.Devices.Where(d => !string.IsNullOrEmpty(d.CurrentFirmwareVersion)).Select(d => d.CurrentFirmwareVersion).Distinct().ToList(),
-                ServiceConfigurationLoadedConfirmations = new ServiceConfigurationLoadedConfirmation[0],
+                ServiceConfigurationLoadedConfirmations = m_Store.ReloadConfirmations.ToArray(),
                 ServiceTelemetry = new ServiceTelemetry[0],
             };
         }

@@ -133,7 +133,7 @@ namespace RestApi.Tests
         /// configuration system keeps the configuration it read, and the API reads its settings
         /// from it on each call.
         /// </summary>
-        private static void SetAppSetting(string key, string value)
+        internal static void SetAppSetting(string key, string value)
         {
             ConfigurationManager.AppSettings.Get(key);
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);

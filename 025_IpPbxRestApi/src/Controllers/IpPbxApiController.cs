@@ -31,12 +31,13 @@ namespace IpPbx.Rest.Api.Controllers
 
         /// <summary>
         /// A client for the configuration server's own HTTPS services (its certificate is not
-        /// checked, as for its login service).
+        /// checked, as for its login service). The handler's own callback, which Mono honours
+        /// where it ignores WebRequestHandler's.
         /// </summary>
         protected HttpClient InitializeHttpClient()
         {
-            var handler = new WebRequestHandler { UseProxy = false };
-            handler.ServerCertificateValidationCallback += (sender, cert, chain, error) => true;
+            var handler = new HttpClientHandler { UseProxy = false };
+            handler.ServerCertificateCustomValidationCallback = (message, cert, chain, error) => true;
             return new HttpClient(handler);
         }
     }

@@ -4,14 +4,18 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
+using System.IO;
 using System.Net.Http;
+using System.Threading.Tasks;
 using System.Web.Http.Description;
 using TorroTia.Tracing;
 using TorveRia.Proxies.Files;
+using IpPbx.Rest.Api.Extensions;
 using IpPbx.Rest.Api.Infrastructure;
 using IpPbx.Rest.Api.Infrastructure.DataProvidersFactory;
 using IpPbx.Rest.Api.Infrastructure.Redirect;
 using IpPbx.Rest.Api.Infrastructure.Tokens;
+using IpPbx.Rest.Domain.TenantDomain;
 using IpPbx.Rest.Domain.UserDomain;
 
 #endregion
@@ -43,6 +47,60 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             catch (Exception ex)
             {
                 string message = "Cannot get the global audio files";
+                logger.Error(message, ex);
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
+        /// <summary>Uploads a global audio file of the category (its information and content as multipart parts).</summary>
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
+        [ResponseType(typeof(Guid))]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public async Task<HttpResponseMessage> Post(FileCategory fileCategory, bool mustOverwrite = false)
+        {
+            try
+            {
+                return await Request.UploadSelectableFileResponse(dataProvider.GlobalAudioFiles, fileCategory, mustOverwrite);
+            }
+            catch (Exception ex)
+            {
+                string message = "Could not upload the global audio file";
+                logger.Error(message, ex);
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
+        [ResponseType(typeof(byte[]))]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage GetByFileId(Guid fileId)
+        {
+            try
+            {
+                var content = dataProvider.GlobalAudioFiles.GetGlobaAudioFileContent(fileId);
+                return Request.CreateFileResponse(content.Item1.Name, new MemoryStream(content.Item2));
+            }
+            catch (Exception ex)
+            {
+                string message = $"Cannot get the global audio file {fileId}";
+                logger.Error(message, ex);
+                return ExceptionHandler.HandleIt(Request, message, ex);
+            }
+        }
+
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
+        [ResponseType(typeof(void))]
+        [IpPbxRedirect(RedirectContext.Tenant)]
+        public HttpResponseMessage Delete(Guid fileId)
+        {
+            try
+            {
+                dataProvider.GlobalAudioFiles.DeleteGlobalAudioFile(fileId);
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception ex)
+            {
+                string message = $"Cannot delete the global audio file {fileId}";
                 logger.Error(message, ex);
                 return ExceptionHandler.HandleIt(Request, message, ex);
             }

@@ -66,6 +66,25 @@ namespace IpPbx.Rest.Api.Controllers.User
          }
       }
 
+      /// <summary>The content of one of the user's voicemail announcement files.</summary>
+      [TokenAuthorization(AccessLevel.UserAdministration)]
+      [ResponseType(typeof(byte[]))]
+      [IpPbxRedirect(RedirectContext.User)]
+      public HttpResponseMessage Get(int userId, Guid fileId)
+      {
+         try
+         {
+            var content = dataProvider.UserFiles.GetFileContent(fileId, false);
+            return Request.CreateFileResponse(content.Item1.Name, new System.IO.MemoryStream(content.Item2));
+         }
+         catch (Exception exception)
+         {
+            string errorMsg = $"Cannot get voicemail file {fileId} of the user {userId}";
+            logger.Error(errorMsg, exception);
+            return Infrastructure.ExceptionHandler.HandleIt(Request, errorMsg, exception);
+         }
+      }
+
       /// <summary>
       /// Deletes the voicemail announcement file.
       /// </summary>

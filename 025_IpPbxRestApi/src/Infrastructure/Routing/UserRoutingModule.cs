@@ -81,7 +81,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/personalphonebook/importvalidation", Prefix + "api/{version}/users/{UserId}/personalphonebook/importvalidation", new { controller = "PersonalPhonebookImportValidation" }, "POST"),
                 new RoutingTemplate("user/voicemail/file", Prefix + "api/{version}/users/{UserId}/voicemail/file", new { controller = "VoicemailFile" }, "POST"),
                 new RoutingTemplate("user/voicemail/remoteinquirypinvalidate", Prefix + "api/{version}/users/{UserId}/voicemail/remoteinquirypinvalidate", new { controller = "RemoteInquiryPinValidation" }, "GET"),
-                new RoutingTemplate("users/{UserId}/voicemail/file/{fileId}", Prefix + "api/{version}/users/{UserId}/voicemail/file/{fileId}", new { controller = "VoicemailFile" }, "DELETE"),
+                new RoutingTemplate("users/{UserId}/voicemail/file/{fileId}", Prefix + "api/{version}/users/{UserId}/voicemail/file/{fileId}", new { controller = "VoicemailFile" }, "GET,DELETE"),
                 new RoutingTemplate("users/{UserId}/files/{fileId}", Prefix + "api/{version}/users/{UserId}/files/{fileId}", new { controller = "UserFiles" }, "DELETE"),
                 new RoutingTemplate("users/{UserId}/linekeys/{lineKeyId}", Prefix + "api/{version}/users/{UserId}/linekeys/{lineKeyId}", new { controller = "LineKey" }, "GET"),
                 new RoutingTemplate("users/{UserId}/personalphonebook/{id}", Prefix + "api/{version}/users/{UserId}/personalphonebook/{id}", new { controller = "PersonalPhonebook" }, "GET,PUT,DELETE"),

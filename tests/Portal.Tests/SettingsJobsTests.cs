@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Portal.Tests
+{
+    /// <summary>Issue 29, part 1: the system settings, call forwarding, service health and licence actions.</summary>
+    public partial class RealJobsTests
+    {
+        private static string FormById(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
+
+        private static string ActionOf(string form) => System.Net.WebUtility.HtmlDecode(Regex.Match(form, "action=\"/?([^\"]+)\"").Groups[1].Value);
+
+        /// <summary>A URL the page hands to a script call (a button's portalPost or the grid's read).</summary>
+        private static string ScriptUrl(string page, string call) => System.Net.WebUtility.HtmlDecode(Regex.Match(page, Regex.Escape(call) + "\\(['\"]/?([^'\"]+)['\"]").Groups[1].Value);
+
+        /// <summary>
+        /// Job 1: the SMTP settings saved through their form are read back (a malformed sender
+        /// address is refused), and the test mail, sent with the form's settings, is recorded by the stand-in.
+        /// </summary>
+        [Fact]
+        public async Task SmtpSettingsSavedReadBackAndTestMailRecorded()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Portal.Client.GetStringAsync("SystemSettings");
+            var smtp = FormById(page, "smtp-settings-form");
+            var form = FormAsServed(smtp);
+            form["SelectedMailMode"] = "Smtp";
+            form["SmtpServer"] = "mail.tenant.local";
+            form["SmtpPort"] = "587";
+            form["SmtpOriginatorAddress"] = "pbx-at-tenant.local";
+            var answer = await Post(ActionOf(smtp), form);
+            Assert.True(answer.Contains("\"Success\":false"), smtp + answer);
+            form["SmtpOriginatorAddress"] = "pbx@tenant.local";
+            answer = await Post(ActionOf(smtp), form);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            smtp = FormById(await Portal.Client.GetStringAsync("SystemSettings"), "smtp-settings-form");
+            Assert.True(smtp.Contains("name=\"SmtpServer\" value=\"mail.tenant.local\"") && smtp.Contains("value=\"pbx@tenant.local\"") && smtp.Contains("value=\"587\""), smtp);
+
+            var sent = await Post(ScriptUrl(smtp, "portalPost"), new Dictionary<string, string>
+            {
+                ["SmtpServer"] = "mail.tenant.local", ["SmtpPort"] = "587", ["MailMode"] = "Smtp", ["OriginatorAddress"] = "pbx@tenant.local", ["UseTls"] = "false", ["UseSmtpAuthentication"] = "false",
+            });
+            Assert.True(sent.Contains("\"Success\":true"), sent + Refused);
+            Assert.Contains(stack.Cds.Store.SentMails, m => m.Server == "mail.tenant.local" && m.Recipient == "pbx@tenant.local");
+        }
+
+        /// <summary>A short WAV: 8 kHz, 8 bit, mono, 100 samples of silence.</summary>
+        private static byte[] Wav()
+        {
+            var data = Enumerable.Repeat((byte)128, 100).ToArray();
+            var header = new List<byte>();
+            header.AddRange(Encoding.ASCII.GetBytes("RIFF")); header.AddRange(BitConverter.GetBytes(36 + data.Length)); header.AddRange(Encoding.ASCII.GetBytes("WAVEfmt "));
+            header.AddRange(BitConverter.GetBytes(16)); header.AddRange(BitConverter.GetBytes((short)1)); header.AddRange(BitConverter.GetBytes((short)1));
+            header.AddRange(BitConverter.GetBytes(8000)); header.AddRange(BitConverter.GetBytes(8000)); header.AddRange(BitConverter.GetBytes((short)1)); header.AddRange(BitConverter.GetBytes((short)8));
+            header.AddRange(Encoding.ASCII.GetBytes("data")); header.AddRange(BitConverter.GetBytes(data.Length));
+            return header.Concat(data).ToArray();
+        }
+
+        /// <summary>Uploads a file through a page's announcement form (the form refuses an empty file); the action's answer.</summary>
+        private async Task<string> UploadAnnouncement(string page, string name, byte[] content)
+        {
+            var upload = FormById(page, "announcement-upload");
+            Assert.True(upload.Contains("file.size === 0") && upload.Contains("data-val-required=\"Common validation required\""), upload);
+            var body = new MultipartFormDataContent { { new ByteArrayContent(content), "file", name } };
+            return await (await Portal.Client.PostAsync(ActionOf(upload), body)).Content.ReadAsStringAsync();
+        }
+
+        /// <summary>
+        /// Job 2: a global announcement (system settings) and a user's one (call forwarding of the
+        /// selected user) are uploaded, played back as uploaded and removed.
+        /// </summary>
+        [Fact]
+        public async Task GlobalAndUserAnnouncementsUploadedPlayedAndRemoved()
+        {
+            var wav = Wav();
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            foreach (var screen in new[] { "SystemSettings", "CallForwarding" })
+            {
+                if (screen == "CallForwarding")
+                    await Post("Users/SelectUser?id=" + UserId() + "&name=User");
+                var page = await Portal.Client.GetStringAsync(screen);
+                var name = screen + "-greeting.wav";
+                var answer = await UploadAnnouncement(page, name, wav);
+                var id = Regex.Match(answer, "\"Id\":\"([^\"]+)\",\"Name\":\"" + name + "\"").Groups[1].Value;
+                Assert.True(id != "", page + answer + Refused);
+                var played = await Portal.Client.GetAsync(screen + "/GetAnnouncementContent?voicemailId=" + id);
+                Assert.Equal(wav, await played.Content.ReadAsByteArrayAsync());
+                Assert.Equal("audio/wav", played.Content.Headers.ContentType.MediaType);
+                page = await Portal.Client.GetStringAsync(screen);
+                Assert.Contains("voicemailId=" + id + "\">" + name + "</a>", page);
+                var scope = Regex.Match(answer, "\"Id\":\"" + id + "\"[^}]*\"FileScope\":\"?(\\w+)").Groups[1].Value;
+                var removed = await Portal.Client.GetStringAsync(screen + "/RemoveAnnouncement?fileId=" + id + "&fileScope=" + scope);
+                Assert.True(removed.Contains("\"Success\":true") && !removed.Contains(name), answer + removed + Refused);
+            }
+        }
+
+        /// <summary>
+        /// Job 4: a call in progress is listed on the service-health overview and disconnected through
+        /// its button; the health refresh has the services reload and shows their confirmation.
+        /// </summary>
+        [Fact]
+        public async Task ActiveCallDisconnectedAndHealthRefreshed()
+        {
+            lock (stack.Cds.Store.ActiveCalls)
+                stack.Cds.Store.ActiveCalls.Add(new TorveRia.WSAdminFacade.TActiveCallEnum.TActiveCallEntry { m_CallID = 4711, m_OriginationName = "Alice", m_OriginationNumber = "201", m_DestinationNumber = "+4940999", m_Start = DateTime.Now });
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Portal.Client.GetStringAsync("MaintenanceOverviews");
+            var calls = await Post(ScriptUrl(page, "portalGrid(\"active-calls\", "));
+            Assert.True(calls.Contains("\"OriginationName\":\"Alice\""), page + calls + Refused);
+            var disconnect = Regex.Match(page, "portalPost\\(\"/?([^\"]+)\", \\{ id: id \\}").Groups[1].Value;
+            await Post(disconnect, new Dictionary<string, string> { ["id"] = "4711" });
+            Assert.DoesNotContain("Alice", await Post(ScriptUrl(page, "portalGrid(\"active-calls\", ")));
+            Assert.Empty(stack.Cds.Store.ActiveCalls.Where(c => c.m_CallID == 4711));
+
+            var refreshed = await Post(ScriptUrl(page, "id=\"refresh-service-health\" onclick=\"portalPost"));
+            Assert.True(refreshed.Contains("\"Success\":true"), refreshed + Refused);
+            Assert.Matches("<td>ConfigDataStore</td><td>[^<]+</td><td>True</td>", await Portal.Client.GetStringAsync("MaintenanceOverviews"));
+        }
+    }
+}
