@@ -572,7 +572,7 @@ namespace IpPbx.Rest.Domain
 
 		public static Guid UploadSelectableFile(this FilesFacade filesFacade, SelectableFileInfo fileInfo,
 			Stream fileContent, PreDefinedFileCategory category, bool mustOverwrite = false, int userId = 0,
-			FileScope fileScope = FileScope.Ipbx)
+			FileScope fileScope = FileScope.Global)
 		{
 			// Only the name is checked against invalid file-name characters, so path separators in
 			// the name are rejected before any lookup.
@@ -605,7 +605,7 @@ namespace IpPbx.Rest.Domain
 			// The lookup above uses the fileScope argument, but the upload always stores the file
 			// with Ipbx scope.
 			var fileId = filesFacade.AddIpPbxFile(fileInfo.Name,
-				FileScope.Ipbx,
+				FileScope.Global,
 				category,
 				userId,
 				false,
@@ -625,7 +625,7 @@ namespace IpPbx.Rest.Domain
 		/// </summary>
 		public static Guid UploadSelectableFileWithGroupId(this FilesFacade filesFacade, SelectableFileInfo fileInfo,
 			Stream fileContent, PreDefinedFileCategory category, bool mustOverwrite = false, int userId = 0,
-			FileScope fileScope = FileScope.Ipbx, int groupId = 0)
+			FileScope fileScope = FileScope.Global, int groupId = 0)
 		{
 			if (fileInfo.Name.LastIndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
 				throw new ValidationException("The filename is containing invalid characters.");
@@ -714,7 +714,7 @@ namespace IpPbx.Rest.Domain
 		/// </summary>
 		private static bool GetCanDelete(FileScope scope, bool canDeleteFilesFromGlobalScope)
 		{
-			if (scope == FileScope.System)
+			if (scope == FileScope.SystemDefault)
 				return false;
 			if (scope == FileScope.Global)
 				return canDeleteFilesFromGlobalScope;

@@ -22,7 +22,7 @@ namespace Portal.Tests
         private readonly Process serve;
         private readonly HttpListener api;
 
-        public PortalServer(Func<HttpListenerRequest, (int Status, string Json)> answer)
+        public PortalServer(Func<HttpListenerRequest, (int Status, HttpContent Content)> answer)
         {
             var apiPort = FreePort();
             api = new HttpListener();
@@ -77,7 +77,7 @@ namespace Portal.Tests
 
         public HttpClient Client { get; private set; }
 
-        private async Task AnswerApi(Func<HttpListenerRequest, (int Status, string Json)> answer)
+        private async Task AnswerApi(Func<HttpListenerRequest, (int Status, HttpContent Content)> answer)
         {
             while (api.IsListening)
             {
@@ -90,10 +90,13 @@ namespace Portal.Tests
                 {
                     return;
                 }
-                var (status, json) = answer(context.Request);
+                var (status, content) = answer(context.Request);
                 context.Response.StatusCode = status;
-                context.Response.ContentType = "application/json";
-                var bytes = System.Text.Encoding.UTF8.GetBytes(json ?? string.Empty);
+                // The answer's content as it is (a file keeps its bytes, type and name).
+                context.Response.ContentType = content?.Headers.ContentType?.ToString() ?? "application/json";
+                if (content?.Headers.ContentDisposition != null)
+                    context.Response.AddHeader("Content-Disposition", content.Headers.ContentDisposition.ToString());
+                var bytes = content == null ? new byte[0] : await content.ReadAsByteArrayAsync();
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

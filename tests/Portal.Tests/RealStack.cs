@@ -41,7 +41,7 @@ namespace Portal.Tests
         }
 
         /// <summary>Hands a request of the portal to the API and its answer back.</summary>
-        private (int, string) Forward(HttpListenerRequest request)
+        private (int, HttpContent) Forward(HttpListenerRequest request)
         {
             var message = new HttpRequestMessage(new HttpMethod(request.HttpMethod), "http://localhost" + request.RawUrl);
             if (request.HasEntityBody)
@@ -54,10 +54,9 @@ namespace Portal.Tests
             foreach (var name in request.Headers.AllKeys.Where(n => n == "Authorization" || n == "Accept"))
                 message.Headers.TryAddWithoutValidation(name, request.Headers[name]);
             var answer = api.SendAsync(message, default).Result;
-            var text = answer.Content == null ? null : answer.Content.ReadAsStringAsync().Result;
             if ((int)answer.StatusCode >= 400)
-                Refused.Enqueue(request.HttpMethod + " " + request.RawUrl + " " + (int)answer.StatusCode + " " + text);
-            return ((int)answer.StatusCode, text);
+                Refused.Enqueue(request.HttpMethod + " " + request.RawUrl + " " + (int)answer.StatusCode + " " + answer.Content?.ReadAsStringAsync().Result);
+            return ((int)answer.StatusCode, answer.Content);
         }
 
         public void Dispose()

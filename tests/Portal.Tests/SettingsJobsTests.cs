@@ -17,7 +17,7 @@ namespace Portal.Tests
         private static string ActionOf(string form) => System.Net.WebUtility.HtmlDecode(Regex.Match(form, "action=\"/?([^\"]+)\"").Groups[1].Value);
 
         /// <summary>A URL the page hands to a script call (a button's portalPost or the grid's read).</summary>
-        private static string ScriptUrl(string page, string call) => System.Net.WebUtility.HtmlDecode(Regex.Match(page, Regex.Escape(call) + "\\(['\"]/?([^'\"]+)['\"]").Groups[1].Value);
+        private static string ScriptUrl(string page, string call) => System.Net.WebUtility.HtmlDecode(Regex.Match(page, Regex.Escape(call) + "['\"]/?([^'\"]+)['\"]").Groups[1].Value);
 
         /// <summary>
         /// Job 1: the SMTP settings saved through their form are read back (a malformed sender
@@ -42,7 +42,7 @@ namespace Portal.Tests
             smtp = FormById(await Portal.Client.GetStringAsync("SystemSettings"), "smtp-settings-form");
             Assert.True(smtp.Contains("name=\"SmtpServer\" value=\"mail.tenant.local\"") && smtp.Contains("value=\"pbx@tenant.local\"") && smtp.Contains("value=\"587\""), smtp);
 
-            var sent = await Post(ScriptUrl(smtp, "portalPost"), new Dictionary<string, string>
+            var sent = await Post(ScriptUrl(smtp, "portalPost("), new Dictionary<string, string>
             {
                 ["SmtpServer"] = "mail.tenant.local", ["SmtpPort"] = "587", ["MailMode"] = "Smtp", ["OriginatorAddress"] = "pbx@tenant.local", ["UseTls"] = "false", ["UseSmtpAuthentication"] = "false",
             });
@@ -90,7 +90,8 @@ namespace Portal.Tests
                 var id = Regex.Match(answer, "\"Id\":\"([^\"]+)\",\"Name\":\"" + name + "\"").Groups[1].Value;
                 Assert.True(id != "", page + answer + Refused);
                 var played = await Portal.Client.GetAsync(screen + "/GetAnnouncementContent?voicemailId=" + id);
-                Assert.Equal(wav, await played.Content.ReadAsByteArrayAsync());
+                var bytes = await played.Content.ReadAsByteArrayAsync();
+                Assert.True(bytes.SequenceEqual(wav), Encoding.UTF8.GetString(bytes) + Refused);
                 Assert.Equal("audio/wav", played.Content.Headers.ContentType.MediaType);
                 page = await Portal.Client.GetStringAsync(screen);
                 Assert.Contains("voicemailId=" + id + "\">" + name + "</a>", page);
@@ -118,7 +119,7 @@ namespace Portal.Tests
             Assert.DoesNotContain("Alice", await Post(ScriptUrl(page, "portalGrid(\"active-calls\", ")));
             Assert.Empty(stack.Cds.Store.ActiveCalls.Where(c => c.m_CallID == 4711));
 
-            var refreshed = await Post(ScriptUrl(page, "id=\"refresh-service-health\" onclick=\"portalPost"));
+            var refreshed = await Post(ScriptUrl(page, "id=\"refresh-service-health\" onclick=\"portalPost("));
             Assert.True(refreshed.Contains("\"Success\":true"), refreshed + Refused);
             Assert.Matches("<td>ConfigDataStore</td><td>[^<]+</td><td>True</td>", await Portal.Client.GetStringAsync("MaintenanceOverviews"));
         }

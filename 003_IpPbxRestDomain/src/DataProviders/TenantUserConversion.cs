@@ -954,7 +954,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             var destinationEntry = userEnum.GetUserEntry(destinationUserId, true);
 
             #region COPY PERSONAL TTS
-            foreach (var file in filesFacade.GetFileList("%", FileScope.PerUser, new[] { PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString() }, sourceUserId, false))
+            foreach (var file in filesFacade.GetFileList("%", FileScope.User, new[] { PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString(), PreDefinedFileCategory.Announcements.ToString() }, sourceUserId, false))
             {
                 filesFacade.CopyIpPbxFile(file.FileID, file.Name, file.Scope, destinationUserId, file.Category, file.Hidden, file.Private, file.Description, file.SystemFile,
                     file.Culture, false, true);

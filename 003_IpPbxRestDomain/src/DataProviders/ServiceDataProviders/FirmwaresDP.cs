@@ -288,7 +288,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
         var filesFacade = libManager.GetFilesFacade();
         // Firmware and logo uploads are first stored as a temporary file. The overload that takes
         // a file id then uses that file.
-        var fileListEntry = filesFacade.AddIpPbxFile(filename, FileScope.Temporary,
+        var fileListEntry = filesFacade.AddIpPbxFile(filename, FileScope.Global,
                                                       PreDefinedFileCategory.DcfFirmware, 0, false, false, "Firmware",
                                                       false, false, "", data, true, true);
         return AddFirmwareFile(deviceTypeId, infoOnly, filename, fileListEntry.FileID, enabled, type);

@@ -12,7 +12,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         /// Settings here accept files of global, private or public scope, wider than the voicemail
         /// file list.
         /// </summary>
-        private const FileScope tenantMediaFileScope = FileScope.Global | FileScope.Private | FileScope.Public;
+        private const FileScope tenantMediaFileScope = FileScope.Global | FileScope.User | FileScope.Group;
 
         public AnnouncementsDP(DataProviderContext dpc)
             : base(dpc)

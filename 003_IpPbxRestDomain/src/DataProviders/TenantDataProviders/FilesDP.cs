@@ -194,14 +194,14 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             filesFacade.Timeout = 30000;
             // "%" matches every name; the final true argument differs from the paged listing,
             // which passes false.
-            return filesFacade.GetFileList("%", TorveRia.Proxies.Files.FileScope.All, category, userId, true);
+            return filesFacade.GetFileList("%", TorveRia.Proxies.Files.FileScope.ALL, category, userId, true);
         }
 
         public FileListPrimaryCollection GetGroupFilesByCategory(int groupId, PreDefinedFileCategory category)
         {
             var filesFacade = libManager.GetFilesFacade();
             filesFacade.Timeout = 30000;
-            return filesFacade.GetFileList("%", TorveRia.Proxies.Files.FileScope.All, category, 0, groupId, true);
+            return filesFacade.GetFileList("%", TorveRia.Proxies.Files.FileScope.ALL, category, 0, groupId, true);
         }
 
         /// <summary>

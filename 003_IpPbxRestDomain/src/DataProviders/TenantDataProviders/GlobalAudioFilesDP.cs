@@ -141,7 +141,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         {
             // "%" matches every name, and user id 0 applies because the scope is global and system
             // only.
-            return fileFacade.GetFileList("%", FileScope.Global | FileScope.System, fileCategory, 0);
+            return fileFacade.GetFileList("%", FileScope.Global | FileScope.SystemDefault, fileCategory, 0);
         }
 
         public Tuple<FileListEntry, byte[]> GetGlobaAudioFileContent(Guid fileId)

@@ -122,7 +122,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
 
             using (var skinFiles = filesFacade.GetFileList(
                 "%",
-                 FileScope.Global | FileScope.Tenant,
+                 FileScope.Global,
                  PreDefinedFileCategory.Skins,
                 0,
                 true))

@@ -114,7 +114,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
             // one entry.
             using (FileListPrimaryCollection skinFiles = filesFacade.GetFileList(
                 "%",
-                TorveRia.Proxies.Files.FileScope.Global | TorveRia.Proxies.Files.FileScope.Tenant,
+                TorveRia.Proxies.Files.FileScope.Global,
                 TorveRia.Proxies.Files.PreDefinedFileCategory.Skins,
                 0,
                 true))

@@ -160,7 +160,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         {
             // The "%" pattern matches every name and user id 0 selects tenant-wide files; the
             // scope flags are combined with bitwise OR.
-            return fileFacade.GetFileList("%", FileScope.Global | FileScope.Public, PreDefinedFileCategory.Announcements, 0);
+            return fileFacade.GetFileList("%", FileScope.Global | FileScope.Group, PreDefinedFileCategory.Announcements, 0);
         }
 
         /// <summary>

@@ -426,7 +426,7 @@ public class UserDP : DataProvider, IUserDP
         // chain.
         filesFacade.Timeout = 30000;
         var fileCategoryNames = new[] {PreDefinedFileCategory.AvatarBitmaps.ToString ()};
-        var fileList = filesFacade.GetFileList ("%", FileScope.IpPbxLocal, fileCategoryNames, 0, true);
+        var fileList = filesFacade.GetFileList ("%", FileScope.Global, fileCategoryNames, 0, true);
         var result = new Dictionary<string, string> ();
         // Only files named after their owning user id are kept. Two entries with the same name
         // would make Add throw.

@@ -136,7 +136,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             // "%" matches every name, across user and global scope combined; files are reduced to
             // distinct display names.
             using (FileListPrimaryCollection fileList = libManager.GetFilesFacade().GetFileList("%",
-                FileScope.FS_COMBINED,
+                FileScope.User | FileScope.Global,
                 PreDefinedFileCategory.Skins, userId,
                 true))
             {
@@ -315,7 +315,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             }
 
             using (FileListPrimaryCollection targetSkin = libManager.GetFilesFacade().GetFileList(skinSettings.SelectedSkin,
-                FileScope.FS_COMBINED,
+                FileScope.User | FileScope.Global,
                 PreDefinedFileCategory.Skins, userId,
                 true))
             {
@@ -384,7 +384,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             bool mustOverwrite = false, int userId = 0)
         {
             FilesFacade filesFacade = libManager.GetFilesFacade();
-            return filesFacade.UploadSelectableFile(fileInfo, fileContent, (TorveRia.Proxies.Files.PreDefinedFileCategory)(fileCategory), mustOverwrite, userId, FileScope.FS_COMBINED);
+            return filesFacade.UploadSelectableFile(fileInfo, fileContent, (TorveRia.Proxies.Files.PreDefinedFileCategory)(fileCategory), mustOverwrite, userId, FileScope.User | FileScope.Global);
         }
 
         public void DeleteSkinFile(int userId, Guid fileId)
@@ -405,7 +405,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             bool deleteAndResetFileNeeded = false;
             PhoneClientFacade phoneClientFacade = libManager.GetPhoneClientFacade();
             // The entry is looked up in user scope only, while the skin list uses combined scope.
-            FileListEntry selectableFileListEntry = filesFacade.GetSelectableFileListEntry(fileId, FileScope.FS_USER);
+            FileListEntry selectableFileListEntry = filesFacade.GetSelectableFileListEntry(fileId, FileScope.User);
             using (BlobUserSettings userSettings = phoneClientFacade.GetBlobUserSettings(userId))
             {
                 SkinSettings userSkinSettings = userSettings.GetSkinSettings();

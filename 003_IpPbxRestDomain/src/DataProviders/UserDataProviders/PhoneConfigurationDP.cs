@@ -335,7 +335,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
             FileListPrimaryCollection fileListCollection = filesFacade.GetFileList(
                 pictureName,
-                FileScope.Default,
+                FileScope.SystemDefault,
                 new[] { "DcfVendorPhoneImage" },
                 0,
                 false);

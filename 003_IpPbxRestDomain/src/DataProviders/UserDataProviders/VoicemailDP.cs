@@ -39,7 +39,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         {
             var facade = libManager.GetPhoneClientFacade();
 
-            var fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.VoiceMessage);
+            var fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.Announcements);
             var displayNameFileMapping = FileListPrimaryCollection.GetDestinctDisplayFileNames(fileTable);
 
             if (!string.IsNullOrEmpty(settings.CurrentAnnouncementFile))
@@ -99,7 +99,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             PhoneClientViewEntry currentEntry = facade.GetPhoneClientConfigurationView(userId);
             var forwardingConfig = facade.GetForwardingConfiguration(userId);
 
-            FileListPrimaryCollection fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.VoiceMessage);
+            FileListPrimaryCollection fileTable = filesDp.GetUserFilesByCategory(userId, PreDefinedFileCategory.Announcements);
             Dictionary<String, FileListEntry> displayFilenameMapping = FileListPrimaryCollection.GetDestinctDisplayFileNames(fileTable);
             var routeUrl = DetermineRouteForVersion("user/voicemail/file");
             

@@ -16,19 +16,5 @@ namespace TorveRia.Proxies.Files
         Global = 0x0040,
         SystemDefault = 0x0080,
         ALL = 0x7FFFFfff, // flexible but paranoid way of defining 'Signed 32-bit integer'
-
-        // The names the callers also use for these scopes.
-        Private = User,
-        Public = Group,
-        Ipbx = Global,
-        Tenant = Global,
-        System = SystemDefault,
-        All = ALL,
-        FS_USER = User,
-        PerUser = User,
-        IpPbxLocal = Global,
-        FS_COMBINED = User | Global,
-        Default = SystemDefault,
-        Temporary = Global,
     }
 }

@@ -97,7 +97,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 			bool copyFile = false;
 			// Files are copied only if the target cannot already see a skin file with this name in
 			// any scope, which avoids making duplicates.
-			using (var toSecretariateFileList = filesFacade.GetFileList(selectedSkin, FileScope.All, PreDefinedFileCategory.Skins, toUserId, true))
+			using (var toSecretariateFileList = filesFacade.GetFileList(selectedSkin, FileScope.ALL, PreDefinedFileCategory.Skins, toUserId, true))
 			{
 				if (toSecretariateFileList.Count == 0)
 				{
@@ -109,7 +109,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 			{
 				// Only the source user's private skin files are copied; shared skins are already
 				// visible to the target.
-				foreach (FileListEntry fileListEntry in filesFacade.GetFileList(selectedSkin, FileScope.Private, PreDefinedFileCategory.Skins, fromUserId, false))
+				foreach (FileListEntry fileListEntry in filesFacade.GetFileList(selectedSkin, FileScope.User, PreDefinedFileCategory.Skins, fromUserId, false))
 				{
 					filesFacade.CopyIpPbxFile(fileListEntry.FileID, fileListEntry.Name, fileListEntry.Scope, toUserId, fileListEntry.Category, fileListEntry.Hidden, fileListEntry.Private, fileListEntry.Description ?? string.Empty, fileListEntry.SystemFile, fileListEntry.Culture, false, true);
 				}
