@@ -2,6 +2,9 @@
 // answered in the licence server's place (a member of the AdminService handler in Services.cs).
 // There is no licence server here: the installation is never licensed and every activation is refused;
 // it holds no licence document, licence or activation key, and the feature profiles stored (none at start).
+// Assigning users to a feature profile or an add-on feature (licences) is refused likewise; the
+// users holding them are read from the store.
+using System.Linq;
 using IpPbx.Configuration.Model.Info;
 using TorveRia.WSAdminFacade;
 
@@ -38,7 +41,28 @@ namespace CdsServer
         /// <summary>No licences registered.</summary>
         public int GetAllLicenseInfos(out TSCl4LicenseInfo[] LicenseInfos) { LicenseInfos = new TSCl4LicenseInfo[0]; return 0; }
 
+        /// <summary>The stored users whose feature profile this is.</summary>
+        public int[] GetUsersWithFeatureProfile(int featureProfileId)
+        {
+            return m_Store.Users.Where(u => u.m_FeatureProfileID == featureProfileId).Select(u => u.m_UserID).ToArray();
+        }
+
+        /// <summary>Refused: no licence for the profile.</summary>
+        public bool AssignUsersToFeatureProfile(int featureProfileId, int[] userIds) { return false; }
+
         /// <summary>No activation key has been made (the stand-in makes none).</summary>
         public string GetActivationKey() { return string.Empty; }
+    }
+
+    public partial class UserService
+    {
+        /// <summary>The users holding the add-on feature, as stored (none: no licence lets one be assigned).</summary>
+        public int[] GetUsersWithAddOnFeature(System.Guid featureId)
+        {
+            return m_Store.Item("CDS/AddOnFeatureUsers/" + featureId, new int[0]);
+        }
+
+        /// <summary>Refused: no licence for the add-on feature.</summary>
+        public bool AssignAddOnFeatureToUsers(System.Guid featureId, int[] userIds) { return false; }
     }
 }

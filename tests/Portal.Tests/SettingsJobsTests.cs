@@ -123,5 +123,38 @@ namespace Portal.Tests
             Assert.True(refreshed.Contains("\"Success\":true"), refreshed + Refused);
             Assert.Matches("<td>ConfigDataStore</td><td>[^<]+</td><td>True</td>", await Portal.Client.GetStringAsync("MaintenanceOverviews"));
         }
+
+        /// <summary>
+        /// Job 5: the licence actions run up to the licence, which the stand-in refuses, and show
+        /// the refusal: a user's feature profile change, and a user add-on feature's users saved
+        /// from its popup (opened with the feature's users); the licensing alerts are read anew.
+        /// </summary>
+        [Fact]
+        public async Task LicenceActionsRunUpToTheRefusalAndShowIt()
+        {
+            var profiles = stack.Cds.Store.Item("CDS/FeatureProfiles", new List<TorveRia.WSFeatureProfile.TFeatureProfileEnum.TFeatureProfileEntry>());
+            profiles.Add(new TorveRia.WSFeatureProfile.TFeatureProfileEnum.TFeatureProfileEntry { m_FeatureProfileID = 71, m_Name = "Basic", m_DisplayName = "Basic" });
+            profiles.Add(new TorveRia.WSFeatureProfile.TFeatureProfileEnum.TFeatureProfileEntry { m_FeatureProfileID = 72, m_Name = "Premium", m_DisplayName = "Premium" });
+            stack.Cds.Store.SetItem("CDS/FeatureProfiles", profiles);
+            var frank = stack.Cds.Store.Users.Save(new TorveRia.WSUser.TUserEnum.TUserEntry { m_Name = "Frank", m_FeatureProfileID = 71 }).m_UserID;
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            var page = await Portal.Client.GetStringAsync("Licensing");
+            var change = FormById(page, "change-user-profile-form");
+            Assert.True(change.Contains("name=\"UserIds\" value=\"" + frank + "\"") && change.Contains(">Premium</option>"), page + Refused);
+            var answer = await Post(ActionOf(change), new Dictionary<string, string> { ["FeatureProfileId"] = "72", ["FeatureProfileName"] = "Premium", ["UserIds"] = frank.ToString() });
+            Assert.True(answer.Contains("\"Success\":false"), answer + Refused);
+            Assert.Contains("PUT /ippbx/api/v1.0/tenant/featureprofiles/72/users 400", Refused);
+            Assert.Equal(71, stack.Cds.Store.Users.Get(frank).m_FeatureProfileID);
+
+            var feature = Guid.NewGuid().ToString();
+            var popup = await Portal.Client.GetStringAsync("Licensing/DisplayLicensingPopup?Id=" + feature + "&DisplayName=CTI&licenseType=UserAddOnFeature");
+            Assert.True(popup.Contains("id=\"edit-licensing-form\"") && popup.Contains("name=\"AssignedUserIds\" value=\"" + frank + "\" />"), popup + Refused);
+            var form = FormAsServed(popup);
+            form["AssignedUserIds"] = frank.ToString();
+            answer = await Post("Licensing/EditLicensingPopup", form);
+            Assert.True(answer.Contains("\"Success\":false"), answer + Refused);
+            Assert.Contains("PUT /ippbx/api/v1.0/tenant/addonfeatures/" + feature + "/users 400", Refused);
+            Assert.True((await Portal.Client.GetAsync("Licensing/UpdateLicensingAlerts")).IsSuccessStatusCode);
+        }
     }
 }
