@@ -95,6 +95,17 @@ namespace Portal.Tests
                 Assert.Equal("audio/wav", played.Content.Headers.ContentType.MediaType);
                 page = await Portal.Client.GetStringAsync(screen);
                 Assert.Contains("voicemailId=" + id + "\">" + name + "</a>", page);
+                if (screen == "CallForwarding")
+                {
+                    // The user's voicemail plays the new announcement: saved and read back selected.
+                    var voicemail = FormById(page, "voicemail-form");
+                    var form = FormAsServed(voicemail);
+                    form["CurrentAnnouncementFile"] = id;
+                    form["MaxVoicemailLength"] = "90";
+                    var saved = await Post(ActionOf(voicemail), form);
+                    Assert.True(saved.Contains("\"Success\":true"), voicemail + saved + Refused);
+                    Assert.Matches("<option selected=\"selected\" value=\"" + id + "\">", FormById(await Portal.Client.GetStringAsync(screen), "voicemail-form"));
+                }
                 var scope = Regex.Match(answer, "\"Id\":\"" + id + "\"[^}]*\"FileScope\":\"?(\\w+)").Groups[1].Value;
                 var removed = await Portal.Client.GetStringAsync(screen + "/RemoveAnnouncement?fileId=" + id + "&fileScope=" + scope);
                 Assert.True(removed.Contains("\"Success\":true") && !removed.Contains(name), answer + removed + Refused);
@@ -155,6 +166,19 @@ namespace Portal.Tests
             Assert.True(answer.Contains("\"Success\":false"), answer + Refused);
             Assert.Contains("PUT /ippbx/api/v1.0/tenant/addonfeatures/" + feature + "/users 400", Refused);
             Assert.True((await Portal.Client.GetAsync("Licensing/UpdateLicensingAlerts")).IsSuccessStatusCode);
+        }
+
+        /// <summary>
+        /// The call detail records page's database connection test: a connection string the
+        /// server can't connect with (no database answers at that address) is answered as such.
+        /// </summary>
+        [Fact]
+        public async Task CdrDatabaseConnectionTestAnswersTheServersCheck()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Portal.Client.GetStringAsync("CallDetailRecords");
+            var answer = await Post(ScriptUrl(page, "id=\"test-database-connection\" onclick=\"portalPost("), new Dictionary<string, string> { ["connectionString"] = "Server=127.0.0.1," + PortalServer.FreePort() + ";Connect Timeout=2" });
+            Assert.True(answer.Contains("\"Success\":true,\"Message\":null,\"Data\":false"), page + answer + Refused);
         }
     }
 }

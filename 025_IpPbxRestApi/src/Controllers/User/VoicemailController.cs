@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Http;
+using System.Web.Http;
 using System.Web.Http.Description;
 using IpPbx.Rest.Api.Infrastructure.DataProvidersFactory;
 using IpPbx.Rest.Api.Infrastructure.Redirect;
@@ -56,6 +57,28 @@ namespace IpPbx.Rest.Api.Controllers.User
                 logger.Error(msg, e);
                 // Every failure goes to the shared handler, which maps it to an HTTP status; the
                 // 404 for an unknown user arrives this way.
+                return Infrastructure.ExceptionHandler.HandleIt(Request, msg, e);
+            }
+        }
+
+        /// <summary>
+        /// Sets the user's voicemail: recording length, mail address, the announcement (by its
+        /// display name), remote inquiry and forwarding.
+        /// </summary>
+        [TokenAuthorization]
+        [ResponseType(typeof(void))]
+        [IpPbxRedirect(RedirectContext.User)]
+        public HttpResponseMessage Put(int userId, [FromBody] VoicemailAnnouncementSettings voicemailAnnouncementSettings)
+        {
+            try
+            {
+                dataProvider.Voicemail.SetVoicemailSettings(userId, voicemailAnnouncementSettings);
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception e)
+            {
+                var msg = $"Could not set the voicemail settings of the user {userId}.";
+                logger.Error(msg, e);
                 return Infrastructure.ExceptionHandler.HandleIt(Request, msg, e);
             }
         }

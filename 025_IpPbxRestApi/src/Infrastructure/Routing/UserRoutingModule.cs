@@ -59,7 +59,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/swyxphonecredentials", Prefix + "api/{version}/users/{UserId}/swyxphonecredentials", new { controller = "VelvodexPhoneCredentials" }, "GET,POST"),
                 new RoutingTemplate("user/twofactorreset", Prefix + "api/{version}/users/{UserId}/twofactorreset", new { controller = "TwoFactorReset" }, "POST"),
                 new RoutingTemplate("user/userself", Prefix + "api/{version}/users/{UserId}/userself", new { controller = "UserSelfConfiguration" }, "GET,PUT"),
-                new RoutingTemplate("user/voicemail", Prefix + "api/{version}/users/{UserId}/voicemail", new { controller = "Voicemail" }, "GET"),
+                new RoutingTemplate("user/voicemail", Prefix + "api/{version}/users/{UserId}/voicemail", new { controller = "Voicemail" }, "GET,PUT"),
                 new RoutingTemplate("user/activedevices", Prefix + "api/{version}/users/{userId}/activedevices", new { controller = "UserActiveDevices" }, "GET"),
                 new RoutingTemplate("user/callconfiguration", Prefix + "api/{version}/users/{userId}/callconfiguration", new { controller = "CallConfiguration" }, "GET"),
                 new RoutingTemplate("user/callerlistconfiguration", Prefix + "api/{version}/users/{userId}/callerlistconfiguration", new { controller = "CallerListConfiguration" }, "GET,PUT"),
