@@ -2,7 +2,7 @@
 // service-health screens reach through the REST API (members of the AdminService handler in
 // Services.cs): the mail server configuration and the test mails (each recorded in the store, as no
 // mail leaves this machine), the active calls the store holds (none until one is put in) and their
-// cancelling, the active devices (none until put in), the services' reload (the stand-in confirms its
+// cancelling, the active user and trunk devices (none until put in), the services' reload (the stand-in confirms its
 // own), the users' web view, the check of a call detail records folder (on this machine) and of a
 // database connection string (opened with the .NET SQL client).
 using System;
@@ -35,6 +35,9 @@ namespace CdsServer
 
         /// <summary>The logged-in devices of the users.</summary>
         public readonly List<UserDeviceInfo> ActiveDevices = new List<UserDeviceInfo>();
+
+        /// <summary>The logged-in trunk devices.</summary>
+        public readonly List<TrunkDeviceInfo> ActiveTrunkDevices = new List<TrunkDeviceInfo>();
 
         /// <summary>The services' confirmations that they reloaded their configuration.</summary>
         public readonly List<ServiceConfigurationLoadedConfirmation> ReloadConfirmations = new List<ServiceConfigurationLoadedConfirmation>();
@@ -96,6 +99,12 @@ namespace CdsServer
         {
             lock (m_Store.ActiveDevices)
                 return m_Store.ActiveDevices.Where(d => userId == null || d.UserId == userId).ToArray();
+        }
+
+        public TrunkDeviceInfo[] GetActiveTrunkDevices()
+        {
+            lock (m_Store.ActiveTrunkDevices)
+                return m_Store.ActiveTrunkDevices.ToArray();
         }
 
         /// <summary>The stand-in is the only service: it reloads (its store is its configuration) and confirms it.</summary>

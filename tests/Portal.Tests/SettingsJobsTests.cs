@@ -114,7 +114,8 @@ namespace Portal.Tests
 
         /// <summary>
         /// Job 4: a call in progress is listed on the service-health overview and disconnected through
-        /// its button; the health refresh has the services reload and shows their confirmation.
+        /// its button, a logged-in device is listed; the health refresh has the services reload and
+        /// shows their confirmation.
         /// </summary>
         [Fact]
         public async Task ActiveCallDisconnectedAndHealthRefreshed()
@@ -129,6 +130,10 @@ namespace Portal.Tests
             await Post(disconnect, new Dictionary<string, string> { ["id"] = "4711" });
             Assert.DoesNotContain("Alice", await Post(ScriptUrl(page, "portalGrid(\"active-calls\", ")));
             Assert.Empty(stack.Cds.Store.ActiveCalls.Where(c => c.m_CallID == 4711));
+            lock (stack.Cds.Store.ActiveDevices)
+                stack.Cds.Store.ActiveDevices.Add(new IpPbx.Configuration.Model.Info.UserDeviceInfo { UserId = UserId(), UserName = "User", DeviceName = "Desk 7", IpAddress = "10.0.0.7", LoginTime = DateTime.UtcNow });
+            var devices = await Post(ScriptUrl(page, "portalGrid(\"active-devices\", "));
+            Assert.True(devices.Contains("\"DeviceName\":\"Desk 7\""), devices + Refused);
 
             var refreshed = await Post(ScriptUrl(page, "id=\"refresh-service-health\" onclick=\"portalPost("));
             Assert.True(refreshed.Contains("\"Success\":true"), refreshed + Refused);
