@@ -81,9 +81,7 @@ namespace CdsServer
         public void Stop()
         {
             m_Listener.Close();
-            string directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
-            File.Delete(Path.Combine(directory, m_Port + ".cer"));
-            File.Delete(Path.Combine(directory, m_Port + ".pvk"));
+            RemovePortCertificate(m_Port);
         }
 
         private void Run()
