@@ -18,10 +18,11 @@ namespace CdsServer
 {
     public partial class CdsStore
     {
-        /// <summary>A mail the server was asked to send (kept here; none is delivered).</summary>
+        /// <summary>A mail the server was asked to send (kept here; none is delivered); a welcome mail names its user.</summary>
         public class SentMail
         {
             public DateTime Date;
+            public int UserId;
             public string Server;
             public string Sender;
             public string Recipient;

@@ -13,19 +13,6 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace CdsServer
 {
-    public partial class CdsStore
-    {
-        /// <summary>A welcome mail the server sent: to whom, for which user.</summary>
-        public class SentMail
-        {
-            public int UserId;
-            public string To;
-        }
-
-        /// <summary>The welcome mails sent, in order.</summary>
-        public readonly List<SentMail> SentWelcomeMails = new List<SentMail>();
-    }
-
     public partial class AdminService
     {
         /// <summary>Sends each user the welcome mail (recorded as sent); a user not stored is a fault.</summary>
@@ -34,8 +21,8 @@ namespace CdsServer
             foreach (int userId in userIds)
             {
                 string to = m_Store.Users.Get(userId).m_EMailAddr;
-                lock (m_Store.SentWelcomeMails)
-                    m_Store.SentWelcomeMails.Add(new CdsStore.SentMail { UserId = userId, To = to });
+                lock (m_Store.SentMails)
+                    m_Store.SentMails.Add(new CdsStore.SentMail { Date = DateTime.UtcNow, UserId = userId, Recipient = to, Subject = "Welcome" });
             }
         }
 

@@ -15,8 +15,6 @@ namespace Portal.Tests
     {
         private static string Token(string page) => Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
 
-        private static string FormById(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
-
         /// <summary>Posts fields of which a name may repeat (an array), with the page's anti-forgery token.</summary>
         private async Task<string> PostFields(string action, string tokenFrom, params (string, string)[] fields)
         {

@@ -32,7 +32,7 @@ namespace Portal.Tests
         [Fact]
         public async Task LoginHomeMenuByRoleAndLogOff()
         {
-            Assert.Contains("Form validation invalid credentials", await Login(stack.Cds.Settings.AdminLogin, "wrong"));
+            Assert.Contains("Form validation invalid credentials", await SignIn(stack.Cds.Settings.AdminLogin, "wrong"));
             var home = await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
             Assert.True(Menu(home).Contains("href=\"/Groups\""), home);
             Assert.Contains("href=\"/Users\"", Menu(home));
@@ -259,6 +259,9 @@ namespace Portal.Tests
             account.Password = old;
         }
             // Issue 19, items 7-14 and the licensing screen.
+
+        /// <summary>The form of that id in a served page.</summary>
+        private static string FormById(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
 
         /// <summary>The fields a browser posts from a served form: named inputs (checked boxes only), each select's chosen option.</summary>
         private static Dictionary<string, string> FormAsServed(string html)

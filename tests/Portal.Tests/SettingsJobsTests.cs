@@ -12,8 +12,6 @@ namespace Portal.Tests
     /// <summary>Issue 29, part 1: the system settings, call forwarding, service health and licence actions.</summary>
     public partial class RealJobsTests
     {
-        private static string FormById(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
-
         private static string ActionOf(string form) => System.Net.WebUtility.HtmlDecode(Regex.Match(form, "action=\"/?([^\"]+)\"").Groups[1].Value);
 
         /// <summary>A URL the page hands to a script call (a button's portalPost or the grid's read).</summary>

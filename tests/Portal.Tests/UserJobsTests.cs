@@ -113,7 +113,7 @@ namespace Portal.Tests
             var edit = await EditUserPage(user, "Mail Cert");
             var sent = await Post(Attr(edit, "id=\"send-welcome-email\" onclick=\"portalPost\\('([^']+)'"), new Dictionary<string, string> { ["userId"] = user.ToString() }, edit);
             Assert.True(sent.Contains("\"Success\":true"), edit + sent + Refused);
-            Assert.Contains(stack.Cds.Store.SentWelcomeMails, m => m.UserId == user && m.To == "mail.cert@tenant.local");
+            Assert.Contains(stack.Cds.Store.SentMails, m => m.UserId == user && m.Recipient == "mail.cert@tenant.local");
 
             var popup = await Portal.Client.GetStringAsync(Attr(edit, "id=\"new-certificate\" onclick=\"portalPopup\\('([^']+)'").TrimStart('/'));
             var form = FormAsServed(popup);
