@@ -14,7 +14,7 @@ using System.Net.Http;
 namespace IpPbx.Rest.Api.Controllers.User
 {
     /// <summary>
-    /// Controller that adds a key module to a user's phone configuration.
+    /// Controller that adds and deletes the key modules of a user's phone configuration.
     /// </summary>
     public class KeyModulesController : IpPbxUserController
     {
@@ -57,6 +57,29 @@ namespace IpPbx.Rest.Api.Controllers.User
             catch (Exception exception)
             {
                 var errorMessage = string.Format("Could not add key module for user with id {0}", userId);
+                logger.Error(errorMessage, exception);
+                return ExceptionHandler.HandleIt(this.Request, errorMessage, exception);
+            }
+        }
+
+        /// <summary>
+        /// Deletes a dcf key module of a user's phone with its key mappings.
+        /// </summary>
+        /// <param name="userId">Unique numeric identifier of the user that the configuration belongs to</param>
+        /// <param name="macAddress">MAC address of the phone</param>
+        /// <param name="keyModule">Number of the key module (from 1)</param>
+        [TokenAuthorization]
+        [IpPbxRedirect(RedirectContext.User)]
+        public HttpResponseMessage Delete(int userId, string macAddress, int keyModule)
+        {
+            try
+            {
+                this.dataProvider.PhoneConfigurations.DeleteKeyModule(userId, macAddress, keyModule);
+                return this.Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception exception)
+            {
+                var errorMessage = string.Format("Could not delete key module for user with id {0}", userId);
                 logger.Error(errorMessage, exception);
                 return ExceptionHandler.HandleIt(this.Request, errorMessage, exception);
             }

@@ -38,7 +38,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/home", Prefix + "api/{version}/users/{UserId}/home", new { controller = "UserHome" }, "GET"),
                 new RoutingTemplate("user/image", Prefix + "api/{version}/users/{UserId}/image", new { controller = "UserImage" }, "GET,POST"),
                 new RoutingTemplate("user/imageasset", Prefix + "api/{version}/users/{UserId}/imageasset", new { controller = "ImageAsset" }, "GET"),
-                new RoutingTemplate("user/keymodules", Prefix + "api/{version}/users/{UserId}/keymodules", new { controller = "KeyModules" }, "POST"),
+                new RoutingTemplate("user/keymodules", Prefix + "api/{version}/users/{UserId}/keymodules", new { controller = "KeyModules" }, "POST,DELETE"),
                 new RoutingTemplate("user/linekey", Prefix + "api/{version}/users/{UserId}/linekeys", new { controller = "LineKey" }, "GET,POST"),
                 new RoutingTemplate("user/mediatypeencryption", Prefix + "api/{version}/users/{UserId}/mediatypeencryption", new { controller = "MediaTypeEncryption" }, "GET,PUT"),
                 new RoutingTemplate("user/ownnumbers", Prefix + "api/{version}/users/{UserId}/ownnumbers", new { controller = "OwnNumbers" }, "GET"),

@@ -28,7 +28,8 @@ namespace IpPbx.UC.Portal.App_Start.ModelMappings
 			CreateMap<UserDcfPhoneKey, UserDcfPhoneKeyViewModel>()
 				.ForMember(vm => vm.Label, o => o.MapFrom(m => m.Label != null ? m.Label : ""))
 				.ForMember(vm => vm.SpeedDialNumber, o => o.MapFrom(m => m.SpeedDialNumber != null ? m.SpeedDialNumber : ""))
-				.ForMember(vm => vm.Number, o => o.MapFrom(m => m.InternalNumber));
+				.ForMember(vm => vm.Number, o => o.MapFrom(m => m.InternalNumber))
+				.ReverseMap();
 
 			CreateMap<UserDcfDeviceInfo, UserDcfKeysModuleViewModel>()
 				.ForMember(vm => vm.LocalizedFunctionKeyLabels, o => o.MapFrom((deviceInfo, vm) => deviceInfo.LocalizedFunctionKeyLabels));
@@ -52,6 +53,9 @@ namespace IpPbx.UC.Portal.App_Start.ModelMappings
 
 			CreateMap<ScanningSettings, ScanningSettingsViewModel>()
 				.ForMember(vm => vm.ScanPeriod, o => o.MapFrom(m => m.Period));
+
+			CreateMap<PhoneAddressRange, IpAddressRangeViewModel>()
+				.ReverseMap();
 
 			// A missing UserId becomes 0 through GetValueOrDefault.
 			CreateMap<BaseDeskPhoneViewModel, NewHardphone>()
