@@ -56,5 +56,24 @@ namespace Portal.Tests
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.DoesNotContain("desk-phone-keys-1", await Portal.Client.GetStringAsync(url));
         }
+
+        /// <summary>Job 2: a desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>
+        [Fact]
+        public async Task DeskPhoneMovedToAnotherUser()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            DeskPhone("001122334482");
+            var page = await Portal.Client.GetStringAsync("DeskPhones");
+            var move = Regex.Match(page, "portalPopup\\('(/DeskPhones/DisplayMovePopup)\\?\" \\+ \\[([^\\]]+)\\]").Groups;
+            var row = Regex.Match(await Post("DeskPhones/GetDeskPhones"), "\\{[^{}]*\"00:11:22:33:44:82\"[^{}]*\\}").Value;
+            var query = string.Join("&", Regex.Matches(move[2].Value, "\"(\\w+)\"").Cast<Match>().Select(k => k.Groups[1].Value + "=" + System.Uri.EscapeDataString(Regex.Match(row, "\"" + k.Groups[1].Value + "\":(?:null|\"?([^\",]*))").Groups[1].Value)));
+            var popup = await Portal.Client.GetStringAsync(move[1].Value.TrimStart('/') + "?" + query);
+            var form = FormAsServed(popup);
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            form["DestinationUserId"] = admin.ToString();
+            var moved = await Post("DeskPhones/MoveDeskPhone", form);
+            Assert.True(moved.Contains("\"Success\":true"), query + popup + moved + Refused);
+            Assert.Equal(admin, stack.Cds.Store.Devices.Where(d => d.MacAddress == "001122334482").Single().UserId);
+        }
     }
 }
