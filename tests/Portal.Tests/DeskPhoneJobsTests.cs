@@ -75,5 +75,28 @@ namespace Portal.Tests
             Assert.True(moved.Contains("\"Success\":true"), query + popup + moved + Refused);
             Assert.Equal(admin, stack.Cds.Store.Devices.Where(d => d.MacAddress == "001122334482").Single().UserId);
         }
+
+        /// <summary>
+        /// Job 3: a file of two desk phones (and a malformed MAC address, which is refused) uploaded from
+        /// the grid's import popup; the two are assigned to the users the file names, as the assign step
+        /// is served. A desk phone created with an empty MAC address is refused.
+        /// </summary>
+        [Fact]
+        public async Task DeskPhonesImportedAndAssigned()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Page("DeskPhones");
+            var popup = await Page(Attribute(page, "id=\"import-desk-phones\" onclick=\"portalPopup\\('([^']+)'"));
+            var upload = await Upload(Attribute(popup, "id=\"desk-phones-upload\" action=\"([^\"]+)\""), "phones.csv", "00:11:22:33:44:91;User\n00-11-22-33-44-92;Administrator\n00:11:22;User\n");
+            Assert.True(Regex.IsMatch(upload, "class=\"error\">[^<]+<") && upload.Contains("entries[1].MacAddress") && !upload.Contains("entries[2]"), upload + Refused);
+            var assigned = await Post(Attribute(upload, "id=\"desk-phones-assign\" action=\"([^\"]+)\""), FormAsServed(upload));
+            Assert.True(assigned.Contains("id=\"desk-import-result\">2<"), upload + assigned + Refused);
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            Assert.Equal(new[] { UserId(), admin }, stack.Cds.Store.Devices.Where(d => Regex.IsMatch(d.MacAddress ?? "", "44:?9[12]$")).OrderBy(d => d.MacAddress).Select(d => d.UserId));
+
+            var create = await Page("DeskPhones/CreateDeskPhonePopup?userId=" + UserId());
+            var refused = await Post("DeskPhones/CreateDeskPhone", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["MacAddress"] = "" }, create);
+            Assert.True(refused.Contains("\"Success\":false"), refused);
+        }
     }
 }
