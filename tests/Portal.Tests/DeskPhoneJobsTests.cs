@@ -98,5 +98,43 @@ namespace Portal.Tests
             var refused = await Post("DeskPhones/CreateDeskPhone", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["MacAddress"] = "" }, create);
             Assert.True(refused.Contains("\"Success\":false"), refused);
         }
+
+        /// <summary>
+        /// Job 4: the phone manager's address ranges on the desk phones page: two created from the create
+        /// popup as served, one edited, the scanning started (a range is not deleted while it runs) and
+        /// stopped, then one range deleted by its button and the other in bulk.
+        /// </summary>
+        [Fact]
+        public async Task PhoneManagerRangesEditedAndScanningToggled()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Page("DeskPhones");
+            var create = await Page(Attribute(page, "id=\"create-ip-address-range\" onclick=\"portalPopup\\('([^']+)'"));
+            foreach (var range in new[] { "10.1.2.", "10.1.3." })
+            {
+                var form = FormAsServed(create);
+                form["FromAddress"] = range + "1";
+                form["ToAddress"] = range + "100";
+                var created = await Post("PhoneManagerConfiguration/EditIpAddressRange", form);
+                Assert.True(created.Contains("\"Success\":true"), create + created + Refused);
+            }
+            string Ranges() => Post("PhoneManagerConfiguration/GetIpAddressRanges").Result;
+            var id = Regex.Match(Ranges(), "\"Id\":(\\d+),\"FromAddress\":\"10.1.2.1\"").Groups[1].Value;
+            var edit = await Page("PhoneManagerConfiguration/EditIpAddressRangeDialog?Id=" + id + "&FromAddress=10.1.2.1&ToAddress=10.1.2.100&PhoneManagerAddress=127.0.0.1");
+            var edited = FormAsServed(edit);
+            edited["ToAddress"] = "10.1.2.200";
+            Assert.Contains("\"Success\":true", await Post("PhoneManagerConfiguration/EditIpAddressRange", edited));
+            Assert.Contains("\"ToAddress\":\"10.1.2.200\"", Ranges());
+
+            var scanning = Attribute(page, "id=\"phone-manager-scanning\" onsubmit=\"portalPost\\('([^']+)'");
+            Assert.Contains("\"Success\":true", await Post(scanning, new Dictionary<string, string> { ["ScanningState"] = "Started", ["Period"] = "2" }, page));
+            Assert.Contains("ScanningState: 'Stopped'", await Page("DeskPhones"));
+            Assert.Contains("\"Success\":false", await Post("PhoneManagerConfiguration/DeleteIpAddressRange", new Dictionary<string, string> { ["addressRangeId"] = id }, page));
+            Assert.Contains("\"Success\":true", await Post(scanning, new Dictionary<string, string> { ["ScanningState"] = "Stopped", ["Period"] = "2" }, page));
+            Assert.Contains("\"Success\":true", await Post("PhoneManagerConfiguration/DeleteIpAddressRange", new Dictionary<string, string> { ["addressRangeId"] = id }, page));
+            var other = Regex.Match(Ranges(), "\"Id\":(\\d+),\"FromAddress\":\"10.1.3.1\"").Groups[1].Value;
+            Assert.Contains("\"Success\":true", await Post("PhoneManagerConfiguration/DeleteBulkIpAddressRanges", new Dictionary<string, string> { ["ids"] = other }, page));
+            Assert.DoesNotContain("10.1.", Ranges());
+        }
     }
 }
