@@ -106,6 +106,7 @@ namespace CdsServer
         internal void CompleteView(TorveRia.WSUser.TUserEnum.TUserEntry user, TorveRia.WSPhoneClientFacade.TPhoneClientViewEnum.TPhoneClientViewEntry view)
         {
             view.m_bLocked = user.m_Locked;
+            view.m_bAutoLogin = user.m_AutoLogin;
             view.m_bSuppressOwnNumber = user.m_SuppressOwnNumber;
             view.m_bSecondaryCallEnabled = user.m_SecondCallEnabled;
             view.m_bRedialImmediately = user.m_RedialImmediately;

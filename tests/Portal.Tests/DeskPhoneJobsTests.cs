@@ -136,5 +136,31 @@ namespace Portal.Tests
             Assert.Contains("\"Success\":true", await Post("PhoneManagerConfiguration/DeleteBulkIpAddressRanges", new Dictionary<string, string> { ["ids"] = other }, page));
             Assert.DoesNotContain("10.1.", Ranges());
         }
+
+        /// <summary>
+        /// Job 5: a user's desk phones page lists that user's phones only, and its phone credentials
+        /// form is saved and read back.
+        /// </summary>
+        [Fact]
+        public async Task UserDeskPhonesListedAndCredentialsUpdated()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            DeskPhone("001122334483");
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = admin, DcfDeviceType = DcfDeviceType.DeskPhone, MacAddress = "001122334484" });
+            await Post("Users/SelectUser?id=" + UserId() + "&name=User");
+            var page = await Page("DeskPhones/UserDeskPhones");
+            var phones = await Post(Attribute(page, "portalGrid\\(\"desk-phones\", \"([^\"]+)\""));
+            Assert.True(phones.Contains("00:11:22:33:44:83") && !phones.Contains("00:11:22:33:44:84"), phones + Refused);
+
+            var pin = "24680";
+            var form = FormAsServed(FormOf(page, "velvodex-phone-credentials"));
+            form["VelvodexPhonePin"] = pin;
+            form["AllowVelvodexPhoneLogin"] = form["AutomaticLogonEnabled"] = "true";
+            var saved = await Post(Attribute(page, "id=\"velvodex-phone-credentials\"[^>]*action=\"([^\"]+)\""), form);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            page = await Page("DeskPhones/UserDeskPhones");
+            Assert.True(page.Contains("name=\"VelvodexPhonePin\" value=\"" + pin + "\"") && Regex.IsMatch(page, "name=\"AutomaticLogonEnabled\" value=\"true\" checked"), FormOf(page, "velvodex-phone-credentials") + Refused);
+        }
     }
 }
