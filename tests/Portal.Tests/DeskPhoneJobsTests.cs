@@ -79,7 +79,7 @@ namespace Portal.Tests
         /// <summary>
         /// Job 3: a file of two desk phones (and a malformed MAC address, which is refused) uploaded from
         /// the grid's import popup; the two are assigned to the users the file names, as the assign step
-        /// is served. A desk phone created with an empty MAC address is refused.
+        /// is served. A desk phone created from the home page's popup with an empty MAC address is refused.
         /// </summary>
         [Fact]
         public async Task DeskPhonesImportedAndAssigned()
@@ -94,7 +94,7 @@ namespace Portal.Tests
             var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
             Assert.Equal(new[] { UserId(), admin }, stack.Cds.Store.Devices.Where(d => Regex.IsMatch(d.MacAddress ?? "", "44:?9[12]$")).OrderBy(d => d.MacAddress).Select(d => d.UserId));
 
-            var create = await Page("DeskPhones/CreateDeskPhonePopup?userId=" + UserId());
+            var create = await Page(Attribute(await Page("Home"), "id=\"home-create-desk-phone\" onclick=\"portalPopup\\('([^']+)'"));
             var refused = await Post("DeskPhones/CreateDeskPhone", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["MacAddress"] = "" }, create);
             Assert.True(refused.Contains("\"Success\":false"), refused);
         }
