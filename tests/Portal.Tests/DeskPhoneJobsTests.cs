@@ -30,7 +30,7 @@ namespace Portal.Tests
 
         /// <summary>
         /// Job 1: a desk phone's edit page saves a key's function and label, adds a key module whose
-        /// keys it then shows, and deletes that module again.
+        /// keys it then shows, and deletes that module again; another phone's page copies its keys.
         /// </summary>
         [Fact]
         public async Task DeskPhoneEditedKeysAndKeyModule()
@@ -55,6 +55,11 @@ namespace Portal.Tests
             var deleted = await Post("DeskPhones/DeleteKeyModule", new Dictionary<string, string> { ["userId"] = UserId().ToString(), ["macAddress"] = "001122334481", ["keyModule"] = "1" });
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.DoesNotContain("desk-phone-keys-1", await Portal.Client.GetStringAsync(url));
+
+            // Another phone's page, as the copy popup's link loads it, shows the first phone's keys.
+            DeskPhone("001122334485");
+            var copy = FormAsServed(FormOf(await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334485&sourcePhoneUserId=" + UserId() + "&sourcePhoneMacAddress=001122334481"), "desk-phone-keys-0"));
+            Assert.True(copy["Keys[1].Function"] == "Mute" && copy["Keys[1].Label"] == "Quiet", string.Join(",", copy) + Refused);
         }
 
         /// <summary>Job 2: a desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>
