@@ -175,5 +175,21 @@ namespace Portal.Tests
             answer = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 2000004 6" }, popup);
             Assert.True(answer.Contains("\"Success\":false") && Device("12345 2000004 6") == null, answer);
         }
+
+        /// <summary>Job 6: a selected user's devices page (the desk phones page) shows that user's DECT handsets and no other's.</summary>
+        [Fact]
+        public async Task UserDevicesPageShowsTheUsersHandsets()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var adminId = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            var popup = await Page("DectHandsets/CreateDectHandsetPopup");
+            foreach (var (userId, ipei) in new[] { (UserId(), "12345 2000006 7"), (adminId, "12345 2000007 8") })
+                Assert.Contains("\"Success\":true", await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = userId.ToString(), ["HandsetIpei"] = ipei }, popup));
+            await Post("Users/SelectUser?id=" + UserId() + "&name=" + stack.Cds.Settings.UserName);
+            var page = await Page("DeskPhones/UserDeskPhones");
+            var handsets = await Post(Attribute(page, "portalGrid\\(\"user-dect-handsets\", \"([^\"]+)\""));
+            Assert.True(handsets.Contains("12345 2000006 7"), page + handsets + Refused);
+            Assert.DoesNotContain("12345 2000007 8", handsets);
+        }
     }
 }

@@ -90,7 +90,7 @@ namespace IpPbx.UC.Portal.Controllers
             // A null or non-positive user id compares as false here, so the page uses the global
             // handset context and the read and create actions get no route values.
             var isInUserDectHandsetsContext = selectedUserId > 0;
-            var actionMethodParameter = isInUserDectHandsetsContext ? new { selectedUserId } : null;
+            var actionMethodParameter = isInUserDectHandsetsContext ? new { userId = selectedUserId } : null;
 
             var controllerName = GetControllerName<DectHandsetsController>();
 

@@ -70,6 +70,11 @@ namespace IpPbx.UC.Portal.Controllers
             try
             {
                 var session = ManagementSession;
+                // The DECT controller builds the user's handset grid with this request's context (resolved before
+                // the first await, while the request's context is current).
+                var dectDevicesController = DependencyResolver.Current.GetService<DectDevicesController>();
+                dectDevicesController.ControllerContext = new ControllerContext(Request.RequestContext, dectDevicesController);
+                dectDevicesController.Url = Url;
                 var velvodexPhoneCredentials = await usersService.GetVelvodexPhoneCredentials(session.SelectedUserId);
                 var viewModel = GetDeskPhonesPageViewModel(Resources.Resources.DeskPhones_User_Description, nameof(GetUserDeskPhones), session.SelectedUserId);
                 var phoneCredentialsModel = mapper.Map<VelvodexPhoneCredentialsViewModel>(velvodexPhoneCredentials);
@@ -80,6 +85,7 @@ namespace IpPbx.UC.Portal.Controllers
                     CertifiedPhonesModel = viewModel,
                     VelvodexPhoneCredentials = phoneCredentialsModel
                 };
+                viewModels.DectHandsets = dectDevicesController.GetDectHandsetsPageViewModel(Resources.Resources.DectHandsets_User_Description, nameof(DectHandsetsController.GetUserDectHandsets), session.SelectedUserId);
 
                 var headline = string.Format(Resources.Resources.DeskPhones_User_Headline, session.SelectedUsername);
                 var result = CreateView(viewModels, headline, nameof(UserDeskPhones));

@@ -282,6 +282,8 @@ namespace IpPbx.UC.Portal.Models.DeskPhones
 
         public DeskPhonesPageViewModel CertifiedPhonesModel { get; set; }
         public VelvodexPhoneCredentialsViewModel VelvodexPhoneCredentials { get; set; }
+        /// <summary>The user's DECT handsets, as the combined devices page shows them beside the desk phones.</summary>
+        public Devices.Dect.DectHandsetsPageViewModel DectHandsets { get; set; }
 
         #endregion
 
