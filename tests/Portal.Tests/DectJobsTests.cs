@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
+using TorveRia.WSDcfFacade;
 using Xunit;
 
 namespace Portal.Tests
@@ -111,26 +112,38 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: a handset is moved (to another user and DECT system) from its grid's move popup, unassigned into the pool,
+        /// Job 4: a handset's keys are edited from its grid's edit link and read back; it is moved (to another user and DECT system) from its grid's move popup, unassigned into the pool,
         /// and assigned again from the pool through the unassigned grid's create popup.
         /// </summary>
         [Fact]
-        public async Task DectHandsetMovedUnassignedAndAssignedFromPool()
+        public async Task DectHandsetEditedMovedUnassignedAndAssignedFromPool()
         {
             await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
             var system = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Porch DECT", Type = "S1" });
             var other = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Garage DECT", Type = "S1" });
             var adminId = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
             const string ipei = "12345 2000001 2";
-            var popup = await Page("DectHandsets/CreateDectHandsetPopup?userId=" + UserId());
-            Assert.Contains("\"Success\":true", await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = ipei, ["DectSystemId"] = system.DectSystemId.ToString() }, popup));
+            var types = stack.Cds.Store.Item("CDS/Dcf/VendorDevices", new List<VendorDeviceInfo>());
+            if (!types.Any(t => t.DeviceTypeId == "DH2"))
+                types.Add(new VendorDeviceInfo { DeviceTypeId = "DH2", DeviceTypeName = "Handset 2", ProgrammableKeysCount = 2, SupportedKeyFunctions = new[] { DeviceKeyFunction.None, DeviceKeyFunction.Mute } });
+            stack.Cds.Store.SetItem("CDS/Dcf/VendorDevices", types);
+            stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = UserId(), DcfDeviceType = DcfDeviceType.DectHandset, Ipei = ipei, PhoneID = "DH2", DectSystemId = system.DectSystemId });
 
             var page = await Page("DectDevices");
+            var url = Attribute(page, "class='edit-dect-handset' href='([^'?]+)") + "?id=" + UserId() + "&handsetIpei=" + ipei;
+            var form = FormAsServed(await Page(url));
+            form["Keys[1].Function"] = "Mute";
+            form["Keys[1].Label"] = "Quiet";
+            var answer = await Post("DectHandsets/UpdatePhoneConfiguration", form);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            form = FormAsServed(await Page(url));
+            Assert.True(form["Keys[1].Function"] == "Mute" && form["Keys[1].Label"] == "Quiet", string.Join(", ", form));
+
             var move = await Page(Attribute(page, "portalPopup\\('([^'?]*DisplayMovePopup)") + "?HandsetIpei=" + ipei + "&UserId=" + UserId() + "&DectSystemId=" + system.DectSystemId);
-            var form = FormAsServed(move);
+            form = FormAsServed(move);
             form["DestinationUserId"] = adminId.ToString();
             form["DestinationDectSystemId"] = other.DectSystemId.ToString();
-            var answer = await Post(Attribute(move, "<form action=\"([^\"]+)\""), form);
+            answer = await Post(Attribute(move, "<form action=\"([^\"]+)\""), form);
             Assert.True(answer.Contains("\"Success\":true"), move + answer + Refused);
             Assert.Equal(adminId, Device(ipei).UserId);
             Assert.Equal(other.DectSystemId, Device(ipei).DectSystemId);
@@ -138,7 +151,7 @@ namespace Portal.Tests
             answer = await Post("DectHandsets/UnassignDectHandset", new Dictionary<string, string> { ["handsetIpei"] = ipei, ["userId"] = adminId.ToString() });
             Assert.True(answer.Contains("\"Success\":true") && Device(ipei).UserId == 0, answer + Refused);
             Assert.Contains("id=\"create-unassigned-dect-handsets\"", page);
-            popup = await Page("DectHandsets/CreateDectHandsetPopup");
+            var popup = await Page("DectHandsets/CreateDectHandsetPopup");
             answer = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = ipei, ["DectSystemId"] = system.DectSystemId.ToString() }, popup);
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             Assert.Equal(UserId(), Device(ipei).UserId);
