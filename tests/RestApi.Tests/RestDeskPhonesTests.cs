@@ -32,6 +32,8 @@ namespace RestApi.Tests
             JToken key = Call(Admin, HttpMethod.Get, "users/2/phonekeys?macAddress=001122334471").Single();
             Assert.True((int)key["KeyIndex"] == 2 && (string)key["Function"] == "Hold" && (string)key["Label"] == "Wait", key.ToString());
             Assert.Contains("Hold", Call(Admin, HttpMethod.Get, "hardphonekeyfunctions?culture=en-US&phone=T48").ToString());
+            // The tests share the stand-in's store: the tenant's phones are re-registered by another test.
+            api.Cds.Store.Devices.Delete(api.Cds.Store.Devices.IdOf(device));
         }
     }
 }

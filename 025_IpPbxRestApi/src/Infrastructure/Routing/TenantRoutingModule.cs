@@ -113,7 +113,6 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/pmcscanning", Prefix + "api/{version}/tenant/pmcscanning", new { controller = "PhoneManagerScanning" }, "GET,PUT"),
                 new RoutingTemplate("tenant/pmcaddressranges", Prefix + "api/{version}/tenant/pmcaddressranges", new { controller = "PhoneManagerAddressRanges" }, "GET,POST,PUT"),
                 new RoutingTemplate("tenant/pmcaddressranges/id", Prefix + "api/{version}/tenant/pmcaddressranges/{addressRangeId}", new { controller = "PhoneManagerAddressRanges" }, "DELETE"),
-                new RoutingTemplate("tenant/pmcaddressrangevalidate", Prefix + "api/{version}/tenant/pmcaddressrangevalidate", new { controller = "PmcAddressRangeValidation" }, "GET"),
                 new RoutingTemplate("tenant/phonemanageripaddress", Prefix + "api/{version}/tenant/phonemanageripaddress", new { controller = "PhoneManagerIpAddress" }, "GET"),
                 new RoutingTemplate("tenant/publicnumbers/suggestions", Prefix + "api/{version}/tenant/publicnumbers/suggestions", new { controller = "PublicNumbersSuggestion" }, "GET"),
                 new RoutingTemplate("tenant/userdefaultvalues", Prefix + "api/{version}/tenant/userdefaultvalues", new { controller = "UserDefaultValues" }, "GET"),
