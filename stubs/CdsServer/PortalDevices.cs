@@ -32,7 +32,7 @@ namespace CdsServer
             device.ConfiguredKeyModules = parameters.ConfiguredKeyModules;
             device.KeyModule = parameters.KeyModule ?? device.KeyModule;
             device.DeviceName = parameters.DeviceName ?? device.DeviceName;
-            device.DectSystemId = parameters.DectSystemId ?? device.DectSystemId;
+            device.DectSystemId = parameters.DectSystemId; // none given: the phone leaves its DECT system (revoking a base station)
             device.PhoneID = parameters.PhoneId ?? device.PhoneID;
             device.MaxNumberOfKeyModules = parameters.MaxNumberOfKeyModules ?? device.MaxNumberOfKeyModules;
             device.SupportedKeyModules = parameters.SupportedKeyModules ?? device.SupportedKeyModules;

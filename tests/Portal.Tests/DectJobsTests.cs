@@ -72,6 +72,17 @@ namespace Portal.Tests
             Assert.True(answer.Contains("\"isSuccess\":true"), answer + Refused);
             Assert.Contains("\"DeviceName\":\"Loft base\"", await Post("DectDevices/GetDectBaseStations"));
             Assert.Equal(system.DectSystemId, Device("00:11:22:33:45:01").DectSystemId);
+
+            // The base station's assignment as the system's master base is revoked; the provisioning address is shown.
+            var stored = stack.Cds.Store.DectSystems.Get(system.DectSystemId);
+            stored.MasterBaseMacAddress = "00:11:22:33:45:01";
+            stack.Cds.Store.DectSystems.Save(stored);
+            answer = await Post(Attribute(page, "portalPost\\('([^']*RevokeAssignment)'"), new Dictionary<string, string> { ["baseStationId"] = Device("00:11:22:33:45:01").DeviceId.ToString(), ["dectSystemId"] = system.DectSystemId.ToString() }, page);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+            Assert.True(stack.Cds.Store.DectSystems.Get(system.DectSystemId).MasterBaseMacAddress == null && Device("00:11:22:33:45:01").DectSystemId == null);
+            stack.Cds.Store.SetItem("CDS/Dcf/ProvisioningUrl", "http://provisioning.local/");
+            answer = await Page(Attribute(page, "fetch\\('([^']*GetProvisioningUrlAjax)'"));
+            Assert.True(answer.Contains("http://provisioning.local/"), answer + Refused);
         }
 
         /// <summary>Job 2: two DECT systems and two base stations, checked in their grids, go in one bulk delete each.</summary>
