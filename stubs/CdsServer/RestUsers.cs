@@ -279,10 +279,14 @@ namespace CdsServer
             };
         }
 
+        /// <summary>The entries sent (the client sends those it changed) take the place of the stored ones of their key numbers.</summary>
         public bool UpdateNameKeyList(int UserID, TorveRia.WSPhoneClientFacade.NameKeyListEntry[] entryList)
         {
             m_Store.Users.Get(UserID);
-            m_Store.SetUserItem(UserID, "NameKeys", entryList ?? new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0]);
+            entryList = entryList ?? new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0];
+            TorveRia.WSPhoneClientFacade.NameKeyListEntry[] kept = m_Store.UserItem(UserID, "NameKeys", new TorveRia.WSPhoneClientFacade.NameKeyListEntry[0])
+                .Where(e => entryList.All(sent => sent.NameKeyNumber != e.NameKeyNumber)).ToArray();
+            m_Store.SetUserItem(UserID, "NameKeys", kept.Concat(entryList).OrderBy(e => e.NameKeyNumber).ToArray());
             return true;
         }
 

@@ -9,7 +9,13 @@ namespace TorveRia.WSPhoneClientFacade
         /// <summary>The longest dial number, label and bitmap name the server keeps.</summary>
         private const int MaxTextLength = 256;
 
+        /// <summary>Raised by each transported field's setter, as the list tracks its changed keys by it.</summary>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void Changed([System.Runtime.CompilerServices.CallerMemberName] string name = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
 
         /// <summary>
         /// Takes over what the source key dials and shows (another user's key of the same number);

@@ -76,6 +76,24 @@ namespace IpPbx.Rest.Api.Controllers.User
     [TokenAuthorization]
     [ResponseType(typeof(void))]
     [IpPbxRedirect(RedirectContext.User)]
+    public HttpResponseMessage Put(int userId, [FromBody] SpeedDial[] speedDials)
+    {
+      try
+      {
+        this.dataProvider.SpeedDials.PutSpeedDials(userId, speedDials);
+        return this.Request.CreateResponse(HttpStatusCode.OK);
+      }
+      catch (Exception e)
+      {
+        var error = string.Format("Could not update the speed dial keys of user {0}", userId);
+        logger.Error(error, e);
+        return ExceptionHandler.HandleIt(this.Request, error, e);
+      }
+    }
+
+    [TokenAuthorization]
+    [ResponseType(typeof(void))]
+    [IpPbxRedirect(RedirectContext.User)]
     public HttpResponseMessage Delete(int userId, int speedDialId)
     {
       try

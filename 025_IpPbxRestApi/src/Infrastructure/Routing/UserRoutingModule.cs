@@ -55,7 +55,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/secretariateinfo", Prefix + "api/{version}/users/{UserId}/secretariateinfo", new { controller = "SecretariateInfo" }, "GET"),
                 new RoutingTemplate("user/shortcuts", Prefix + "api/{version}/users/{UserId}/shortcuts", new { controller = "Shortcuts" }, "GET,PUT"),
                 new RoutingTemplate("user/skinfile", Prefix + "api/{version}/users/{UserId}/skinfile", new { controller = "SkinFile" }, "GET,POST,DELETE"),
-                new RoutingTemplate("user/speeddials", Prefix + "api/{version}/users/{UserId}/speeddials", new { controller = "SpeedDials" }, "GET"),
+                new RoutingTemplate("user/speeddials", Prefix + "api/{version}/users/{UserId}/speeddials", new { controller = "SpeedDials" }, "GET,PUT"),
                 new RoutingTemplate("user/swyxphonecredentials", Prefix + "api/{version}/users/{UserId}/swyxphonecredentials", new { controller = "VelvodexPhoneCredentials" }, "GET,POST"),
                 new RoutingTemplate("user/twofactorreset", Prefix + "api/{version}/users/{UserId}/twofactorreset", new { controller = "TwoFactorReset" }, "POST"),
                 new RoutingTemplate("user/userself", Prefix + "api/{version}/users/{UserId}/userself", new { controller = "UserSelfConfiguration" }, "GET,PUT"),

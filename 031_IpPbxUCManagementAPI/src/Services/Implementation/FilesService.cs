@@ -38,17 +38,16 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
         }
 
         /// <summary>
-        /// fileCategory is sent as the Scope filter.
+        /// The user's files (the API's default scope) of the category.
         /// </summary>
         public async Task<IEnumerable<File>> GetUserFiles(int userId, string fileCategory)
         {
             var response = await new UserFiles(clientFactory).UserFiles_GetAsync(new UserFiles.UserFilesGetParameters()
             {
-                UserId = userId,
-                Scope = fileCategory
+                UserId = userId
             });
 
-            return response.Value;
+            return response.Value.Where(file => file.Category == fileCategory);
         }
 
 
