@@ -71,5 +71,92 @@ namespace Portal.Tests
             Assert.Contains("\"Success\":true", await Post("Buttons/ClearSpeedDial", new Dictionary<string, string> { ["speedDialId"] = "2" }));
             Assert.DoesNotContain("+4940777", await Post("Buttons/GetSpeedDials"));
         }
+
+        /// <summary>Posts a form of repeated fields (a bulk action's checked ids) or a file upload.</summary>
+        private async Task<string> Post(string action, HttpContent content) =>
+            await (await Portal.Client.PostAsync(action, content)).Content.ReadAsStringAsync();
+
+        /// <summary>
+        /// Job 2: a picture uploaded from a speed dial's page is offered among the user's bitmaps, the speed dial
+        /// saved with it shows it, and removed it is offered no more.
+        /// </summary>
+        [Fact]
+        public async Task SpeedDialPictureUploadedShownAndRemoved()
+        {
+            var png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8DwHwAFBQIAX8jx0gAAAABJRU5ErkJggg==");
+            await SelectUser();
+            var page = await Page("Buttons/EditSpeedDial?id=4");
+            Assert.Contains("id=\"upload-user-bitmap\"", page);
+            var uploaded = await Post("Buttons/UploadUserBitmap", new MultipartFormDataContent { { new ByteArrayContent(png), "file", "desk.png" }, { new StringContent(UserId().ToString()), "speedDialUserId" } });
+            Assert.True(uploaded.Contains("\"Success\":true"), uploaded + Refused);
+            page = await Page("Buttons/EditSpeedDial?id=4");
+            Assert.Contains("<option value=\"desk.png\">desk.png</option>", page);
+            var form = FormAsServed(page);
+            form["Label"] = "Desk";
+            form["Number"] = "300";
+            form["UserBitmap"] = "desk.png";
+            var saved = await Post("Buttons/EditSpeedDial", form);
+            Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
+            form["maxHeight"] = "64";
+            var image = await Post("Buttons/GetSpeedDialImage", form);
+            Assert.True(Regex.IsMatch(image, "\"Success\":true,.*\"Data\":\"[A-Za-z0-9+/]{20,}"), image + Refused);
+            var removed = await Post("Buttons/RemoveUserBitmap", new Dictionary<string, string> { ["fileId"] = "desk.png", ["speedDialUserId"] = UserId().ToString() });
+            Assert.True(removed.Contains("\"Success\":true"), removed + Refused);
+            Assert.DoesNotContain("desk.png</option>", await Page("Buttons/EditSpeedDial?id=4"));
+        }
+
+        /// <summary>
+        /// Job 3: two conference rooms, two entries of the global and two of a user's personal phone book, checked
+        /// in their grids, go in one bulk delete each; an entry not checked stays.
+        /// </summary>
+        [Fact]
+        public async Task ConferenceRoomsAndPhonebookEntriesDeletedInBulk()
+        {
+            await SelectUser();
+            foreach (var number in new[] { "361", "362" })
+            {
+                var popup = await Page("ConferenceRooms/EditConferenceRoomPopup");
+                Assert.Contains("\"Success\":true", await Post("ConferenceRooms/SaveConferenceRoom", new Dictionary<string, string> { ["InternalNumber"] = number, ["Pin"] = "1234" }, popup));
+            }
+            Assert.Contains("id=\"delete-bulk-conference-rooms\"", await Page("ConferenceRooms"));
+            var deleted = await Post("ConferenceRooms/DeleteBulkConferenceRooms", new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("internalNumbers", "361"), new KeyValuePair<string, string>("internalNumbers", "362") }));
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            var rooms = await Post("ConferenceRooms/GetConferenceRooms");
+            Assert.False(rooms.Contains("\"361\"") || rooms.Contains("\"362\""), rooms);
+
+            var global = new[] { "Ivy", "Jack", "Kim" }.Select(name => stack.Cds.Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry { m_Name = name, m_Number = "+4989" + name.Length }).m_EntryID).ToArray();
+            Assert.Contains("id=\"delete-bulk-entries\"", await Page("PhoneBook"));
+            deleted = await Post("PhoneBook/DeleteBulkPhonebookEntries", new FormUrlEncodedContent(global.Take(2).Select(id => new KeyValuePair<string, string>("ids", id.ToString()))));
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            Assert.Equal(new[] { "Kim" }, stack.Cds.Store.GlobalPhonebook.Where(e => global.Contains(e.m_EntryID)).Select(e => e.m_Name));
+
+            var personal = new[] { "Lea", "Max", "Ned" }.Select(name => stack.Cds.Store.PhonebookEntries.Save(new TorveRia.WSUserPhoneBook.TUserPhoneBookEnum.TUserPhoneBookEntry { m_UserID = UserId(), m_Name = name, m_Number = "+4969" + name.Length }).m_EntryID).ToArray();
+            Assert.Contains("id=\"delete-bulk-entries\"", await Page("PersonalPhonebook"));
+            deleted = await Post("PersonalPhonebook/DeleteBulkPhonebookEntries", new FormUrlEncodedContent(personal.Take(2).Select(id => new KeyValuePair<string, string>("ids", id.ToString()))));
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            Assert.Equal(new[] { "Ned" }, stack.Cds.Store.PhonebookEntries.Where(e => personal.Contains(e.m_EntryID)).Select(e => e.m_Name));
+        }
+
+        /// <summary>
+        /// Job 4: the personal phone book's import popup takes a CSV file, whose entries are then listed; an
+        /// empty file is refused.
+        /// </summary>
+        [Fact]
+        public async Task PersonalPhonebookImportedFromCsvAndEmptyFileRefused()
+        {
+            await SelectUser();
+            Assert.Contains("id=\"import-phonebook\"", await Page("PersonalPhonebook"));
+            var popup = await Page("PersonalPhonebookImport/ImportPhonebookPopup");
+            var action = Regex.Match(popup, "<form action=\"/([^\"]+)\"").Groups[1].Value;
+            HttpContent Csv(string text) => new MultipartFormDataContent { { new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(text)), "ImportFile", "contacts.csv" }, { new StringContent("Update"), "ImportUpdateMode" } };
+            var checkedFile = await Post("PersonalPhonebookImport/UploadFile", Csv("Name,Number,Private\r\nOlga,+4940555,-\r\nPaul,+4940666,+\r\n"));
+            Assert.True(checkedFile.Contains("\"Success\":true"), checkedFile + Refused);
+            var imported = await Post(action, Csv("Name,Number,Private\r\nOlga,+4940555,-\r\nPaul,+4940666,+\r\n"));
+            Assert.True(imported.Contains("\"Success\":true"), action + imported + Refused);
+            var entries = await Post("PersonalPhonebook/GetPersonalPhonebookEntries");
+            Assert.True(entries.Contains("\"Name\":\"Olga\"") && entries.Contains("\"Name\":\"Paul\""), entries);
+            var refused = await Post(action, Csv(""));
+            Assert.True(refused.Contains("\"Success\":false"), refused);
+        }
     }
 }

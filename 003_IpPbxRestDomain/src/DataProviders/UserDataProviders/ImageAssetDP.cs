@@ -22,7 +22,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         public Stream GetImage(int userId, string fileName, int maxHeight)
         {
             var filesFacade = libManager.GetFilesFacade();
-            var fileCateogories = new[] { PreDefinedFileCategory.AvatarBitmaps.ToString() };
+            var fileCateogories = new[] { PreDefinedFileCategory.Bitmaps.ToString() };
             // When several files match, only the first one in the list is used.
             var fileList = filesFacade.GetFileList(fileName, FileScope.User, fileCateogories, userId, false);
             if (fileList.Count == 0)
