@@ -14,7 +14,7 @@ using TorroTia.Tracing;
 namespace IpPbx.Rest.Api.Controllers.Tenant
 {
     /// <summary>
-    /// Deletes several entities of one type in one request (tenant/bulkDelete): the users the ids name.
+    /// Deletes several entities of one type in one request (tenant/bulkDelete): the users, conference rooms (by internal number) or global phonebook entries the ids name.
     /// </summary>
     public class TenantBulkDeletionController : IpPbxTenantController
     {
@@ -37,6 +37,18 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                         foreach (int id in deletionRequest.Ids.Select(Convert.ToInt32))
                         {
                             dataProvider.Users.DeleteUser(id);
+                        }
+                        break;
+                    case TenantBulkDeletionType.ConferenceRoom:
+                        foreach (object internalNumber in deletionRequest.Ids)
+                        {
+                            dataProvider.ConferenceRooms.DeleteConferenceRoom(Convert.ToString(internalNumber));
+                        }
+                        break;
+                    case TenantBulkDeletionType.PhonebookEntry:
+                        foreach (int id in deletionRequest.Ids.Select(Convert.ToInt32))
+                        {
+                            dataProvider.PhoneBook.DeletePhonebookEntry(id);
                         }
                         break;
                     default:

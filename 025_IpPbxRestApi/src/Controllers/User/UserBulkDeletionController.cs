@@ -5,7 +5,10 @@ namespace IpPbx.Rest.Api.Controllers.User
     using System.ComponentModel.DataAnnotations;
     using System.Diagnostics;
     using System.Linq;
+    using System.Net;
+    using System.Net.Http;
     using System.Web.Http;
+    using Infrastructure;
     using Infrastructure.DataProvidersFactory;
     using Infrastructure.Extensions;
     using Infrastructure.Redirect;
@@ -36,6 +39,44 @@ namespace IpPbx.Rest.Api.Controllers.User
         public UserBulkDeletionController(IDataProvidersContextFactory dataProvidersFactory)
             : base(dataProvidersFactory)
         {
+        }
+
+        #endregion
+        #region API
+
+        /// <summary>
+        /// Deletes the user's shortcuts, personal phonebook entries or files that the request's ids name
+        /// (users/{UserId}/bulkDelete).
+        /// </summary>
+        /// <param name="userId">The user identifier.</param>
+        /// <param name="deletionRequest">The type of the entities and their ids.</param>
+        [TokenAuthorization]
+        [IpPbxRedirect(RedirectContext.User)]
+        public HttpResponseMessage Post(int userId, [FromBody] Rest.Domain.UserDomain.UserBulkDeletionRequest deletionRequest)
+        {
+            try
+            {
+                switch (deletionRequest.Type)
+                {
+                    case Rest.Domain.UserDomain.UserBulkDeletionType.Shortcut:
+                        DeleteShortcuts(userId, deletionRequest);
+                        break;
+                    case Rest.Domain.UserDomain.UserBulkDeletionType.PersonalPhonebook:
+                        DeletePersonalPhonebookEntries(userId, deletionRequest);
+                        break;
+                    case Rest.Domain.UserDomain.UserBulkDeletionType.File:
+                        DeleteFiles(userId, deletionRequest);
+                        break;
+                }
+
+                return Request.CreateResponse(HttpStatusCode.OK);
+            }
+            catch (Exception exception)
+            {
+                var error = $"Cannot delete the entities of user {userId}";
+                logger.Error(error, exception);
+                return ExceptionHandler.HandleIt(Request, error, exception);
+            }
         }
 
         #endregion

@@ -87,6 +87,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("users/{UserId}/personalphonebook/{id}", Prefix + "api/{version}/users/{UserId}/personalphonebook/{id}", new { controller = "PersonalPhonebook" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("users/{UserId}/secretariate/{partnerUserId}", Prefix + "api/{version}/users/{UserId}/secretariate/{partnerUserId}", new { controller = "Secretariate" }, "GET,DELETE"),
                 new RoutingTemplate("users/{UserId}/shortcuts/{shortcutId}", Prefix + "api/{version}/users/{UserId}/shortcuts/{shortcutId}", new { controller = "Shortcuts" }, "GET,DELETE"),
+                new RoutingTemplate("users/{UserId}/bulkDelete", Prefix + "api/{version}/users/{UserId}/bulkDelete", new { controller = "UserBulkDeletion" }, "POST"),
                 new RoutingTemplate("users/{UserId}/speeddials/{speedDialId}", Prefix + "api/{version}/users/{UserId}/speeddials/{speedDialId}", new { controller = "SpeedDials" }, "GET,DELETE"),
             };
         }
