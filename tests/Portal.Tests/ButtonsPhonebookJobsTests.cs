@@ -139,23 +139,25 @@ namespace Portal.Tests
 
         /// <summary>
         /// Job 4: the personal phone book's import popup takes a CSV file, whose entries are then listed; an
-        /// empty file is refused.
+        /// import without a file is refused.
         /// </summary>
         [Fact]
-        public async Task PersonalPhonebookImportedFromCsvAndEmptyFileRefused()
+        public async Task PersonalPhonebookImportedFromCsvAndMissingFileRefused()
         {
             await SelectUser();
             Assert.Contains("id=\"import-phonebook\"", await Page("PersonalPhonebook"));
             var popup = await Page("PersonalPhonebookImport/ImportPhonebookPopup");
             var action = Regex.Match(popup, "<form action=\"/([^\"]+)\"").Groups[1].Value;
             HttpContent Csv(string text) => new MultipartFormDataContent { { new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(text)), "ImportFile", "contacts.csv" }, { new StringContent("Update"), "ImportUpdateMode" } };
-            var checkedFile = await Post("PersonalPhonebookImport/UploadFile", Csv("Name,Number,Private\r\nOlga,+4940555,-\r\nPaul,+4940666,+\r\n"));
+            var checkedFile = await Post("PersonalPhonebookImport/UploadFile", Csv("Name;Number;Private\r\nOlga;+4940555;-\r\nPaul;+4940666;+\r\n"));
             Assert.True(checkedFile.Contains("\"Success\":true"), checkedFile + Refused);
-            var imported = await Post(action, Csv("Name,Number,Private\r\nOlga,+4940555,-\r\nPaul,+4940666,+\r\n"));
+            var imported = await Post(action, Csv("Name;Number;Private\r\nOlga;+4940555;-\r\nPaul;+4940666;+\r\n"));
             Assert.True(imported.Contains("\"Success\":true"), action + imported + Refused);
             var entries = await Post("PersonalPhonebook/GetPersonalPhonebookEntries");
             Assert.True(entries.Contains("\"Name\":\"Olga\"") && entries.Contains("\"Name\":\"Paul\""), entries);
-            var refused = await Post(action, Csv(""));
+            // No file chosen: the form marks the field required, and the action refuses the import.
+            Assert.Matches("name=\"ImportFile\"[^>]*data-val-required", popup);
+            var refused = await Post(action, new MultipartFormDataContent { { new StringContent("Update"), "ImportUpdateMode" } });
             Assert.True(refused.Contains("\"Success\":false"), refused);
         }
     }
