@@ -57,6 +57,8 @@ namespace Portal.Tests
             lineKeys = await Post("Buttons/GetLineKeys");
             Assert.True(lineKeys.Contains("\"Id\":" + lineKeyId + ",\"Index\":1,\"Label\":\"Sales line\"") && lineKeys.Contains("\"ExtensionOutgoing\":\"221\""), lineKeys);
 
+            // The popup that a desk phone's key opens holds the same form.
+            Assert.Contains("id=\"speed-dial-form\"", await Page("Buttons/EditSpeedDialPopup?speedDialId=2&userId=" + UserId()));
             page = await Page("Buttons/EditSpeedDial?id=2");
             var selector = await Page("PhoneBook/InitializePhonebookSelector");
             var entries = await Post(GridUrl(selector, "phonebook-popup"));
