@@ -56,7 +56,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/secretariateinfo", Prefix + "api/{version}/users/{UserId}/secretariateinfo", new { controller = "SecretariateInfo" }, "GET"),
                 new RoutingTemplate("user/shortcuts", Prefix + "api/{version}/users/{UserId}/shortcuts", new { controller = "Shortcuts" }, "GET,PUT"),
                 new RoutingTemplate("user/skinfile", Prefix + "api/{version}/users/{UserId}/skinfile", new { controller = "SkinFile" }, "GET,POST,DELETE"),
-                new RoutingTemplate("user/speeddials", Prefix + "api/{version}/users/{UserId}/speeddials", new { controller = "SpeedDials" }, "GET"),
+                new RoutingTemplate("user/speeddials", Prefix + "api/{version}/users/{UserId}/speeddials", new { controller = "SpeedDials" }, "GET,PUT"),
                 new RoutingTemplate("user/swyxphonecredentials", Prefix + "api/{version}/users/{UserId}/swyxphonecredentials", new { controller = "VelvodexPhoneCredentials" }, "GET,POST"),
                 new RoutingTemplate("user/twofactorreset", Prefix + "api/{version}/users/{UserId}/twofactorreset", new { controller = "TwoFactorReset" }, "POST"),
                 new RoutingTemplate("user/userself", Prefix + "api/{version}/users/{UserId}/userself", new { controller = "UserSelfConfiguration" }, "GET,PUT"),
@@ -88,6 +88,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("users/{UserId}/personalphonebook/{id}", Prefix + "api/{version}/users/{UserId}/personalphonebook/{id}", new { controller = "PersonalPhonebook" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("users/{UserId}/secretariate/{partnerUserId}", Prefix + "api/{version}/users/{UserId}/secretariate/{partnerUserId}", new { controller = "Secretariate" }, "GET,DELETE"),
                 new RoutingTemplate("users/{UserId}/shortcuts/{shortcutId}", Prefix + "api/{version}/users/{UserId}/shortcuts/{shortcutId}", new { controller = "Shortcuts" }, "GET,DELETE"),
+                new RoutingTemplate("users/{UserId}/bulkDelete", Prefix + "api/{version}/users/{UserId}/bulkDelete", new { controller = "UserBulkDeletion" }, "POST"),
                 new RoutingTemplate("users/{UserId}/speeddials/{speedDialId}", Prefix + "api/{version}/users/{UserId}/speeddials/{speedDialId}", new { controller = "SpeedDials" }, "GET,DELETE"),
             };
         }
