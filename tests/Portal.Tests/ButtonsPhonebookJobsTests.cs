@@ -14,15 +14,6 @@ namespace Portal.Tests
         private static string GridUrl(string page, string tableId) =>
             System.Net.WebUtility.HtmlDecode(Regex.Match(page, "portalGrid\\(\"" + tableId + "\", \"([^\"]+)\"").Groups[1].Value).TrimStart('/');
 
-        /// <summary>A page or popup as served; a failure shows its answer and the stand-in's refusals.</summary>
-        private async Task<string> Page(string url)
-        {
-            var answer = await Portal.Client.GetAsync(url);
-            var text = await answer.Content.ReadAsStringAsync();
-            Assert.True(answer.IsSuccessStatusCode, url + "\n" + Regex.Match(text, "\\[System[.\\w]+\\]: [^\\n]*").Value + Refused);
-            return text;
-        }
-
         private async Task SelectUser()
         {
             await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);

@@ -34,15 +34,6 @@ namespace Portal.Tests
             return await (await Portal.Client.PostAsync(action.TrimStart('/'), form)).Content.ReadAsStringAsync();
         }
 
-        /// <summary>A page the portal serves, its error shown when it fails.</summary>
-        private async Task<string> Page(string url)
-        {
-            var answer = await Portal.Client.GetAsync(url);
-            var text = await answer.Content.ReadAsStringAsync();
-            Assert.True(answer.IsSuccessStatusCode, url + "\n" + text + Refused);
-            return text;
-        }
-
         private static string Attribute(string html, string pattern) => System.Net.WebUtility.HtmlDecode(Regex.Match(html, pattern).Groups[1].Value).TrimStart('/');
 
         /// <summary>Job 1: a DECT system and a base station are edited from the grids' edit links and read back (the base station's name too).</summary>

@@ -260,6 +260,15 @@ namespace Portal.Tests
         }
             // Issue 19, items 7-14 and the licensing screen.
 
+        /// <summary>A page the portal serves, its error shown when it fails.</summary>
+        private async Task<string> Page(string url)
+        {
+            var answer = await Portal.Client.GetAsync(url);
+            var text = await answer.Content.ReadAsStringAsync();
+            Assert.True(answer.IsSuccessStatusCode, url + "\n" + text + Refused);
+            return text;
+        }
+
         /// <summary>The form of that id in a served page.</summary>
         private static string FormById(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
 
