@@ -19,14 +19,6 @@ namespace Portal.Tests
 
         private static string Mac(string address) => (address ?? "-").Replace(":", "").ToUpperInvariant();
 
-        /// <summary>Posts the pairs (a bulk action's ids as one field each) with the page's anti-forgery token.</summary>
-        private async Task<string> PostAll(string action, string tokenFrom, params (string Name, string Value)[] fields)
-        {
-            var token = Regex.Match(tokenFrom, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
-            var pairs = fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)).Append(new KeyValuePair<string, string>("__RequestVerificationToken", token));
-            return await (await Portal.Client.PostAsync(action, new FormUrlEncodedContent(pairs))).Content.ReadAsStringAsync();
-        }
-
         /// <summary>Uploads a CSV file as the import popup's form does.</summary>
         private async Task<string> Upload(string action, string fileName, string text)
         {
@@ -87,11 +79,11 @@ namespace Portal.Tests
                 stack.Cds.Store.Devices.Save(new DcfDeviceInfo { DcfDeviceType = DcfDeviceType.DectBase, MacAddress = mac, DeviceName = "Shed base" });
             var page = await Page("DectDevices");
             Assert.Contains("portalCheck(s.DectSystemId)", page);
-            var answer = await PostAll(Attribute(page, "id=\"bulk-delete-dect-systems\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", first.DectSystemId.ToString()), ("ids", second.DectSystemId.ToString()));
+            var answer = await PostFields(Attribute(page, "id=\"bulk-delete-dect-systems\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", first.DectSystemId.ToString()), ("ids", second.DectSystemId.ToString()));
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             Assert.Empty(stack.Cds.Store.DectSystems.Where(s => s.DectSystemId == first.DectSystemId || s.DectSystemId == second.DectSystemId));
 
-            answer = await PostAll(Attribute(page, "id=\"bulk-delete-dect-base-stations\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "00:11:22:33:45:21"), ("ids", "00:11:22:33:45:22"));
+            answer = await PostFields(Attribute(page, "id=\"bulk-delete-dect-base-stations\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "00:11:22:33:45:21"), ("ids", "00:11:22:33:45:22"));
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             Assert.Null(Device("00:11:22:33:45:21") ?? Device("00:11:22:33:45:22"));
         }
@@ -178,9 +170,9 @@ namespace Portal.Tests
             Assert.Equal(system.DectSystemId, Device("12345 2000004 5").DectSystemId);
             Assert.Equal(UserId(), Device("12345 2000003 4").UserId);
 
-            var answer = await PostAll(Attribute(page, "id=\"bulk-unassign-assigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
+            var answer = await PostFields(Attribute(page, "id=\"bulk-unassign-assigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
             Assert.True(answer.Contains("\"Success\":true") && Device("12345 2000004 5").UserId == 0, answer + Refused);
-            answer = await PostAll(Attribute(page, "id=\"bulk-delete-unassigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
+            answer = await PostFields(Attribute(page, "id=\"bulk-delete-unassigned-dect-handsets\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", "12345 2000003 4"), ("ids", "12345 2000004 5"));
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             Assert.Null(Device("12345 2000003 4") ?? Device("12345 2000004 5"));
 

@@ -12,8 +12,6 @@ namespace Portal.Tests
     /// <summary>Issue 27, desk phones: edit, move, import, the phone manager's address ranges, a user's desk phones page.</summary>
     public partial class RealJobsTests
     {
-        private static string FormOf(string page, string id) => Regex.Match(page, "<form[^>]*id=\"" + id + "\".*?</form>", RegexOptions.Singleline).Value;
-
         /// <summary>A desk phone of the user, of a phone type with three keys that takes up to two key modules.</summary>
         private DcfDeviceInfo DeskPhone(string mac)
         {
@@ -39,26 +37,26 @@ namespace Portal.Tests
             DeskPhone("001122334481");
             var url = "DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334481";
             var edit = await Portal.Client.GetStringAsync(url);
-            var form = FormAsServed(FormOf(edit, "desk-phone-keys-0"));
+            var form = FormAsServed(FormById(edit, "desk-phone-keys-0"));
             Assert.True(form.ContainsKey("Keys[2].Function"), edit + Refused);
             form["Keys[1].Function"] = "Mute";
             form["Keys[1].Label"] = "Quiet";
             var saved = await Post("DeskPhones/UpdatePhoneConfiguration", form);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
-            var added = await Post("DeskPhones/AddKeyModule", FormAsServed(FormOf(edit, "add-key-module")));
+            var added = await Post("DeskPhones/AddKeyModule", FormAsServed(FormById(edit, "add-key-module")));
             Assert.True(added.Contains("\"Success\":true"), added + Refused);
 
             edit = await Portal.Client.GetStringAsync(url);
-            form = FormAsServed(FormOf(edit, "desk-phone-keys-0"));
+            form = FormAsServed(FormById(edit, "desk-phone-keys-0"));
             Assert.True(form["Keys[1].Function"] == "Mute" && form["Keys[1].Label"] == "Quiet", edit);
-            Assert.Contains("Keys[1].KeyIndex", FormOf(edit, "desk-phone-keys-1"));
+            Assert.Contains("Keys[1].KeyIndex", FormById(edit, "desk-phone-keys-1"));
             var deleted = await Post("DeskPhones/DeleteKeyModule", new Dictionary<string, string> { ["userId"] = UserId().ToString(), ["macAddress"] = "001122334481", ["keyModule"] = "1" });
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.DoesNotContain("desk-phone-keys-1", await Portal.Client.GetStringAsync(url));
 
             // Another phone's page, as the copy popup's link loads it, shows the first phone's keys.
             DeskPhone("001122334485");
-            var copy = FormAsServed(FormOf(await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334485&sourcePhoneUserId=" + UserId() + "&sourcePhoneMacAddress=001122334481"), "desk-phone-keys-0"));
+            var copy = FormAsServed(FormById(await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334485&sourcePhoneUserId=" + UserId() + "&sourcePhoneMacAddress=001122334481"), "desk-phone-keys-0"));
             Assert.True(copy["Keys[1].Function"] == "Mute" && copy["Keys[1].Label"] == "Quiet", string.Join(",", copy) + Refused);
         }
 
@@ -159,13 +157,13 @@ namespace Portal.Tests
             Assert.True(phones.Contains("00:11:22:33:44:83") && !phones.Contains("00:11:22:33:44:84"), phones + Refused);
 
             var pin = "24680";
-            var form = FormAsServed(FormOf(page, "velvodex-phone-credentials"));
+            var form = FormAsServed(FormById(page, "velvodex-phone-credentials"));
             form["VelvodexPhonePin"] = pin;
             form["AllowVelvodexPhoneLogin"] = form["AutomaticLogonEnabled"] = "true";
             var saved = await Post(Attribute(page, "id=\"velvodex-phone-credentials\"[^>]*action=\"([^\"]+)\""), form);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             page = await Page("DeskPhones/UserDeskPhones");
-            Assert.True(page.Contains("name=\"VelvodexPhonePin\" value=\"" + pin + "\"") && Regex.IsMatch(page, "name=\"AutomaticLogonEnabled\" value=\"true\" checked"), FormOf(page, "velvodex-phone-credentials") + Refused);
+            Assert.True(page.Contains("name=\"VelvodexPhonePin\" value=\"" + pin + "\"") && Regex.IsMatch(page, "name=\"AutomaticLogonEnabled\" value=\"true\" checked"), FormById(page, "velvodex-phone-credentials") + Refused);
         }
     }
 }

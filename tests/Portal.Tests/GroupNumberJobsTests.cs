@@ -13,15 +13,6 @@ namespace Portal.Tests
     /// <summary>Issue 28, groups and numbers: the groups grid's bulk delete, a group's numbers and relationships, a user's numbers page.</summary>
     public partial class RealJobsTests
     {
-        private static string Token(string page) => Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
-
-        /// <summary>Posts fields of which a name may repeat (an array), with the page's anti-forgery token.</summary>
-        private async Task<string> PostFields(string action, string tokenFrom, params (string, string)[] fields)
-        {
-            var form = fields.Select(f => new KeyValuePair<string, string>(f.Item1, f.Item2)).Append(new KeyValuePair<string, string>("__RequestVerificationToken", Token(tokenFrom)));
-            return await (await Portal.Client.PostAsync(action, new FormUrlEncodedContent(form))).Content.ReadAsStringAsync();
-        }
-
         private TGroupEnum.TGroupEntry StoredGroup(string name, string number)
         {
             var group = stack.Cds.Store.Groups.Save(new TGroupEnum.TGroupEntry { m_Name = name });

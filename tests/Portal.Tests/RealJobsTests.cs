@@ -65,7 +65,7 @@ namespace Portal.Tests
         {
             form = form ?? new Dictionary<string, string>();
             if (tokenFrom != null)
-                form["__RequestVerificationToken"] = Regex.Match(tokenFrom, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+                form["__RequestVerificationToken"] = Token(tokenFrom);
             return await (await Portal.Client.PostAsync(action, new FormUrlEncodedContent(form))).Content.ReadAsStringAsync();
         }
 
@@ -259,6 +259,16 @@ namespace Portal.Tests
             account.Password = old;
         }
             // Issue 19, items 7-14 and the licensing screen.
+
+        /// <summary>The anti-forgery token of a served page.</summary>
+        private static string Token(string page) => Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+        /// <summary>Posts fields of which a name may repeat (an array), with the page's anti-forgery token.</summary>
+        private async Task<string> PostFields(string action, string tokenFrom, params (string Name, string Value)[] fields)
+        {
+            var form = fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)).Append(new KeyValuePair<string, string>("__RequestVerificationToken", Token(tokenFrom)));
+            return await (await Portal.Client.PostAsync(action, new FormUrlEncodedContent(form))).Content.ReadAsStringAsync();
+        }
 
         /// <summary>A page the portal serves, its error shown when it fails.</summary>
         private async Task<string> Page(string url)
