@@ -1,6 +1,7 @@
 // Stand-in for the configuration server: the licence activation it asks its licence server for,
 // answered in the licence server's place (a member of the AdminService handler in Services.cs).
-// There is no licence server here: the installation is never licensed and every activation is refused;
+// There is no licence server here: the installation is never licensed, every activation is refused and
+// the connection test fails; the never-licensed installation has no licence alerts (no licence expires or falls short);
 // it holds no licence document, licence or activation key, and the feature profiles stored (none at start).
 // Assigning users to a feature profile or an add-on feature (licences) is refused likewise; the
 // users holding them are read from the store.
@@ -28,6 +29,12 @@ namespace CdsServer
 
         /// <summary>Refused, whatever the kind of activation.</summary>
         public bool SendActivationRequest(ActivationType type) { return false; }
+
+        /// <summary>No licence server can be reached.</summary>
+        public bool TestLicenseServerConnection() { return false; }
+
+        /// <summary>No licence alerts: no licence was ever had, so none expires or falls short.</summary>
+        public LicenseAlertInfo[] GetLicenseAlerts() { return new LicenseAlertInfo[0]; }
 
         /// <summary>No licence document: the server's type, no serial number, no licensed date and no feature licences.</summary>
         public LicenseInfoCollections GetLicenseInfo()

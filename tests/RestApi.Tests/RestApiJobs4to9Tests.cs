@@ -143,6 +143,20 @@ namespace RestApi.Tests
             Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/activation")["IsLicensed"]);
         }
 
+        /// <summary>The licence server's connection test (the system settings' "test connection"): no licence server answers.</summary>
+        [Fact]
+        public void LicenseServerIsNotAvailable()
+        {
+            Assert.False((bool)Call(Admin, HttpMethod.Get, "tenant/license/serveravailability"));
+        }
+
+        /// <summary>The licence alerts read at a cloud-licensed installation's portal sign-in: the never-licensed installation has none.</summary>
+        [Fact]
+        public void LicenseAlertsOfTheUnlicensedInstallation()
+        {
+            Assert.Empty((JArray)Call(Admin, HttpMethod.Get, "tenant/license/alerts"));
+        }
+
         /// <summary>A SIP trunk of the provider profile "generic" (from the given defaults when there are some).</summary>
         private static JObject Trunk(string name, JObject defaults = null)
         {

@@ -87,6 +87,8 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/license/activation", Prefix + "api/{version}/tenant/license/activation", new { controller = "LicenseActivation" }, "GET,POST"),
                 new RoutingTemplate("tenant/license/info", Prefix + "api/{version}/tenant/license/info", new { controller = "LicenseInfo" }, "GET,POST"),
                 new RoutingTemplate("tenant/license/usage", Prefix + "api/{version}/tenant/license/usage", new { controller = "LicenseUsage" }, "GET"),
+                new RoutingTemplate("tenant/license/serveravailability", Prefix + "api/{version}/tenant/license/serveravailability", new { controller = "LicenseServerAvailability" }, "GET"),
+                new RoutingTemplate("tenant/license/alerts", Prefix + "api/{version}/tenant/license/alerts", new { controller = "LicenseAlert" }, "GET"),
                 new RoutingTemplate("tenant/registeredlicenses", Prefix + "api/{version}/tenant/registeredlicenses", new { controller = "RegisteredLicenses" }, "GET"),
                 new RoutingTemplate("tenant/timezones", Prefix + "api/{version}/tenant/timezones", new { controller = "Timezones" }, "GET"),
                 new RoutingTemplate("tenant/trunkaddressvalidation", Prefix + "api/{version}/tenant/trunkaddressvalidation", new { controller = "TenantTrunkAddressValidation" }, "GET"),
