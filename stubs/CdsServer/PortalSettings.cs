@@ -124,12 +124,12 @@ namespace CdsServer
             return GetUserWebAdminViewEx(out totalCount, parameters);
         }
 
-        /// <summary>0 when the folder exists on this machine and a file can be written in it, else 1.</summary>
+        /// <summary>0 when the path's folder (the portal sends folder and file name) exists on this machine and a file can be written in it, else 1.</summary>
         public int CheckCDRFilePath(string sPath)
         {
             try
             {
-                string probe = Path.Combine(sPath, Guid.NewGuid().ToString("N") + ".tmp");
+                string probe = Path.Combine(Path.GetDirectoryName(sPath), Guid.NewGuid().ToString("N") + ".tmp");
                 File.WriteAllText(probe, string.Empty);
                 File.Delete(probe);
                 return 0;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -182,6 +183,45 @@ namespace Portal.Tests
             var page = await Portal.Client.GetStringAsync("CallDetailRecords");
             var answer = await Post(ScriptUrl(page, "id=\"test-database-connection\" onclick=\"portalPost("), new Dictionary<string, string> { ["connectionString"] = "Server=127.0.0.1," + PortalServer.FreePort() + ";Connect Timeout=2" });
             Assert.True(answer.Contains("\"Success\":true,\"Message\":null,\"Data\":false"), page + answer + Refused);
+        }
+
+        /// <summary>
+        /// The call detail records page's export, download and delete of a month, with the server's
+        /// record files in the folder the page stores (put there by hand, as the server would write
+        /// them): the export is the month's files as one file, which the download serves; the delete
+        /// removes them, not the other month's, and a second delete finds none. A month without files
+        /// has no export.
+        /// </summary>
+        [Fact]
+        public async Task CdrMonthExportedDownloadedAndDeleted()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "cdr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "cdr2026-03-01.csv"), "1;201;202\n");
+            File.WriteAllText(Path.Combine(folder, "cdr2026-03-02.csv"), "2;202;201\n");
+            File.WriteAllText(Path.Combine(folder, "cdr2026-04-01.csv"), "3;201;203\n");
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var page = await Page("CallDetailRecords");
+            var form = FormAsServed(FormById(page, "cdr-form"));
+            form["EnableCdr"] = "true"; form["StorageType"] = "TextFile"; form["FilePath"] = folder; form["FileName"] = "cdr.txt";
+            var answer = await Post(ActionOf(FormById(page, "cdr-form")), form, page);
+            Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
+
+            var export = ActionOf(FormById(page, "cdr-export-form"));
+            Assert.Contains("Cdr export export failed", await Portal.Client.GetStringAsync(export + "?Year=2026&Month=5"));
+            answer = await Portal.Client.GetStringAsync(export + "?Year=2026&Month=3");
+            var file = Regex.Match(answer, "\"fileGuid\":\"(\\w+)\",\"fileName\":\"cdr2026-03.csv\"");
+            Assert.True(file.Success, answer + Refused);
+            var download = await Portal.Client.GetAsync(ScriptUrl(page, "window.location = ") + file.Groups[1].Value + "&fileName=cdr2026-03.csv");
+            Assert.Equal("text/csv", download.Content.Headers.ContentType.MediaType);
+            Assert.Equal("1;201;202\n2;202;201\n", await download.Content.ReadAsStringAsync());
+
+            var month = new Dictionary<string, string> { ["Year"] = "2026", ["Month"] = "3" };
+            answer = await Post(ActionOf(FormById(page, "cdr-delete-form")), month, page);
+            Assert.True(answer.Contains("\"Success\":true,\"Message\":\"Cdr export delete success\""), answer + Refused);
+            Assert.Equal(new[] { "cdr2026-04-01.csv" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+            Assert.Contains("Cdr export delete no records deleted", await Post(ActionOf(FormById(page, "cdr-delete-form")), month, page));
+            Directory.Delete(folder, true);
         }
     }
 }

@@ -19,6 +19,8 @@ namespace IpPbx.Rest.Domain.DataProviders
         void SetCallDetailRecordsConfiguration(CallDetailRecordsConfiguration cfg);
         CallDetailRecordsConfiguration GetCallDetailRecordsConfiguration();
         bool IsValidCDRConnectionString(string connectionString);
+        byte[] GetCallDetailRecords(int year, int month);
+        int DeleteCallDetailRecords(int year, int month);
         /// <summary>
         /// Checks if the provided name is unique for the given entity type.
         /// </summary>

@@ -287,6 +287,49 @@ namespace IpPbx.Rest.Domain.DataProviders
         }
 
         /// <summary>
+        /// The month's call detail record files, their content one after the other in name order;
+        /// a month without files is not found.
+        /// </summary>
+        public byte[] GetCallDetailRecords(int year, int month)
+        {
+            string[] files = GetCallDetailRecordFiles(year, month);
+            if (files.Length == 0)
+                throw new Infrastructure.NotFoundException($"No call detail records of {year}-{month:00}");
+            using (var content = new System.IO.MemoryStream())
+            {
+                foreach (string file in files)
+                {
+                    byte[] bytes = System.IO.File.ReadAllBytes(file);
+                    content.Write(bytes, 0, bytes.Length);
+                }
+                return content.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Deletes the month's call detail record files and answers how many there were.
+        /// </summary>
+        public int DeleteCallDetailRecords(int year, int month)
+        {
+            string[] files = GetCallDetailRecordFiles(year, month);
+            foreach (string file in files)
+                System.IO.File.Delete(file);
+            return files.Length;
+        }
+
+        /// <summary>
+        /// The files the server writes in Textfile mode beside TextFilePath (the folder and file
+        /// name the portal joins) whose name begins with cdrYYYY-MM, e.g. cdr2026-11-01.csv.
+        /// </summary>
+        private string[] GetCallDetailRecordFiles(int year, int month)
+        {
+            string folder = System.IO.Path.GetDirectoryName(GetCallDetailRecordsConfiguration().TextFilePath);
+            string[] files = System.IO.Directory.GetFiles(folder, string.Format("cdr{0}-{1:00}*", year, month));
+            Array.Sort(files, StringComparer.Ordinal);
+            return files;
+        }
+
+        /// <summary>
         /// An id of 0 is the default when no id is given.
         /// </summary>
         public bool IsNameUnique(string name, EntityIdentifierType entityType, int id = 0)

@@ -123,6 +123,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("tenant/users/webinfo", Prefix + "api/{version}/tenant/users/webinfo/{UserId}", new { controller = "UserWebInfo" }, "GET"),
                 new RoutingTemplate("tenant/activecalls/{callId}", Prefix + "api/{version}/tenant/activecalls/{callId}", new { controller = "TenantActiveCalls" }, "DELETE"),
                 new RoutingTemplate("tenant/adminnotes/{id}", Prefix + "api/{version}/tenant/adminnotes/{id}", new { controller = "AdminNotes" }, "PUT,DELETE"),
+                new RoutingTemplate("tenant/calldetailrecords", Prefix + "api/{version}/tenant/calldetailrecords/{year}/{month}", new { controller = "CallDetailRecords" }, "GET,DELETE"),
                 new RoutingTemplate("tenant/callingrights/{profileId}", Prefix + "api/{version}/tenant/callingrights/{profileId}", new { controller = "CallingRights" }, "GET,DELETE"),
                 new RoutingTemplate("tenant/conferencerooms/{internalNumber}", Prefix + "api/{version}/tenant/conferencerooms/{internalNumber}", new { controller = "ConferenceRooms" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("tenant/dectsystems/{dectSystemId}", Prefix + "api/{version}/tenant/dectsystems/{dectSystemId}", new { controller = "DectSystem" }, "GET,PUT,DELETE"),
