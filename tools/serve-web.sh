@@ -3,6 +3,7 @@
 # fastcgi-mono-server4 runs the app, nginx (config made in a temp dir) passes every request to it.
 # Both stop together when this script ends (exit, Ctrl-C, TERM) or when either of them stops.
 # Usage: tools/serve-web.sh <app-dir> <port>     (needs: apt-get install -y mono-fastcgi-server4 nginx-light)
+# The app runs with MONO_IOMAP=all: paths the code joins with a backslash (as for a Windows server) stay as they are.
 # FASTCGI_LOG=1 makes the Mono server log each request to stderr.
 set -u
 [ $# -eq 2 ] || { echo "usage: $0 <app-dir> <port>" >&2; exit 2; }
@@ -51,7 +52,7 @@ CONF
 
 log=()
 [ -n "${FASTCGI_LOG:-}" ] && log=(/printlog=True /loglevels=Standard)
-fastcgi-mono-server4 /applications=/:"$app" /socket=unix:"$sock" "${log[@]}" &
+MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$app" /socket=unix:"$sock" "${log[@]}" &
 pids+=($!)
 for _ in $(seq 100); do [ -S "$sock" ] && break; sleep 0.1; done
 nginx -p "$tmp" -c "$tmp/nginx.conf" -e "$tmp/error.log" &
