@@ -41,6 +41,8 @@ namespace Portal.Tests
             var answer = await Post("DectDevices/EditDectSystem", form);
             Assert.True(answer.Contains("\"isSuccess\":true"), answer + Refused);
             Assert.Equal("Loft DECT", stack.Cds.Store.DectSystems.Get(system.DectSystemId).Name);
+            var shown = FormScript(edit, answer);
+            Assert.True(shown[0] == "message success" && shown[1].Contains("Loft DECT") && shown[2].Contains("Loft DECT"), string.Join(" | ", shown));
 
             form = FormAsServed(await Page("DectDevices/CreateDectBaseStationPopup"));
             form["Name"] = "Attic base";
@@ -53,6 +55,8 @@ namespace Portal.Tests
             form["Body.DeviceName"] = "Loft base";
             answer = await Post("DectDevices/EditDectBaseStation", form);
             Assert.True(answer.Contains("\"isSuccess\":true"), answer + Refused);
+            shown = FormScript(edit, answer);
+            Assert.True(shown[0] == "message success" && shown[1].Contains("Loft base") && shown[2].Contains("Loft base"), string.Join(" | ", shown));
             Assert.Contains("\"DeviceName\":\"Loft base\"", await Post("DectDevices/GetDectBaseStations"));
             Assert.Equal(system.DectSystemId, Device("00:11:22:33:45:01").DectSystemId);
 
@@ -79,6 +83,7 @@ namespace Portal.Tests
                 stack.Cds.Store.Devices.Save(new DcfDeviceInfo { DcfDeviceType = DcfDeviceType.DectBase, MacAddress = mac, DeviceName = "Shed base" });
             var page = await Page("DectDevices");
             Assert.Contains("portalCheck(s.DectSystemId)", page);
+            AssertScriptsParse(page);
             var answer = await PostFields(Attribute(page, "id=\"bulk-delete-dect-systems\" onclick=\"portalPost\\('([^']+)'"), page, ("ids", first.DectSystemId.ToString()), ("ids", second.DectSystemId.ToString()));
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             Assert.Empty(stack.Cds.Store.DectSystems.Where(s => s.DectSystemId == first.DectSystemId || s.DectSystemId == second.DectSystemId));

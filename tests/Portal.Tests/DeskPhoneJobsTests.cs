@@ -126,6 +126,8 @@ namespace Portal.Tests
             var edit = await Page("PhoneManagerConfiguration/EditIpAddressRangeDialog?Id=" + id + "&FromAddress=10.1.2.1&ToAddress=10.1.2.100&PhoneManagerAddress=127.0.0.1");
             var edited = FormAsServed(edit);
             edited["ToAddress"] = "10.1.2.200";
+            // Either end's change asks the range's check of both ends again (each names the other).
+            Assert.Equal("2", FormScript(edit.Replace("value=\"10.1.2.100\"", "value=\"10.1.2.200\""), "true", "ToAddress")[3]);
             Assert.Contains("\"Success\":true", await Post("PhoneManagerConfiguration/EditIpAddressRange", edited));
             Assert.Contains("\"ToAddress\":\"10.1.2.200\"", Ranges());
 

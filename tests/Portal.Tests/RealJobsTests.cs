@@ -156,6 +156,8 @@ namespace Portal.Tests
                 form["TimeZoneID"] = zone;
                 saved = await Post("Locations/EditLocation", form);
                 Assert.True(saved.Contains("\"success\":true"), edit + saved + Refused);
+                var shown = FormScript(edit, saved);
+                Assert.True(shown[0] == "message success" && shown[1].Contains("Kiel") && shown[2].Contains("Kiel"), string.Join(" | ", shown));
                 Assert.Matches("name=\"TimeZoneID\" type=\"text\" value=\"" + zone + "\"", await Portal.Client.GetStringAsync("Locations/EditLocation/" + location));
             }
         }

@@ -89,7 +89,10 @@ namespace Portal.Tests
             Assert.DoesNotContain("Rel Partner", await Post(grid));
         }
 
-        /// <summary>user@tenant.local saves the media encryption the non-administrator's form offers and reads it back.</summary>
+        /// <summary>
+        /// user@tenant.local saves the media encryption the non-administrator's form offers (posted as the browser posts it: its own
+        /// fields, its token among them, through the form script that follows it) and reads it back.
+        /// </summary>
         [Fact]
         public async Task NonAdministratorSavesOwnEncryption()
         {
@@ -98,7 +101,8 @@ namespace Portal.Tests
             var html = Regex.Match(page, "<form[^>]*id=\"non-admin-edit-form\".*?</form>", RegexOptions.Singleline).Value;
             var form = FormAsServed(html);
             form["CallConfiguration.DefaultMediaEncryptionType"] = "Mandatory";
-            var saved = await Post(Attr(html, "action=\"([^\"]+)\""), form, page);
+            Assert.True(page.IndexOf("id=\"non-admin-edit-form\"") < page.LastIndexOf("form[data-json-form]:not([data-bound])"), page);
+            var saved = await Post(Attr(html, "action=\"([^\"]+)\""), form);
             Assert.True(saved.Contains("\"Success\":true"), page + saved + Refused);
             page = await Portal.Client.GetStringAsync("Users/EditUser");
             Assert.True(page.Contains("<option selected=\"selected\" value=\"Mandatory\">"), page + Refused);

@@ -390,7 +390,7 @@ namespace IpPbx.UC.Portal.Controllers
                 {
                     isSuccess = true,
                     text = string.Format(Resources.Resources.Common_SuccessfullyEdited, Resources.Resources.DectBaseStation_DectBaseStations, model.DeviceName),
-                    windowTitle = string.Format(Resources.Resources.EditDectBaseStation_HeaderText, model.Name)
+                    windowTitle = string.Format(Resources.Resources.EditDectBaseStation_HeaderText, model.DeviceName)
                 });
             }
             catch (Exception exception)
