@@ -202,6 +202,9 @@ namespace Portal.Tests
             File.WriteAllText(Path.Combine(folder, "cdr2026-04-01.csv"), "3;201;203\n");
             await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
             var page = await Page("CallDetailRecords");
+            // The folder, a full path of the server's machine, passes the field's check, which the browser asks before it posts.
+            var check = Attr(Regex.Match(page, "<input[^>]*name=\"FilePath\"[^>]*>").Value, "data-val-remote-url=\"/([^\"]+)\"");
+            Assert.Equal("true", await Page(check + "?FilePath=" + System.Net.WebUtility.UrlEncode(folder)));
             var form = FormAsServed(FormById(page, "cdr-form"));
             form["EnableCdr"] = "true"; form["StorageType"] = "TextFile"; form["FilePath"] = folder; form["FileName"] = "cdr.txt";
             var answer = await Post(ActionOf(FormById(page, "cdr-form")), form, page);
