@@ -28,6 +28,7 @@ namespace CdsServer
         private ServiceHost m_Host;
         private LoginRest m_LoginRest;
         private MailService m_MailService;
+        private DeviceProvisioning m_Provisioning;
 
         public CdsHost(CdsSettings settings)
         {
@@ -96,9 +97,12 @@ namespace CdsServer
                 }
             }
             m_Host.Description.Behaviors.Add(new DispatchBehavior(this));
+            // No help page at the base address: the device provisioning below the port's root is served there.
+            m_Host.Description.Behaviors.Find<ServiceDebugBehavior>().HttpHelpPageEnabled = false;
             m_Host.Open();
             m_LoginRest = new LoginRest(Store, Settings.LoginPort);
             m_LoginRest.Start();
+            (m_Provisioning = new DeviceProvisioning(Store, Settings.WcfHttpPort)).Start();
             if (Settings.MailServicePort > 0)
                 (m_MailService = new MailService(Store, Settings.MailServicePort)).Start();
         }
@@ -109,6 +113,8 @@ namespace CdsServer
                 m_LoginRest.Stop();
             if (m_MailService != null)
                 m_MailService.Dispose();
+            if (m_Provisioning != null)
+                m_Provisioning.Dispose();
             if (m_Host != null)
             {
                 try { m_Host.Close(); }

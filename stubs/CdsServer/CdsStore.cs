@@ -14,6 +14,7 @@ using System.Text.RegularExpressions;
 using IpPbx.Configuration.Model;
 using IpPbx.Configuration.Model.Entities;
 using IpPbx.Configuration.Model.Info;
+using IpPbx.Configuration.Model.Parameters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using TorroTia.Exceptions;
@@ -173,6 +174,14 @@ namespace CdsServer
                 ProviderProfiles.Save(new TorveRia.WSPortBundle.TProviderProfileEnum.TProviderProfileEntry { m_ProviderID = profile[0], m_ProviderName = profile[1], m_PortBundleType = 4 });
             // No transcription service is connected to the stand-in, and none was asked for a transcription.
             ConfigItems["CDS/TranscriptionService"] = new TranscriptionServiceInfo { State = TranscriptionServiceState.NotConnected, FailedTranscriptions = new List<VoiceMessageTranscription>() };
+            // The device types of the installed vendor packages, those the provisioning emulation names: each with its
+            // keys and every key function; the desk phone takes up to 6 key modules of its one type.
+            TorveRia.WSDcfFacade.DeviceKeyFunction[] functions = (TorveRia.WSDcfFacade.DeviceKeyFunction[])Enum.GetValues(typeof(TorveRia.WSDcfFacade.DeviceKeyFunction));
+            ConfigItems["CDS/Dcf/VendorDevices"] = new[] { "SIP-T46S:10", "EXP40:20", "IPBS3:0", "BS 600 S:0", "d63:4", "HS 650:4" }.Select(t => t.Split(':')).Select(t => new TorveRia.WSDcfFacade.VendorDeviceInfo
+            {
+                DeviceTypeId = t[0], DeviceTypeName = t[0], PictureName = t[0] + ".png", ProgrammableKeysCount = int.Parse(t[1]), SupportedKeyFunctions = functions
+            }).ToList();
+            ConfigItems["CDS/Dcf/KeyModules/SIP-T46S"] = new UpdateDcfDeviceParameters { SupportedKeyModules = "EXP40", MaxNumberOfKeyModules = 6 };
         }
 
         /// <summary>"a:b;c:d" as [a, b], [c, d].</summary>

@@ -117,18 +117,17 @@ namespace Portal.Tests
             var other = stack.Cds.Store.DectSystems.Save(new DectSystem { Name = "Garage DECT", Type = "S1" });
             var adminId = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
             const string ipei = "12345 2000001 2";
-            var types = stack.Cds.Store.Item("CDS/Dcf/VendorDevices", new List<VendorDeviceInfo>());
-            if (!types.Any(t => t.DeviceTypeId == "DH2"))
-                types.Add(new VendorDeviceInfo { DeviceTypeId = "DH2", DeviceTypeName = "Handset 2", ProgrammableKeysCount = 2, SupportedKeyFunctions = new[] { DeviceKeyFunction.None, DeviceKeyFunction.Mute } });
-            stack.Cds.Store.SetItem("CDS/Dcf/VendorDevices", types);
-            stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = UserId(), DcfDeviceType = DcfDeviceType.DectHandset, Ipei = ipei, PhoneID = "DH2", DectSystemId = system.DectSystemId });
+            // The handset provisions itself (the emulation route puts it in the pool with its type) and is assigned from the pool.
+            Assert.Equal(System.Net.HttpStatusCode.OK, stack.Provision("emulatehandsetascomprovisioning?ipei=" + ipei));
+            var answer = await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = ipei, ["DectSystemId"] = system.DectSystemId.ToString() }, await Page("DectHandsets/CreateDectHandsetPopup"));
+            Assert.True(answer.Contains("\"Success\":true") && Device(ipei).PhoneID == "d63", answer + Refused);
 
             var page = await Page("DectDevices");
             var url = Attribute(page, "class='edit-dect-handset' href='([^'?]+)") + "?id=" + UserId() + "&handsetIpei=" + ipei;
             var form = FormAsServed(await Page(url));
             form["Keys[1].Function"] = "Mute";
             form["Keys[1].Label"] = "Quiet";
-            var answer = await Post("DectHandsets/UpdatePhoneConfiguration", form);
+            answer = await Post("DectHandsets/UpdatePhoneConfiguration", form);
             Assert.True(answer.Contains("\"Success\":true"), answer + Refused);
             form = FormAsServed(await Page(url));
             Assert.True(form["Keys[1].Function"] == "Mute" && form["Keys[1].Label"] == "Quiet", string.Join(", ", form));

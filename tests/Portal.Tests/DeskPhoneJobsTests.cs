@@ -12,18 +12,12 @@ namespace Portal.Tests
     /// <summary>Issue 27, desk phones: edit, move, import, the phone manager's address ranges, a user's desk phones page.</summary>
     public partial class RealJobsTests
     {
-        /// <summary>A desk phone of the user, of a phone type with three keys that takes up to two key modules.</summary>
+        /// <summary>A desk phone of the user, provisioned through the API's emulation route (its type takes key modules).</summary>
         private DcfDeviceInfo DeskPhone(string mac)
         {
-            var types = stack.Cds.Store.Item("CDS/Dcf/VendorDevices", new List<VendorDeviceInfo>());
-            if (!types.Any(t => t.DeviceTypeId == "T46"))
-            {
-                var functions = new[] { DeviceKeyFunction.None, DeviceKeyFunction.SpeedDial, DeviceKeyFunction.Mute };
-                types.Add(new VendorDeviceInfo { DeviceTypeId = "T46", DeviceTypeName = "Desk 46", PictureName = "t46.png", ProgrammableKeysCount = 3, SupportedKeyFunctions = functions });
-                types.Add(new VendorDeviceInfo { DeviceTypeId = "EXP40", DeviceTypeName = "Module 40", PictureName = "exp40.png", ProgrammableKeysCount = 2, SupportedKeyFunctions = functions });
-                stack.Cds.Store.SetItem("CDS/Dcf/VendorDevices", types);
-            }
-            return stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = UserId(), DcfDeviceType = DcfDeviceType.DeskPhone, MacAddress = mac, PhoneID = "T46", MaxNumberOfKeyModules = 2, SupportedKeyModules = "EXP40" });
+            stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = UserId(), DcfDeviceType = DcfDeviceType.DeskPhone, MacAddress = mac });
+            Assert.Equal(System.Net.HttpStatusCode.OK, stack.Provision("emulatedcfprovisioning?macAddress=" + mac + "&activationKey=k1"));
+            return stack.Cds.Store.Devices.Where(d => d.MacAddress == mac).Single();
         }
 
         /// <summary>

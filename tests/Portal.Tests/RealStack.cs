@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Concurrent;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Reflection;
 using System.Web.Http;
 using CdsServer;
 using IpPbx.Rest.Api;
@@ -57,6 +59,28 @@ namespace Portal.Tests
             if ((int)answer.StatusCode >= 400)
                 Refused.Enqueue(request.HttpMethod + " " + request.RawUrl + " " + (int)answer.StatusCode + " " + answer.Content?.ReadAsStringAsync().Result);
             return ((int)answer.StatusCode, answer.Content);
+        }
+
+        /// <summary>
+        /// A phone provisioning itself, as the API's emulation route (tenant/emulate...?query) stands in for it, called by
+        /// the service provider's administrator; the answer's status. A desk phone's route runs as in a cloud installation,
+        /// where it reaches the configuration server (elsewhere it fetches the phone's files from the server's fixed port).
+        /// </summary>
+        public HttpStatusCode Provision(string routeAndQuery)
+        {
+            var message = new HttpRequestMessage(HttpMethod.Post, "http://localhost/ippbx/api/v1.0/tenant/" + routeAndQuery);
+            message.Headers.Authorization = new AuthenticationHeaderValue("Bearer", (string)Cds.Store.IssueTokens(Cds.Store.FindAccount(Cds.Settings.ProviderLogin))["AccessToken"]);
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var settings = ((Configuration)system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
+            settings.Add("VelvodexOn.Api.Url", "http://127.0.0.1:1/");
+            try
+            {
+                return api.SendAsync(message, default).Result.StatusCode;
+            }
+            finally
+            {
+                settings.Remove("VelvodexOn.Api.Url");
+            }
         }
 
         public void Dispose()

@@ -16,6 +16,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Models.UserDomain
     {
         Unknown,
         SecondVendorPhone,
+        Ascom,
     }
 
     public enum DefaultMediaEncryptionType
