@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -48,6 +49,26 @@ namespace RestApi.Tests
 
             Call(Admin, HttpMethod.Put, "users/" + userId + "/mediatypeencryption?mediaTypeEncryption=2");
             Assert.Equal(2, (int)Call(User, HttpMethod.Get, "users/" + userId + "/mediatypeencryption"));
+        }
+
+        /// <summary>
+        /// Issue 38: a user's fax forwarding is saved and read back twenty times in a row (each call
+        /// opens the fax server's duplex session on the stand-in's net.tcp port, which holds ten).
+        /// </summary>
+        [Fact]
+        public void FaxForwardingSavedAndReadTwentyTimes()
+        {
+            int userId = api.Cds.Store.FindAccount(api.Cds.Settings.UserLogin).UserId;
+            var rounds = Task.Run(() =>
+            {
+                for (int i = 0; i < 20; i++)
+                {
+                    var address = "fax" + i + "@tenant.local";
+                    Call(Admin, HttpMethod.Post, "users/" + userId + "/faxforwarding", HttpStatusCode.OK, new JObject { ["Emails"] = new JArray(new JObject { ["EmailAddress"] = address, ["AttachmentType"] = "PDF" }) });
+                    Assert.Equal(address, (string)Call(Admin, HttpMethod.Get, "users/" + userId + "/faxforwarding")["Emails"].Single()["EmailAddress"]);
+                }
+            });
+            Assert.True(rounds.Wait(TimeSpan.FromMinutes(3)), "the fax forwarding calls hang");
         }
     }
 }

@@ -140,7 +140,9 @@ namespace TorveRia.WCF
         {
             try
             {
-                if (client.State == CommunicationState.Faulted)
+                // Mono's duplex client waits out its whole close timeout in Close (its receive loop
+                // never signals the end) and then fails: a duplex session is ended by aborting it.
+                if (client.State == CommunicationState.Faulted || client is DuplexClientBase<TInterface>)
                     client.Abort();
                 else
                     client.Close();
@@ -189,9 +191,11 @@ namespace TorveRia.WCF
             }
         }
 
+        /// <summary>Frees what the facade holds and closes its pooled clients, also where FreeForReuse is overridden.</summary>
         public virtual void Dispose()
         {
             FreeForReuse();
+            CloseAConnection();
             m_Disposed = true;
         }
 

@@ -29,19 +29,21 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
 
         public FaxForwardingConfiguration GetFaxForwardingConfiguration(int userId)
         {
-            var faxServer = libManager.GetFaxServerFacade();
-
-            var faxForwardingEntries = faxServer.GetFaxForwardingsByUserId(userId);
-            var faxForwardingConfig = new FaxForwardingConfiguration();
-
-            foreach (var entry in faxForwardingEntries)
+            // The fax server facade holds a session on the server until it is disposed.
+            using (var faxServer = libManager.GetFaxServerFacade())
             {
-                AddEntryToConfiguration(entry, faxForwardingConfig);
+                var faxForwardingEntries = faxServer.GetFaxForwardingsByUserId(userId);
+                var faxForwardingConfig = new FaxForwardingConfiguration();
+
+                foreach (var entry in faxForwardingEntries)
+                {
+                    AddEntryToConfiguration(entry, faxForwardingConfig);
+                }
+
+                PopulatePrinterIds(faxForwardingConfig);
+
+                return faxForwardingConfig;
             }
-
-            PopulatePrinterIds(faxForwardingConfig);
-
-            return faxForwardingConfig;
         }
 
         /// <summary>
@@ -107,25 +109,26 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
         /// </summary>
         public void UpdateFaxForwardingConfiguration(int userId, FaxForwardingConfiguration faxForwardingConfig)
         {
-            var faxServer = libManager.GetFaxServerFacade();
-
-            var currentEntries = faxServer.GetFaxForwardingsByUserId(userId);
-            var updatedEntries = GetFaxForwardingEntries(userId, faxForwardingConfig);
-            // Both queries are lazy; ToList below evaluates each once before the server is
-            // changed.
-            var entriesToAdd = updatedEntries.Where(ffe => !currentEntries.Any(ce => IsSameFaxForwardingEntry(ffe, ce)));
-            var entriesToDelete = currentEntries.Where(ce => !updatedEntries.Any(ffe => IsSameFaxForwardingEntry(ffe, ce)));
-
-            // Adds run before deletes, so a failure part way leaves extra entries rather than
-            // missing ones.
-            foreach (var entry in entriesToAdd.ToList())
+            using (var faxServer = libManager.GetFaxServerFacade())
             {
-                faxServer.AddFaxForwardingEntry(entry);
-            }
+                var currentEntries = faxServer.GetFaxForwardingsByUserId(userId);
+                var updatedEntries = GetFaxForwardingEntries(userId, faxForwardingConfig);
+                // Both queries are lazy; ToList below evaluates each once before the server is
+                // changed.
+                var entriesToAdd = updatedEntries.Where(ffe => !currentEntries.Any(ce => IsSameFaxForwardingEntry(ffe, ce)));
+                var entriesToDelete = currentEntries.Where(ce => !updatedEntries.Any(ffe => IsSameFaxForwardingEntry(ffe, ce)));
 
-            foreach (var entry in entriesToDelete.ToList())
-            {
-                faxServer.DeleteFaxForwardingEntry(entry.FaxForwardingId);
+                // Adds run before deletes, so a failure part way leaves extra entries rather than
+                // missing ones.
+                foreach (var entry in entriesToAdd.ToList())
+                {
+                    faxServer.AddFaxForwardingEntry(entry);
+                }
+
+                foreach (var entry in entriesToDelete.ToList())
+                {
+                    faxServer.DeleteFaxForwardingEntry(entry.FaxForwardingId);
+                }
             }
         }
 
