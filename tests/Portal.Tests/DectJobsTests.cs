@@ -183,6 +183,19 @@ namespace Portal.Tests
             Assert.True(answer.Contains("\"Success\":false") && Device("12345 2000004 6") == null, answer);
         }
 
+        /// <summary>Issue 38: a user without administration sees their own handset on their desk phones page.</summary>
+        [Fact]
+        public async Task PlainUsersDeskPhonesPageListsTheirHandset()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            var popup = await Page("DectHandsets/CreateDectHandsetPopup");
+            Assert.Contains("\"Success\":true", await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 2000008 9" }, popup));
+            await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
+            var page = await Page("DeskPhones/UserDeskPhones");
+            var handsets = await Post(Attribute(page, "portalGrid\\(\"user-dect-handsets\", \"([^\"]+)\""));
+            Assert.True(handsets.Contains("12345 2000008 9"), page + handsets + Refused);
+        }
+
         /// <summary>Job 6: a selected user's devices page (the desk phones page) shows that user's DECT handsets and no other's.</summary>
         [Fact]
         public async Task UserDevicesPageShowsTheUsersHandsets()

@@ -33,17 +33,10 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         [ResponseType(typeof (DomainList<DcfDeviceInfo>))]
         [TokenAuthorization(AccessLevel.TenantAdministration)]
         [IpPbxRedirect(RedirectContext.Tenant)]
-        /// <param name="userId">the user whose hardphones are listed (users/{UserId}/hardphonelist), else all of the tenant</param>
-        public HttpResponseMessage Post([FromBody]UserDcfDeviceQueryParameters queryParameters, [FromUri]int? userId = null)
+        public HttpResponseMessage Post([FromBody]UserDcfDeviceQueryParameters queryParameters)
         {
             try
             {
-                if (userId.HasValue)
-                {
-                    queryParameters = queryParameters ?? new UserDcfDeviceQueryParameters();
-                    queryParameters.UserId = userId;
-                }
-
                 // Filtering is done by the data provider. The filter travels in the request body,
                 // which is why this read is a Post, and it is passed on as bound.
                 var results = dataProvider.Hardphones.GetDevicesInfoList(queryParameters);

@@ -8,6 +8,7 @@ namespace IpPbx.Rest.Api.Controllers.User
     using System.Net.Http;
     using System.Web.Http;
     using System.Web.Http.Description;
+    using IpPbx.Configuration.Model.Parameters;
     using Infrastructure;
     using Infrastructure.DataProvidersFactory;
     using Infrastructure.Extensions;
@@ -63,6 +64,32 @@ namespace IpPbx.Rest.Api.Controllers.User
             catch (Exception ex)
             {
                 var error = $"cannot get user hardphone device list {userId}";
+                logger.Error(error, ex);
+                return ExceptionHandler.HandleIt(Request, error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Gets the user's hardphone devices that obey a query filter (users/{UserId}/hardphonelist), so a user
+        /// without administration lists their own.
+        /// </summary>
+        /// <param name="userId">The user id.</param>
+        /// <param name="queryParameters">the params to filter by</param>
+        /// <returns>the user's hardphones that obey the query filter given</returns>
+        [ResponseType(typeof(DomainList<DcfDeviceInfo>))]
+        [IpPbxRedirect(RedirectContext.User)]
+        [TokenAuthorization(AccessLevel.UserAdministration)]
+        public HttpResponseMessage Post([FromUri]int userId, [FromBody]UserDcfDeviceQueryParameters queryParameters)
+        {
+            try
+            {
+                queryParameters = queryParameters ?? new UserDcfDeviceQueryParameters();
+                queryParameters.UserId = userId;
+                return Request.CreateResponse(HttpStatusCode.OK, DataProvidersContext.TenantDataProvider.Hardphones.GetDevicesInfoList(queryParameters));
+            }
+            catch (Exception ex)
+            {
+                var error = $"cannot get user hardphone list {userId}";
                 logger.Error(error, ex);
                 return ExceptionHandler.HandleIt(Request, error, ex);
             }

@@ -35,7 +35,7 @@ namespace IpPbx.Rest.Api.Infrastructure.Routing
                 new RoutingTemplate("user/functionalpermissions", Prefix + "api/{version}/users/{UserId}/functionalpermissions", new { controller = "UserFunctionalPermissions" }, "GET"),
                 new RoutingTemplate("user/groups", Prefix + "api/{version}/users/{UserId}/groups", new { controller = "UserGroups" }, "GET,PUT,DELETE"),
                 new RoutingTemplate("user/hardphones", Prefix + "api/{version}/users/{UserId}/hardphones", new { controller = "UserHardphone" }, "GET,PUT"),
-                new RoutingTemplate("user/hardphonelist", Prefix + "api/{version}/users/{UserId}/hardphonelist", new { controller = "HardphoneList" }, "POST"),
+                new RoutingTemplate("user/hardphonelist", Prefix + "api/{version}/users/{UserId}/hardphonelist", new { controller = "UserHardphone" }, "POST"),
                 new RoutingTemplate("user/home", Prefix + "api/{version}/users/{UserId}/home", new { controller = "UserHome" }, "GET"),
                 new RoutingTemplate("user/image", Prefix + "api/{version}/users/{UserId}/image", new { controller = "UserImage" }, "GET,POST"),
                 new RoutingTemplate("user/imageasset", Prefix + "api/{version}/users/{UserId}/imageasset", new { controller = "ImageAsset" }, "GET"),
