@@ -602,10 +602,9 @@ namespace IpPbx.Rest.Domain
 			var buffer = new byte[fileContent.Length];
 			fileContent.Read(buffer, 0, (int) fileContent.Length);
 
-			// The lookup above uses the fileScope argument, but the upload always stores the file
-			// with Ipbx scope.
+			// The file is stored with the scope it was looked up with.
 			var fileId = filesFacade.AddIpPbxFile(fileInfo.Name,
-				FileScope.Global,
+				fileScope,
 				category,
 				userId,
 				false,

@@ -111,6 +111,26 @@ namespace Portal.Tests
         }
 
         /// <summary>
+        /// Issue 38: a greeting a user uploads on call forwarding is the user's own: listed with its delete,
+        /// not among the provider's global announcements, and removed by the user.
+        /// </summary>
+        [Fact]
+        public async Task UsersOwnGreetingListedAsTheirsAndRemovedByThem()
+        {
+            await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
+            var answer = await UploadAnnouncement(await Portal.Client.GetStringAsync("CallForwarding"), "own-greeting.wav", Wav());
+            var id = Regex.Match(answer, "\"Id\":\"([^\"]+)\",\"Name\":\"own-greeting.wav\"").Groups[1].Value;
+            Assert.True(id != "", answer + Refused);
+            var page = await Portal.Client.GetStringAsync("CallForwarding");
+            Assert.True(page.Contains("removeAnnouncement('" + id + "', 'User')"), answer + page);
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            Assert.DoesNotContain("own-greeting.wav", await Portal.Client.GetStringAsync("SystemSettings"));
+            await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
+            var removed = await Portal.Client.GetStringAsync("CallForwarding/RemoveAnnouncement?fileId=" + id + "&fileScope=User");
+            Assert.True(removed.Contains("\"Success\":true") && !removed.Contains("own-greeting.wav"), removed + Refused);
+        }
+
+        /// <summary>
         /// Job 4: a call in progress is listed on the service-health overview and disconnected through
         /// its button, a logged-in device is listed; the health refresh has the services reload and
         /// shows their confirmation.
