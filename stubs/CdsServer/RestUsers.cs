@@ -48,7 +48,7 @@ namespace CdsServer
 
     public partial class AdminService
     {
-        /// <summary>Whether no other user (group, global phonebook entry) than id has this name; other kinds of entity count as unique.</summary>
+        /// <summary>Whether no other user (group, global phonebook entry) than id has this name, or no other user this SIP user id; other kinds of entity count as unique.</summary>
         public bool IsNameUniqueWithinVelvodexWare(string name, TorveRia.WSAdminFacade.EntityIdentifierType entityType, int id)
         {
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.User)
@@ -57,6 +57,9 @@ namespace CdsServer
                 return !m_Store.Groups.Where(g => g.m_GroupID != id && string.Equals(g.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.PhonebookEntry)
                 return !m_Store.GlobalPhonebook.Where(e => e.m_EntryID != id && string.Equals(e.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
+            if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.SipUser)
+                return !m_Store.Users.Where(u => u.m_UserID != id).Select(u => m_Store.GetUserData<System.Collections.Generic.List<string>>(u.m_UserID, "Sip", null))
+                    .Any(sip => { lock (sip) return sip.Count > 0 && string.Equals(sip[0], name, System.StringComparison.OrdinalIgnoreCase); });
             return true;
         }
 
@@ -74,10 +77,10 @@ namespace CdsServer
 
     public partial class InternalNumberService
     {
-        /// <summary>The stored internal numbers that are this number (the stand-in keeps no prefixes that could collide).</summary>
+        /// <summary>The stored internal numbers that are this number or begin with it (the stand-in keeps no prefixes that could collide).</summary>
         public IpPbx.Configuration.Model.Info.InternalCollisionInfo[] GetCollisionInfosForInternalNumber(string internalNumber)
         {
-            return m_Store.InternalNumbers.Where(n => n.m_Number == internalNumber)
+            return m_Store.InternalNumbers.Where(n => n.m_Number != null && n.m_Number.StartsWith(internalNumber, System.StringComparison.Ordinal))
                 .Select(n => new IpPbx.Configuration.Model.Info.InternalCollisionInfo { Number = n.m_Number, NumberType = "InternalNumber" }).ToArray();
         }
     }
