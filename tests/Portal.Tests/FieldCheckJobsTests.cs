@@ -20,7 +20,7 @@ namespace Portal.Tests
             var popup = await Portal.Client.GetStringAsync("Users/CreateUserPopup");
             var check = WebUtility.HtmlDecode(Regex.Match(popup, "data-val-remote-url=\"/([^\"]+)\"[^>]*name=\"InternalNumber\"").Groups[1].Value);
             Assert.True(check != "", popup);
-            Assert.Equal("\"The internal number is not in a configured number range.\"", await Portal.Client.GetStringAsync(check + "?InternalNumber=5"));
+            Assert.Equal("\"The internal number is not in a configured number range.\"", await Portal.Client.GetStringAsync(check + "?InternalNumber=7"));
             Assert.Equal("true", await Portal.Client.GetStringAsync(check + "?InternalNumber=556"));
         }
 
