@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -76,7 +77,7 @@ setTimeout(() => console.log([box.className, box.textContent, header.textContent
             var popup = await Portal.Client.GetStringAsync("Users/CreateUserPopup");
             var check = WebUtility.HtmlDecode(Regex.Match(popup, "data-val-remote-url=\"/([^\"]+)\"[^>]*name=\"InternalNumber\"").Groups[1].Value);
             Assert.True(check != "", popup);
-            Assert.Equal("\"The internal number is not in a configured number range.\"", await Portal.Client.GetStringAsync(check + "?InternalNumber=5"));
+            Assert.Equal("\"The internal number is not in a configured number range.\"", await Portal.Client.GetStringAsync(check + "?InternalNumber=7"));
             Assert.Equal("true", await Portal.Client.GetStringAsync(check + "?InternalNumber=556"));
         }
 
@@ -99,9 +100,28 @@ setTimeout(() => console.log([box.className, box.textContent, header.textContent
             }
             await AssertChecked(await Page("Users/CreateUserPopup"), "PublicNumber", "12ab", "invalid public number");
             var room = await Page("ConferenceRooms/EditConferenceRoomPopup");
-            await AssertChecked(room, "InternalNumber", "5", "not in a configured number range");
+            await AssertChecked(room, "InternalNumber", "7", "not in a configured number range");
             await AssertChecked(room, "PublicNumber", "12ab", "invalid public number");
             await AssertChecked(await Page("CallDetailRecords"), "FilePath", "cdr?", "Call detail records validation file path");
+        }
+
+        /// <summary>
+        /// Issue 38: the SIP user id check refuses an id another user holds and passes a free one; the
+        /// public access prefix check refuses 9 while an internal number begins with it and passes 0.
+        /// </summary>
+        [Fact]
+        public async Task SipUserIdAndPublicAccessPrefixChecksAnswerFromTheStore()
+        {
+            var sip = stack.Cds.Store.GetUserData<List<string>>(UserId(), "Sip", null);
+            lock (sip)
+                sip.AddRange(new[] { "held-sip", "held-sip", "secret" });
+            stack.Cds.Store.InternalNumbers.Save(new TorveRia.WSInternalNumber.TInternalNumberEnum.TInternalNumberEntry { m_UserID = UserId(), m_Number = "955" });
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            Assert.Equal("false", await Portal.Client.GetStringAsync("Users/IsUniqueSipUserId?userId=held-sip&id=" + admin));
+            Assert.Equal("true", await Portal.Client.GetStringAsync("Users/IsUniqueSipUserId?userId=free-sip&id=" + admin));
+            Assert.Equal("\"Public access prefix validation error message\"", await Portal.Client.GetStringAsync("Locations/IsValidPublicAccessPrefix?publicAccessPrefix=9"));
+            Assert.Equal("true", await Portal.Client.GetStringAsync("Locations/IsValidPublicAccessPrefix?publicAccessPrefix=0"));
         }
     }
 }
