@@ -41,17 +41,8 @@ namespace CdsServer
 
         private void Run()
         {
-            while (m_Listener.IsListening)
+            LoginRest.Serve(m_Listener, context =>
             {
-                HttpListenerContext context;
-                try
-                {
-                    context = m_Listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
                 string body = null;
                 try
                 {
@@ -66,7 +57,7 @@ namespace CdsServer
                 context.Response.ContentType = "text/plain";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
-            }
+            });
         }
 
         /// <summary>The file asked for, once the phone is found and has answered the digest challenge.</summary>

@@ -86,18 +86,24 @@ namespace CdsServer
 
         private void Run()
         {
-            while (m_Listener.IsListening)
+            Serve(m_Listener, context => ThreadPool.QueueUserWorkItem(_ => Answer(context)));
+        }
+
+        /// <summary>Hands each request the listener takes to answer, until the listener is closed (the stand-in's other HTTP listeners too).</summary>
+        internal static void Serve(HttpListener listener, Action<HttpListenerContext> answer)
+        {
+            while (listener.IsListening)
             {
                 HttpListenerContext context;
                 try
                 {
-                    context = m_Listener.GetContext();
+                    context = listener.GetContext();
                 }
                 catch (Exception)
                 {
                     return;
                 }
-                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+                answer(context);
             }
         }
 

@@ -53,17 +53,8 @@ namespace CdsServer
 
         private void Run()
         {
-            while (m_Listener.IsListening)
+            LoginRest.Serve(m_Listener, context =>
             {
-                HttpListenerContext context;
-                try
-                {
-                    context = m_Listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
                 int status = 404;
                 JObject body = new JObject { ["Message"] = "No such resource." };
                 if (context.Request.HttpMethod == "GET" && context.Request.Url.AbsolutePath.TrimEnd('/') == "/api/v1/mailqueue")
@@ -77,7 +68,7 @@ namespace CdsServer
                 context.Response.ContentType = "application/json";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
-            }
+            });
         }
     }
 }
