@@ -58,8 +58,11 @@ namespace CdsServer
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.PhonebookEntry)
                 return !m_Store.GlobalPhonebook.Where(e => e.m_EntryID != id && string.Equals(e.m_Name, name, System.StringComparison.OrdinalIgnoreCase)).Any();
             if (entityType == TorveRia.WSAdminFacade.EntityIdentifierType.SipUser)
-                return !m_Store.Users.Where(u => u.m_UserID != id).Select(u => m_Store.GetUserData<System.Collections.Generic.List<string>>(u.m_UserID, "Sip", null))
-                    .Any(sip => { lock (sip) return sip.Count > 0 && string.Equals(sip[0], name, System.StringComparison.OrdinalIgnoreCase); });
+            {
+                UserService users = new UserService(m_Store);
+                return !m_Store.Users.Where(u => u.m_UserID != id)
+                    .Any(u => users.GetSipCredentials(u.m_UserID).SipUserID is string sip && string.Equals(sip, name, System.StringComparison.OrdinalIgnoreCase));
+            }
             return true;
         }
 
