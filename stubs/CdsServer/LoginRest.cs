@@ -40,15 +40,15 @@ namespace CdsServer
         }
 
         /// <summary>
-        /// The stand-in's self-signed certificate for localhost (made once with openssl), put where
-        /// Mono's HttpListener looks for the port's one; the certificate's file.
+        /// The stand-in's self-signed certificate for localhost (made once with openssl, again while Mono's TLS
+        /// refuses its key), put where Mono's HttpListener looks for the port's one; the certificate's file.
         /// </summary>
         private static string MakeCertificate(int port)
         {
             string directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "httplistener");
             string cer = Path.Combine(directory, "cdsserver.cer"), pvk = Path.Combine(directory, "cdsserver.pvk");
             Directory.CreateDirectory(directory);
-            if (!File.Exists(cer) || !File.Exists(pvk))
+            while (!File.Exists(cer) || !File.Exists(pvk) || !MonoTakes(pvk))
             {
                 string pem = Path.Combine(directory, "cdsserver.key.pem");
                 OpenSsl(string.Format("req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost -keyout \"{0}\" -outform DER -out \"{1}\"", pem, cer));
@@ -58,6 +58,24 @@ namespace CdsServer
             File.Copy(cer, Path.Combine(directory, port + ".cer"), true);
             File.Copy(pvk, Path.Combine(directory, port + ".pvk"), true);
             return cer;
+        }
+
+        /// <summary>
+        /// Whether Mono's TLS takes the key: it writes each private value (primes, CRT values, private exponent;
+        /// little-endian after the PVK and blob headers) at its full length as DER, so one that begins with a
+        /// zero byte followed by a byte below 0x80 is refused.
+        /// </summary>
+        private static bool MonoTakes(string pvk)
+        {
+            byte[] key = File.ReadAllBytes(pvk);
+            int length = BitConverter.ToInt32(key, 36) / 8, offset = 44 + length;
+            foreach (int size in new[] { length / 2, length / 2, length / 2, length / 2, length / 2, length })
+            {
+                offset += size;
+                if (key[offset - 1] == 0 && key[offset - 2] < 0x80)
+                    return false;
+            }
+            return true;
         }
 
         private static void OpenSsl(string arguments)
