@@ -136,6 +136,20 @@ namespace Portal.Tests
             Assert.DoesNotContain("10.1.", Ranges());
         }
 
+        /// <summary>Issue 42: with a DECT handset in the tenant (a device without a MAC address), a desk phone's copy popup lists the other desk phone.</summary>
+        [Fact]
+        public async Task DeskPhoneCopyPopupListsOtherPhoneBesideHandset()
+        {
+            await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
+            DeskPhone("001122334486");
+            DeskPhone("001122334487");
+            Assert.Contains("\"Success\":true", await Post("DectHandsets/CreateDectHandset", new Dictionary<string, string> { ["UserId"] = UserId().ToString(), ["HandsetIpei"] = "12345 2000042 3" }, await Page("DectHandsets/CreateDectHandsetPopup")));
+            var edit = await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334486");
+            var popup = await Page(Attribute(edit, "id=\"copy-desk-phone\" onclick=\"portalPopup\\('([^']+)'"));
+            var phones = await Post(Attribute(popup, "portalGrid\\(\"desk-phones-copy-source\", \"([^\"]+)\""));
+            Assert.True(phones.Contains("00:11:22:33:44:87"), popup + phones + Refused);
+        }
+
         /// <summary>
         /// Job 5: a user's desk phones page lists that user's phones only, and its phone credentials
         /// form is saved and read back.

@@ -472,7 +472,7 @@ namespace IpPbx.UC.Portal.Controllers
             {
                 IEnumerable<DcfDeviceInfo> phones = await deskPhoneService.GetDevices();
                 return phones
-                    .Where((DcfDeviceInfo phone) => !phone.MacAddress.Equals(macAddress) && !string.IsNullOrEmpty(phone.PhoneID))
+                    .Where((DcfDeviceInfo phone) => phone.MacAddress != macAddress && !string.IsNullOrEmpty(phone.PhoneID))
                     .Select((DcfDeviceInfo item) => mapper.Map<DeskPhoneInfoViewModel>(item))
                     .ToList();
             }, request, nameof(GetDeskPhonesPopupEntries));
