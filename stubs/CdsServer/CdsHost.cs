@@ -226,7 +226,7 @@ namespace CdsServer
             private readonly CdsHost m_Owner;
             private readonly Type m_Contract;
             private readonly MethodInfo m_Method;
-            private readonly string m_FaultAction;
+            private readonly string m_FaultAction, m_ReplyAction;
             private Func<object[], object> m_Handler;
 
             public Invoker(CdsHost owner, Type contract, OperationDescription operation)
@@ -237,6 +237,8 @@ namespace CdsServer
                 FaultDescription fault = operation.Faults.FirstOrDefault(f => f.DetailType == typeof(TException));
                 // An operation that declares no TException fault gets a fault without detail, which its client can read.
                 m_FaultAction = fault != null ? fault.Action : null;
+                // Mono's duplex client takes as the reply only a message with the operation's reply action.
+                m_ReplyAction = IsDuplex(contract) && operation.Messages.Count > 1 ? operation.Messages[1].Action : null;
             }
 
             public bool IsSynchronous { get { return true; } }
@@ -268,7 +270,7 @@ namespace CdsServer
                 catch (Exception ex)
                 {
                     Exception inner = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
-                    throw new TargetInvocationException(new FaultToSend(CdsFault.ToDetail(inner), m_FaultAction));
+                    throw new TargetInvocationException(new FaultToSend(CdsFault.ToDetail(inner), m_FaultAction, m_ReplyAction));
                 }
                 finally
                 {
@@ -280,27 +282,34 @@ namespace CdsServer
 
             public object InvokeEnd(object instance, out object[] outputs, IAsyncResult result) { throw new NotSupportedException(); }
 
+            /// <summary>The Authorization header; over net.tcp, which has no HTTP headers, the SOAP header of that name the client sends.</summary>
             private static string ReadAuthorization()
             {
                 OperationContext context = OperationContext.Current;
                 object property;
-                if (context == null || !context.IncomingMessageProperties.TryGetValue(HttpRequestMessageProperty.Name, out property))
+                if (context == null)
                     return null;
-                return ((HttpRequestMessageProperty)property).Headers[HttpRequestHeader.Authorization];
+                if (context.IncomingMessageProperties.TryGetValue(HttpRequestMessageProperty.Name, out property))
+                    return ((HttpRequestMessageProperty)property).Headers[HttpRequestHeader.Authorization];
+                int header = context.IncomingMessageHeaders.FindHeader("Authorization", "http://tempuri.org/");
+                return header < 0 ? null : context.IncomingMessageHeaders.GetHeader<string>(header);
             }
         }
 
         private class FaultToSend : Exception
         {
-            public FaultToSend(TException detail, string action) : base(detail.Message)
+            public FaultToSend(TException detail, string action, string replyAction) : base(detail.Message)
             {
                 Detail = detail;
                 Action = action;
+                ReplyAction = replyAction;
             }
 
             public TException Detail { get; private set; }
 
             public string Action { get; private set; }
+
+            public string ReplyAction { get; private set; }
         }
 
         /// <summary>Writes a FaultToSend as the SOAP fault the client maps to FaultException&lt;TException&gt;.</summary>
@@ -316,7 +325,7 @@ namespace CdsServer
                 FaultReason reason = new FaultReason(send.Detail.Message ?? send.Detail.ExceptionType);
                 MessageFault messageFault = send.Action == null ? MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), reason)
                     : MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), reason, send.Detail, new DataContractSerializer(typeof(TException)));
-                fault = Message.CreateMessage(version, messageFault, send.Action ?? "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault");
+                fault = Message.CreateMessage(version, messageFault, send.ReplyAction ?? send.Action ?? "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault");
             }
         }
     }
@@ -379,8 +388,8 @@ namespace CdsServer
         [ThreadStatic] private static CdsStore.Account s_Account;
 
         /// <summary>
-        /// Takes the caller of an operation; a missing or wrong credential is refused, except where
-        /// none may be given (the client sends none over net.tcp; its subscriptions name their subscriber).
+        /// Takes the caller of an operation; a missing or wrong credential is refused, except that a
+        /// duplex call (net.tcp) may come without one (its subscriptions name their subscriber).
         /// </summary>
         internal static void Begin(CdsStore store, string authorization, bool anonymous = false)
         {
@@ -404,12 +413,16 @@ namespace CdsServer
         /// </summary>
         internal static void CheckOwnData(ParameterInfo[] parameters, object[] args)
         {
-            if (s_Account == null || s_Account.IsAdmin)
-                return;
             for (int i = 0; i < parameters.Length; i++)
-                if (parameters[i].ParameterType == typeof(int) && string.Equals(parameters[i].Name.TrimStart('i'), "UserID", StringComparison.OrdinalIgnoreCase)
-                    && (int)args[i] > 0 && (int)args[i] != s_Account.UserId)
-                    throw new CdsFault("SSecurityException", "Only an administrator may read or write another user's data.");
+                if (parameters[i].ParameterType == typeof(int) && string.Equals(parameters[i].Name.TrimStart('i'), "UserID", StringComparison.OrdinalIgnoreCase))
+                    CheckOwnUser((int)args[i]);
+        }
+
+        /// <summary>The same rule for a user an operation's entry names.</summary>
+        internal static void CheckOwnUser(int userId)
+        {
+            if (s_Account != null && !s_Account.IsAdmin && userId > 0 && userId != s_Account.UserId)
+                throw new CdsFault("SSecurityException", "Only an administrator may read or write another user's data.");
         }
 
         internal static void End()

@@ -31,6 +31,7 @@ namespace CdsServer
 
         public int AddFaxForwardingEntry(FaxForwardingEntryInfo entryInfo)
         {
+            CdsCall.CheckOwnUser(entryInfo.UserId);
             m_Store.Users.Get(entryInfo.UserId);
             entryInfo.FaxForwardingId = 0;
             return m_Store.FaxForwardings.Save(entryInfo).FaxForwardingId;
@@ -38,6 +39,7 @@ namespace CdsServer
 
         public void DeleteFaxForwardingEntry(int faxForwardingId)
         {
+            CdsCall.CheckOwnUser(m_Store.FaxForwardings.Get(faxForwardingId).UserId);
             m_Store.FaxForwardings.Delete(faxForwardingId);
         }
 

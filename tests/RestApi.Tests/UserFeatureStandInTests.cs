@@ -70,5 +70,25 @@ namespace RestApi.Tests
             });
             Assert.True(rounds.Wait(TimeSpan.FromMinutes(3)), "the fax forwarding calls hang");
         }
+
+        /// <summary>
+        /// Issue 43: a plain user reads and saves its own fax forwarding (over the fax server's
+        /// duplex session), and is refused the administrator's, which stays as it was saved.
+        /// </summary>
+        [Fact]
+        public void PlainUserRefusedAnotherUsersFaxForwarding()
+        {
+            string admins = "users/" + api.Cds.Store.FindAccount(api.Cds.Settings.AdminLogin).UserId + "/faxforwarding";
+            string own = "users/" + api.Cds.Store.FindAccount(api.Cds.Settings.UserLogin).UserId + "/faxforwarding";
+            Func<string, JObject> emailTo = address => new JObject { ["Emails"] = new JArray(new JObject { ["EmailAddress"] = address, ["AttachmentType"] = "PDF" }) };
+            Call(Admin, HttpMethod.Post, admins, HttpStatusCode.OK, emailTo("admin-fax@tenant.local"));
+
+            Call(User, HttpMethod.Get, admins, HttpStatusCode.Unauthorized);
+            Call(User, HttpMethod.Post, admins, HttpStatusCode.Unauthorized, emailTo("x@example.com"));
+            Assert.Equal("admin-fax@tenant.local", (string)Call(Admin, HttpMethod.Get, admins)["Emails"].Single()["EmailAddress"]);
+
+            Call(User, HttpMethod.Post, own, HttpStatusCode.OK, emailTo("user-fax@tenant.local"));
+            Assert.Equal("user-fax@tenant.local", (string)Call(User, HttpMethod.Get, own)["Emails"].Single()["EmailAddress"]);
+        }
     }
 }

@@ -258,9 +258,13 @@ namespace TorveRia.WCF
         }
     }
 
-    /// <summary>Puts the LibManager's token or user/password into the Authorization header of each request.</summary>
+    /// <summary>
+    /// Puts the LibManager's token or user/password into the Authorization header of each request;
+    /// over net.tcp, which has no HTTP headers, into a SOAP header of that name.
+    /// </summary>
     internal class AuthorizationHeaderBehavior : IEndpointBehavior, IClientMessageInspector
     {
+        private const string SoapHeaderNamespace = "http://tempuri.org/";
         private readonly Func<string> m_Header;
 
         public AuthorizationHeaderBehavior(Func<string> header)
@@ -273,6 +277,11 @@ namespace TorveRia.WCF
             string value = m_Header();
             if (string.IsNullOrEmpty(value))
                 return null;
+            if (channel.RemoteAddress.Uri.Scheme == Uri.UriSchemeNetTcp)
+            {
+                request.Headers.Add(MessageHeader.CreateHeader("Authorization", SoapHeaderNamespace, value));
+                return null;
+            }
             object prop;
             HttpRequestMessageProperty http;
             if (request.Properties.TryGetValue(HttpRequestMessageProperty.Name, out prop))
