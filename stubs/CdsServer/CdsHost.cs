@@ -227,6 +227,7 @@ namespace CdsServer
             private readonly Type m_Contract;
             private readonly MethodInfo m_Method;
             private readonly string m_FaultAction, m_ReplyAction;
+            private readonly bool m_Duplex;
             private Func<object[], object> m_Handler;
 
             public Invoker(CdsHost owner, Type contract, OperationDescription operation)
@@ -234,11 +235,12 @@ namespace CdsServer
                 m_Owner = owner;
                 m_Contract = contract;
                 m_Method = operation.SyncMethod;
+                m_Duplex = IsDuplex(contract);
                 FaultDescription fault = operation.Faults.FirstOrDefault(f => f.DetailType == typeof(TException));
                 // An operation that declares no TException fault gets a fault without detail, which its client can read.
                 m_FaultAction = fault != null ? fault.Action : null;
                 // Mono's duplex client takes as the reply only a message with the operation's reply action.
-                m_ReplyAction = IsDuplex(contract) && operation.Messages.Count > 1 ? operation.Messages[1].Action : null;
+                m_ReplyAction = m_Duplex && operation.Messages.Count > 1 ? operation.Messages[1].Action : null;
             }
 
             public bool IsSynchronous { get { return true; } }
@@ -257,7 +259,7 @@ namespace CdsServer
                         args[i] = inputs[input++];
                 try
                 {
-                    CdsCall.Begin(m_Owner.Store, ReadAuthorization(), IsDuplex(m_Contract));
+                    CdsCall.Begin(m_Owner.Store, ReadAuthorization(), m_Duplex);
                     CdsCall.CheckOwnData(parameters, args);
                     if (m_Handler == null)
                         m_Handler = m_Owner.FindHandler(m_Contract, m_Method);
