@@ -96,7 +96,7 @@ namespace IpPbx.Client.Office.Uc.Properties {
                 }
             }
 
-            if (string.IsNullOrEmpty(returnValue) == true)
+            if (string.IsNullOrEmpty(returnValue) == true && this.Properties[key] != null)
             {
                 if (this[key] is string currAppPropValue)
                 {
