@@ -224,7 +224,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             if (!string.IsNullOrEmpty(name) && name.Length >= 3)
                 ret = ret.Where(ti => ti.Name.ToLower(CultureInfo.InvariantCulture).StartsWith(name.ToLower(CultureInfo.InvariantCulture))).ToList();
 
-            return new DomainList<ShortTrunkInfo>(ret, page, pageSize, DetermineRouteForVersion("serviceprovider/trunkgroups"), UrlHelper);
+            return new DomainList<ShortTrunkInfo>(ret, page, pageSize, DetermineRouteForVersion("serviceprovider/trunks"), UrlHelper);
         }
 
         public DomainList<TrunkGroupInfo> GetTrunkGroups(int page, int pageSize, string name = "")
@@ -249,7 +249,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
             if (!string.IsNullOrEmpty(name) && name.Length >= 3)
                 ret = ret.Where(ti => ti.Name.ToLower(CultureInfo.InvariantCulture).StartsWith(name.ToLower(CultureInfo.InvariantCulture))).ToList();
 
-            return new DomainList<TrunkGroupInfo>(ret, page, pageSize, DetermineRouteForVersion("serviceprovider/trunks"), UrlHelper);
+            return new DomainList<TrunkGroupInfo>(ret, page, pageSize, DetermineRouteForVersion("serviceprovider/trunkgroups"), UrlHelper);
         }
 
         /// <summary>
