@@ -116,10 +116,10 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             rboPortBundleEnum.PrimaryCollection.Add(pboPortBundle);
             rboPortBundleEnum.Update();
 
-            // After Update the entry is read back from index 0 of the bundle's routed number
-            // collection, so the returned RoutingEntryId is the first entry's id; this matches the
-            // new link only when it is the bundle's only or first entry.
-            rnEntry = pboPortBundle.RoutedNumberEntryCollection[0];
+            // After Update the entry is read back from the last position of the bundle's routed
+            // number collection, where the newly added entry sits, so the returned RoutingEntryId
+            // is the new link's id.
+            rnEntry = pboPortBundle.RoutedNumberEntryCollection[pboPortBundle.RoutedNumberEntryCollection.Count - 1];
 
             BotLinkInfo userSettingsRouting = new BotLinkInfo()
             {
