@@ -127,9 +127,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
                 0,
                 true))
             {
-                // Select is lazy and the collection is disposed when the using block ends, so
-                // enumerating the result later reads from a disposed collection; the URL is built
-                // per file only at that point.
+                // The result is materialized before the collection is disposed when the using
+                // block ends; the URL is built per file at that point.
                 return FileListPrimaryCollection.GetDestinctDisplayFileNames(skinFiles)
                     .Select(pair => new SelectableFile
                     {
@@ -138,7 +137,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders {
                         FileScope = pair.Value.Scope,
                         CanDelete = pair.Value.Scope == FileScope.Global,
                         Url = this.UrlHelper.Link(DetermineRouteForVersion("tenant/files"), new { id = pair.Value.FileID })
-                    });
+                    })
+                    .ToList();
             }
         }
     }
