@@ -36,6 +36,9 @@ namespace RestApi.Tests
             });
             Call(Admin, HttpMethod.Put, "users/1/groups", HttpStatusCode.OK, new JArray(groupId));
             Assert.Equal(new[] { "User", "Administrator" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["Members"].Select(m => (string)m["Name"]));
+            // A group read and put back as it is (it holds Members, no MemberIds) keeps its members.
+            Call(Admin, HttpMethod.Put, "tenant/groups/" + groupId, HttpStatusCode.OK, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId));
+            Assert.Equal(new[] { "User", "Administrator" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["Members"].Select(m => (string)m["Name"]));
             Assert.Contains("Sales", Call(Admin, HttpMethod.Get, "users/2/groups").Select(g => (string)g["Name"]));
             Assert.Equal(new[] { "510" }, Call(Admin, HttpMethod.Get, "tenant/groups/" + groupId)["InternalNumbers"].Select(n => (string)n));
             // A deleted group's numbers are free again.

@@ -236,7 +236,10 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
             this.UpdateEveryoneGroup(groupEntry, group.IsEveryoneGroup);
 
-            this.AssignUserToGroup(groupEntry.GroupID, @group.MemberIds.ToArray());
+            if (@group.MemberIds != null)
+            {
+                this.AssignUserToGroup(groupEntry.GroupID, @group.MemberIds.ToArray());
+            }
             groupEnum.Clear();
         }
 
