@@ -174,9 +174,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders.HardphoneImport
           {
             int userId = ReadUserId(csvReader);
             int dectSystemId = ReadDectSystemId(csvReader);
-            // Handsets store the address as given, not the normalized IPEI used for the uniqueness
-            // check.
-            result.SuccessfulEntries.Add(new HardphoneUploadItemInfo { Mac = mac, UserId = userId, DectSystemId = dectSystemId });
+            // Handsets store the normalized IPEI used for the uniqueness check.
+            result.SuccessfulEntries.Add(new HardphoneUploadItemInfo { Mac = parsedIpei, UserId = userId, DectSystemId = dectSystemId });
           }
           else
           {
