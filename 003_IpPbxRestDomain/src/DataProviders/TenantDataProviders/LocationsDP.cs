@@ -104,14 +104,23 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 newLocation.InternalNumberIDForUndeliverableCalls = ((InternalNumberEntry)internalNumberEnum.PrimaryCollection[0]).InternalNumberID;
             }
 
-            // A new location gets exactly one public access prefix, taken as given and not split
-            // on the delimiter, and that prefix also becomes the default.
+            // The prefix string may hold several prefixes separated by the delimiter; each one is
+            // stored, and the first one also becomes the default.
+            string[] prefixes = (location.PublicAccessPrefix ?? string.Empty).Split(new string[] { publicAccessPrefixDelimiter }, StringSplitOptions.RemoveEmptyEntries);
+            if (prefixes.Length == 0)
+            {
+                prefixes = new string[] { location.PublicAccessPrefix };
+            }
             PublicAccessPrefixEntry accessPrefixEntry = new PublicAccessPrefixEntry
             {
-                Prefix = location.PublicAccessPrefix
+                Prefix = prefixes[0]
             };
 
             newLocation.PublicAccessPrefixEntryCollection.Add(accessPrefixEntry);
+            for (int i = 1; i < prefixes.Length; i++)
+            {
+                newLocation.PublicAccessPrefixEntryCollection.Add(new PublicAccessPrefixEntry { Prefix = prefixes[i] });
+            }
             newLocation.DefaultPublicAccessPrefix = accessPrefixEntry.Prefix;
 
             locationEnum.PrimaryCollection.Add(newLocation);
