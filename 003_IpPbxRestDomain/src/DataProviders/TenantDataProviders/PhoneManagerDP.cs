@@ -194,7 +194,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
                     var startTime = pone.StartTime;
 
-                    // A scan counts as started only while now (UTC) is before StartTime plus
+                    // A scan counts as started only while now (local time) is before StartTime plus
                     // Period. For example, a start at 10:00 with a 3600 s period is "Started"
                     // until 11:00, then "Stopped" again even though the stored time is still set.
                     if (startTime.CompareTo(stopScanningTime) != 0)
@@ -202,7 +202,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                         var timeScanningEnd = startTime
                             .Add(new TorveRia.Proxies.ComplexDataTypes.STimeSpan(0, 0, pone.Period));
 
-                        var now = TorveRia.Proxies.ComplexDataTypes.SDateTime.NowUTC;
+                        var now = TorveRia.Proxies.ComplexDataTypes.SDateTime.Now;
                         if (timeScanningEnd.CompareTo(now) > 0)
                         {
                             scanningSettings.ScanningState = ScanningState.Started;
