@@ -161,6 +161,11 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                     // get the next number, then increment it until we get to the end
                     // of the range
                     var numOfZeros = portNumberRangeEntry.TailNumberStart.Length - ((externalNumber.Length - portNumberRangeEntry.CountryCode.Length - portNumberRangeEntry.AreaCode.Length - portNumberRangeEntry.HeadNumber.Length));
+                    if (numOfZeros < 0)
+                    {
+                        return mappings;
+                    }
+
                     // numOfZeros is how many leading tail digits the external number lacks. For
                     // example, with a 4-digit tail "1000"-"1999" and 2 tail digits supplied, the
                     // prefixes 10 to 19 are tried.
@@ -174,17 +179,17 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
 
                     for (var publicNumberMapping = firstConfiguredPublicNumber; publicNumberMapping <= lastConfiguredPublicNumber; publicNumberMapping++)
                     {
-                        // Unlike the internal-number case, the generated prefix is appended after
-                        // the whole external number, and the bounds check is then run on that full
-                        // string.
-                        var publicNumber = string.Format("{1}{0}",
-                                                         publicNumberMapping.ToString().PadLeft(numOfZeros),
-                                                         externalNumber);
+                        // As in the internal-number case, the generated prefix is placed before
+                        // the tail digits of the external number, and the bounds check is then
+                        // run on that tail.
+                        var publicNumber = string.Format("{0}{1}",
+                                                         publicNumberMapping.ToString().PadLeft(numOfZeros, '0'),
+                                                         externalNumber.Substring(externalNumber.Length - portNumberRangeEntry.TailNumberStart.Length + numOfZeros));
 
                         if (IsAvailableTailNumber(portNumberRangeEntry, publicNumber))
                         {
                             // Add a leading "+' to make it clear for the consumer that this is a public number
-                            mappings.Add("+" + publicNumber);
+                            mappings.Add(this.GetPublicNumber(portNumberRangeEntry, publicNumber));
                         }
                     }
                 }
@@ -218,7 +223,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                         {
                             var publicNumber = string.Format(
                                 "{0}{1}",
-                                publicNumberMapping.ToString().PadLeft(numOfZeros),
+                                publicNumberMapping.ToString().PadLeft(numOfZeros, '0'),
                                 internalNumber);
 
                             if (IsAvailableTailNumber(portNumberRangeEntry, publicNumber))
