@@ -52,7 +52,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
         {
             var trunkGroup = trunkGroups.Cast<TrunkGroupAdminView1Entry>().FirstOrDefault(tg => tg.PortBundleID == trunkGroupId);
 
-            return trunkGroup == null ? null : trunkGroup.Name;
+            return trunkGroup == null ? null : trunkGroup.ProviderSettingsName;
         }
 
         public DomainList<TrunkGroupInfo> GetTrunkGroups(int page, int pageSize, string name = "")
