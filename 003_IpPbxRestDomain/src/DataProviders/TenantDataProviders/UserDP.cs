@@ -534,7 +534,7 @@ public class UserDP : DataProvider, IUserDP
         if (usernamefragments.Length == 2 && !string.IsNullOrEmpty (defaultDomain) &&
                 !string.Equals (defaultDomain, usernamefragments[1]))
         {
-            finalResult = "*@" + defaultDomain;
+            finalResult = usernamefragments[0] + "@" + defaultDomain;
         }
 
         return finalResult;
