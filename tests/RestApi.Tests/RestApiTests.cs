@@ -90,9 +90,11 @@ namespace RestApi.Tests
             Assert.Equal("Carol", (string)user["Name"]);
             user["Comment"] = "Sales";
             user["VoiceNumber"]["InternalNumber"] = "125";
+            user["Email"] = null;
             Assert.Equal(HttpStatusCode.OK, admin.PutAsync("tenant/users/" + id, ApiFixture.Body(user)).Result.StatusCode);
             user = ApiFixture.Json(admin.GetAsync("tenant/users/" + id).Result);
             Assert.Equal("Sales", (string)user["Comment"]);
+            Assert.True(string.IsNullOrEmpty((string)user["Email"]), (string)user["Email"]);
             Assert.Equal("125", (string)user["VoiceNumber"]["InternalNumber"]);
 
             var renamed = admin.PutAsync("tenants/1/rename/" + id, ApiFixture.Body(new { Username = "caroline@tenant.local", Password = "Secret456!" })).Result;

@@ -935,6 +935,7 @@ namespace IpPbx.Rest.Domain.DataProviders
             }
             else
             {
+                userEntry.SetEMailAddrNull();
                 foreach (var entry in userEntry.UserEmailAddressesEntryCollection.Cast<UserEmailAddressesEntry>().Where(e => e.Type == 0).ToList())
                 {
                     userEntry.UserEmailAddressesEntryCollection.Remove(entry);
