@@ -173,6 +173,16 @@ namespace RestApi.Tests
             Assert.Single(ApiFixture.Json(me.PostAsync(users + "/personalphonebook/import", import).Result)["Added"]);
             Assert.Contains(ApiFixture.Json(me.GetAsync(users + "/personalphonebook").Result), e => (string)e["Name"] == "Alice");
 
+            // The buttons file that export writes imports back to the same speed dial types.
+            var types = ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"].Select(s => (string)s["IpPbxEntityType"]).ToList();
+            var buttons = new MultipartFormDataContent
+            {
+                { new StringContent("{\"FileName\":\"buttons.xml\",\"includeSpeedDials\":true}"), "info" },
+                { new ByteArrayContent(export.Content.ReadAsByteArrayAsync().Result), "file", "buttons.xml" }
+            };
+            Assert.Equal(HttpStatusCode.OK, me.PostAsync(users + "/buttons/import", buttons).Result.StatusCode);
+            Assert.Equal(types, ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"].Select(s => (string)s["IpPbxEntityType"]));
+
             Assert.NotNull(ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"]);
         }
     }

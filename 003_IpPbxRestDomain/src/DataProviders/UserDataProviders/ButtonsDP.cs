@@ -77,7 +77,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                 {
                     builder.AppendLine($"[NameKey{index}]");
                     // The entity type is written shifted up by 1, for example enum value 0 becomes
-                    // 1; import parses the value back without subtracting 1.
+                    // 1; import subtracts 1 when parsing the value back.
                     builder.AppendLine("IpPbxEntityType=" + (Convert.ToInt32(speedDial.IpPbxEntityType) + 1));
                     builder.AppendLine("Title=" + speedDial.Label);
                     // NameKeyIndex holds the speed dial Id; import uses it as both Index and Id.
@@ -281,7 +281,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                 var dialImmediately = GetConfigValue(reader.ReadLine());
                 speedDials.Add(new SpeedDial
                 {
-                    IpPbxEntityType = (PhonebookEntityType)Enum.Parse(typeof(PhonebookEntityType), entityType),
+                    IpPbxEntityType = (PhonebookEntityType)(int.Parse(entityType) - 1),
                     Label = label,
                     Index = int.Parse(nameKeyIndex),
                     Id = int.Parse(nameKeyIndex),
