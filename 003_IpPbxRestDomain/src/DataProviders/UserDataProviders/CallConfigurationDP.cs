@@ -147,9 +147,9 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             var globalConfigEnum = libManager.GetGlobalConfigEnum();
             var globalConfigEntry = globalConfigEnum.GetGlobalConfigReadOnlyEntry();
 
-            // Writes the negation of the global transparent mode. SetUserSelectedCodecFilterValues
+            // Copies the global transparent mode as is. SetUserSelectedCodecFilterValues
             // writes false for a filtering user.
-            userEntry.CodecTransparent = !globalConfigEntry.Default_CodecTransparentMode;
+            userEntry.CodecTransparent = globalConfigEntry.Default_CodecTransparentMode;
             userEntry.CodecG722 = globalConfigEntry.Default_CodecG722;
             userEntry.CodecG711 = globalConfigEntry.Default_CodecG711;
             userEntry.CodecG711_A_law = globalConfigEntry.Default_CodecG711_A_law;
