@@ -68,8 +68,10 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
                     g.DrawImage(sourceImage, destRectangle, 0, 0, sourceImage.Width, sourceImage.Height, GraphicsUnit.Pixel, wrapMode);
                 }
             }
+            sourceImage.Dispose();
             var ms = new MemoryStream();
             destImage.Save(ms, ImageFormat.Jpeg);
+            destImage.Dispose();
             // The stream is rewound so the caller reads the JPEG from the start. The caller owns
             // and disposes it.
             ms.Position = 0;   
