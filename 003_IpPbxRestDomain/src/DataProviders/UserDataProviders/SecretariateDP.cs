@@ -175,6 +175,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders
             // leaves both users' settings untouched.
             CheckRelationExistence(userId, secretariateRelation.PartnerUserId, facade);
             OneSecretariateAllowed(userId, secretariateRelation.RelationType);
+            OneSecretariateAllowed(secretariateRelation.PartnerUserId, InvertRelationType(secretariateRelation.RelationType));
 
             CreateSecretariateRelation(userId, secretariateRelation.PartnerUserId, secretariateRelation.RelationType, facade);
             CreateSecretariateRelation(secretariateRelation.PartnerUserId, userId, InvertRelationType(secretariateRelation.RelationType), facade);
