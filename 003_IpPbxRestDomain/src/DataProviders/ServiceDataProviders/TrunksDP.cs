@@ -194,7 +194,7 @@ namespace IpPbx.Rest.Domain.DataProviders.ServiceDataProviders
                     SipUserPassword = portBase.isSIPPasswordNull ? null : portBase.SIPPasswordDecrypted,
                 },
                 NumberRanges = _numberRanges.GetNumberRanges(trunkId),
-                Url = UrlHelper.Link(DetermineRouteForVersion("serviceprovider/trunks"), trunkId)
+                Url = UrlHelper.Link(DetermineRouteForVersion("serviceprovider/trunks/{trunkId}"), new { trunkId })
             };
 
             return trunk;

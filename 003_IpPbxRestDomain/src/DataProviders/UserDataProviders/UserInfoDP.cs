@@ -71,7 +71,7 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders {
                 VoiceNumber = number,
                 FaxNumber = faxNumber,
                 UniquePrincipalName = userPrincipalName,
-                Url = UrlHelper.Link(DetermineRouteForVersion("user/userinfo"), userId)
+                Url = UrlHelper.Link(DetermineRouteForVersion("user/userinfo"), new { userId })
             };
 
             return info;
