@@ -11,16 +11,16 @@ namespace IpPbx.Rest.Domain.Extensions.Info
         public ActiveCallPeerInfo CalledPeer {get; set;}
         public ActiveCallState CallStatus {get; set;}
         /// <summary>
-        /// The FILETIME is read as local time and only its ticks are kept, then relabelled as UTC.
+        /// The FILETIME is read as UTC.
         /// </summary>
-        public DateTime Start => new DateTime(DateTime.FromFileTime(StartFileTime).Ticks, DateTimeKind.Utc);
+        public DateTime Start => DateTime.FromFileTimeUtc(StartFileTime);
         public TimeSpan Duration
         {
             get
             {
-                // Measured against local now, so it matches the local ticks kept in Start;
+                // Measured against UTC now, so it matches the UTC time kept in Start;
                 // fractions of a second are dropped.
-                var duration = DateTime.Now.Subtract(Start);
+                var duration = DateTime.UtcNow.Subtract(Start);
                 return new TimeSpan(duration.Days, duration.Hours, duration.Minutes, duration.Seconds);
             }
         }
