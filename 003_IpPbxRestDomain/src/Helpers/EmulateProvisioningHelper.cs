@@ -78,6 +78,7 @@ namespace IpPbx.Rest.Domain.Helpers
                     Username = username
                 };
                 DigestValidator.SetResponse(digestHeader, password, ex.Response.ResponseUri.ToString());
+                ex.Response.Close();
                 DigestValidator.Validate(digestHeader, password);
 
                 // A fresh request is built because an HttpWebRequest cannot be sent twice; method,
