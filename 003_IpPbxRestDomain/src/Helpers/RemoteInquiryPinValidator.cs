@@ -75,9 +75,12 @@ namespace IpPbx.Rest.Domain.Helpers
                 return true;
             }
 
-            // int.Parse throws FormatException on a non-digit character.
-            var lastDigit = int.Parse(pin.Last().ToString());
-            var secondLastDigit = int.Parse(pin[pin.Length - 2].ToString());
+            // A non-digit character cannot be part of a series.
+            if (!int.TryParse(pin.Last().ToString(), out var lastDigit)
+                || !int.TryParse(pin[pin.Length - 2].ToString(), out var secondLastDigit))
+            {
+                return false;
+            }
             if (isAscending)
             {
                 return lastDigit == secondLastDigit + 1 && IsSeries(pin.Substring(0, pin.Length - 1), true); 
