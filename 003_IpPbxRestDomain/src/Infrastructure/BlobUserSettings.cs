@@ -269,6 +269,7 @@ namespace IpPbx.Rest.Domain.Infrastructure
 			}
 
 			userSettings.m_UrlKeySettings = blobList.ToArray();
+			userSettings.m_iNumberOfUrlKeys = maxShortcutListCount;
 		}
 
 		private CUrlSetting GetDefaultUrlKeySetting()
@@ -336,6 +337,7 @@ namespace IpPbx.Rest.Domain.Infrastructure
 			}
 
 			userSettings.m_LineKeySettings = blobList.ToArray();
+			userSettings.m_iNumberOfLineKeys = maxLineKeysCount;
 		}
 
 		private CLineKeySetting GetDefaultLineKeySetting()
