@@ -20,7 +20,7 @@ namespace IpPbx.Rest.Domain.ResellerDomain {
             var featureProfileEnum = libManager.GetFeatureProfileEnum();
             try {
                 // Failure to load is logged rather than thrown; the mapper then reports not valid
-                // and every lookup misses.
+                // and lookups miss, except MapToCds, which throws.
                 featureInfos = featureProfileEnum.GetAllFeatureInfos().ToList();
             } catch (Exception ex) {
                 featureInfos = null;
@@ -39,10 +39,10 @@ namespace IpPbx.Rest.Domain.ResellerDomain {
             return (int)featureInfo.FeatureID;
         }
         /// <summary>
-        /// Returns Guid.Empty for an unknown id or when the list could not be loaded.
+        /// Returns Guid.Empty for an unknown id; throws when the list could not be loaded.
         /// </summary>
         public Guid MapToCds(int featureId) {
-            if (featureInfos is null) return Guid.Empty;
+            if (featureInfos is null) throw new InvalidOperationException("Feature infos could not be loaded");
             var featureInfo = featureInfos.SingleOrDefault((f) => (int)f.FeatureID == featureId);
             if (featureInfo is null) return Guid.Empty;
             return featureInfo.FeatureGuid;

@@ -60,8 +60,8 @@ namespace IpPbx.Rest.Domain.ResellerDomain {
 
             var fMapper = new FeatureEntryMapper(libManager);
             var invalidFeatures = EnabledFeatures.Where(f => !fMapper.IsRestApiFeatureValid(f)).ToList();
-            // Unknown ids are rejected only when the feature list loaded; otherwise they pass and
-            // map to Guid.Empty below.
+            // Unknown ids are rejected only when the feature list loaded; otherwise the mapping
+            // below throws.
             if (invalidFeatures.Any() && fMapper.IsValid()) {
                 var message = string.Empty;
                 // The lambda also assigns the captured message, so the comma list like "7, 9" ends

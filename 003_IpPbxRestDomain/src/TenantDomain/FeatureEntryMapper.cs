@@ -25,8 +25,8 @@ namespace IpPbx.Rest.Domain.TenantDomain
             }
             catch (Exception e)
             {
-                // A failed load leaves the list null, so every lookup then returns its "not found"
-                // value instead of throwing; IsValid reports this state.
+                // A failed load leaves the list null, so lookups then return their "not found"
+                // value, except MapToCds, which throws; IsValid reports this state.
                 featureInfos = null;
                 logger.Error("Cannot get feature infos", e);
             }
@@ -44,11 +44,11 @@ namespace IpPbx.Rest.Domain.TenantDomain
         }
 
         /// <summary>
-        /// Returns Guid.Empty for an unknown id or when the feature infos could not be loaded.
+        /// Returns Guid.Empty for an unknown id; throws when the feature infos could not be loaded.
         /// </summary>
         public Guid MapToCds(int featureId)
         {
-            if (featureInfos == null) return Guid.Empty;
+            if (featureInfos == null) throw new InvalidOperationException("Feature infos could not be loaded");
             var featureInfo = featureInfos.SingleOrDefault(f => (int)f.FeatureID == featureId);
 
             return featureInfo == null ? Guid.Empty : featureInfo.FeatureGuid;

@@ -38,8 +38,8 @@ namespace IpPbx.Rest.Domain.TenantDomain
         }
 
         /// <summary>
-        /// Rejects unknown feature ids only when the mapper loaded its list; if loading failed, ids
-        /// map to Guid.Empty without an error.
+        /// Rejects unknown feature ids only when the mapper loaded its list; if loading failed, the
+        /// mapping of the first id throws.
         /// </summary>
         public FeatureProfileEntry ToFeatureProfileEntry(LibManager libManager)
         {
