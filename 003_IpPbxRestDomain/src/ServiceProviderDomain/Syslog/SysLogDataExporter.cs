@@ -93,20 +93,28 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog
 
         private Stream GetStreamFromEntries(List<SysLogEntryCSV> entries)
         {
-            // The temp file is not deleted here, so the caller owns the returned stream and must
-            // dispose it.
-            FileStream fileStream = File.Open(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite);
-            var writer = new StreamWriter(fileStream);
-            // The header has spaces after its commas but the rows do not, so header names carry a
-            // leading space.
-            writer.WriteLine($"{"Date Time"}, {"Host"}, {"Program"}, {"PID"}, {"Severity"}, {"CallId"}, {"Function Name"}, {"Tenant Name"}, {"This Pointer"}, {"Message"}");
-            var entriesCsv = from e in entries orderby e.SyslogEntry.DateTime select e.ToCsvEntry();
-            foreach (var entry in entriesCsv)
-                writer.WriteLine(entry);
-            writer.Flush();
-            // Rewound so the caller reads from the first byte.
-            writer.BaseStream.Seek(0, SeekOrigin.Begin);
-            return writer.BaseStream;
+            // The temp file is deleted when the returned stream is closed, so the caller owns the
+            // returned stream and must dispose it.
+            FileStream fileStream = new FileStream(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite, FileShare.None, 4096, FileOptions.DeleteOnClose);
+            try
+            {
+                var writer = new StreamWriter(fileStream);
+                // The header has spaces after its commas but the rows do not, so header names carry a
+                // leading space.
+                writer.WriteLine($"{"Date Time"}, {"Host"}, {"Program"}, {"PID"}, {"Severity"}, {"CallId"}, {"Function Name"}, {"Tenant Name"}, {"This Pointer"}, {"Message"}");
+                var entriesCsv = from e in entries orderby e.SyslogEntry.DateTime select e.ToCsvEntry();
+                foreach (var entry in entriesCsv)
+                    writer.WriteLine(entry);
+                writer.Flush();
+                // Rewound so the caller reads from the first byte.
+                writer.BaseStream.Seek(0, SeekOrigin.Begin);
+                return writer.BaseStream;
+            }
+            catch
+            {
+                fileStream.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
