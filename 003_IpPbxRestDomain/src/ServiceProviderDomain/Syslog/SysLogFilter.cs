@@ -80,8 +80,8 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog
             }
             else
             {
-                // The LIKE operator is rendered as an equality test.
-                return $"{columnName} = :{name}";
+                // The LIKE operator is rendered as a prefix match.
+                return $"{columnName}{operatorValue}(:{name} || '%')";
             }
         }
 

@@ -78,7 +78,7 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog.Filters
 
     /// <summary>
     /// Each filter sets a name and an SQL operator. CommandText picks the column the condition
-    /// applies to. LIKE filters match exactly unless the value itself contains wildcards.
+    /// applies to. LIKE filters match the columns that start with the value.
     /// </summary>
     public class SeverityFilter : SysLogFilter
     {
