@@ -149,7 +149,7 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog
             var deletionDateOnly = new DateTime(deletionDate.Year, deletionDate.Month, deletionDate.Day);
             DateTime tableDate;
 
-            if (!DateTime.TryParseExact(tableDateString, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out tableDate))
+            if (!DateTime.TryParseExact(tableDateString, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out tableDate))
             {
                 logger.TraceInfo("CanDropTable", "Table won't be dropped, invalid date: {0}", tableDateString);
                 return false;
