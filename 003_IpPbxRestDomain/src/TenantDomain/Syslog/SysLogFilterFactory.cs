@@ -10,6 +10,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Syslog
     {
         public const string Equal = "=";
         public const string GreaterThen = ">";
+        public const string GreaterThenOrEqual = ">=";
         public const string LessThen = "<";
         public const string StartsWith = " LIKE ";
     }

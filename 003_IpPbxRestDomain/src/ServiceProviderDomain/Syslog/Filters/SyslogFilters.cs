@@ -197,8 +197,8 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog.Filters
     }
 
     /// <summary>
-    /// Strict &gt;, so rows stamped exactly at the start date are excluded. EndDateFilter is
-    /// likewise exclusive.
+    /// &gt;=, so rows stamped exactly at the start date are included. EndDateFilter is
+    /// exclusive.
     /// </summary>
     public class StartDateFilter : SysLogFilter
     {
@@ -206,7 +206,7 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog.Filters
             : base(value)
         {
             name = "StartDate";
-            operatorValue = ">";
+            operatorValue = ">=";
         }
 
         public override string CommandText

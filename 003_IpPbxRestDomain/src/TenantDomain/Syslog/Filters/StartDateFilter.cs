@@ -5,8 +5,8 @@ namespace IpPbx.Rest.Domain.TenantDomain.Syslog.Filters
         public StartDateFilter(object value) : base(value)
         {
             Name = SysLogFilterNames.StartDate;
-            // Strictly greater, so entries at exactly the start time are excluded.
-            Operator = OperatorValues.GreaterThen;
+            // Greater or equal, so entries at exactly the start time are included.
+            Operator = OperatorValues.GreaterThenOrEqual;
         }
 
         public override string CommandText
