@@ -91,20 +91,28 @@ namespace IpPbx.Rest.Domain.TenantDomain.Syslog
         /// </summary>
         private Stream GetStreamFromEntries(List<SysLogEntryCSV> entries)
         {
-            var streamWriter = new StreamWriter(File.Open(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite));
-            // The header separates names with a comma and a space, while data rows use bare
-            // commas.
-            streamWriter.WriteLine("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}", "Date Time", "Host", "Program", "PID", "Severity", "CallId", "Function Name", "Tenant Name", "This Pointer", "Message");
+            var streamWriter = new StreamWriter(new FileStream(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite, FileShare.None, 4096, FileOptions.DeleteOnClose));
+            try
+            {
+                // The header separates names with a comma and a space, while data rows use bare
+                // commas.
+                streamWriter.WriteLine("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}", "Date Time", "Host", "Program", "PID", "Severity", "CallId", "Function Name", "Tenant Name", "This Pointer", "Message");
 
-            // Rows are sorted by time here because entries gathered from several tables are not in
-            // order.
-            foreach (var syslog in entries.OrderBy(e => e.SyslogEntry.DateTime).Select(syslog => syslog.ToCsvEntry())) {
-                streamWriter.WriteLine(syslog);
+                // Rows are sorted by time here because entries gathered from several tables are not in
+                // order.
+                foreach (var syslog in entries.OrderBy(e => e.SyslogEntry.DateTime).Select(syslog => syslog.ToCsvEntry())) {
+                    streamWriter.WriteLine(syslog);
+                }
+
+                streamWriter.Flush();
+                streamWriter.BaseStream.Seek(0, SeekOrigin.Begin);
+                return streamWriter.BaseStream;
             }
-
-            streamWriter.Flush();
-            streamWriter.BaseStream.Seek(0, SeekOrigin.Begin);
-            return streamWriter.BaseStream;
+            catch
+            {
+                streamWriter.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
