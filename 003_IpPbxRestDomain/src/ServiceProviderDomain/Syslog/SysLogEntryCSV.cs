@@ -17,12 +17,12 @@ namespace IpPbx.Rest.Domain.ServiceProviderDomain.Syslog
         private string AddEscapeSequenceInCsvField(string data)
         {
             // Only the message field is escaped; all other fields are written raw.
-            char[] charsGivingEscapeSequence = new char[] {',', '\n', '\r'};
+            char[] charsGivingEscapeSequence = new char[] {',', '\n', '\r', '"'};
 
             // A null message throws here.
             if (data.Contains("\""))
             {
-                // Example: a"b becomes a""b, and quotes alone do not trigger wrapping.
+                // Example: a"b becomes "a""b", as quotes trigger wrapping too.
                 data = data.Replace("\"", "\"\""); // add another double quote to escape it
             }
 

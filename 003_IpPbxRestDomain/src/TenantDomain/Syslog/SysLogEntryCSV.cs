@@ -16,12 +16,12 @@ namespace IpPbx.Rest.Domain.TenantDomain.Syslog
         public string TenantName { get; private set; }
 
         /// <summary>
-        /// Doubles embedded quotes and wraps in quotes when a comma or line break is present, e.g.
+        /// Doubles embedded quotes and wraps in quotes when a quote, comma or line break is present, e.g.
         /// a,"b" becomes "a,""b""".
         /// </summary>
         private string AddEscapeSequenceInCsvField(string data)
         {
-            char[] characters = { ',', '\n', '\r' };
+            char[] characters = { ',', '\n', '\r', '"' };
             if (data.Contains("\""))
             {
                 data = data.Replace("\"", "\"\"");
