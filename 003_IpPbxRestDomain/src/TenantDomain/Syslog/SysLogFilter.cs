@@ -37,11 +37,11 @@ namespace IpPbx.Rest.Domain.TenantDomain.Syslog
 
         protected string GetConditionText(string columnName)
         {
-            // The StartsWith operator is still turned into an equality match here, so the value
-            // must match exactly unless it carries its own wildcard logic elsewhere.
+            // The StartsWith operator is turned into a LIKE prefix match here, so the column
+            // must begin with the value.
             if (Operator == OperatorValues.StartsWith)
             {
-                return string.Format("{0} = :{1}", columnName, Name);
+                return string.Format("{0} LIKE (:{1} || '%')", columnName, Name);
             }
             else
             {
