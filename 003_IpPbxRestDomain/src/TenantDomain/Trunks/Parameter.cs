@@ -70,32 +70,32 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
                 // Rejects a null, empty or whitespace-only ValueString.
                 case PortParameterType.T_STR:
                     var strReq = new RequiredAttribute { AllowEmptyStrings = false };
-                    strReq.Validate(ctx, ValueString);
+                    strReq.Validate(ValueString, nameof(ValueString));
                     break;
                 case PortParameterType.T_INT:
                     var intReq = new RequiredAttribute();
-                    intReq.Validate(ctx, nameof(ValueInt));
+                    intReq.Validate(ValueInt, nameof(ValueInt));
                     break;
                 // Same rule for ValueText.
                 case PortParameterType.T_TEXT:
                     var textReq = new RequiredAttribute { AllowEmptyStrings = false };
-                    textReq.Validate(ctx, ValueText);
+                    textReq.Validate(ValueText, nameof(ValueText));
                     break;
                 case PortParameterType.T_GUID:
                     var guidReq = new RequiredAttribute();
-                    guidReq.Validate(ctx, nameof(ValueGuid));
+                    guidReq.Validate(ValueGuid, nameof(ValueGuid));
                     break;
                 case PortParameterType.T_DECIMAL:
                     var decimalReq = new RequiredAttribute();
-                    decimalReq.Validate(ctx, nameof(ValueDecimal));
+                    decimalReq.Validate(ValueDecimal, nameof(ValueDecimal));
                     break;
                 case PortParameterType.T_BINARY:
                     var binaryReq = new RequiredAttribute();
-                    binaryReq.Validate(ctx, nameof(ValueBinary));
+                    binaryReq.Validate(ValueBinary, nameof(ValueBinary));
                     break;
                 case PortParameterType.T_BOOL:
                     var boolReq = new RequiredAttribute();
-                    boolReq.Validate(ctx, nameof(ValueBit));
+                    boolReq.Validate(ValueBit, nameof(ValueBit));
                     break;
                 // An unknown value type fails before any attribute check runs.
                 default:
