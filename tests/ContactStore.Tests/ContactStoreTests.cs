@@ -119,6 +119,8 @@ namespace ContactStore.Tests
             Assert.Equal(0, store.AddIn.SearchContacts("Dorn", out var found));
             var collection = (ContactDataEntryCollectionWrapper)found;
             Assert.Equal(("Carl Dorn", 1), (((ContactDataEntryWrapper)collection.Item(1)).DisplayName, collection.Count));
+            // A COM client's for-each gets the same entries as Item.
+            Assert.Equal("Carl Dorn", Assert.IsType<ContactDataEntryWrapper>(collection.Cast<object>().Single()).DisplayName);
 
             Assert.Equal(0, store.AddIn.GetContactByID("meta-c1", out var contact));
             var entry = (ContactDataEntryWrapper)contact;

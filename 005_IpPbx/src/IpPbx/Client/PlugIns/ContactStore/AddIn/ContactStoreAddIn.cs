@@ -616,7 +616,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
         [DispId(-4)]
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return this.contactDataList.GetEnumerator();
+            return this.contactDataList.Select(c => new ContactDataEntryWrapper(pluginID, c)).GetEnumerator();
         }
     }
     /// <summary>
