@@ -125,6 +125,11 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer {
         /// </summary>
         private string skinVersion = "7";
 
+        /// <summary>
+        /// Serializer for the selection list page content, created once and reused
+        /// </summary>
+        private static readonly Lazy<XmlSerializer> SelectionListSerializer = new Lazy<XmlSerializer>(() => new XmlSerializer(typeof(SelectionListContentData), new Type[] { typeof(ContactDataActionToggleButton), typeof(ContactDataActionWithIcon), typeof(ContactDataActionToggleButtonWithIcon) }));
+
         #endregion
 
         /// <summary>
@@ -1602,7 +1607,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer {
             content.SearchText = searchText;
 
             StringBuilder sbContactList = new StringBuilder();
-            XmlSerializer serializer = new XmlSerializer(content.GetType(), new Type[] { typeof(ContactDataActionToggleButton), typeof(ContactDataActionWithIcon), typeof(ContactDataActionToggleButtonWithIcon) });
+            XmlSerializer serializer = SelectionListSerializer.Value;
             using (StringWriter writer = new StringWriter(sbContactList))
             {
                 var settings = new XmlWriterSettings
