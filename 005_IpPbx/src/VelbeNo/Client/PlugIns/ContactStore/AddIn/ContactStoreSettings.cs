@@ -419,11 +419,11 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
             Tracer.TraceInformation("VC > UserHasUseEnhancedSearchFlag: {0}", userHasUseEnhancedSearchFlag);
             Tracer.TraceInformation("VC > UserHasUILDAPEnabledWhenCloudActive: {0}", userHasUILDAPEnabledWhenCloudActive);
 
-            // Assumes the HKLM plugin key exists: if it is missing, rootKey is null and
-            // rootKey.OpenSubKey throws.
+            // The HKLM plugin key may be missing: rootKey is then null and every getter below
+            // finds nothing.
             using (var rootKey = Registry.LocalMachine.OpenSubKey(currentSettings.RegistryRootKey))
             {
-                using (RegistryKey key = rootKey.OpenSubKey(LDAPConfig))
+                using (RegistryKey key = rootKey?.OpenSubKey(LDAPConfig))
                 {
                     if (!userHasConnectionInfo)
                         connInfo = ReadConnectionInfo(key);
@@ -455,10 +455,10 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
 
                 // These properties are exclusively read from LocalMachine
                 int connTestTimeout;
-                // connInfo can still be null here when neither hive had Host or Port, and this
-                // line would then throw.
+                // connInfo can still be null here when neither hive had Host or Port; it is then
+                // created so the timeout is kept.
                 if (GetIntVal(rootKey, ConnectionTestTimeoutKeyName, out connTestTimeout))
-                    connInfo.ConnectionTestTimeout = connTestTimeout;
+                    (connInfo ?? (connInfo = new LDAPConnectionInfo())).ConnectionTestTimeout = connTestTimeout;
 
                 string resXmlPath;
                 if (GetStringVal(rootKey, ConfigResourceXMLPath, out resXmlPath) && File.Exists(resXmlPath))
@@ -492,7 +492,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
             // Special handling for remote connector settings:
             // While the remote connector is active, the default server is used
             // unless the user has an OverrideRemoteConnectorLDAP entry.
-            if ((isCloudConnectorActive && !userHasUILDAPEnabledWhenCloudActive) || connInfo.Host.Equals(SetupHostDefaultPlaceholder))
+            if ((isCloudConnectorActive && !userHasUILDAPEnabledWhenCloudActive) || connInfo.Host == null || connInfo.Host.Equals(SetupHostDefaultPlaceholder))
             {
                 connInfo.Host = defaultLDAPServer;
             }
