@@ -208,8 +208,11 @@ namespace TorveRia
             if (this.List[Index] != null)
             {
                 this.objectDictionary.Remove(this.List[Index].ToString());
+                RemoveFromKeyDictionaries(this.List[Index]);
+                this.removedObjects.Add(this.List[Index]);
             }
             this.List[Index] = value;
+            this.removedObjects.Remove(value);
             this.objectDictionary.Add(value.ToString(), value);
             AddToKeyDictionaries(value);
         }
