@@ -343,18 +343,21 @@ namespace TorveRia.DataManager
         /// <param name="states">DataRowState</param>
 		private void updateForDeleteForOpenConnection(SqlDataAdapter da, DataTable dt, DataRowState states)
 		{
-			// GetChanges returns a copy, so after Update the copies are removed from dt by
-			// reference; for Deleted rows, Remove on a deleted row detaches it and is what drops
-			// it from dt.
+			// GetChanges returns a copy, so after Update the matching rows of dt itself are
+			// accepted; for Deleted rows, AcceptChanges detaches them and is what drops them
+			// from dt.
 			DataTable changes = dt.GetChanges(states);
 			if(changes != null)
 			{
 				changes.TableName = dt.TableName;
 				da.Update(changes);
 
-				foreach(DataRow row in changes.Rows)
+				DataRow[] current = new DataRow[dt.Rows.Count];
+				dt.Rows.CopyTo(current, 0);
+				foreach(DataRow row in current)
 				{
-					dt.Rows.Remove(row);
+					if((row.RowState & states) != 0)
+						row.AcceptChanges();
 				}
 			}
 		}
