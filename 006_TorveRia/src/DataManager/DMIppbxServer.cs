@@ -78,6 +78,7 @@ namespace TorveRia.DataManager
                 // would be sent in.
                 sqlDataAdapterNumberOwnerList.SelectCommand.Parameters["@possibleHits"].Value = 0;
                 sqlDataAdapterNumberOwnerList.SelectCommand.Parameters["@isNumberConfiguredOnAnyTrunk"].Value = false;
+                ds.NumberOwnerList.Clear();
                 sqlDataAdapterNumberOwnerList.Fill(ds.NumberOwnerList);
                 // Output parameters are only readable after Fill has finished and closed its
                 // reader. A NULL returned for them would fail this cast with an exception that
