@@ -89,7 +89,7 @@ namespace TorveRia.IdentityFederation.Microsoft
             AuthenticationResult authResult = null;
             if (trySilent && account != null)
             {
-                // Null means the cache needs user interaction, so control falls through to the
+                // Null means the silent attempt did not succeed, so control falls through to the
                 // interactive prompt below.
                 authResult = await TryAcquireTokenSilent(scopes, account);
                 if (authResult != null)
@@ -129,6 +129,11 @@ namespace TorveRia.IdentityFederation.Microsoft
             {
                 ClassTrace.Trace("TryAcquireTokenSilent", $"MsalUiRequiredException: {ex.Message}");
             }
+            catch (MsalException ex)
+            {
+                ClassTrace.TraceError("TryAcquireTokenSilent", $"Failed with MsalException: {ex.Message}");
+                ClassTrace.TraceException(ex);
+            }
 
             return null;
         }
@@ -157,7 +162,11 @@ namespace TorveRia.IdentityFederation.Microsoft
         public async Task<UserFederationAuthenticationResult> AcquireToken(string accountId, bool trySilent)
         {
             var result = await AcquireTokenMs(accountId, trySilent);
-            // The result is wrapped even when the sign-in returned null.
+            // A null sign-in result is passed on as null rather than wrapped.
+            if (result == null)
+            {
+                return null;
+            }
             return new MsAuthenticationResult(result);
         }
 
