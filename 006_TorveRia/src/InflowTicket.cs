@@ -205,10 +205,12 @@ namespace TorveRia
 				{
 					if (m_CServer != null)
 					{
-						// This disconnect does not check m_bNoDisconnect, so on systems where that
-						// flag is set an exception here goes to the outer catch and no new ticket
-						// is requested.
-						m_CServer.Disconnect(false);
+						// As in ReleaseTicket, the disconnect is skipped on systems where
+						// m_bNoDisconnect is set, and the socket is only closed.
+						if( !m_bNoDisconnect )
+						{
+							m_CServer.Disconnect(false);
+						}
 						m_CServer.Close();
 						//It is already released.
 						//Otherwise the server must not see this as release, but as exception.
