@@ -538,7 +538,7 @@ namespace TorveRia.Proxies.Admin
                             SMessageResources.SArgumentInvalid_PathNotExists,
                             fi.Directory.FullName);
                     }
-                    else if (!fi.Exists)
+                    else if (fi.Exists)
                     {
                         fi.Delete();
                     }
