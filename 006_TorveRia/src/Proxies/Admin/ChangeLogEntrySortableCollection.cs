@@ -268,12 +268,11 @@ namespace TorveRia.Proxies.Admin
 		}
 
 		/// <summary>
-		/// The entry's User is read without a null check, so an entry with no user stored cannot be
-		/// compared here.
+		/// An entry with no user stored never matches the filter value, so it is discarded.
 		/// </summary>
 		private bool HasNoOtherUser(ChangeLogEntry EntryObject)
 		{
-			if (EntryObject.User.Equals((string) m_FilterValue))
+			if (!EntryObject.IsUserNull && EntryObject.User.Equals((string) m_FilterValue))
 				return false;
 			else
 				return true;
