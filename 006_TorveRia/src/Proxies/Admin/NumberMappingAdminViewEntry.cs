@@ -239,9 +239,13 @@ namespace TorveRia.Proxies.Admin
 			m_TNumberMappingAdminViewEntry.m_GroupID_Is_Null = entry.m_TNumberMappingAdminViewEntry.m_GroupID_Is_Null;
 			m_TNumberMappingAdminViewEntry.m_GroupID = entry.m_TNumberMappingAdminViewEntry.m_GroupID;
 			m_TNumberMappingAdminViewEntry.m_InternalNumberID_Is_Null = entry.m_TNumberMappingAdminViewEntry.m_InternalNumberID_Is_Null;
-			// Trunks, UserOrGroupName and DataRowId are not copied here, so this entry keeps its
-			// own values for those.
+			// DataRowId is not copied here, so this entry keeps its
+			// own value for that.
 			m_TNumberMappingAdminViewEntry.m_InternalNumberID = entry.m_TNumberMappingAdminViewEntry.m_InternalNumberID;
+			m_TNumberMappingAdminViewEntry.m_Trunks_Is_Null = entry.m_TNumberMappingAdminViewEntry.m_Trunks_Is_Null;
+			m_TNumberMappingAdminViewEntry.m_Trunks = entry.m_TNumberMappingAdminViewEntry.m_Trunks;
+			m_TNumberMappingAdminViewEntry.m_UserOrGroupName_Is_Null = entry.m_TNumberMappingAdminViewEntry.m_UserOrGroupName_Is_Null;
+			m_TNumberMappingAdminViewEntry.m_UserOrGroupName = entry.m_TNumberMappingAdminViewEntry.m_UserOrGroupName;
 		}
 
 		// Language=C#
