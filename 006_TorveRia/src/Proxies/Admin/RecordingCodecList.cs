@@ -102,6 +102,10 @@ namespace TorveRia.Proxies.Admin
             }
         }
 
+        public RecordingCodecEntry()
+        {
+        }
+
         /// <summary>
         /// Copies the six fields from the transport object; a later change to the transport object
         /// does not reach this entry.
