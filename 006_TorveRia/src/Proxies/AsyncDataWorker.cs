@@ -283,19 +283,25 @@ namespace TorveRia.Proxies
         }
 
         /// <summary>
-        /// Retried items go behind anything enqueued since the batch was taken, so a retried item
-        /// can reach the service after a newer change for the same entry, e.g. a logout queued
+        /// Retried items go ahead of anything enqueued since the batch was taken, so a retried item
+        /// reaches the service before a newer change for the same entry, e.g. a logout queued
         /// after a failed login batch.
         /// </summary>
         internal void AddListForRetry(WSConfigManager.TCDSWorkItemList list)
         {
             lock (workItemInQueue)
             {
+                WSConfigManager.TCDSWorkItem[] newerItems = workItemInQueue.ToArray();
+                workItemInQueue.Clear();
                 // Enqueue list items 
                 foreach (WSConfigManager.TCDSWorkItem item in list.List)
                 {
                     workItemInQueue.Enqueue(item);
                     ClassTrace.TraceInfo(String.Format("WorkItem of type {0} enqueued for retry.", item.m_ItemType.ToString()));
+                }
+                foreach (WSConfigManager.TCDSWorkItem item in newerItems)
+                {
+                    workItemInQueue.Enqueue(item);
                 }
             }
         }
