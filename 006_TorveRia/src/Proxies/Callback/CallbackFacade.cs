@@ -409,6 +409,7 @@ namespace TorveRia.Proxies.Callback
 
                     // A new client means new server-side sessions, so every old subscription ID is
                     // void and has to be issued again below.
+                    Close();
                     m_Client = Create();
 
               
@@ -530,8 +531,12 @@ namespace TorveRia.Proxies.Callback
         {
             try
             {
-                // The subscription stays in the local table, so a later Reset subscribes it again.
+                // The subscription is also removed from the local table, so a later Reset does not subscribe it again.
                 m_Client.UnSubscribeForUserChanged(gID);
+                lock (m_ListLock)
+                {
+                    m_cSubscriptionList.Remove(gID);
+                }
             }
             catch (Exception ex)
             {
@@ -585,9 +590,13 @@ namespace TorveRia.Proxies.Callback
         {
             try
             {
-                // As with user changes, the local table keeps the subscription and a Reset brings
-                // it back.
+                // As with user changes, the subscription is removed from the local table so a Reset
+                // does not bring it back.
                 m_Client.UnSubscribeForActivatePortLed(gID);
+                lock (m_ListLock)
+                {
+                    m_cSubscriptionList.Remove(gID);
+                }
             }
             catch (Exception ex)
             {
