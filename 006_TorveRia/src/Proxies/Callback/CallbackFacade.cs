@@ -392,8 +392,9 @@ namespace TorveRia.Proxies.Callback
             }
             catch (Exception ex)
             {
-                // Reset runs before the warning is traced; the ping timer keeps running while this
-                // happens, so a slow Reset can overlap the next ping.
+                // Reset runs before the warning is traced. The keep-alive is stopped first so no
+                // further tick pings while the reconnect runs; Reset restarts it.
+                m_tAlivePingTimer.Stop();
                 Reset();
                 ClassTrace.TraceWarning("Ping", "Ping failed with {0}", ex.Message);
             }

@@ -152,7 +152,9 @@ namespace TorveRia.Proxies.ChangeManagement
             catch (Exception ex)
             {
                 // Reset is called before the warning is traced, so this thread is busy with the
-                // whole reconnect attempt before the failure is logged.
+                // whole reconnect attempt before the failure is logged. The keep-alive is stopped
+                // first so no further tick pings while the reconnect runs; Reset restarts it.
+                m_tAlivePingTimer.Stop();
                 Reset();
                 ClassTrace.TraceWarning("Ping", "{0}:Ping failed with {1}", _instanceNumber, ex.Message);
             }
