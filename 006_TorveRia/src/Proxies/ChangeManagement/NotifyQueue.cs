@@ -94,6 +94,8 @@ namespace TorveRia.Proxies.ChangeManagement
 			if (sSingleton == null)
 				return deltaTime;
 
+			sSingleton.m_EmptyQueueEvent.Reset();
+
 			// If the queue is already empty there is no drain pass to wait for, and a zero span is
 			// returned.
 			if (sSingleton.m_Queue.Count == 0)
