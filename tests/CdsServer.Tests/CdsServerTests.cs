@@ -166,6 +166,12 @@ namespace CdsServer.Tests
                 CallbackEventArgs received = null;
                 ManualResetEvent notified = new ManualResetEvent(false);
                 subscription.Changed += (sender, args) => { received = args; notified.Set(); };
+                // Taking another caller's handler off leaves this one in place.
+                ManualResetEvent called = new ManualResetEvent(false);
+                OnCallback other = (sender, args) => { };
+                subscription.AddCallback((sender, args) => called.Set());
+                subscription.AddCallback(other);
+                subscription.RemoveCallback(other);
                 listener.Subscribe(subscription);
 
                 GroupEnum groups = lib.GetGroupEnum();
@@ -176,6 +182,7 @@ namespace CdsServer.Tests
                 Assert.True(notified.WaitOne(TimeSpan.FromSeconds(60)));
                 Assert.Equal(groups.PrimaryCollection[0].GroupID, received.EntryID);
                 Assert.True(received.Created);
+                Assert.True(called.WaitOne(TimeSpan.FromSeconds(5)));
                 listener.UnSubscribe(subscription);
             }
         }

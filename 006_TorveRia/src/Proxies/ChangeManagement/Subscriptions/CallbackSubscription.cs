@@ -111,11 +111,11 @@ namespace TorveRia.Proxies.ChangeManagement.Subscriptions
 			this.OnCallback += callback;
 		}
 		/// <summary>
-		/// Clears every registered handler, not only the one passed in.
+		/// Removes only the handler passed in.
 		/// </summary>
 		public void RemoveCallback( OnCallback callback)
 		{
-			this.OnCallback =null;
+			this.OnCallback -= callback;
 		}
 		
 		/// <summary>
