@@ -858,7 +858,11 @@ namespace TorveRia.Proxies.Dls
                 fw.Enabled = enabled;
 
                 // save Dls firmware entry
-                PutFirmwareEntry(fw);
+                if (!PutFirmwareEntry(fw))
+                {
+                    ClassTrace.TraceError("PutFirmware", "Firmware entry for {0} could not be saved", phoneId);
+                    return false;
+                }
 
                 // delete file if required
                 if (existingFwFileId.HasValue)
@@ -1053,7 +1057,11 @@ namespace TorveRia.Proxies.Dls
                 fw.Enabled = enabled;
 
                 // save Dls firmware entry
-                PutFirmwareEntry(fw);
+                if (!PutFirmwareEntry(fw))
+                {
+                    ClassTrace.TraceError("PutLogo", "Logo entry for {0} could not be saved", phoneId);
+                    return false;
+                }
 
                 // delete file if required
                 if (existingFwFileId.HasValue)
@@ -1148,7 +1156,11 @@ namespace TorveRia.Proxies.Dls
                 fw.Version = version;
 
                 // save Dls firmware entry
-                PutFirmwareEntry(fw);
+                if (!PutFirmwareEntry(fw))
+                {
+                    ClassTrace.TraceError("PutCloudConnectorBoxFirmware", "Firmware entry for {0} could not be saved", phoneId);
+                    return false;
+                }
 
                 // delete file if required
                 if (existingFwFileId.HasValue)
