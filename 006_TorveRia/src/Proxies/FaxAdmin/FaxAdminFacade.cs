@@ -314,12 +314,12 @@ namespace TorveRia.Proxies.FaxAdmin
                     throw new SArgumentException(SMessageResources.Invariant_InvalidParameter);
                 }
 
-                // Unlike the enumerations, this returns the entry from the shared collection, not
-                // a clone.
+                // Like the enumerations, this returns a clone of the entry from the shared
+                // collection.
                 FaxServerConfig.FaxChannelEntry channel
                     = FaxServerConfigEnum.PrimaryCollection[0].FaxChannelEntryCollection.GetObjectByPrimaryKey(ChannelID); // may throw SArgumentException
 
-                return channel;
+                return (FaxServerConfig.FaxChannelEntry)channel.Clone();
             }
             finally
             {
