@@ -83,6 +83,11 @@ namespace TorveRia.Proxies.FaxJobs
                         m_CurrentUserID = 0;
                         ClassTrace.TraceError("CurrentUserID", "GetCurrentUserID failed {0}", ex2.Message);                                       
                     }
+                    finally
+                    {
+                        if (context != null)
+                            context.Release();
+                    }
                 }
                 return m_CurrentUserID;
             }
