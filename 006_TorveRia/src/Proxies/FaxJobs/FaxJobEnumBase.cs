@@ -119,7 +119,7 @@ namespace TorveRia.Proxies.FaxJobs
 		}
 
 		/// <summary>
-		/// Sends one entry to the service without taking the enumerator lock. The service may
+		/// Sends one entry to the service without holding the enumerator lock during the call. The service may
 		/// change key fields, so the entry is taken out of the key dictionaries under its old keys
 		/// and added back under its new ones.
 		/// </summary>
@@ -139,11 +139,21 @@ namespace TorveRia.Proxies.FaxJobs
 				// The remove must run before SetTransportObject; otherwise the old keys are lost
 				// and a stale dictionary slot remains. Failures in either dictionary step are
 				// ignored, so the server update is never reported as failed because of them.
-				try { PrimaryCollection.RemoveFromKeyDictionaries(entry); }
-				catch (Exception) { }
-				entry.SetTransportObject(tEntry);
-				try { PrimaryCollection.AddToKeyDictionaries(entry); }
-				catch (Exception) { }
+				Object mutex = null;
+				try
+				{
+					mutex = MonitorEnter("Update,Entry");
+
+					try { PrimaryCollection.RemoveFromKeyDictionaries(entry); }
+					catch (Exception) { }
+					entry.SetTransportObject(tEntry);
+					try { PrimaryCollection.AddToKeyDictionaries(entry); }
+					catch (Exception) { }
+				}
+				finally
+				{
+					MonitorExit(mutex);
+				}
 			}
 			catch (Exception ex)
 			{
