@@ -76,6 +76,8 @@ namespace TorveRia.Proxies.IppbxServer {
       userMobiles.Clear();
       userNames.Clear();
       groupNames.Clear();
+      mappings.Clear();
+      portMappings.Clear();
     }
 
     private void AddNumber(string number) {
@@ -209,7 +211,7 @@ namespace TorveRia.Proxies.IppbxServer {
     internal void DeleteMobile(int userId) {
       AddressMapEntry addressMapEntry;
 
-      if (userMobiles.TryGetValue(userId, out addressMapEntry) == true) {
+      if (userMobiles.TryRemove(userId, out addressMapEntry) == true) {
         RemoveNumber(addressMapEntry.Address);
         addressEntryMap.TryRemove(addressMapEntry.Address, out addressMapEntry);
       }
@@ -217,8 +219,8 @@ namespace TorveRia.Proxies.IppbxServer {
 
     // User Name
     internal void DeleteUser(int userId) {
-      // DeleteUserName removes the name from both lookups. The TryRemove below then drops the
-      // per-user record, and the extra RemoveNumber on the same name does nothing.
+      // DeleteUserName removes the name from both lookups and drops the per-user record, so the
+      // TryRemove below finds nothing and the extra RemoveNumber is not reached.
       DeleteUserName(userId);
 
       AddressMapEntry addressMapEntry;
@@ -286,7 +288,7 @@ namespace TorveRia.Proxies.IppbxServer {
     internal void DeleteUserName(int userId) {
       AddressMapEntry addressMapEntry;
 
-      if (userNames.TryGetValue(userId, out addressMapEntry) == true) {
+      if (userNames.TryRemove(userId, out addressMapEntry) == true) {
         RemoveNumber(addressMapEntry.Address);
         addressEntryMap.TryRemove(addressMapEntry.Address.ToLowerInvariant(), out addressMapEntry);
       }
@@ -352,7 +354,7 @@ namespace TorveRia.Proxies.IppbxServer {
     internal void DeleteGroupName(int groupId) {
       AddressMapEntry addressMapEntry;
 
-      if (groupNames.TryGetValue(groupId, out addressMapEntry) == true) {
+      if (groupNames.TryRemove(groupId, out addressMapEntry) == true) {
         RemoveNumber(addressMapEntry.Address);
         addressEntryMap.TryRemove(addressMapEntry.Address.ToLowerInvariant(), out addressMapEntry);
       }
@@ -418,8 +420,24 @@ namespace TorveRia.Proxies.IppbxServer {
         AddMapping(mapping);
       }
       else {
-        // When the entry exists, only the property values are copied over. The address keys, the
-        // sorted set and the port mappings are left unchanged here.
+        // When the entry exists, the property values are copied over. If the public number changed,
+        // the address keys, the sorted set and the port mappings are moved to the new number.
+        if (string.CompareOrdinal(addressMapEntry.PublicNumber, mapping.PublicNumber) != 0) {
+          AddressPortMapping portMapping;
+          if (portMappings.TryRemove(addressMapEntry.PublicNumber, out portMapping) == true) {
+            portMapping.PublicNumber = mapping.PublicNumber;
+            portMappings[mapping.PublicNumber] = portMapping;
+          }
+
+          AddressMapEntry tempEntry;
+          addressEntryMap.TryRemove(addressMapEntry.PublicNumber, out tempEntry);
+          RemoveNumber(addressMapEntry.PublicNumber);
+
+          addressMapEntry.PublicNumber = mapping.PublicNumber;
+          addressMapEntry.Address = mapping.PublicNumber;
+          addressEntryMap[mapping.PublicNumber] = addressMapEntry;
+          AddNumber(mapping.PublicNumber);
+        }
         CallbackEventArgs.ApplyPropertyValues(addressMapEntry, mapping);
       }
     }
