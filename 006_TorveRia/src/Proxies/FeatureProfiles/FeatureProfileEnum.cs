@@ -303,7 +303,7 @@ namespace TorveRia.Proxies.FeatureProfiles
 			try
 			{
 
-				// This context is never released in this method, unlike in ExecuteAllFilter.
+				// This context is released in finally, as in ExecuteAllFilter.
 				TorveRia.WCF.SWCFProxy<TorveRia.WSFeatureProfile.FeatureProfileEnumClient, TorveRia.WSFeatureProfile.IFeatureProfileEnum>.CallContext cc = null;
 
 				try
@@ -319,6 +319,11 @@ namespace TorveRia.Proxies.FeatureProfiles
 				catch (Exception exp)
 				{
 					throw SSoapException.getException(exp, ClassTrace, m_LibManager);
+				}
+				finally
+				{
+					if (cc != null)
+						cc.Release();
 				}
 			}
 			finally
