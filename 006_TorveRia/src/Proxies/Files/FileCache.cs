@@ -233,7 +233,7 @@ namespace TorveRia.Proxies.Files
                             this.Add(FileID, new FileChacheEntry(FileID, Name, ModificationDate));
                     }
                     ClassTrace.TraceInfo(string.Format("Writing file to cache: {0},{1},{2}", FileID, Name, ModificationDate));
-                    ret = _CopyFile(FileID, Name, SourceFile, 0);
+                    ret = _CopyFile(FileID, (Name == null && ContainsKey(FileID)) ? this[FileID].m_Name : Name, SourceFile, 0);
                 }
                 finally
                 {
@@ -270,7 +270,7 @@ namespace TorveRia.Proxies.Files
                             this.Add(FileID, new FileChacheEntry(FileID, Name, ModificationDate));
                     }
                     ClassTrace.TraceInfo(string.Format("Writing file to cache: {0},{1}", FileID, Name));
-                    ret = _WriteFile(FileID, Name, FileData, compressed);
+                    ret = _WriteFile(FileID, (Name == null && ContainsKey(FileID)) ? this[FileID].m_Name : Name, FileData, compressed);
                 }
                 finally
                 {
@@ -700,9 +700,11 @@ namespace TorveRia.Proxies.Files
                     {
                         m_LastRead = m_CacheFile.LastWriteTimeUtc;
 
-                        Stream file = new FileStream(m_CacheFile.FullName, FileMode.Open);
-                        FileChacheEntry[] array = (FileChacheEntry[])m_Serializer.Deserialize(file);
-                        file.Close();
+                        FileChacheEntry[] array;
+                        using (Stream file = new FileStream(m_CacheFile.FullName, FileMode.Open))
+                        {
+                            array = (FileChacheEntry[])m_Serializer.Deserialize(file);
+                        }
                         // The in-memory entries are cleared only after deserialization succeeds,
                         // so an unreadable file keeps the old entries.
                         Clear();
