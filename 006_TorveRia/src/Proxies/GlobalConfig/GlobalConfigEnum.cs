@@ -142,6 +142,7 @@ namespace TorveRia.Proxies.GlobalConfig
                 }
                 // Runs even after a failed remote clear, so the local list is always emptied.
                 base.Clear();
+                theEntry = null;
             }
             finally
             {
