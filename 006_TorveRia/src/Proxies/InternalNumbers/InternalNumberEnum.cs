@@ -448,7 +448,6 @@ namespace TorveRia.Proxies.InternalNumbers
 			SWCFProxy<InternalNumberEnumClient, IInternalNumberEnum>.CallContext callContext = null;
 			try
 			{
-				Clear();
 				callContext = GetCallContext(false);
 
 				ValidPortBundlePrimaryCollection validBundlesForPublicNumber =
