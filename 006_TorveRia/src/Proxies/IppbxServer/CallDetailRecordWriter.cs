@@ -89,7 +89,18 @@ namespace TorveRia.Proxies.IppbxServer
 					}
 				}
 			} while (!_stop);
-			WriteCallDetailRecordsToCds();
+			try
+			{
+				WriteCallDetailRecordsToCds();
+			}
+			catch (Exception ex)
+			{
+				ClassTrace.TraceError("worker", "Error in Queue management: {0}", ex.Message);
+				if (ClassTrace.TraceSwitch.TraceVerbose)
+				{
+					ClassTrace.TraceException(ex, true);
+				}
+			}
 			_stoppedEvent.Set();
 			ClassTrace.TraceInfo("worker", "stopped");
 		}
