@@ -2157,13 +2157,13 @@ namespace TorveRia.Proxies.IppbxServer
             catch (STimeoutException ex)
             {
                 ClassTrace.TraceWarning("LoadAllSipCredentials", "{0}", ex.Message);
-                _errorsOnLoadingConfiguration = false;
+                _errorsOnLoadingConfiguration = true;
                 return false;
             }
             catch (Exception ex)
             {
                 ClassTrace.TraceError("LoadAllSipCredentials", "Failed: {0}", ex.Message);
-                _errorsOnLoadingConfiguration = false;
+                _errorsOnLoadingConfiguration = true;
                 return false;
             }
         }
@@ -2191,13 +2191,13 @@ namespace TorveRia.Proxies.IppbxServer
             catch (STimeoutException ex)
             {
                 ClassTrace.TraceWarning("LoadAllQuotas", "{0}", ex.Message);
-                _errorsOnLoadingConfiguration = false;
+                _errorsOnLoadingConfiguration = true;
                 return false;
             }
             catch (Exception ex)
             {
                 ClassTrace.TraceError("LoadAllQuotas", "Failed: {0}", ex.Message);
-                _errorsOnLoadingConfiguration = false;
+                _errorsOnLoadingConfiguration = true;
                 return false;
             }
         }
