@@ -227,7 +227,7 @@ namespace TorveRia.Proxies.IppbxServer
         {
             clonedEntry.MediaEncryptionType = MediaEncryptionType;
             clonedEntry.CDRDBConn = CDRDBConn;
-            clonedEntry.CDRFileFolder = CDRFileFolder;
+            clonedEntry.CDRFileFolder = IsCDRFileFolderNull ? null : CDRFileFolder;
             // Reading MaxCDRFileSize while it is unset would throw, so the unset state is copied
             // through SetMaxCDRFileSizeNull instead.
             if (IsMaxCDRFileSizeNull)
