@@ -624,15 +624,15 @@ namespace TorveRia.Proxies.IppbxServer
                 try
                 {
                     // The regular selection is still computed so that, if the queued port appears
-                    // in it, the real entry and its data are kept. Only its Description is
-                    // overwritten.
+                    // in it, a copy of the real entry keeps its data. Only the copy's Description
+                    // is overwritten.
                     col = GetPortSelectionInternal(PortBundleID, CallingPartyID, CallingPartyType, CallingNumber, CalledNumber);
                     PortSelectionEntry found = null;
                     foreach (PortSelectionEntry entry in col)
                     {
                         if (entry.PortID == portId)
                         {
-                            found = entry;
+                            found = entry.Clone();
                             found.Description = "InterSite Routing";
                             break;
                         }
@@ -641,9 +641,8 @@ namespace TorveRia.Proxies.IppbxServer
                     // Every entry except the matching one is dropped. If nothing matched, the
                     // collection ends up empty and the synthetic entry below is built. The
                     // collection returned from GetPortSelectionInternal may be the cached
-                    // instance, so clearing and adding here also changes what later cache hits
-                    // return.
-                    col.Clear();
+                    // instance, so a new collection is used here instead of changing it.
+                    col = new PortSelectionPrimaryCollection();
                     if (found != null)
                     {
                         col.Add(found);
@@ -656,7 +655,7 @@ namespace TorveRia.Proxies.IppbxServer
                     {
                         ClassTrace.TraceException(e, true);
                     }
-                    col.Clear();
+                    col = new PortSelectionPrimaryCollection();
                 }
 
                 // An empty collection here means either that the queued port was not among the
@@ -818,13 +817,13 @@ namespace TorveRia.Proxies.IppbxServer
                     {
                         if (entry.PortID == portId)
                         {
-                            found = entry;
+                            found = entry.Clone();
                             found.Description = "InterSite Routing";
                             break;
                         }
                     }
 
-                    col.Clear();
+                    col = new PortSelectionPrimaryCollection();
                     if (found != null)
                     {
                         col.Add(found);
@@ -837,7 +836,7 @@ namespace TorveRia.Proxies.IppbxServer
                     {
                         ClassTrace.TraceException(e, true);
                     }
-                    col.Clear();
+                    col = new PortSelectionPrimaryCollection();
                 }
 
                 if (col.Count == 0)
