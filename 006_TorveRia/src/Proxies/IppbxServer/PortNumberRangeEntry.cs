@@ -48,13 +48,13 @@ namespace TorveRia.Proxies.IppbxServer
                 // The number's tail is brought to the length of the bounds before comparing. With
                 // prefix "+4930" and number "+49301234", the tail is "1234". If TailNumberStart is
                 // "100000", nLen is 6 - 4 = 2 and the tail is padded to "123400". If nLen is zero
-                // or less, the tail is cut to the length of TailNumberEnd, so with an end of "99"
+                // or less, the tail is cut to at most the length of TailNumberEnd, so with an end of "99"
                 // it becomes "12".
                 int nLen = TailNumberStart.Length - (number.Length - tmp.Length);
                 if (nLen > 0)
                     number_tail += "000000000000000000000000000".Substring(0, nLen);
                 else
-                    number_tail = number_tail.Substring(0, TailNumberEnd.Length);
+                    number_tail = number_tail.Substring(0, Math.Min(number_tail.Length, TailNumberEnd.Length));
 
                 // The prefix plus the adjusted tail must form "+" followed by a non-zero digit and
                 // then 1 to 30 more digits. Any tail with non-digits is rejected here, before the
