@@ -114,11 +114,13 @@ namespace TorveRia.Proxies.IppbxServer
         /// </summary>
         public virtual PortEntry GetEntryFromLocalCollectionBySipUserID(string key)
         {
+            initAdditionalDictionaries();
             return m_SIPUserIDDict[key.ToLower()];
         }
 
         public virtual bool ContainsEntryInLocalCollectionBySipUserID(string key)
         {
+            initAdditionalDictionaries();
             return m_SIPUserIDDict.ContainsKey(key.ToLower());
         }
 
