@@ -120,13 +120,22 @@ namespace TorveRia.Proxies.IppbxServer
             {
                 if (_keyvalueDict.Count > 0)
                 {
-                    // Position is one-based; when the key is not present the loop ends with
-                    // position equal to Count and the result is still Ok.
+                    // Position is one-based; when the key is not present the result is
+                    // DictKeyInvalid.
+                    bool found = false;
                     foreach (var item in _keyvalueDict.Keys)
                     {
                         position++;
                         if (item.Equals(key))
+                        {
+                            found = true;
                             break;
+                        }
+                    }
+                    if (!found)
+                    {
+                        position = 0;
+                        return ScriptKeyValueResult.DictKeyInvalid;
                     }
                 }
                 else
@@ -146,9 +155,8 @@ namespace TorveRia.Proxies.IppbxServer
             _lock.EnterWriteLock();
             try
             {
-                // Returns true whenever the dictionary is non-empty, even if the key was not
-                // there.
-                if (_keyvalueDict.Count > 0)
+                // Returns true only when the key was there.
+                if (_keyvalueDict.Contains(key))
                 {
                     _keyvalueDict.Remove(key);
                     return true;
