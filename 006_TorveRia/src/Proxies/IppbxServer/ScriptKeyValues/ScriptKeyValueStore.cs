@@ -42,9 +42,8 @@ namespace TorveRia.Proxies.IppbxServer.ScriptKeyValues
         {
             dict = new ScriptKeyValueDict();
 
-            // Check and insert are separate steps, so two racing callers can both get Ok and one
-            // replaces the other's dictionary.
-            if(_keyValueDict.ContainsKey(key))
+            // Check and insert happen in one atomic step, so only one racing caller gets Ok.
+            if(!_keyValueDict.TryAdd(key, dict))
             {
                 dict = _keyValueDict[key];
                 // An existing dictionary is returned with KeyExists rather than being replaced.
@@ -52,9 +51,7 @@ namespace TorveRia.Proxies.IppbxServer.ScriptKeyValues
             }
 
 
-            _keyValueDict[key] = new ScriptKeyValueDict();
-            // Reads back from the map so the caller gets whatever instance is stored now.
-            dict = _keyValueDict[key];
+            // The caller gets the instance that was just stored.
             return ScriptKeyValueResult.Ok;
         }
 
