@@ -30,11 +30,11 @@ namespace TorveRia.Proxies.IppbxServer
 	    }
 
 		/// <summary>
-		/// Drops every registered handler, not only the one passed in.
+		/// Removes only the handler passed in.
 		/// </summary>
 		public static void RemoveCallback(OnLogoffDeviceCallback callback)
 		{
-			_singleton.OnLogoffDeviceCallback = null;
+			_singleton.OnLogoffDeviceCallback -= callback;
 		}
 
 		/// <summary>
