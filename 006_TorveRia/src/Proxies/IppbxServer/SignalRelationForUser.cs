@@ -14,11 +14,12 @@ namespace TorveRia.Proxies.IppbxServer
         private int m_iLocalSiteID;
         TSignalRelationForUser tSignalRelationForUser;
         /// <summary>
-        /// This constructor leaves both dictionaries null, so SetTransport fails on an instance
-        /// built this way.
+        /// This constructor leaves both dictionaries empty until SetTransport fills them.
         /// </summary>
         public SignalRelationForUser()
         {
+            SignalSenders = new Dictionary<SignalType, TSignalRelation>();
+            SignalDestinations = new Dictionary<SignalType, TSignalRelation>();
             m_iLocalSiteID = 0;
         }
         public SignalRelationForUser(TSignalRelationForUser transport,int iLocalSiteID)
