@@ -207,21 +207,45 @@ namespace TorveRia.Proxies.IppbxServer
         }
 
         /// <summary>
-        /// This method and the next two read without rwLock.
+        /// This method and the next two read under the rwLock read lock.
         /// </summary>
         internal Membership getMembership(int groupId, int userId)
         {
-            return this.memberships.FirstOrDefault(x => x.UserID == userId && x.GroupID == groupId);
+            rwLock.EnterReadLock();
+            try
+            {
+                return this.memberships.FirstOrDefault(x => x.UserID == userId && x.GroupID == groupId);
+            }
+            finally
+            {
+                rwLock.ExitReadLock();
+            }
         }
 
         internal List<Membership> getMemberships(int groupId)
         {
-            return this.memberships.Where(x => x.GroupID == groupId).ToList();
+            rwLock.EnterReadLock();
+            try
+            {
+                return this.memberships.Where(x => x.GroupID == groupId).ToList();
+            }
+            finally
+            {
+                rwLock.ExitReadLock();
+            }
         }
 
         internal bool IsUserMemberOfGroup(int userId, int groupId)
         {
-            return this.memberships.Any(x => x.GroupID == groupId && x.UserID == userId);
+            rwLock.EnterReadLock();
+            try
+            {
+                return this.memberships.Any(x => x.GroupID == groupId && x.UserID == userId);
+            }
+            finally
+            {
+                rwLock.ExitReadLock();
+            }
         }
 
         internal void OnRemovedRelation(int sigRelId)
