@@ -35,6 +35,9 @@ namespace TorveRia.Proxies.IppbxServer
             if(string.IsNullOrEmpty(pin))
                 return IsPinNull;
 
+            if (IsPinNull)
+                return false;
+
             SCrypt crypt = new SCrypt();
             string s = crypt.DecryptDES(Pin);
             return pin.Equals(s);
