@@ -4,7 +4,7 @@ public partial class UserEntry : SObject, System.IDisposable
 {
 /// <summary>
 /// Builds a text dump of every setting held in m_TUserEntry, two lines per setting and always in
-/// the same fixed order. The first line is "&lt;Name&gt;: &lt;value&gt;", or "&lt;Name&gt;: DBNULL"
+/// the same fixed order. The first line is "&lt;Name&gt;: &lt;value&gt;" (the PIN masked), or "&lt;Name&gt;: DBNULL"
 /// when that setting's null flag is set. The second is "Dirty: &lt;Name&gt;: True|False", taken
 /// from the matching local change flag. Because the method is virtual, a derived class can replace
 /// or extend the dump. Anything that parses this text relies on the order and on the exact labels.
@@ -149,12 +149,12 @@ public virtual string Verbose() {
                 str.AppendLine( "Locked: " + this.m_TUserEntry.m_Locked.ToString() );
             str.AppendLine( "Dirty: " + "Locked: " + this.m_IsLockedDirty.ToString() );
 
-            // Like every other setting, this value is printed as is whenever its null flag is
+            // This value is secret, so only a mask is printed whenever its null flag is
             // clear.
             if (this.m_TUserEntry.m_ObleRoPin_Is_Null)
                 str.AppendLine( "ObleRoPin: DBNULL");
             else
-                str.AppendLine( "ObleRoPin: " + this.m_TUserEntry.m_ObleRoPin.ToString() );
+                str.AppendLine( "ObleRoPin: ***" );
             str.AppendLine( "Dirty: " + "ObleRoPin: " + this.m_IsObleRoPinDirty.ToString() );
 
             if (this.m_TUserEntry.m_AutoLogin_Is_Null)
@@ -405,7 +405,7 @@ public virtual string Verbose() {
                 str.AppendLine( "IpPbxLoginAllowed: " + this.m_TUserEntry.m_IpPbxLoginAllowed.ToString() );
             str.AppendLine( "Dirty: " + "IpPbxLoginAllowed: " + this.m_IsIpPbxLoginAllowedDirty.ToString() );
 
-            // As with every other setting, the value is printed directly whenever its null flag is
+            // As with every setting but the PIN, the value is printed directly whenever its null flag is
             // clear.
             if (this.m_TUserEntry.m_PSK_D_Is_Null)
                 str.AppendLine( "PSK_D: DBNULL");

@@ -3872,7 +3872,7 @@ namespace TorveRia.Proxies.PhoneClient
 			}
 			else
 			{
-				result.AppendLine("ObleRoPin: " + m_TPhoneClientViewEntry.m_ObleRoPin.ToString());
+				result.AppendLine("ObleRoPin: ***");
 			}
 			if (m_TPhoneClientViewEntry.m_bLocked_Is_Null)
 			{

@@ -1008,7 +1008,7 @@ namespace TorveRia.Proxies.PhoneClient
             if (m_TUserEntry.m_ObleRoPin_Is_Null )
                 verbose.AppendLine("ObleRoPin: DBNULL");
             else
-                verbose.AppendLine("ObleRoPin: " + m_TUserEntry.m_ObleRoPin.ToString());
+                verbose.AppendLine("ObleRoPin: ***");
 
             if (m_TUserEntry.m_bAutoLogin_Is_Null )
                 verbose.AppendLine("bAutoLogin: DBNULL");

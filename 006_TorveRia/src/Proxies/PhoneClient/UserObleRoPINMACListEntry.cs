@@ -177,7 +177,7 @@ namespace TorveRia.Proxies.PhoneClient {
             if (m_TUserObleRoPINMACListEntry.m_ObleRoPin_Is_Null) {
                 sRetval.AppendLine("ObleRoPin: DBNULL");
             } else {
-                sRetval.AppendLine("ObleRoPin: " + m_TUserObleRoPINMACListEntry.m_ObleRoPin.ToString());
+                sRetval.AppendLine("ObleRoPin: ***");
             }
             if (m_TUserObleRoPINMACListEntry.m_AutoLoginPhone_Is_Null) {
                 sRetval.AppendLine("AutoLoginPhone: DBNULL");
