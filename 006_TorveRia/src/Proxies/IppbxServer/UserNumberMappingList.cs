@@ -241,7 +241,10 @@ namespace TorveRia.Proxies.IppbxServer
 			}
 			else
 			{
-				ClassTrace.TraceInfo("OnInternalOrPublicNumberTableChanged", "Skipped because reload is already in progress.");
+				ClassTrace.TraceInfo("OnInternalOrPublicNumberTableChanged", "Reload delayed because reload is already in progress.");
+				this.m_ReloadTimer.Stop();
+				this.m_ReloadTimer.Interval = ms_MinReloadInterval.TotalMilliseconds;
+				this.m_ReloadTimer.Start();
 			}
 		}
 
