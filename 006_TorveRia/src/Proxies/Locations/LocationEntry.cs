@@ -43,18 +43,25 @@ namespace TorveRia.Proxies.Locations
             this.DefaultPublicAccessPrefix = splitObj[0].Trim();
 
             Dictionary<string, PublicAccessPrefixEntry> orginalSet = new Dictionary<string, PublicAccessPrefixEntry>();
+            List<PublicAccessPrefixEntry> duplicatePrefixEntries = new List<PublicAccessPrefixEntry>();
             foreach (PublicAccessPrefixEntry entry in this.PublicAccessPrefixEntryCollection)
             {
-                // Duplicate prefixes already in the collection make this Add throw.
-                orginalSet.Add(entry.Prefix, entry);
+                // Duplicate prefixes already in the collection are set aside for removal.
+                if (orginalSet.ContainsKey(entry.Prefix))
+                    duplicatePrefixEntries.Add(entry);
+                else
+                    orginalSet.Add(entry.Prefix, entry);
             }
 
             List<string> newPrefixValues = new List<string>();
+            HashSet<string> seenPrefixValues = new HashSet<string>();
             foreach (string str in splitObj)
             {
                 string trimedStr = str.Trim();
                 // A prefix already present is taken out of the reuse pool and left unchanged. A
-                // token repeated in the input is seen as new on its second occurrence.
+                // token repeated in the input is handled only on its first occurrence.
+                if (!seenPrefixValues.Add(trimedStr))
+                    continue;
                 if (orginalSet.ContainsKey(trimedStr))
                 {
                     orginalSet.Remove(trimedStr);
@@ -80,8 +87,8 @@ namespace TorveRia.Proxies.Locations
                     this.PublicAccessPrefixEntryCollection.Add(entry);
                 }
             }
-            // Entries still in the pool matched no token and are removed.
-            foreach (var entry in orginalSet.Values)
+            // Entries still in the pool matched no token and are removed, as are duplicates.
+            foreach (var entry in orginalSet.Values.Concat(duplicatePrefixEntries))
             {
                 this.PublicAccessPrefixEntryCollection.Remove(entry);
             }
