@@ -10,6 +10,9 @@ namespace TorveRia.WSLocation
     public partial class TTimeZoneInformation
     {
         [DataMember]
+        public string DaylightName { get; set; }
+
+        [DataMember]
         public string DisplayName { get; set; }
 
         [DataMember]

@@ -58,7 +58,7 @@ namespace TorveRia.Proxies.Locations
 
     public string DaylightName
     {
-      get { return m_TInfo.DisplayName; }
+      get { return m_TInfo.DaylightName; }
     }
   }
 }
