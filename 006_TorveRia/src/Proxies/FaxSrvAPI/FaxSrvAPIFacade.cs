@@ -108,7 +108,15 @@ namespace TorveRia.Proxies.FaxSrvAPI
             // can run the pre-request step and the request goes out after it.
             if (NextSCTRenewal < DateTime.Now)
             {
-                PreRequestSCTManager();
+                try
+                {
+                    PreRequestSCTManager();
+                }
+                catch
+                {
+                    Monitor.Exit(mutex);
+                    throw;
+                }
             }
 
             return mutex;

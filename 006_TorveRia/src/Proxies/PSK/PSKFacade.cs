@@ -195,7 +195,15 @@ namespace TorveRia.Proxies.PSK
 			this.PTrace = new PerfTracer(this.GetType(), methodName, this.ProxyNumber);
             if (NextSCTRenewal < DateTime.Now)
             {
-                PreRequestSCTManager();
+                try
+                {
+                    PreRequestSCTManager();
+                }
+                catch
+                {
+                    Monitor.Exit(this);
+                    throw;
+                }
             }
 			return this;
 		}
