@@ -37,12 +37,11 @@ namespace TorveRia.Proxies
         }
 
         /// <summary>
-        /// The getter always returns a new object, so this check as written never reports true even
-        /// when CreatedAt has no value.
+        /// Reports true when CreatedAt has no value.
         /// </summary>
         public bool IsCreatedTimeNull()
         {
-            return CreatedAtLocal == null;
+            return !CreatedAt.HasValue;
         }
 
         /// <summary>
@@ -64,11 +63,11 @@ namespace TorveRia.Proxies
             }
         }
         /// <summary>
-        /// The getter always builds an object, so this returns false even when ModifiedAt is unset.
+        /// Reports true when ModifiedAt is unset.
         /// </summary>
         public bool IsModifiedTimeNull()
         {
-            return ModifiedAtLocal == null;
+            return !ModifiedAt.HasValue;
         }
         /// <summary>
         /// Copies every field one by one into the client subclass; a field added to the server
