@@ -80,8 +80,8 @@ namespace TorveRia.Proxies.PhoneClient
                     return new SDateTime(tCall.EndTime.Value);
                 return null;
             }
-            // Setting null throws, because value.DateTime is read without a null check.
-            set { tCall.EndTime = value.DateTime; }
+            // Setting null clears the end time.
+            set { tCall.EndTime = value == null ? (DateTime?)null : value.DateTime; }
         }
 
         public SDateTime StartTime
@@ -124,8 +124,8 @@ namespace TorveRia.Proxies.PhoneClient
                     return new SDateTime(tCall.ViewedAt.Value);
                 return null;
             }
-            // Setting null throws here too, so ViewedAt cannot be cleared through this setter.
-            set { tCall.ViewedAt = value.DateTime; }
+            // Setting null clears ViewedAt.
+            set { tCall.ViewedAt = value == null ? (DateTime?)null : value.DateTime; }
         }
 
         public string ViewedBy
