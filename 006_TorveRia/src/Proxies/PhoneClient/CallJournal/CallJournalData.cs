@@ -250,7 +250,8 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
             {
                 // Calls is rebuilt from callMap just before writing, because callMap is
                 // XmlIgnore'd and only Calls reaches the file.
-                Calls = callMap.Values.Select(x => LocalCall.FromCall(x)).ToList();
+                lock (callMap)
+                    Calls = callMap.Values.Select(x => LocalCall.FromCall(x)).ToList();
 
                 XmlWriterSettings settings = new XmlWriterSettings();
                 settings.NewLineHandling = NewLineHandling.Entitize;
@@ -334,10 +335,11 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
                     faxCall.CallID = callId;
                 else
                 {
-                    // Pick a virtual id below every key already in the map, so it never clashes
+                    // Pick a virtual id below every key already in the map and every id already
+                    // given in this batch, so it never clashes
                     // with a real (positive) call id. Example: keys {5, -1, -3} give min -3, so
                     // the new id is -4; keys {5, 7} or an empty map give -1.
-                    int virtualCallId = callMap.Count == 0 ? -1 : callMap.Keys.Min();
+                    int virtualCallId = Math.Min(callMap.Count == 0 ? 0 : callMap.Keys.Min(), calls.Min(x => x.CallID));
                     if (virtualCallId >= 0)
                         virtualCallId = -1;
                     else
@@ -543,7 +545,8 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
                 _lock.EnterWriteLock();
                 try
                 {
-                    display.ApplyDataFromServer(ctCallJournalData);
+                    lock (display.callMap)
+                        display.ApplyDataFromServer(ctCallJournalData);
                 }
                 finally
                 {
@@ -595,7 +598,15 @@ namespace TorveRia.Proxies.PhoneClient.CallJournal
             {
                 // Drops the cached journal and its file so the next fetch reloads everything from
                 // the server.
-                _callListDataMap.Remove(userId);
+                _lock.EnterWriteLock();
+                try
+                {
+                    _callListDataMap.Remove(userId);
+                }
+                finally
+                {
+                    _lock.ExitWriteLock();
+                }
                 File.Delete(_singleton.GetDataFilename(userId));
             }
             catch (Exception ex)
