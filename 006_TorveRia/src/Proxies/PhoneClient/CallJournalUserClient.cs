@@ -54,6 +54,7 @@ namespace TorveRia.Proxies.PhoneClient
         {
             _phoneCallList.Clear();
             _voiceMessages.Clear();
+            _redialItems.Clear();
             _callbackRequest.Clear();
             _fileQuotaInfo = null;
             _lastFullLoad = null;
