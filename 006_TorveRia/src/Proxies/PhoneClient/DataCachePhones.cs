@@ -832,13 +832,13 @@ namespace TorveRia.Proxies.PhoneClient
 
                 userAddOnFeaturesMarkedForRelaod = !LoadAddOnFeatures(ippbxServerFacade, 0);
 
-                firmwareMarkedForReload = LoadFirmwares (dcfFacade);
+                firmwareMarkedForReload = !LoadFirmwares (dcfFacade);
 
                 // A failed load does not throw here. It only marks the item and starts the delayed
                 // reload, so the retry loop finishes the work.
-                if (_reloadAllUsers || _featureAndLicenseMarkedForReload || userAddOnFeaturesMarkedForRelaod)
+                if (_reloadAllUsers || _featureAndLicenseMarkedForReload || userAddOnFeaturesMarkedForRelaod || firmwareMarkedForReload)
                 {
-                    ClassTrace.Trace("ReloadAllMarkedItems", $"( _reloadAllUsers: {_reloadAllUsers}, _featureAndLicenseMarkedForReload:{_featureAndLicenseMarkedForReload}, userAddOnFeaturesMarkedForRelaod: {userAddOnFeaturesMarkedForRelaod}");
+                    ClassTrace.Trace("ReloadAllMarkedItems", $"( _reloadAllUsers: {_reloadAllUsers}, _featureAndLicenseMarkedForReload:{_featureAndLicenseMarkedForReload}, userAddOnFeaturesMarkedForRelaod: {userAddOnFeaturesMarkedForRelaod}, firmwareMarkedForReload: {firmwareMarkedForReload}");
                     startReloadMarkedItems();
                 }
 
@@ -972,7 +972,7 @@ namespace TorveRia.Proxies.PhoneClient
             if (firmwareMarkedForReload)
             {
                 TorveRia.Proxies.Dcf.DcfFacade dcfFacade = libManager.GetDcfFacade();
-                firmwareMarkedForReload = LoadFirmwares (dcfFacade);
+                firmwareMarkedForReload = !LoadFirmwares (dcfFacade);
                 sendReeloadCallback |= firmwareMarkedForReload;
             }
 
