@@ -82,7 +82,7 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
             // still holding a reference to one of them sees it empty too.
             this._userInternalNumbers.Values.ToList().ForEach(x => x.Clear()); this._userInternalNumbers.Clear();
             this._groupInternalNumbers.Values.ToList().ForEach(x => x.Clear()); this._groupInternalNumbers.Clear();
-            this._userSubstituteNumbers.Values.ToList().ForEach(x => x.Clear()); this._userSubstituteNumbers.Clear();
+            this._userSubstituteNumbers.Values.ToList().ForEach(x => { lock (x) { x.Clear(); } }); this._userSubstituteNumbers.Clear();
             this._groupSubstituteNumbers.Values.ToList().ForEach(x => x.Clear()); this._groupSubstituteNumbers.Clear();
             this._usersInGroups.Values.ToList().ForEach(x => x.Clear()); this._usersInGroups.Clear();
             this._groupsOfUsers.Values.ToList().ForEach(x => x.Clear()); this._groupsOfUsers.Clear();
@@ -285,7 +285,10 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
                 }
                 if (list != null)
                 {
-                    list.Add(substitute.InternalNumberID);
+                    lock (list)
+                    {
+                        list.Add(substitute.InternalNumberID);
+                    }
                     events.Add(this.createCallbackEventArgs(substitute.UserID.Value));
                 }
             }
@@ -313,7 +316,10 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
             {
                 if (this._userSubstituteNumbers.TryGetValue(substituteNumber.UserID.Value, out list))
                 {
-                    list.Remove(substituteNumber.InternalNumberID);
+                    lock (list)
+                    {
+                        list.Remove(substituteNumber.InternalNumberID);
+                    }
                     events.Add(this.createCallbackEventArgs(substituteNumber.UserID.Value));
                 }
             }
@@ -357,7 +363,10 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
             HashSet<int> substitutes;
             if (this._userSubstituteNumbers.TryRemove(userId, out substitutes))
             {
-                substitutes.Clear();
+                lock (substitutes)
+                {
+                    substitutes.Clear();
+                }
             }
         }
 
@@ -431,7 +440,13 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
             HashSet<int> substitutes;
             if (this._userSubstituteNumbers.TryGetValue(userId, out substitutes))
             {
-                foreach (var id in substitutes)
+                List<int> substituteIds;
+                lock (substitutes)
+                {
+                    substituteIds = substitutes.ToList();
+                }
+
+                foreach (var id in substituteIds)
                 {
                     // Substitute IDs with no entry in the global map are skipped silently.
                     if (this._allInternalNumbers.TryGetValue(id, out number))
@@ -446,7 +461,7 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
             // Group numbers and group substitutes count for every group the user belongs to.
             if (this._groupsOfUsers.TryGetValue(userId, out groupsOfUsers))
             {
-                foreach (var groupId in groupsOfUsers)
+                foreach (var groupId in groupsOfUsers.ToList())
                 {
                     ExtensionList groupNums;
                     if (this._groupInternalNumbers.TryGetValue(groupId, out groupNums))
@@ -460,7 +475,7 @@ namespace TorveRia.Proxies.PhoneClient.Extensions
                     HashSet<int> groupSubstitutes;
                     if (this._groupSubstituteNumbers.TryGetValue(groupId, out groupSubstitutes))
                     {
-                        foreach (var substituteId in groupSubstitutes)
+                        foreach (var substituteId in groupSubstitutes.ToList())
                         {
                             if (this._allInternalNumbers.TryGetValue(substituteId, out number))
                             {
