@@ -113,6 +113,10 @@ namespace TorveRia.Proxies.PhoneClient
             /// Null until the first send, so the first busy-line result is always sent.
             /// </summary>
             private Boolean? lastBusyLineInfoValue;
+            /// <summary>
+            /// True once the number mappings were read from the server.
+            /// </summary>
+            internal Boolean m_bMappingsRead;
 
             /// <summary>
             /// Reads the user's number mappings once; every known number starts as Disabled and
@@ -134,8 +138,8 @@ namespace TorveRia.Proxies.PhoneClient
                 lastBusyLineInfoValue = null;
 
                 m_iUserID = iUserID;
-                // A failed read is only traced, leaving no numbers; later number updates then send
-                // an empty list.
+                // A failed read is traced and leaves no numbers; the owner builds a new manager on
+                // the next update, which reads the mappings again.
                 try
                 {
                     ClassTrace.TraceInfo("ctor", "Reading Number mappings for user {0}", iUserID);
@@ -156,6 +160,7 @@ namespace TorveRia.Proxies.PhoneClient
                             m_UserNumberList.Add(cEntry.InternalNumber);
                         }
                     }
+                    m_bMappingsRead = true;
                 }
                 catch (Exception ex)
                 {
@@ -470,12 +475,15 @@ namespace TorveRia.Proxies.PhoneClient
         }
 
         /// <summary>
-        /// Takes no lock, unlike ResetPublicatedLines and PublicateLineState.
+        /// Takes the same lock as ResetPublicatedLines and PublicateLineState.
         /// </summary>
         internal void Clear()
         {
-            m_DeviceList.Clear();
-            m_Queue.Clear();
+            lock (this)
+            {
+                m_DeviceList.Clear();
+                m_Queue.Clear();
+            }
         }
 
         /// <summary>
@@ -503,9 +511,9 @@ namespace TorveRia.Proxies.PhoneClient
             lock (this)
             {
                 DeviceKey cKey = new DeviceKey(iUserID, sDeviceSessionID);
-                if (!m_DeviceList.ContainsKey(cKey))
+                if (!m_DeviceList.ContainsKey(cKey) || !m_DeviceList[cKey].m_bMappingsRead)
                 {
-                    m_DeviceList.Add(cKey, new DeviceNumberStateManager(this, iUserID, sDeviceSessionID));
+                    m_DeviceList[cKey] = new DeviceNumberStateManager(this, iUserID, sDeviceSessionID);
                 }
                 m_DeviceList[cKey].PublicateLineState(iLineID, bAllNumbers, bAllGroupNumbers, strNumbers, eStatus);
             }
