@@ -2929,6 +2929,7 @@ namespace TorveRia.Proxies.PhoneClient
             {
                 return null;
             }
+            System.Threading.Monitor.Enter(mutexObject);
             return mutexObject;
         }
 
