@@ -65,12 +65,16 @@ namespace RestApi.Tests
             {
                 ["CountryCode"] = "49", ["AreaCode"] = "30", ["HeadNumber"] = "1234", ["TailNumberStart"] = "00", ["TailNumberEnd"] = "99", ["NumberType"] = "RangeTypIsdn"
             });
-            Assert.Equal("1234", (string)Call(Provider, HttpMethod.Get, "tenant/trunks/" + trunkId + "/numberranges")["Results"].Single()["HeadNumber"]);
+            JToken numberRange = Call(Provider, HttpMethod.Get, "tenant/trunks/" + trunkId + "/numberranges")["Results"].Single();
+            Assert.Equal("1234", (string)numberRange["HeadNumber"]);
             // A public number of the trunk's range is mapped, listed, and goes with the trunk.
             Call(Admin, HttpMethod.Post, "tenant/users/2/numbermappings", HttpStatusCode.OK,
                 new JObject { ["InternalNumberId"] = 0, ["InternalNumber"] = "512", ["NumberType"] = "Voice", ["PublicNumbers"] = new JArray("+4930123405") });
             Assert.Contains("+4930123405", Call(Admin, HttpMethod.Get, "tenants/1/publicnumbers")["Results"].Select(n => (string)n["Number"]));
             Assert.Contains("+4930123405", Call(Admin, HttpMethod.Get, "tenant/internalnumbers").Single(n => (string)n["InternalNumber"] == "512")["PublicNumbers"].Select(n => (string)n));
+            // Widening the range to a longer end leaves its number in it: no number would be dropped.
+            numberRange["TailNumberEnd"] = "100";
+            Assert.Empty(Call(Provider, HttpMethod.Post, "serviceprovider/trunks/" + trunkId + "/abandonedpublicnumbers/" + numberRange["NumberRangeId"] + "?action=edit", HttpStatusCode.Created, numberRange));
             Call(Provider, HttpMethod.Delete, "tenant/trunks/" + trunkId);
             Assert.DoesNotContain("+4930123405", Call(Admin, HttpMethod.Get, "tenants/1/publicnumbers")["Results"].Select(n => (string)n["Number"]));
         }

@@ -1056,9 +1056,9 @@ PortNumberRangeEntry
             }
             else // cut down overhang digits
             {
-                // Otherwise the tail is cut to TailNumberEnd's length. When the tail is already
-                // that length, it stays as it is.
-                TestNumberTail = TestNumberTail.Substring(0, TailNumberEnd.Length);
+                // Otherwise the tail is cut to at most TailNumberEnd's length. When the tail is
+                // already that length or shorter, it stays as it is.
+                TestNumberTail = TestNumberTail.Substring(0, Math.Min(TestNumberTail.Length, TailNumberEnd.Length));
             }
 
             // Test Number format
