@@ -462,8 +462,12 @@ namespace TorveRia.Proxies.PortBundle
                 // When several profile kinds are present, the last matching test below wins:
                 // BotLink over InterPbxLink over SIPGateway over ISDNGateway over SIPEnum over
                 // SIPProvider. The repeated SIPEnum tests do not change that order. AnalogGateway
-                // (list5) is never selected.
+                // (list5) is selected only when no other profile kind is present.
                 System.Xml.XmlNode Profile = null;
+                if (list5.Count > 0)
+                {
+                    Profile = list5[0];
+                }
                 if (list3.Count > 0)
                 {
                     Profile = list3[0];
