@@ -244,7 +244,7 @@ namespace TorveRia.Proxies.UserPhoneBook
       {
         // This overload never loads the list. The list must already be filled by ReloadFileList or
         // the other overload, and it is null before the first load.
-        if (!m_colFileEntry.ContainsKey(cEntityId))
+        if (m_colFileEntry == null || !m_colFileEntry.ContainsKey(cEntityId))
         {
           return string.Empty;
         }
