@@ -433,10 +433,10 @@ namespace TorveRia.Proxies
 			{
 				if (true == value)
 				{
-					// Dictionary.Add only updates the dictionary and not m_lSimpleList, so the
-					// added entry is not seen through the indexer or Values.
+					// Add updates both the dictionary and m_lSimpleList, so the added entry is
+					// also seen through the indexer and Values.
 					if (false == HasEmpty)
-						Dictionary.Add(0, new ValueItem(0, "Empty", ""));
+						Add(new ValueItem(0, "Empty", ""));
 				}
 				else
 				{
