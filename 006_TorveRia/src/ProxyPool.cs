@@ -44,11 +44,14 @@ namespace TorveRia
         /// </summary>
         System.Collections.ArrayList GetList(Type type)
         {
-            if (!pool.ContainsKey(type))
+            lock (this)
             {
-                pool.Add(type, System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList()));
+                if (!pool.ContainsKey(type))
+                {
+                    pool.Add(type, System.Collections.ArrayList.Synchronized(new System.Collections.ArrayList()));
+                }
+                return pool[type];
             }
-            return pool[type];
         }
 
         /// <summary>
@@ -278,10 +281,17 @@ namespace TorveRia
                 // Pooling is turned off around creation so the factory builds a fresh proxy
                 // instead of drawing from this pool.
                 m_libManager.PoolingEnabled = false;
-                SProxyObject proxy = GetProxy(enumType, true);
-                if (proxy != null)
+                SProxyObject proxy;
+                try
+                {
+                    proxy = GetProxy(enumType, true);
+                }
+                finally
                 {
                     m_libManager.PoolingEnabled = true;
+                }
+                if (proxy != null)
+                {
                     // New proxies pass through the queue like returned ones and are sorted on the
                     // next drain.
                     addProxy(proxy);
