@@ -200,9 +200,8 @@ namespace TorveRia.ResultCache
 
         public static string GenerateKey(int PortBundleID, int CallingPartyID, CallingPartyType CallingPartyType, string CallingNumber, string CalledNumber)
         {
-            // Fields are concatenated without separators, so e.g. numbers "12","3" and "1","23"
-            // produce the same key.
-            return string.Format("PortSelectionResult{0}{1}{2}{3}{4}",
+            // Comma-separated, so e.g. numbers "12","3" and "1","23" produce different keys.
+            return string.Format("PortSelectionResult{0},{1},{2},{3},{4}",
                 PortBundleID, CallingPartyID, CallingPartyType.ToString(), CallingNumber, CalledNumber);
         }
 
@@ -257,9 +256,9 @@ namespace TorveRia.ResultCache
         public static string GenerateKey(int PortBundleID, int CallingPartyID, CallingPartyType CallingPartyType, string CallingNumber, int RedirectorID,
             string RedirectorNumber, string CalledNumber, string NetworkSrcNumber)
         {
-            // Uses the same prefix as PortSelectionResult and places CalledNumber before
+            // Uses its own prefix, separate from PortSelectionResult, and places CalledNumber before
             // RedirectorID, unlike the parameter order.
-            return string.Format("PortSelectionResult{0}{1}{2}{3}{4}{5}{6}{7}",
+            return string.Format("PortSelectionResultEx{0},{1},{2},{3},{4},{5},{6},{7}",
                    PortBundleID, CallingPartyID, CallingPartyType.ToString(), CallingNumber, CalledNumber, RedirectorID, RedirectorNumber, NetworkSrcNumber);
         }
 
