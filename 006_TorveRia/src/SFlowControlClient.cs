@@ -41,9 +41,9 @@ namespace TorveRia
 		{
 			try
 			{
-				// A new DNS lookup only happens when the base URL has changed; otherwise the
-				// cached addresses are reused.
-				if (bForce || !String.Equals(m_strServer, m_libManager.WSBaseUrl))
+				// A new DNS lookup only happens when the base URL has changed or no address is
+				// known yet; otherwise the cached addresses are reused.
+				if (bForce || m_aAddressList == null || !String.Equals(m_strServer, m_libManager.WSBaseUrl))
 				{
 					if (m_libManager.WSBaseUrl !=null && m_libManager.WSBaseUrl.Length > 0)
 					{
@@ -108,6 +108,8 @@ namespace TorveRia
 		private Exception m_cSocketException;
 		private DateTime m_dStartTime;
 		private long m_lTicketID;
+		private Socket m_cCurrentSocket;
+		private readonly object m_cLock = new object();
 		internal int m_iDurationOfLastConntectTry;
         
 		internal TimeOutSocketFactory()
@@ -135,6 +137,12 @@ namespace TorveRia
 			// reached.
 			Socket socket = new 
 				Socket(AddressFamily.InterNetwork, SocketType.Stream,ProtocolType.Tcp);
+			lock (m_cLock)
+			{
+				m_cCurrentSocket = socket;
+				m_cTimeoutObject.Reset();
+				m_cSocketException = null;
+			}
 			// The receive timeout also limits how long the callback blocks in Receive waiting for
 			// the server's reply after connecting.
 			socket.ReceiveTimeout = iTimeoutMSec;
@@ -177,6 +185,12 @@ namespace TorveRia
 		/// </summary>
 		internal void CallBackMethod(IAsyncResult asyncresult)
 		{
+			Monitor.Enter(m_cLock);
+			if (asyncresult.AsyncState != m_cCurrentSocket)
+			{
+				Monitor.Exit(m_cLock);
+				return;
+			}
 			try
 			{
 				m_bIsConnectionSuccessful = false;
@@ -215,6 +229,7 @@ namespace TorveRia
 				// Always signalled so that Connect never waits longer than its timeout because of
 				// a callback error.
 				m_cTimeoutObject.Set();
+				Monitor.Exit(m_cLock);
 			}
 		}
 	}
