@@ -78,7 +78,7 @@ namespace TorveRia.WSIppbxServerFacade {
         public TorveRia.Proxies.ComplexDataTypes.SDateTime EndTimeWrapped {
             get
             {
-                return new TorveRia.Proxies.ComplexDataTypes.SDateTime(EndTime.Value);
+                return new TorveRia.Proxies.ComplexDataTypes.SDateTime(EndTime.GetValueOrDefault());
             }
         }
 
@@ -91,7 +91,7 @@ namespace TorveRia.WSIppbxServerFacade {
 
         public TorveRia.Proxies.ComplexDataTypes.SDateTime ViewedAtWrapped
         {
-            get { return new TorveRia.Proxies.ComplexDataTypes.SDateTime(ViewedAt.Value); }
+            get { return new TorveRia.Proxies.ComplexDataTypes.SDateTime(ViewedAt.GetValueOrDefault()); }
             set { ViewedAt = value.DateTime; }
         }
 

@@ -83,7 +83,7 @@ namespace TorveRia.WSPhoneClientFacade {
         public TorveRia.Proxies.ComplexDataTypes.SDateTime EndTimeWrapped {
             get
             {
-                return new TorveRia.Proxies.ComplexDataTypes.SDateTime(EndTime.Value);
+                return new TorveRia.Proxies.ComplexDataTypes.SDateTime(EndTime.GetValueOrDefault());
             }
         }
 
@@ -96,7 +96,7 @@ namespace TorveRia.WSPhoneClientFacade {
 
         public TorveRia.Proxies.ComplexDataTypes.SDateTime ViewedAtWrapped
         {
-            get { return new TorveRia.Proxies.ComplexDataTypes.SDateTime(ViewedAt.Value); }
+            get { return new TorveRia.Proxies.ComplexDataTypes.SDateTime(ViewedAt.GetValueOrDefault()); }
             set { ViewedAt = value.DateTime; }
         }
 
