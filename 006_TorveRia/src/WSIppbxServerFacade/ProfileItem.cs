@@ -44,7 +44,8 @@ namespace TorveRia.WSIppbxServerFacade
                 PortBundleID = PortBundleID,
                 PublicAccessPrefix = PublicAccessPrefix,
                 ProfileItemID = ProfileItemID,
-                ProfileID = ProfileID
+                ProfileID = ProfileID,
+                TenantID = TenantID
             };
         }
 
