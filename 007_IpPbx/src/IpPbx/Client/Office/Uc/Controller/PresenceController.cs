@@ -321,6 +321,12 @@ namespace IpPbx.Client.Office.Uc.Controller
                                     KeyValuePair<int, int> oldId = new KeyValuePair<int, int>(oldTelUserId, oldTelSiteId);
                                     KeyValuePair<int, int> id = new KeyValuePair<int, int>(userId, siteId);
                                     contactsById.Remove(oldId);
+                                    Contact tmpContact;
+                                    if (contactsById.TryGetValue(id, out tmpContact))
+                                    {
+                                        contactsByUri.Remove(tmpContact.Uri);
+                                        contactsById.Remove(id);
+                                    }
                                     contactsById.Add(id, contact);
                                     updated = true;
                                 Trace.TraceInfo("GetContactByUri", "('{0}') User of Uri changed from UserId={1} / SiteId={2} to {3} / {4}",
