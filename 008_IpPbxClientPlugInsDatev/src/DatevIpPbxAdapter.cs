@@ -369,6 +369,7 @@ namespace IpPbx.Client.PlugIns.Datev
                     calledNumber = this.clientLineManager.ConvertNumber(2u, calledNumber);
                     Tracer.TraceInformation(@"HandleLineStateChange: Number conversion (""{0}"" -> ""{1}"").", calledNumberProcessed, calledNumber);
                     callData.CalledNumber = calledNumber;
+                    this.ResolveOutgoingAddressat((DatevOutgoingCallData)callData);
 
                     this.AddCallDataToDictionary(lineNumber, callData);
                 }
@@ -384,9 +385,10 @@ namespace IpPbx.Client.PlugIns.Datev
 
                 Tracer.TraceInformation("HandleLineStateChange > NewLineState: {0}", newLineState);
                 // A call that was never marked as handleable is not reported, except for Disabled,
-                // which HandleDatevCall only logs, so only calls released by DatevClick or
+                // which HandleDatevCall only logs, and Inactive, which clears the line without
+                // reporting an unhandled call, so only calls released by DatevClick or
                 // automatic handling reach the accounting software.
-                if (callData != null && !callData.CanBeHandled && newLineState != LineState.Disabled)
+                if (callData != null && !callData.CanBeHandled && newLineState != LineState.Disabled && newLineState != LineState.Inactive)
                 {
                     // Situation wo Logmgr notifications zu schnell sind, dass DATEV intern die control nich handeln kann
                     Tracer.TraceInformation("HandleLineStateChange > This is NOT a handleable situation");
@@ -741,6 +743,16 @@ namespace IpPbx.Client.PlugIns.Datev
                 callData = new DatevOutgoingCallData();
             }
 
+            return this.ResolveOutgoingAddressat(callData);
+        }
+
+        /// <summary>
+        /// Resolves the addressee of the outgoing call data from the contact data store.
+        /// </summary>
+        /// <param name="callData">The outgoing call data.</param>
+        /// <returns>The given call data.</returns>
+        private DatevOutgoingCallData ResolveOutgoingAddressat(DatevOutgoingCallData callData)
+        {
             // Contact lookup runs only when no addressee id was supplied; an id supplied by the
             // accounting software is kept as is.
             if (callData.AdressatenId.IsEmptyGuid())
