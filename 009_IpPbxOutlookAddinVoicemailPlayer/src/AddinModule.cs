@@ -119,7 +119,10 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
             }
             catch (Exception ex)
             {
-                Trace.TraceExceptionVerbose(ex, true);
+                if (Trace != null)
+                {
+                    Trace.TraceExceptionVerbose(ex, true);
+                }
             }
 
             if (readIn == false)
@@ -407,7 +410,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer
                 // The argument is a name relative to the temp "Voicemails" folder. A form is
                 // returned only when exactly one form matches, so both zero and several matches
                 // give null.
-                for (var i = 1; i < this.adxOlFormsCollectionItem.FormInstanceCount; i++)
+                for (var i = 0; i < this.adxOlFormsCollectionItem.FormInstanceCount; i++)
                 {
                     var voicemailPlayerForm = this.adxOlFormsCollectionItem.FormInstances(i) as VoicemailPlayerUIForm;
                     if ((!String.IsNullOrEmpty(voicemailPlayerForm.VoicemailFile.FileFullName)) &&

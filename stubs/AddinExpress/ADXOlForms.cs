@@ -140,8 +140,8 @@ namespace AddinExpress.OL
             return form;
         }
 
-        /// <summary>The form instances, 1-based as the framework counts them.</summary>
-        public ADXOlForm FormInstances(int index) => forms.Values.ElementAt(index - 1);
+        /// <summary>The form instances, 0-based as the framework counts them.</summary>
+        public ADXOlForm FormInstances(int index) => forms.Values.ElementAt(index);
     }
 
     public class ADXOlFormsManager : Component
