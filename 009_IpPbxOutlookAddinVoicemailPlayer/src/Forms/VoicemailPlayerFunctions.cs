@@ -496,11 +496,12 @@ namespace IpPbxOutlookAddin.VoicemailPlayer.Forms
                 finally
                 {
                     // The finally block runs whether or not the save succeeded, so the length
-                    // lookup, container registration and attachment release always happen. Each
-                    // MCI command runs only if the previous one returned 0. On any failure,
-                    // FileDuration keeps its old value and UpdateControls is not called.
+                    // lookup, container registration and attachment release always happen. The
+                    // status and close commands run only if open returned 0, and close runs even if
+                    // status failed. On any failure, FileDuration keeps its old value and
+                    // UpdateControls is not called.
                     if (NativeMethods.mciSendString(string.Format(CultureInfo.InvariantCulture, "open \"{0}\" type MPEGVideo alias wave", voicemailFile.FileFullName), null, 0, IntPtr.Zero) == 0 &&
-                        NativeMethods.mciSendString("status wave length", sb, sb.Capacity, IntPtr.Zero) == 0 &&
+                        NativeMethods.mciSendString("status wave length", sb, sb.Capacity, IntPtr.Zero) == 0 &
                         NativeMethods.mciSendString("close wave", null, 0, IntPtr.Zero) == 0)
                     {
                         int duration = 0;
@@ -827,7 +828,7 @@ namespace IpPbxOutlookAddin.VoicemailPlayer.Forms
                 int volume = 0;
                 try
                 {
-                    var csClientConfig = clientLineMgrDisp.DispClientConfig as IClientConfig;
+                    var csClientConfig = clientLineMgrDisp != null ? clientLineMgrDisp.DispClientConfig as IClientConfig : null;
                     if (csClientConfig != null)
                     {
                         if (audioMode == 0)
