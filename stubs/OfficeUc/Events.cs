@@ -71,6 +71,10 @@ namespace Microsoft.Office.Uc
     {
     }
 
+    public interface _IConversationManagerEvents
+    {
+    }
+
     public delegate void _IConversationManagerEvents_OnConversationAddedEventHandler(ConversationManager _source, object _eventData);
 
     public delegate void _IConversationManagerEvents_OnConversationRemovedEventHandler(ConversationManager _source, object _eventData);

@@ -7,7 +7,7 @@ namespace IpPbx.Client.Office.Uc.Proxy{
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.ComSourceInterfaces(typeof(Microsoft.Office.Uc._IConversationEvents))]
+    [System.Runtime.InteropServices.ComSourceInterfaces(typeof(Microsoft.Office.Uc._IConversationManagerEvents))]
     public class LyncConversationManager : ConversationManager {
         /// <summary>
         /// NOT TESTED
