@@ -127,6 +127,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
             try
             {
                 Trace.TraceInfo("Save", "Open GAL XML Cache File ({0})");
+                System.IO.Directory.CreateDirectory(Directory);
                 fs = new FileStream(FileName, FileMode.Create);
 
                 Trace.TraceInfo("Save", "Serializing GAL XML Cache File");
