@@ -187,7 +187,7 @@ namespace IpPbxOutlookAddin.PhoneDialer
             // ReSharper restore InconsistentNaming
             {
                 Trace.TraceInfo("IsFormVisible", "Callback called");
-                rects.Add(new Rectangle(prect.Left, prect.Top, prect.Right, prect.Bottom));
+                rects.Add(Rectangle.FromLTRB(prect.Left, prect.Top, prect.Right, prect.Bottom));
 
                 // Always returns true, so every monitor is enumerated. monCount grows by one per
                 // call, in step with rects.
