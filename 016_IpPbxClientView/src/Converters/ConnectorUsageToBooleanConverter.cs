@@ -36,7 +36,11 @@ namespace IpPbx.Client.View.Converters
       {
         return DependencyProperty.UnsetValue;
       }
-      // The incoming value is ignored; the result is always the member named by the parameter.
+      if (!true.Equals(value))
+      {
+        return Binding.DoNothing;
+      }
+      // When checked, the result is always the member named by the parameter.
       return Enum.Parse(targetType, parameterString);
     }
   }
