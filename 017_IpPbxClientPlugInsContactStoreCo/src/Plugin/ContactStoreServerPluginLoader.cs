@@ -165,7 +165,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Plugin
                                     {
                                         // only combine it when it is a relative path, not a full path
                                         Uri u = new Uri(Assembly.GetExecutingAssembly().CodeBase);
-                                        fileName = Path.Combine(Path.GetDirectoryName(u.AbsolutePath), fileName);
+                                        fileName = Path.Combine(Path.GetDirectoryName(u.LocalPath), fileName);
                                     }
 
                                     Tracer.TraceInformation("VC > ContactStoreServerPluginLoader > Loading plugin from \"{0}\"", fileName);
