@@ -255,7 +255,7 @@ namespace IpPbx.Client.PlugIns.Datev
 
             // The generated multiple-matches note from AddDatevContactInfo must not survive a
             // manual pick, so it is cleared rather than copied into the call.
-            if (datevContactData.Note.Equals(Common.GetDatevMultipleContactsFoundNote(regKeyPath), StringComparison.InvariantCultureIgnoreCase))
+            if (string.Equals(datevContactData.Note, Common.GetDatevMultipleContactsFoundNote(regKeyPath), StringComparison.InvariantCultureIgnoreCase))
             {
                 callData.Note = string.Empty;
                 Tracer.TraceInformation("Datev > OnDatevClick > Note field cleared");
