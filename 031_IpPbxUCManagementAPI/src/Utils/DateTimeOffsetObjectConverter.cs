@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -29,8 +30,10 @@ namespace IpPbx.UC.ManagementAPI.Utils
             else if (reader.TokenType == JsonToken.Date || reader.TokenType == JsonToken.String)
             {
                 // A DateTime with no offset information is read as local time when it is wrapped
-                // in a DateTimeOffset.
-                return reader.Value is DateTimeOffset dateTimeOffset ? dateTimeOffset : new DateTimeOffset((DateTime)reader.Value);
+                // in a DateTimeOffset; a string that was not read as a date is parsed.
+                return reader.Value is DateTimeOffset dateTimeOffset ? dateTimeOffset
+                    : reader.Value is string text ? DateTimeOffset.Parse(text, CultureInfo.InvariantCulture)
+                    : new DateTimeOffset((DateTime)reader.Value);
             }
             else
             {

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -31,9 +32,15 @@ namespace IpPbx.UC.ManagementAPI.Utils
 
             if (reader.TokenType == JsonToken.String || reader.TokenType == JsonToken.Date)
             {
-                // A token already parsed as a DateTimeOffset is kept as is; otherwise the value is
-                // cast to DateTime.
-                return reader.Value as DateTimeOffset? ?? new DateTimeOffset((DateTime)reader.Value!);
+                // A token already parsed as a DateTimeOffset is kept as is; a DateTime is converted
+                // and a string is parsed.
+                return reader.Value switch
+                {
+                    DateTimeOffset dto => dto,
+                    DateTime dt => new DateTimeOffset(dt),
+                    string s => DateTimeOffset.Parse(s, CultureInfo.InvariantCulture),
+                    _ => throw new JsonSerializationException($"Unexpected value when parsing DateTimeOffset.")
+                };
             }
 
             throw new JsonSerializationException($"Unexpected token {reader.TokenType} when parsing DateTimeOffset.");
