@@ -114,7 +114,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.serviceprovider
             {
                 var multipartFormData = new System.Net.Http.MultipartFormDataContent();
                 var firmwareInfoUpdatesContent = new System.Net.Http.StringContent(JsonSerialize(this.firmwareInfoUpdates), System.Text.Encoding.UTF8, "application/json");
-                multipartFormData.Add(firmwareInfoUpdatesContent);
+                multipartFormData.Add(firmwareInfoUpdatesContent, "firmwareInfoUpdates");
                 {
                     foreach (var h in this.BuildInHeaderParameters())
                     {
