@@ -56,8 +56,8 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
         }
 
         /// <summary>
-        /// Typed against the put parameters class, which is declared abstract here, so callers pass
-        /// an instance of a derived type.
+        /// Typed against the put parameters class, so callers pass an instance of it or of a
+        /// derived type.
         /// </summary>
         public async Task<RequestResponse<object>> CallingRightsEntries_PutAsync(CallingRightsEntriesPutParameters callParams, IRestApiExceptionHandler exceptionHandler = null)
         {
@@ -154,10 +154,10 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
 
         
         /// <summary>
-        /// Abstract, so a concrete subclass must supply instances. The path keys, body key and
+        /// Concrete, so callers can create instances directly. The path keys, body key and
         /// properties are all defined here.
         /// </summary>
-        public abstract class CallingRightsEntriesPutParameters : RequestParametersBase
+        public class CallingRightsEntriesPutParameters : RequestParametersBase
         {
             protected override KeyValuePair<string, string> [] BuiltInPathParameters()
             {
