@@ -95,7 +95,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenants
                 }
             
                 var deletionRequestContent = generateFormData(JsonSerialize(deletionRequest));
-                multipartData.Add(deletionRequestContent);
+                multipartData.Add(deletionRequestContent, "deletionRequest");
             
                 // No headers are defined, so the loop adds nothing unless BuildInHeaderParameters
                 // is given entries.
