@@ -52,8 +52,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
         }
 
         /// <summary>
-        /// UserId is sent here as a query parameter, not a path value, even though the path holds
-        /// {UserId}.
+        /// UserId is sent here as a query parameter and also fills {UserId} in the path.
         /// </summary>
         public class ButtonsExportParameters : RequestsBase.RequestParametersBase
         {
@@ -73,6 +72,14 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.users
                         , new KeyValuePair<string, string>("includeSpeedDials", RequestsBase.RequestParametersBase.Serialize(IncludeSpeedDials))
                         , new KeyValuePair<string, string>("includeShortcuts", RequestsBase.RequestParametersBase.Serialize(IncludeShortcuts))
                         , new KeyValuePair<string, string>("fileName", RequestsBase.RequestParametersBase.Serialize(FileName))
+                };
+            }
+
+            protected override KeyValuePair<string, string>[] BuiltInPathParameters()
+            {
+                return new[]
+                {
+                    new KeyValuePair<string, string>("UserId", RequestsBase.RequestParametersBase.Serialize(UserId)),
                 };
             }
         }
