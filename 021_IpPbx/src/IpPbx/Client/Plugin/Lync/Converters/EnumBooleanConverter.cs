@@ -40,6 +40,11 @@ namespace IpPbx.Client.Plugin.Lync.Converters
                 return DependencyProperty.UnsetValue;
             }
 
+            if (false.Equals(value))
+            {
+                return Binding.DoNothing;
+            }
+
             return Enum.Parse(targetType, parameterString);
         }
     }
