@@ -35,6 +35,9 @@ namespace Model.Tests
             Assert.False(IsValid(handset, "Ipei", "03:03:90:03:e8"));
             Assert.False(IsValid(handset, "Ipei", null));
             Assert.True(IsValid(deskPhone, "Ipei", null));
+            // Each accepted form of one IPEI gives the same hardware id.
+            foreach (var ipei in new[] { "12345 0001000 9", "123450001000", "03039003e8" })
+                Assert.Equal("IPEI123450001000", new UserDcfDevice { DeviceType = DcfDeviceType.DectHandset, Ipei = ipei }.HardwareId);
         }
 
         [Fact]

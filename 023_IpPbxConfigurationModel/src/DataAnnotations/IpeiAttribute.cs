@@ -154,7 +154,8 @@ namespace IpPbx.Configuration.Model.DataAnnotations
                 throw new ArgumentException(attribute.ErrorMessage);
             }
 
-            var hardwareId = "IPEI" + ipei.Replace(" ", "");
+            DeviceAddressFormat format;
+            var hardwareId = "IPEI" + NormalizeIpei(ipei, out format).Replace(" ", "");
             return hardwareId.Substring(0, hardwareId.Length - 1);
         }
 
