@@ -113,6 +113,14 @@ namespace Model.Tests
             Assert.True(IsValid(off, "Number", "0abc"));
             Assert.False(IsValid(on, "Number", "0abc"));
             Assert.True(IsValid(on, "Number", "204"));
+
+            // Without a message of their own the standard one names the field.
+            foreach (var (property, value) in new[] { ("Server", (object)null), ("Port", 0) })
+            {
+                var results = new List<ValidationResult>();
+                Validator.TryValidateProperty(value, new ValidationContext(on) { MemberName = property }, results);
+                Assert.Contains(property, results[0].ErrorMessage);
+            }
         }
     }
 }

@@ -52,7 +52,7 @@ namespace IpPbx.Configuration.Model.DataAnnotations
         /// </summary>
         public override string FormatErrorMessage(string name)
         {
-            string s = "";
+            string s = null;
 
             if (ErrorMessageResourceType != null && !string.IsNullOrWhiteSpace(ErrorMessageResourceName))
             {
