@@ -18,9 +18,9 @@ namespace IpPbx.Configuration.Model.Entities
 
         public ProductNetPromoterScoreConfiguration()
         {
-            // This copies the cached AllowsProductRating, not ResellerAllowsProductRating, while
-            // the next line copies the reseller field.
-            this.ResellerAllowsProductRating = CachedInstance?.AllowsProductRating ?? false;
+            // This copies the cached ResellerAllowsProductRating, and the next line copies the
+            // other reseller field.
+            this.ResellerAllowsProductRating = CachedInstance?.ResellerAllowsProductRating ?? false;
             this.ResellersAllowsIdeas = CachedInstance?.ResellersAllowsIdeas ?? false;
         }
     }
