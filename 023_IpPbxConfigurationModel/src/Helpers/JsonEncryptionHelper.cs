@@ -18,7 +18,7 @@ namespace IpPbx.Configuration.Model.Helpers
     {
         /// <summary>
         /// When something is encrypted, this returns an untyped JObject instead of obj's type. With
-        /// no matching field, or on any exception, it returns obj itself.
+        /// no matching field it returns obj itself; if secret fields exist, any exception is rethrown.
         /// </summary>
         public static object EncryptSecretsInObject(object obj, X509Certificate2 encryptionCertificate)
         {
@@ -41,6 +41,7 @@ namespace IpPbx.Configuration.Model.Helpers
             }
             catch (Exception)
             {
+                if (ContainsSecrets(obj)) throw;
                 return obj;
             }
         }
