@@ -61,11 +61,11 @@ namespace IpPbx.Configuration.Model.Info
         }
 
         /// <summary>
-        /// FromFileTime returns a local-kind DateTime, so Time afterwards holds local time.
+        /// FromFileTimeUtc returns a UTC-kind DateTime, so Time afterwards holds UTC time.
         /// </summary>
         public void SetTime(long fileTime)
         {
-            this.Time = DateTime.FromFileTime(fileTime);
+            this.Time = DateTime.FromFileTimeUtc(fileTime);
         }
     }
 }
