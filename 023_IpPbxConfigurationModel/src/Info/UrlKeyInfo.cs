@@ -68,15 +68,15 @@ namespace IpPbx.Configuration.Model.Info
         }
 
         /// <summary>
-        /// Only the two IDs and the key number are hashed. None of the string properties is
-        /// included.
+        /// Only the key number, the command line and the label are hashed. The IDs are left
+        /// out, as in Equals.
         /// </summary>
         public override int GetHashCode()
         {
             int hashCode = 17;
-            hashCode = hashCode * 23 + UrlKeyListEntryId.GetHashCode();
+            hashCode = hashCode * 23 + (CommandLine != null ? StringComparer.Ordinal.GetHashCode(CommandLine) : 0);
             hashCode = hashCode * 23 + UrlKeyNumber.GetHashCode();
-            hashCode = hashCode * 23 + UrlKeyListId.GetHashCode();
+            hashCode = hashCode * 23 + (Label != null ? StringComparer.Ordinal.GetHashCode(Label) : 0);
             return hashCode;
         }
     }
