@@ -34,6 +34,7 @@ namespace IpPbx.Client.Plugin.Outlook
         /// </summary>
         static private STraceInfo log = new STraceInfo(new TraceSwitch("Outlook", "Outlook", "2"), typeof(ClientAddInLoader), true);
         private readonly IQuitLock refCounter;
+        private int quitLockReleased;
 
         /// <summary>
         /// 
@@ -48,7 +49,7 @@ namespace IpPbx.Client.Plugin.Outlook
             log.TraceInfo($"ClientAddInLoader.Constructor > new COM Object count is {refCount}");
         }
         /// <summary>
-        /// The finalizer is the only path that releases the quit lock; see Dispose(bool).
+        /// The finalizer releases the quit lock unless Dispose already did; see Dispose(bool).
         /// </summary>
         ~ClientAddInLoader()
         {
@@ -333,8 +334,9 @@ namespace IpPbx.Client.Plugin.Outlook
             if (null != impl) impl.Dispose();
             impl = null;
 
-            // Only the finalizer path releases the quit lock, so an instance keeps its count until
-            // the GC collects it. The timer in Program forces collections for this.
+            // Only the finalizer path and the public Dispose release the quit lock, so an instance
+            // that is not disposed keeps its count until the GC collects it. The timer in Program
+            // forces collections for this.
             if (!disposing)
             {
                 int refCount = this.refCounter?.Unlock() ?? -1;
@@ -348,6 +350,11 @@ namespace IpPbx.Client.Plugin.Outlook
         public void Dispose()
         {
             this.Dispose(true);
+            if (System.Threading.Interlocked.Exchange(ref quitLockReleased, 1) == 0)
+            {
+                int refCount = this.refCounter?.Unlock() ?? -1;
+                log.TraceInfo($"ClientAddInLoader.Dispose > new COM Object count is {refCount}");
+            }
             GC.SuppressFinalize(this);
         }
 
