@@ -145,7 +145,7 @@ namespace OutlookAccessLib
         /// </summary>
         public void RemoveObsolete()
         {
-            var obsoleteKeys = this.Contacts.Keys.Where(k => this.Contacts[k].IsObsolete).ToList();
+            var obsoleteKeys = this.Contacts.Where(kvp => kvp.Value.IsObsolete).Select(kvp => kvp.Key).ToList();
 
             foreach (var obsoleteKey in obsoleteKeys)
             {
