@@ -98,6 +98,11 @@ namespace Outlook.Tests
         [Fact]
         public void AnswersFromCalendarAndCreatesItems()
         {
+            // An empty calendar is free to the end of the month Outlook answers for, not just till now.
+            Assert.Equal(0, loader.FreeBusy("Me", out var free, out var freeTill, out _, out _));
+            Assert.Equal((int)StateEnum.Free, free);
+            Assert.Equal(DateTime.Today.AddDays(30), DateTime.FromOADate(freeTill), TimeSpan.FromMinutes(1));
+
             var meeting = (AppointmentItem)outlook.CreateItem(OlItemType.olAppointmentItem);
             meeting.Subject = "Review";
             meeting.Start = DateTime.Now.AddMinutes(-30);

@@ -368,7 +368,7 @@ namespace OutlookAccessLib
             }
 
             int iNextFreeBusyState = (int)FreeBusyState.Unknown;
-            DateTime curStateTill = dateTimeNow;
+            DateTime curStateTill = dateTimeNow + new TimeSpan(0, iFreeBusyResultLength - iCurrentMinuteIndex, 0);
             // Without a later change, the next state is taken to start at the end of the string.
             // Example: at 09:30 with 1440 characters this is now + 870 minutes, which is midnight.
             DateTime nextStateStart = dateTimeNow + new TimeSpan(0, iFreeBusyResultLength - iCurrentMinuteIndex, 0);
