@@ -768,6 +768,7 @@ namespace OutlookAccessLib
         public static string SwitchFoldersMonitor(IPhoneNumListContactEvents eventSink, ref Items folderItems) {
             string storeId = string.Empty;
             Items localFolderItems = folderItems;
+            bool switchingOn = null == folderItems;
 
             if (null == eventSink) {
                 Log.TraceError("SwitchFoldersMonitor", "Wrong Parameter: eventSink can not be null");
@@ -791,10 +792,14 @@ namespace OutlookAccessLib
                             }
                             if (null == localFolderItems) {
                                 Log.TraceWarning("SwitchFoldersMonitor", "folder.Items is NULL");
-                            } else {
+                            } else if (switchingOn) {
                                 localFolderItems.ItemAdd += eventSink.OnOutlookContactAdd;
                                 localFolderItems.ItemRemove += eventSink.OnOutlookContactRemove;
                                 localFolderItems.ItemChange += eventSink.OnOutlookContactChange;
+                            } else {
+                                localFolderItems.ItemAdd -= eventSink.OnOutlookContactAdd;
+                                localFolderItems.ItemRemove -= eventSink.OnOutlookContactRemove;
+                                localFolderItems.ItemChange -= eventSink.OnOutlookContactChange;
                                         }
                                     }
                     }
