@@ -44,7 +44,6 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// to the data provider as given.
         /// </summary>
         [TokenAuthorization]
-        [ResponseType(typeof(UserSelfConfiguration))]
         [IpPbxRedirect(RedirectContext.User)]
         [ResponseType(typeof(DomainList<WebExtensionUserAssignment>))]
         public HttpResponseMessage Get(int userId)
