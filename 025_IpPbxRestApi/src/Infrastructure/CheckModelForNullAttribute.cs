@@ -19,10 +19,11 @@ namespace IpPbx.Rest.Api.Infrastructure
         #region Private Variables
 
         /// <summary>
-        /// Set by Validate and read by OnActionExecuting; the instance is shared, so concurrent
-        /// requests can overwrite each other's list.
+        /// Set by Validate and read by OnActionExecuting; the instance is shared, so both happen
+        /// under syncRoot.
         /// </summary>
         private List<string> invalidArguments;
+        private readonly object syncRoot = new object();
         #endregion
         #region Private Methods
 
@@ -48,17 +49,22 @@ namespace IpPbx.Rest.Api.Infrastructure
         public override void OnActionExecuting(HttpActionContext actionContext)
         {
             // Validate must run first, since it fills invalidArguments.
-            if (Validate(actionContext))
-                return;
+            List<string> invalid;
+            lock (syncRoot)
+            {
+                if (Validate(actionContext))
+                    return;
+                invalid = invalidArguments;
+            }
 
             // collect the names of the arguments with null values, and create message
 
             var errBuilder = new StringBuilder(50);
             // Joins the names with ", " and no trailing separator, e.g. "id, body".
-            for (int i = 0; i < invalidArguments.Count; i++)
+            for (int i = 0; i < invalid.Count; i++)
             {
-                errBuilder.Append(invalidArguments[i]);
-                if (i != (invalidArguments.Count - 1))
+                errBuilder.Append(invalid[i]);
+                if (i != (invalid.Count - 1))
                 {
                     errBuilder.Append(", ");
                 }
