@@ -262,16 +262,16 @@ namespace IpPbx.Rest.Api.Infrastructure
         }
 
         /// <summary>
-        /// async void: the copy to the client stream can finish after the caller continues, and
+        /// The copy to the client stream completes before the caller continues, and
         /// errors are only logged.
         /// </summary>
-        public async void Dispose()
+        public void Dispose()
         {
             try
             {
-                await GetBody();
+                GetBody().GetAwaiter().GetResult();
                 buffer.Seek(0, System.IO.SeekOrigin.Begin);
-                await buffer.CopyToAsync(stream);
+                buffer.CopyTo(stream);
             }
             catch (Exception e)
             {
