@@ -2,6 +2,7 @@ using IpPbx.Rest.Api.Infrastructure.Routing;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
 using System.Text.RegularExpressions;
 using System.Web.Http;
 
@@ -66,10 +67,16 @@ namespace IpPbx.Rest.Api.Infrastructure.Versioning
                 version.ConfigureRouting(configuration);
         }
 
+        private static readonly string CurrentRequestVersionSlot = typeof(VersionManager).FullName + ".CurrentRequestVersion";
+
         /// <summary>
-        /// Static and shared by all requests, so concurrent requests overwrite each other's value.
+        /// Held in the logical call context, so each request keeps its own value.
         /// </summary>
-        public static ApiVersion CurrentRequestVersion { get; private set; }
+        public static ApiVersion CurrentRequestVersion
+        {
+            get { return (ApiVersion)CallContext.LogicalGetData(CurrentRequestVersionSlot); }
+            private set { CallContext.LogicalSetData(CurrentRequestVersionSlot, value); }
+        }
 
         public static void DetermineVersionFromRequest(string uri)
         {
