@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger;
@@ -42,6 +43,11 @@ namespace IpPbx.Rest.Api.SwaggerExtensions
                 format = "string",
                 required = multipartParameterAttribute.Required
             };
+
+            if (operation.parameters == null)
+            {
+                operation.parameters = new List<Parameter>();
+            }
 
             operation.parameters.Add(parameter);
         }
