@@ -67,6 +67,11 @@ namespace IpPbx.Rest.Api.SwaggerExtensions
                 parameter.format = multipartParameterAttribute.Format;
             }
 
+            if (operation.parameters == null)
+            {
+                operation.parameters = new System.Collections.Generic.List<Parameter>();
+            }
+
             operation.parameters.Add(parameter);
         }
     }
