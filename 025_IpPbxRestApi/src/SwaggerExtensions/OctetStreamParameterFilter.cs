@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger;
@@ -51,6 +52,7 @@ namespace IpPbx.Rest.Api.SwaggerExtensions
                 required = multipartParameterAttribute.Required
             };
 
+            operation.parameters = operation.parameters ?? new List<Parameter>();
             operation.parameters.Add(parameter);
         }
     }
