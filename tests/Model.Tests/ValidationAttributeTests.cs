@@ -35,6 +35,9 @@ namespace Model.Tests
             Assert.False(IsValid(handset, "Ipei", "03:03:90:03:e8"));
             Assert.False(IsValid(handset, "Ipei", null));
             Assert.True(IsValid(deskPhone, "Ipei", null));
+            // Each accepted form of one IPEI gives the same hardware id.
+            foreach (var ipei in new[] { "12345 0001000 9", "123450001000", "03039003e8" })
+                Assert.Equal("IPEI123450001000", new UserDcfDevice { DeviceType = DcfDeviceType.DectHandset, Ipei = ipei }.HardwareId);
         }
 
         [Fact]
@@ -110,6 +113,14 @@ namespace Model.Tests
             Assert.True(IsValid(off, "Number", "0abc"));
             Assert.False(IsValid(on, "Number", "0abc"));
             Assert.True(IsValid(on, "Number", "204"));
+
+            // Without a message of their own the standard one names the field.
+            foreach (var (property, value) in new[] { ("Server", (object)null), ("Port", 0) })
+            {
+                var results = new List<ValidationResult>();
+                Validator.TryValidateProperty(value, new ValidationContext(on) { MemberName = property }, results);
+                Assert.Contains(property, results[0].ErrorMessage);
+            }
         }
     }
 }

@@ -90,9 +90,11 @@ namespace RestApi.Tests
             Assert.Equal("Carol", (string)user["Name"]);
             user["Comment"] = "Sales";
             user["VoiceNumber"]["InternalNumber"] = "125";
+            user["Email"] = null;
             Assert.Equal(HttpStatusCode.OK, admin.PutAsync("tenant/users/" + id, ApiFixture.Body(user)).Result.StatusCode);
             user = ApiFixture.Json(admin.GetAsync("tenant/users/" + id).Result);
             Assert.Equal("Sales", (string)user["Comment"]);
+            Assert.True(string.IsNullOrEmpty((string)user["Email"]), (string)user["Email"]);
             Assert.Equal("125", (string)user["VoiceNumber"]["InternalNumber"]);
 
             var renamed = admin.PutAsync("tenants/1/rename/" + id, ApiFixture.Body(new { Username = "caroline@tenant.local", Password = "Secret456!" })).Result;
@@ -170,6 +172,16 @@ namespace RestApi.Tests
             };
             Assert.Single(ApiFixture.Json(me.PostAsync(users + "/personalphonebook/import", import).Result)["Added"]);
             Assert.Contains(ApiFixture.Json(me.GetAsync(users + "/personalphonebook").Result), e => (string)e["Name"] == "Alice");
+
+            // The buttons file that export writes imports back to the same speed dial types.
+            var types = ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"].Select(s => (string)s["IpPbxEntityType"]).ToList();
+            var buttons = new MultipartFormDataContent
+            {
+                { new StringContent("{\"FileName\":\"buttons.xml\",\"includeSpeedDials\":true}"), "info" },
+                { new ByteArrayContent(export.Content.ReadAsByteArrayAsync().Result), "file", "buttons.xml" }
+            };
+            Assert.Equal(HttpStatusCode.OK, me.PostAsync(users + "/buttons/import", buttons).Result.StatusCode);
+            Assert.Equal(types, ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"].Select(s => (string)s["IpPbxEntityType"]));
 
             Assert.NotNull(ApiFixture.Json(me.GetAsync(users + "/speeddials").Result)["Results"]);
         }
