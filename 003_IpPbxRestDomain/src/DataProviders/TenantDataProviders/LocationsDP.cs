@@ -105,23 +105,8 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             }
 
             // The prefix string may hold several prefixes separated by the delimiter; each one is
-            // stored, and the first one also becomes the default.
-            string[] prefixes = (location.PublicAccessPrefix ?? string.Empty).Split(new string[] { publicAccessPrefixDelimiter }, StringSplitOptions.RemoveEmptyEntries);
-            if (prefixes.Length == 0)
-            {
-                prefixes = new string[] { location.PublicAccessPrefix };
-            }
-            PublicAccessPrefixEntry accessPrefixEntry = new PublicAccessPrefixEntry
-            {
-                Prefix = prefixes[0]
-            };
-
-            newLocation.PublicAccessPrefixEntryCollection.Add(accessPrefixEntry);
-            for (int i = 1; i < prefixes.Length; i++)
-            {
-                newLocation.PublicAccessPrefixEntryCollection.Add(new PublicAccessPrefixEntry { Prefix = prefixes[i] });
-            }
-            newLocation.DefaultPublicAccessPrefix = accessPrefixEntry.Prefix;
+            // stored, and the first one also becomes the default, as on edit.
+            newLocation.SetPublicAccessPrefixListBySperaratedString(location.PublicAccessPrefix, publicAccessPrefixDelimiter);
 
             locationEnum.PrimaryCollection.Add(newLocation);
             // The location is saved first so that it is persisted before it is marked as the
