@@ -43,10 +43,10 @@ namespace IpPbx.UC.Portal.App_Start.ModelMappings
             // and SecretariateFirstSpeedDial, and both Numbers lists must be non-null, because
             // every member below dereferences them.
             CreateMap<ManagementSecretariateSpeedDialSettings, PortalSpeedDialSettings>()
-                .ForMember(vm => vm.SelectedManagerNumber, member => member.MapFrom(m => m.SecretariateFirstSpeedDial.Number))
+                .ForMember(vm => vm.SelectedManagerNumber, member => member.MapFrom(m => m.ManagerFirstSpeedDial.Number))
                 .ForMember(vm => vm.ManagerOptions, member => member.MapFrom(m => GetSpeedDialOptions(Resources.Resources.Secretariate_Secretariate, m.ManagerFirstSpeedDial.Label, m.SecretariateFirstSpeedDial.Numbers)))
                 .ForMember(vm => vm.ManagerNumbers, member => member.MapFrom(m => m.ManagerFirstSpeedDial.Numbers))
-                .ForMember(vm => vm.SelectedSecretariateNumber, member => member.MapFrom(m => m.ManagerFirstSpeedDial.Number))
+                .ForMember(vm => vm.SelectedSecretariateNumber, member => member.MapFrom(m => m.SecretariateFirstSpeedDial.Number))
                 .ForMember(vm => vm.SecretariateOptions, member => member.MapFrom(m => GetSpeedDialOptions(Resources.Resources.Secretariate_Manager, m.SecretariateFirstSpeedDial.Label, m.ManagerFirstSpeedDial.Numbers)))
                 .ForMember(vm => vm.SecretariateNumbers, member => member.MapFrom(m => m.SecretariateFirstSpeedDial.Numbers));
 

@@ -28,14 +28,12 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             CreateMap<SecretariateSkinSettingsViewModel, ManagementAPI.Client.Models.UserDomain.SecretariateSkinSettings>()
                 .AfterMap((vm, m) => SetSecretariateSharedSkin(vm, m));
             
-            // The sides cross. The manager's selected number comes from the secretary's first
-            // speed dial and the reverse. Each side's options pair its own label with the other
-            // side's numbers.
+            // Each side's options pair its own label with the other side's numbers.
             CreateMap<ManagementAPI.Client.Models.UserDomain.SecretariateSpeedDialSettings, SecretariateSpeedDialSettingsViewModel >()
-                .ForMember(vm => vm.SelectedManagerNumber, member => member.MapFrom(m=>m.SecretariateFirstSpeedDial.Number))
+                .ForMember(vm => vm.SelectedManagerNumber, member => member.MapFrom(m=>m.ManagerFirstSpeedDial.Number))
                 .ForMember(vm => vm.ManagerOptions, member => member.MapFrom(m=>GetSpeedDialOptions(Resources.Resources.Secretariate_Secretariate, m.ManagerFirstSpeedDial.Label, m.SecretariateFirstSpeedDial.Numbers)))
                 .ForMember(vm => vm.ManagerNumbers, member => member.MapFrom(m=> m.ManagerFirstSpeedDial.Numbers))
-                .ForMember(vm => vm.SelectedSecretariateNumber, member => member.MapFrom(m=>m.ManagerFirstSpeedDial.Number))
+                .ForMember(vm => vm.SelectedSecretariateNumber, member => member.MapFrom(m=>m.SecretariateFirstSpeedDial.Number))
                 .ForMember(vm => vm.SecretariateOptions, member => member.MapFrom(m=>GetSpeedDialOptions(Resources.Resources.Secretariate_Manager, m.SecretariateFirstSpeedDial.Label, m.ManagerFirstSpeedDial.Numbers)))
                 .ForMember(vm => vm.SecretariateNumbers, member => member.MapFrom(m=> m.SecretariateFirstSpeedDial.Numbers));
 
