@@ -32,7 +32,7 @@ namespace Portal.Tests
             stack.Cds.Store.InternalNumbers.Save(new TorveRia.WSInternalNumber.TInternalNumberEnum.TInternalNumberEntry { m_UserID = UserId(), m_Number = "221" });
             await SelectUser();
             var buttons = await Page("Buttons");
-            await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" });
+            await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" }, buttons);
             var lineKeys = await Post("Buttons/GetLineKeys");
             var lineKeyId = Regex.Match(lineKeys, "\"Id\":(\\d+)").Groups[1].Value;
             Assert.True(lineKeyId != "", lineKeys);
@@ -61,7 +61,7 @@ namespace Portal.Tests
             Assert.True(saved.Contains("\"Success\":true"), page + saved + Refused);
             var speedDials = await Post("Buttons/GetSpeedDials");
             Assert.True(Regex.IsMatch(speedDials, "\"Id\":2,[^}]*\"Label\":\"Front desk\",\"Number\":\"\\+4940777\""), speedDials + Refused);
-            Assert.Contains("\"Success\":true", await Post("Buttons/ClearSpeedDial", new Dictionary<string, string> { ["speedDialId"] = "2" }));
+            Assert.Contains("\"Success\":true", await Post("Buttons/ClearSpeedDial", new Dictionary<string, string> { ["speedDialId"] = "2" }, buttons));
             Assert.DoesNotContain("+4940777", await Post("Buttons/GetSpeedDials"));
         }
 

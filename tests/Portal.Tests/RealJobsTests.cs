@@ -449,10 +449,11 @@ namespace Portal.Tests
             var saved = await Post("Switches/SaveSwitches", new Dictionary<string, string> { ["IsSecondCallEnabled"] = "true" }, switches);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             Assert.Matches("checked=\"checked\" id=\"IsSecondCallEnabled\"", await Portal.Client.GetStringAsync("Switches"));
-            Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
+            var buttons = await Portal.Client.GetStringAsync("Buttons");
+            Assert.Contains("id=\"line-keys\"", buttons);
             var speedDials = await Post("Buttons/GetSpeedDials");
             Assert.True(speedDials.Contains("\"Index\":1,"), speedDials + Refused);
-            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" });
+            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" }, buttons);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             var lineKeys = await Post("Buttons/GetLineKeys");
             Assert.True(lineKeys.Contains("\"Index\":2,"), lineKeys + Refused);

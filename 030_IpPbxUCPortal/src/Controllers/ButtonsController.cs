@@ -141,6 +141,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [AuthorizeRole(new[] { "UserAdminRW", "UserSelf" })]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<ActionResult> EditGeneralSettings(UserButtonsViewModel model)
         {
             logger.LogMethodEnter(nameof(EditGeneralSettings));
@@ -210,6 +211,7 @@ namespace IpPbx.UC.Portal.Controllers
             return speedDialViewModel;
         }
 
+        [AuthorizeRole(new[] { "UserAdminRW", "UserSelf" })]
         public async Task<ActionResult> UploadUserBitmap(HttpPostedFileBase file, int speedDialUserId)
         {
             return await JsonResultAction(async () =>
@@ -221,6 +223,8 @@ namespace IpPbx.UC.Portal.Controllers
             }, Resources.Resources.Common_ApplicationUploadError, nameof(UploadUserBitmap));
         }
 
+        [AuthorizeRole(new[] { "UserAdminRW", "UserSelf" })]
+        [HttpPost]
         public async Task<ActionResult> RemoveUserBitmap(string fileId, int speedDialUserId)
         {
             return await JsonResultAction(async () =>
@@ -264,6 +268,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [AuthorizeRole(new[] { "UserAdminRW", "UserSelf" })]
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public async Task<ActionResult> ClearSpeedDial(int speedDialId)
         {
             return await JsonResultAction(
