@@ -87,6 +87,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("CallDetailsRecordRW", "CallDetailSettingsRW")]
         public async Task<ActionResult> TestDatabaseConnectionString(string connectionString)
         {
