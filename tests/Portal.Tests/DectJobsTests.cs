@@ -44,6 +44,8 @@ namespace Portal.Tests
             var shown = FormScript(edit, answer);
             Assert.True(shown[0] == "message success" && shown[1].Contains("Loft DECT") && shown[2].Contains("Loft DECT"), string.Join(" | ", shown));
 
+            // A DECT system without a name is not created, and the form says so.
+            Assert.Contains("\"Success\":false", await Post("DectDevices/CreateDectSystem", FormAsServed(await Page("DectDevices/CreateDectSystemPopup"))));
             form = FormAsServed(await Page("DectDevices/CreateDectBaseStationPopup"));
             form["Name"] = "Attic base";
             form["MacAddress"] = "00:11:22:33:45:01";

@@ -122,13 +122,16 @@ namespace IpPbx.UC.Portal.Controllers
             logger.LogMethodEnter(nameof(CreateDectSystem));
             try
             {
-                // With an invalid model nothing is created, yet the success message is still
-                // returned.
+                // With an invalid model nothing is created and an error message is returned.
                 if (ModelState.IsValid)
                 {
                     var editModel = Mapper.Map<DectSystemCreateModel>(model);
 
                     await dectService.CreateDectSystemAsync(editModel);
+                }
+                else
+                {
+                    return ErrorResult(string.Format(Resources.Resources.Common_UnsuccessfullCreate, Resources.Resources.DectSystems_DectSystem));
                 }
 
                 logger.LogMethodLeaving(nameof(CreateDectSystem));
