@@ -55,6 +55,7 @@ public class DeviceImageController : BaseController
             // A failed load gives an empty body rather than an error status, so the page shows a
             // missing image instead of an error page.
             Logger.Error("Could not load file with Id: " + imageFileId, ex);
+            this.Response.Headers["Cache-Control"] = "no-store";
             return new EmptyResult();
         }
     }
