@@ -27,6 +27,8 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> UploadUserBitmap(HttpPostedFileBase file, int imageAssetUserId)
         {
             return await JsonResultAction(async () =>
@@ -41,7 +43,9 @@ namespace IpPbx.UC.Portal.Controllers
             }, Resources.Resources.Common_ApplicationUploadError);
         }
 
-        [HttpGet]
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> RemoveUserBitmap(string fileId, int imageAssetUserId)
         {
             return await JsonResultAction(async () =>
