@@ -115,6 +115,8 @@ namespace Portal.Tests
             }, popup);
             Assert.True(answer.Contains("\"Success\":true"), popup + answer + Refused);
             Assert.Contains("Hamburg", await Post("Locations/GetLocations"));
+            // A location without a name is not created, and the form says so.
+            Assert.Contains("\"Success\":false", await Post("Locations/CreateLocation", new Dictionary<string, string> { ["Name"] = "" }, popup));
         }
 
         /// <summary>

@@ -128,12 +128,15 @@ namespace IpPbx.UC.Portal.Controllers
             try
             {
                 logger.LogMethodEnter("CreateLocation");
-                // An invalid model is not reported as an error: nothing is created, yet the
-                // success message is still returned.
+                // An invalid model is reported as an error and nothing is created.
                 if (ModelState.IsValid)
                 {
                     var locationToCreate = mapper.Map<LocationInfoWrite>(model);
                     await locationsService.CreateLocationAsync(locationToCreate);
+                }
+                else
+                {
+                    return ErrorResult(string.Format(Resources.Resources.Common_UnsuccessfullCreate, Resources.Resources.Locations_Location));
                 }
                 logger.LogMethodLeaving("CreateLocation");
                 return SuccessfullOperation(string.Format(Resources.Resources.Common_SuccessfullyCreated, Resources.Resources.Locations_Location, model.Name));
@@ -146,6 +149,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("LocationAdminRW")]
         public async Task<ActionResult> DeleteLocation(int id)
         {
