@@ -149,6 +149,8 @@ namespace Portal.Tests
             await Post(disconnect, new Dictionary<string, string> { ["id"] = "4711" });
             Assert.DoesNotContain("Alice", await Post(ScriptUrl(page, "portalGrid(\"active-calls\", ")));
             Assert.Empty(stack.Cds.Store.ActiveCalls.Where(c => c.m_CallID == 4711));
+            // A call no longer in progress is not reported as ended.
+            Assert.NotEqual("\"OK\"", await Post(disconnect, new Dictionary<string, string> { ["id"] = "4711" }));
             lock (stack.Cds.Store.ActiveDevices)
                 stack.Cds.Store.ActiveDevices.Add(new IpPbx.Configuration.Model.Info.UserDeviceInfo { UserId = UserId(), UserName = "User", DeviceName = "Desk 7", IpAddress = "10.0.0.7", LoginTime = DateTime.UtcNow });
             var devices = await Post(ScriptUrl(page, "portalGrid(\"active-devices\", "));

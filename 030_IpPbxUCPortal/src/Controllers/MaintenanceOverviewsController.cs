@@ -164,12 +164,14 @@ namespace IpPbx.UC.Portal.Controllers
         {
             try
             {
-                // Any failure from the disconnect is swallowed, and the client gets "OK" whether
-                // or not the call was ended.
+                // Any failure from the disconnect is logged and rethrown, so the client gets "OK"
+                // only when the call was ended.
                 await activeCallService.DisconnectActiveCall(id);
             }
             catch (Exception e)
             {
+                logger.Error(nameof(DisconnectActiveCall), e);
+                throw;
             }
 
             return Json("OK");
@@ -253,6 +255,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [AuthorizeRole(Models.RoleTypes.Admin)]
         public async Task<ActionResult> RefreshServiceHealth()
         {
             logger.LogMethodEnter(nameof(RefreshServiceHealth));
@@ -265,6 +268,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [AuthorizeRole(Models.RoleTypes.Admin)]
         public async Task<ActionResult> RefreshBriefMailQueueStatus()
         {
             logger.LogMethodEnter(nameof(RefreshBriefMailQueueStatus));
