@@ -174,6 +174,7 @@ namespace IpPbx.UC.Portal.Controllers
             };
         }
 
+        [AuthorizeRole("PhonebookAdminRO", "PhonebookAdminRW")]
         public async Task<ActionResult> GetPhonebookEntries([DataSourceRequest] DataSourceRequest request)
         {
             return await GridReadAction<PhonebookViewModel>(async () =>
