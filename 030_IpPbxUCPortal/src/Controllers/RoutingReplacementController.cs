@@ -104,7 +104,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole("TrunkAdminRO", "TrunkGroupAdminRW", "TenantAdminRW")]
+        [AuthorizeRole("TrunkGroupAdminRW", "TenantAdminRW")]
         public async Task<ActionResult> AddReplacement(AddReplacementViewModel model)
         {
             try
@@ -135,7 +135,7 @@ namespace IpPbx.UC.Portal.Controllers
                         Replacement = model.Number,
                         PartyType = model.PartyType,
                         ReplacementType = model.ReplacementType,
-                        EntryId = model.Id,
+                        EntryId = null,
                     };
                     edit.LineOutNumReplacements.Add(replacement);
                 }
@@ -287,7 +287,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
-        [AuthorizeRole("TrunkAdminRO", "TrunkGroupAdminRW", "TenantAdminRW")]
+        [AuthorizeRole("TrunkGroupAdminRW", "TenantAdminRW")]
         public async Task<ActionResult> AddRoutingRecord(AddRoutingRecordViewModel model)
         {
             try
