@@ -309,6 +309,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// Triggers a manual update of the RPS.
         /// </summary>
         [HttpPost]
+        [AuthorizeRole("CommonServerPropertyAdminRW", "ServerPropertyAdminRW")]
         public async Task<ActionResult> UpdateRps()
         {
             logger.LogMethodEnter(nameof(UpdateRps));
