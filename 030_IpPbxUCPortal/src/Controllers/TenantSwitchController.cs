@@ -61,6 +61,16 @@ public class TenantSwitchController : BaseController
     public async Task<ActionResult> SwitchTenant(int tenantId, int resellerId, string tenantName, string domain, bool oldVersion)
     {
         var velvodexOnSccContext = DecryptSccContext(GetCookieValue(HttpContext, "PowerCloud_SCC"));
+        // Only velvodex ON users can switch, and only within their own reseller unless level 5/6
+        if (!ManagementSession.IsVelvodexOnUser || velvodexOnSccContext == null
+            || (resellerId != velvodexOnSccContext.ResellerId && !ManagementSession.RoleSet.HasAnyRoles("SecurityAdminLevel5", "SecurityAdminLevel6")))
+        {
+            return Json(new
+            {
+                switched = false,
+                tenantSwitchMessage = string.Format(Resources.Resources.TenantSwitch_Error, tenantName)
+            });
+        }
         try
         {
             // Get the access token of the tenant
