@@ -122,7 +122,11 @@ namespace Portal.Tests
             var popup = await Portal.Client.GetStringAsync(Attr(edit, "id=\"new-certificate\" onclick=\"portalPopup\\('([^']+)'").TrimStart('/'));
             var form = FormAsServed(popup);
             form["Password"] = "secret";
-            var made = await Post(Attr(popup, "<form action=\"([^\"]+)\""), form);
+            var action = Attr(popup, "<form action=\"([^\"]+)\"");
+            // Without the page's anti-forgery token (which the popup's script sends) no certificate is made.
+            Assert.DoesNotContain("\"Success\":true", await Post(action, form));
+            Assert.True(string.IsNullOrEmpty(stack.Cds.Store.Users.Get(user).m_CertificateThumbprint));
+            var made = await Post(action, form, edit);
             Assert.True(made.Contains("\"Success\":true"), popup + made + Refused);
             var stored = stack.Cds.Store.Users.Get(user).m_CertificateThumbprint;
             Assert.True(!string.IsNullOrEmpty(stored), made + Refused);

@@ -614,6 +614,8 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
+        [AuthorizeRole(Models.RoleTypes.UserAdminRW)]
         public async Task<ActionResult> CreateClientCertificate(ClientCertificateViewModel clientCertificateViewModel)
         {
             return await JsonResultAction(
