@@ -106,7 +106,10 @@ namespace Portal.Tests
                     Assert.Matches("<option selected=\"selected\" value=\"" + id + "\">", FormById(await Portal.Client.GetStringAsync(screen), "voicemail-form"));
                 }
                 var scope = Regex.Match(answer, "\"Id\":\"" + id + "\"[^}]*\"FileScope\":\"?(\\w+)").Groups[1].Value;
-                var removed = await Portal.Client.GetStringAsync(screen + "/RemoveAnnouncement?fileId=" + id + "&fileScope=" + scope);
+                // A link to the removal (a GET) removes nothing; the page's script posts it.
+                await Portal.Client.GetAsync(screen + "/RemoveAnnouncement?fileId=" + id + "&fileScope=" + scope);
+                Assert.Contains("voicemailId=" + id + "\">", await Portal.Client.GetStringAsync(screen));
+                var removed = await Post(screen + "/RemoveAnnouncement", new Dictionary<string, string> { ["fileId"] = id, ["fileScope"] = scope });
                 Assert.True(removed.Contains("\"Success\":true") && !removed.Contains(name), answer + removed + Refused);
             }
         }
@@ -127,7 +130,7 @@ namespace Portal.Tests
             await SignIn(stack.Cds.Settings.ProviderLogin, stack.Cds.Settings.ProviderPassword);
             Assert.DoesNotContain("own-greeting.wav", await Portal.Client.GetStringAsync("SystemSettings"));
             await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
-            var removed = await Portal.Client.GetStringAsync("CallForwarding/RemoveAnnouncement?fileId=" + id + "&fileScope=User");
+            var removed = await Post("CallForwarding/RemoveAnnouncement", new Dictionary<string, string> { ["fileId"] = id, ["fileScope"] = "User" });
             Assert.True(removed.Contains("\"Success\":true") && !removed.Contains("own-greeting.wav"), removed + Refused);
         }
 

@@ -166,6 +166,7 @@ namespace IpPbx.UC.Portal.Controllers
             }
         }
 
+        [HttpPost]
         [AuthorizeRole(Models.RoleTypes.UserAdminRW, Models.RoleTypes.UserSelf)]
         public async Task<ActionResult> RemoveAnnouncement(string fileId, string fileScope)
         {
@@ -246,7 +247,7 @@ namespace IpPbx.UC.Portal.Controllers
             settings.SaveVoicemailAction = HttpPostActionInfo(nameof(SaveVoicemailSettings));
             settings.UploadVoicemailAction = HttpPostActionInfo(nameof(UploadNewVoicemail));
             settings.GetAnnouncementContentAction = HttpGetActionInfo(nameof(GetAnnouncementContent));
-            settings.RemoveAnnouncementAction = HttpGetActionInfo(nameof(RemoveAnnouncement));
+            settings.RemoveAnnouncementAction = HttpPostActionInfo(nameof(RemoveAnnouncement));
 
             if (!string.IsNullOrEmpty(settings.CurrentAnnouncementFile) && settings.AnnouncementsFilenameList.Any())
             {

@@ -122,7 +122,7 @@ namespace IpPbx.UC.Portal.Controllers
             //load default file name (it is possible that this file does not exist, because deleted er...)
             model.CurrentAnnouncementFile = model.AnnouncementsList.Where(f => string.Equals(f.Name, model.DefaultVoiceMailFile)).Select(sel => sel.Id).FirstOrDefault();
             model.UploadVoicemailAction = HttpPostActionInfo(nameof(UploadNewVoicemail));
-            model.RemoveAnnouncementAction = HttpGetActionInfo(nameof(RemoveAnnouncement));
+            model.RemoveAnnouncementAction = HttpPostActionInfo(nameof(RemoveAnnouncement));
             model.GetAnnouncementContentAction = HttpGetActionInfo(nameof(GetAnnouncementContent));
         }
 
@@ -139,6 +139,7 @@ namespace IpPbx.UC.Portal.Controllers
         /// Returns the refreshed file list even when no id is given, so the client can redraw its
         /// list either way.
         /// </summary>
+        [HttpPost]
         [AuthorizeRole("CommonServerPropertyAdminRW", "ServerPropertyAdminRW")]
         public async Task<ActionResult> RemoveAnnouncement(string fileId)
         {

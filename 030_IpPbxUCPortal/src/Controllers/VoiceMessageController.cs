@@ -80,16 +80,16 @@ namespace IpPbx.UC.Portal.Controllers
             var globalMailBox = model.GlobalVoicemailConfiguration;
             globalMailBox.AnnouncementsList = announcementsFiles;
             globalMailBox.UploadVoicemailAction = HttpPostActionInfo(nameof(UploadNewVoicemail));
-            globalMailBox.RemoveAnnouncementAction = HttpGetActionInfo(nameof(RemoveAnnouncement));
+            globalMailBox.RemoveAnnouncementAction = HttpPostActionInfo(nameof(RemoveAnnouncement));
             globalMailBox.GetAnnouncementContentAction = HttpGetActionInfo(nameof(GetAudioFileContent));
         }
 
         
         /// <summary>
-        /// Removal is reached by GET and returns the updated announcement list so the client can
+        /// Removal is reached by POST and returns the updated announcement list so the client can
         /// redraw it without reloading.
         /// </summary>
-        [HttpGet]
+        [HttpPost]
         [AuthorizeRole(Models.RoleTypes.CommonServerPropertyAdminRW, Models.RoleTypes.ServerPropertyAdminRW)]
         public async Task<ActionResult> RemoveAnnouncement(string fileId)
         {
