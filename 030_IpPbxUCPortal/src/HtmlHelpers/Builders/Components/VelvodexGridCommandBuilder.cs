@@ -146,7 +146,7 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
 
             if (!string.IsNullOrEmpty(this.tooltipText))
             {
-                commandBuilder.HtmlAttributes(new { title = this.tooltipText });
+                commandBuilder.HtmlAttributes(new { @class = this.GetGridCommandIconClass(isDisabled), title = this.tooltipText });
             }
 
             // Runs even when the command is disabled, so the context still receives the action
