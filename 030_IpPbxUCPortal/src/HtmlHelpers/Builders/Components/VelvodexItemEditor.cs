@@ -99,10 +99,10 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
 
                 foreach (var tabSettings in models)
                 {
-                    // The last model's tab is selected only when selected is false; when selected
-                    // is true no tab from this call is marked. Equals decides which entry counts
+                    // The last model's tab is selected only when selected is true; when selected
+                    // is false no tab from this call is marked. Equals decides which entry counts
                     // as the last one.
-                    var isSelected = tabSettings.Equals(lastModel) && selected == false;
+                    var isSelected = tabSettings.Equals(lastModel) && selected;
                     var title = titleBuilder.Invoke(tabSettings);
                     // These tabs are always enabled, so the carried-over selection flag from a
                     // disabled tab can pass to the first of them.
