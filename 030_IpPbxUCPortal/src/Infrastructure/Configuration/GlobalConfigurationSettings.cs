@@ -26,8 +26,9 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
                 var path = Path.GetDirectoryName(configFilePath);
                 var file = Path.GetFileName(configFilePath);
 
-                // The watcher is only referenced by its event handler registration here.
+                // The watcher is kept in a static field so it stays alive for the process lifetime.
                 var watcher = new FileSystemWatcher(path, file);
+                _watcher = watcher;
                 watcher.Changed += OnChanged;
                 watcher.EnableRaisingEvents = true;
 
@@ -52,6 +53,10 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
                 _logger.Info("Config file '{0}' has changed, reloading configuration", e.FullPath);
                 _configuration = GetConfiguration();
             }
+            catch (System.Exception ex)
+            {
+                _logger.Error(ex, "Failed to reload config file '{0}', keeping previous configuration", e.FullPath);
+            }
             finally
             {
                 Lock.ExitWriteLock();
@@ -59,6 +64,8 @@ namespace IpPbx.UC.Portal.Infrastructure.Configuration
         }
 
         private static GlobalConfiguration _configuration = null;
+
+        private static FileSystemWatcher _watcher;
 
         private static readonly ReaderWriterLockSlim Lock = new ReaderWriterLockSlim();
         private static Logger _logger = LogManager.GetCurrentClassLogger();
