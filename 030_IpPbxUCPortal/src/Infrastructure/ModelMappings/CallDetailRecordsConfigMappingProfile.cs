@@ -139,7 +139,7 @@ public class CallDetailRecordsConfigMappingProfile : Profile
 
     private static string GetFullTextFilePath(CallDetailRecordsConfigurationViewModel viewModel)
     {
-        return Path.Combine(viewModel.FilePath, viewModel.FileName);
+        return Path.Combine(viewModel.FilePath ?? string.Empty, viewModel.FileName ?? string.Empty);
     }
 
     private static int GetFileSizeLimit(CallDetailRecordsConfigurationViewModel viewModel)
