@@ -65,8 +65,8 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             // SpecialRoutingMode is a colon-separated string, and its first segment, compared
             // case-insensitively, decides how the rest is read. For "block", segment 1 is the
             // blocked-variant value. For "dynlrq", segment 1 holds the headers, segment 2 the
-            // request method's localized text, segments 3 and 4 the high and low times, and
-            // segment 5 the count. The view's own SpecialRoutingMode is not copied from the
+            // request method's localized text, segments 3 and 5 the high and low minutes, and
+            // segment 7 the count. The view's own SpecialRoutingMode is not copied from the
             // source. It is rebuilt from the secondary CLD and CGN: "100" and "200" give
             // "100:200", and an empty CLD with "200" gives "200".
             CreateMap<TrunkGroupRouting, RoutingRecordInfoViewModel>()
@@ -83,10 +83,10 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
                         ? EnumLocalization.GetLocalizedEnumModels<LrqRequestMethodType>()
                             .FirstOrDefault(e => e.Text == model.SpecialRoutingMode?.Split(':')[2]).Value
                         : null))
-                .ForMember(model => model.DynamicLRQTimesHigh, expression => expression.MapFrom((model, _) => GetTimeFromString(model.SpecialRoutingMode?.Split(':')[3], true)))
-                .ForMember(model => model.DynamicLRQTimesLow, expression => expression.MapFrom((model, _) => GetTimeFromString(model.SpecialRoutingMode?.Split(':')[4], false)))
+                .ForMember(model => model.DynamicLRQTimesHigh, expression => expression.MapFrom((model, _) => ((string)model.SpecialRoutingMode?.Split(':')[0])?.ToLower() == "dynlrq" ? GetTimeFromString($"{model.SpecialRoutingMode.Split(':')[3]}:{model.SpecialRoutingMode.Split(':')[5]}", true) : null))
+                .ForMember(model => model.DynamicLRQTimesLow, expression => expression.MapFrom((model, _) => ((string)model.SpecialRoutingMode?.Split(':')[0])?.ToLower() == "dynlrq" ? GetTimeFromString($"{model.SpecialRoutingMode.Split(':')[3]}:{model.SpecialRoutingMode.Split(':')[5]}", false) : null))
                 .ForMember(model => model.DynamicLRQTimesCnt, expression => expression
-                    .MapFrom((model, _) => ((string)model.SpecialRoutingMode?.Split(':')[0])?.ToLower() == "dynlrq" ? int.Parse(model.SpecialRoutingMode?.Split(':')[5]) : 0))
+                    .MapFrom((model, _) => ((string)model.SpecialRoutingMode?.Split(':')[0])?.ToLower() == "dynlrq" ? int.Parse(model.SpecialRoutingMode?.Split(':')[7]) : 0))
                 .ForMember(model => model.SpecialRoutingMode, expression => expression
                     .MapFrom(model => new[]
                     {
