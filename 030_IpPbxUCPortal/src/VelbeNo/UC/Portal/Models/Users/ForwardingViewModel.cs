@@ -33,10 +33,12 @@ public class ForwardingViewModelValidator : ModelValidator<ForwardingViewModel>
         RuleFor(model => model.DestinationValue).NotEmpty();
         // Each ';'-separated entry is checked as its own number. StringSplitOptions.None keeps
         // empty entries, so "a;;b" or a trailing ';' yields an empty entry.
-        RuleForEach(model => model.DestinationValue.Split(new[] { ";" }, StringSplitOptions.None)).NonEmptyPhoneNumber();
+        RuleForEach(model => model.DestinationValue == null ? Array.Empty<string>() : model.DestinationValue.Split(new[] { ";" }, StringSplitOptions.None))
+            .NonEmptyPhoneNumber()
+            .OverridePropertyName(nameof(ForwardingViewModel.DestinationValue));
         // The 120-character limit applies to the whole joined string, separators included.
         RuleFor(model => model.DestinationValue).Length(0, 120);
-        RuleFor(model => model.Enabled).NotEmpty();
-        RuleFor(model => model.VoicemailAccess).NotEmpty();
+        RuleFor(model => model.Enabled).NotNull();
+        RuleFor(model => model.VoicemailAccess).NotNull();
     }
 }
