@@ -14,15 +14,16 @@ public class VoicemailAnnouncementSettingsValidator : ModelValidator<VoicemailSe
 {
     public VoicemailAnnouncementSettingsValidator()
     {
-        RuleFor(vm => vm.VoiceMailEnabled).NotEmpty();
-        RuleFor(vm => vm.VoiceMailAnnouncement).NotEmpty();
-        RuleFor(vm => vm.AllowCallerSkipAnnouncement).NotEmpty();
-        RuleFor(vm => vm.AllowCallerSendFax).NotEmpty();
-        RuleFor(vm => vm.SendVoicemailAsEmailAttachment).NotEmpty();
+        RuleFor(vm => vm.VoiceMailEnabled).NotNull();
+        RuleFor(vm => vm.VoiceMailAnnouncement).IsInEnum();
+        RuleFor(vm => vm.AllowCallerSkipAnnouncement).NotNull();
+        RuleFor(vm => vm.AllowCallerSendFax).NotNull();
+        RuleFor(vm => vm.SendVoicemailAsEmailAttachment).NotNull();
         // The PIN skips the null and 5-digit numeric checks when it equals the replace-mark
         // resource.
-        RuleFor(vm => vm.RemoteInquiryPin).NotNull().Unless(vm => vm.RemoteInquiryPin == VelbeNo.UC.Portal.Resources.Resources.VoicemailPasswordReplaceMark)
-        .DependentRules(() => RuleFor(vm => vm.RemoteInquiryPin).NumericalStringLengthRule(5));
+        Unless(vm => vm.RemoteInquiryPin == VelbeNo.UC.Portal.Resources.Resources.VoicemailPasswordReplaceMark, () =>
+            RuleFor(vm => vm.RemoteInquiryPin).NotNull()
+            .DependentRules(() => RuleFor(vm => vm.RemoteInquiryPin).NumericalStringLengthRule(5)));
     }
 }
 
