@@ -24,6 +24,7 @@ namespace IpPbx.UC.ManagementAPI.Services
 
             var response = await request.Hardphone_PostAsync(new Hardphone.Hardphone_Post_Parameters
             {
+                tenantId = tenantId,
                 newHardphone = entry
             });
 
