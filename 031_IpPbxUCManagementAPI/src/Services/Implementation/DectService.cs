@@ -77,8 +77,8 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
         }
 
         /// <summary>
-        /// Device id is the last filter argument. Indexing Results[0] throws when no station
-        /// matches, instead of returning null as the nullable return type suggests.
+        /// Device id is the last filter argument. Returns null when no station
+        /// matches, as the nullable return type suggests.
         /// </summary>
         public async Task<DectBaseStationModel?> GetDectBaseStationById(int deviceId)
         {
@@ -86,7 +86,7 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
                 {
                     BodyParameters = new BodyParameters(DeviceType.Dect, int.MaxValue, null, "", "", deviceId )
                 });
-            return response.Value.Results[0];
+            return response.Value.Results.FirstOrDefault();
         }
 
         public async Task DeleteBaseStation(string macaddress)
