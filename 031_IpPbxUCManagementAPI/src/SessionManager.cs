@@ -75,7 +75,7 @@ namespace IpPbx.UC.ManagementAPI
                 AuthenticationResult authenticationResult = await managementService.RefreshToken(session.RefreshToken);
 
                 session.AccessToken = authenticationResult.AccessToken;
-                session.RefreshToken = authenticationResult.RefreshToken;
+                session.RefreshToken = authenticationResult.RefreshToken ?? string.Empty;
 
                 SetExpireDateTimeOffset(session);
             }
