@@ -204,8 +204,8 @@ namespace IpPbx.Rest.CommonServices.PowerCloudApiService
 
             try
             {
-                // The upn is inserted into the path unescaped.
-                response = await client.GetAsync($"tenantinfo/{upn}");
+                // The upn is escaped before it is inserted into the path.
+                response = await client.GetAsync($"tenantinfo/{Uri.EscapeDataString(upn)}");
             }
             catch (HttpRequestException e)
             {
