@@ -817,8 +817,13 @@ namespace CalbeVel.TokenRetrieval
     {
       Log.Debug("ValidateCertificate");
 
-      // A loopback server means a local connector, so the certificate is not checked.
-      if (this.PbxServer.Equals("127.0.0.1"))
+      // A loopback server means a local connector, so the certificate of a request to it is not checked.
+      if (this.PbxServer.Equals("127.0.0.1")
+        && sender is HttpRequestMessage request
+        && this.baseUri != null
+        && request.RequestUri != null
+        && request.RequestUri.Host.Equals(this.baseUri.Host, StringComparison.OrdinalIgnoreCase)
+        && request.RequestUri.Port == this.baseUri.Port)
       {
         Log.Debug("Remote Connector is used. Certificate check not required.");
         return true;
