@@ -69,7 +69,7 @@ namespace IpPbx.Web.Client
             }
 
             //get initial result 
-            HttpResponseMessage result = base.SendAsync(request, cancellationToken).Result;
+            HttpResponseMessage result = await base.SendAsync(request, cancellationToken);
 
             //Log the response
             Trace.Trace("Response:");
