@@ -115,6 +115,8 @@ namespace Portal.Tests
             }, popup);
             Assert.True(answer.Contains("\"Success\":true"), popup + answer + Refused);
             Assert.Contains("Hamburg", await Post("Locations/GetLocations"));
+            // A location without a name is not created, and the form says so.
+            Assert.Contains("\"Success\":false", await Post("Locations/CreateLocation", new Dictionary<string, string> { ["Name"] = "" }, popup));
         }
 
         /// <summary>
@@ -449,10 +451,11 @@ namespace Portal.Tests
             var saved = await Post("Switches/SaveSwitches", new Dictionary<string, string> { ["IsSecondCallEnabled"] = "true" }, switches);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             Assert.Matches("checked=\"checked\" id=\"IsSecondCallEnabled\"", await Portal.Client.GetStringAsync("Switches"));
-            Assert.Contains("id=\"line-keys\"", await Portal.Client.GetStringAsync("Buttons"));
+            var buttons = await Portal.Client.GetStringAsync("Buttons");
+            Assert.Contains("id=\"line-keys\"", buttons);
             var speedDials = await Post("Buttons/GetSpeedDials");
             Assert.True(speedDials.Contains("\"Index\":1,"), speedDials + Refused);
-            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" });
+            saved = await Post("Buttons/EditGeneralSettings", new Dictionary<string, string> { ["ButtonsConfiguration.MaxLineKeysCount"] = "2", ["ButtonsConfiguration.MaxSpeedDialsCount"] = "60" }, buttons);
             Assert.True(saved.Contains("\"Success\":true"), saved + Refused);
             var lineKeys = await Post("Buttons/GetLineKeys");
             Assert.True(lineKeys.Contains("\"Index\":2,"), lineKeys + Refused);
