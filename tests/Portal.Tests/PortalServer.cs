@@ -36,7 +36,7 @@ namespace Portal.Tests
             {
                 root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
             }
-            var start = new ProcessStartInfo("bash", $"tools/serve-web.sh 030_IpPbxUCPortal {Port}")
+            var start = new ProcessStartInfo("bash", $"tools/serve-web.sh IpPbx.UC.Portal {Port}")
             {
                 WorkingDirectory = root,
                 UseShellExecute = false,
