@@ -655,7 +655,7 @@ namespace TorveRia.Proxies.FaxServer
             {
                 FaxJobEnum.ExecuteIDFilter(JobID);
                 if (FaxJobEnum.PrimaryCollection.Count == 0)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
                 // Returns a clone, so callers never hold the entry inside the shared enum, which
                 // the next filter call under this lock overwrites.
                 return FaxJobEnum.PrimaryCollection[0].Clone();
@@ -677,7 +677,7 @@ namespace TorveRia.Proxies.FaxServer
                 FaxServerFacadeBase.ClassTrace.TraceInfo("SetFaxJobInfo", "{0},..", JobID);
                 FaxJobEnum.ExecuteIDFilter(JobID);
                 if (FaxJobEnum.PrimaryCollection.Count == 0)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
                 // Attachments are not copied from the caller's entry. They are only changed
                 // through JobAttachFile, which keeps file storage and attachment rows in step.
                 FaxJobEnum.PrimaryCollection[0].ApplyDataWithoutAttachments(entry);
@@ -748,7 +748,7 @@ namespace TorveRia.Proxies.FaxServer
             {
                 FaxJobEnum.ExecuteIDFilter(JobID);
                 if (FaxJobEnum.PrimaryCollection.Count != 1)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
 
                 FaxJobEntry entry = FaxJobEnum.PrimaryCollection[0];
                 //Generate file name 
@@ -796,7 +796,7 @@ namespace TorveRia.Proxies.FaxServer
             {
                 FaxJobEnum.ExecuteIDFilter(JobID);
                 if (FaxJobEnum.PrimaryCollection.Count != 1)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
 
                 FaxJobEntry entry = FaxJobEnum.PrimaryCollection[0].Clone();
 
@@ -818,7 +818,7 @@ namespace TorveRia.Proxies.FaxServer
                 FaxServerConfigEnum.ExecuteFilter(true, false, false);
 
                 if (FaxServerConfigEnum.PrimaryCollection.Count == 0)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
 
                 FaxChannelEntryCollection ret = new FaxChannelEntryCollection();
                 foreach (FaxChannelEntry entry in FaxServerConfigEnum.PrimaryCollection[0].FaxChannelEntryCollection)
@@ -842,7 +842,7 @@ namespace TorveRia.Proxies.FaxServer
             {
                 FaxServerConfigEnum.ExecuteFilter(true, false, false);
                 if (FaxServerConfigEnum.PrimaryCollection.Count == 0)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
                 // The channel has to exist in the first config row. Nothing in this method checks
                 // for an unknown ChannelID before Clone is called.
                 return FaxServerConfigEnum.PrimaryCollection[0].FaxChannelEntryCollection.GetObjectByPrimaryKey(ChannelID).Clone();
@@ -865,7 +865,7 @@ namespace TorveRia.Proxies.FaxServer
                 FileListPrimaryCollection filelist = FileFacade.GetFileList(strFilename, FileScope.ALL, FileCategory, 0, true);
                 if (filelist.Count == 0)
                 {
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
                 }
                 FaxServerFacadeBase.ClassTrace.TraceInfo("DownloadFile", "Get File ({0},{1},{2})", filelist[0].FileID, filelist[0].Scope, filelist[0].LastModificationLocal);
                 return FileFacade.GetIpPbxFile(filelist[0]);
@@ -885,7 +885,7 @@ namespace TorveRia.Proxies.FaxServer
             {
                 FaxServerConfigEnum.ExecuteFilter(false, false, false);
                 if (FaxServerConfigEnum.PrimaryCollection.Count == 0)
-                    throw new SArgumentException((SMessageResources)21);
+                    throw new SArgumentException(SMessageResources.InvalidArgument);
                 FaxServerConfigEntry ret = FaxServerConfigEnum.PrimaryCollection[0];
                 // Child collections are cleared before cloning so settings come back without
                 // channels and printers; those have their own calls.
