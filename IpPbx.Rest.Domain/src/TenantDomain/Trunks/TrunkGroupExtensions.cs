@@ -177,7 +177,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 			TrunkGroupSipEnum settings = new TrunkGroupSipEnum
 			{
-				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
+				DTMFMode = entry.isDTMFModeNull ? SipDtmfMode.None : (SipDtmfMode) entry.DTMFMode,
 				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRealm = entry.isSIPRealmNull ? "" : entry.SIPRealm,
 				SIPSTUNEnable = !entry.isSIPSTUNEnableNull && entry.SIPSTUNEnable,
@@ -202,7 +202,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 			}
 			return new TrunkGroupSipGateway
 			{
-				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
+				DTMFMode = entry.isDTMFModeNull ? SipDtmfMode.None : (SipDtmfMode) entry.DTMFMode,
 				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRegistrarInterval = entry.isSIPRegistrarIntervalNull ? 0 : entry.SIPRegistrarInterval
 			};
@@ -218,7 +218,7 @@ namespace IpPbx.Rest.Domain.TenantDomain.Trunks
 
 			var settings = new TrunkGroupSipLink
 			{
-				DTMFMode = entry.isDTMFModeNull ? (SipDtmfMode) 0 : (SipDtmfMode) entry.DTMFMode,
+				DTMFMode = entry.isDTMFModeNull ? SipDtmfMode.None : (SipDtmfMode) entry.DTMFMode,
 				SIPNumberFormat = entry.isSIPNumberFormatNull ? SIPNumberFormat.None : (SIPNumberFormat) entry.SIPNumberFormat,
 				SIPRegistrarInterval = entry.isSIPRegistrarIntervalNull ? 0 : entry.SIPRegistrarInterval,
 				SIPRealm = entry.isSIPRealmNull ? "" : entry.SIPRealm,
