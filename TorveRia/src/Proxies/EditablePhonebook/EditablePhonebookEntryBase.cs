@@ -554,15 +554,15 @@ namespace TorveRia.Proxies.EditablePhonebook
 			{
 				if (m_TEditablePhonebookEntry.m_Name_Is_Null)
 				{
-					throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Name");
+					throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Name");
 				}
 				if (m_TEditablePhonebookEntry.m_Number_Is_Null)
 				{
-					throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Number");
+					throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Number");
 				}
 				if (m_TEditablePhonebookEntry.m_Hide_Is_Null)
 				{
-					throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Hide");
+					throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, "Hide");
 				}
 
 			}

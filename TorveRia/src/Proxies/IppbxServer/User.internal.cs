@@ -162,11 +162,11 @@ namespace TorveRia.Proxies.IppbxServer
 		public virtual void ValidateNotNullMembers()
 		{
 			if(m_TInternalNumberEntry.m_Number_Is_Null)
-				throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"Number"});
+				throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"Number"});
 			if(m_TInternalNumberEntry.m_Hide_Is_Null)
-				throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"Hide"});
+				throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"Hide"});
 			if(m_TInternalNumberEntry.m_IsFaxNumber_Is_Null)
-				throw new SConfigDataException((SMessageResources)SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"IsFaxNumber"});
+				throw new SConfigDataException(SMessageResources.S_ERR_MUST_NOT_BE_NULL, new object[]{"IsFaxNumber"});
 		}
 
 		public virtual void SetDefaultValues()

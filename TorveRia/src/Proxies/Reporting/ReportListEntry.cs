@@ -489,43 +489,43 @@ namespace TorveRia.Proxies.Reporting
 		{			
 			if (m_TReportListEntry.m_ReportID_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "ReportID"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "ReportID"); 			
 			}			
 			if (m_TReportListEntry.m_Status_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "Status"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "Status"); 			
 			}			
 			if (m_TReportListEntry.m_ReportType_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "ReportType"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "ReportType"); 			
 			}			
 			if (m_TReportListEntry.m_PeriodBegin_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "PeriodBegin"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "PeriodBegin"); 			
 			}			
 			if (m_TReportListEntry.m_PeriodEnd_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "PeriodEnd"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "PeriodEnd"); 			
 			}			
 			if (m_TReportListEntry.m_GenerationDate_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "GenerationDate"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "GenerationDate"); 			
 			}			
 			if (m_TReportListEntry.m_Signature_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "Signature"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "Signature"); 			
 			}			
 			if (m_TReportListEntry.m_Name_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "Name"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "Name"); 			
 			}			
 			if (m_TReportListEntry.m_EMail_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "EMail"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "EMail"); 			
 			}			
 			if (m_TReportListEntry.m_CompanyName_Is_Null)
 			{        
-				throw new SConfigDataException((SMessageResources)SMessageResources.parameter_0_is_not_allowed_to_be_null, "CompanyName"); 			
+				throw new SConfigDataException(SMessageResources.parameter_0_is_not_allowed_to_be_null, "CompanyName"); 			
 			}			
 		}
 
