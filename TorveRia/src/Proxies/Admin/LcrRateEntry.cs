@@ -49,7 +49,7 @@ namespace TorveRia.Proxies.Admin
 
 		protected virtual System.Int64 ProxyNumber
 		{
-			get { return (System.Int64)0;}
+			get { return 0;}
 		}
 
 		public virtual System.Int32 RateId

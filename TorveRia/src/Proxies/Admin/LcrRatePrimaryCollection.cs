@@ -42,7 +42,7 @@ namespace TorveRia.Proxies.Admin
 
 		protected virtual System.Int64 ProxyNumber
 		{
-			get { return (System.Int64)0;}
+			get { return 0;}
 		}
 
 		public virtual bool Valid { get { return (valid); } } 

@@ -78,7 +78,7 @@ namespace TorveRia.Proxies.Admin
 		
 		protected virtual long ProxyNumber 
 		{ 
-			get { return (long)0; } 
+			get { return 0; } 
 		}
 		
 		/// <summary>
@@ -121,7 +121,7 @@ namespace TorveRia.Proxies.Admin
 			}
 			set 
 			{
-				m_TSignalRelationViewEntry.m_RelatedUserId = (System.Int32)value;
+				m_TSignalRelationViewEntry.m_RelatedUserId = value;
 				m_TSignalRelationViewEntry.m_RelatedUserId_Is_Null = false;
 			}
 		}
@@ -410,7 +410,7 @@ namespace TorveRia.Proxies.Admin
 	
 		protected virtual long ProxyNumber 
 		{ 
-			get { return (long)0; } 
+			get { return 0; } 
 		}
 
 

@@ -70,7 +70,7 @@ namespace TorveRia.Proxies.Admin
 		
 		protected virtual long ProxyNumber 
 		{ 
-			get { return (long)0; } 
+			get { return 0; } 
 		}
 		
 		public virtual System.Int32 UserID 
@@ -81,7 +81,7 @@ namespace TorveRia.Proxies.Admin
 			}
 			set 
 			{
-				m_TUsedSubstitutionNumberEntry.m_UserID = (System.Int32)value;
+				m_TUsedSubstitutionNumberEntry.m_UserID = value;
 				m_TUsedSubstitutionNumberEntry.m_UserID_Is_Null = false;
 			}
 		}
@@ -109,7 +109,7 @@ namespace TorveRia.Proxies.Admin
 			}
 			set 
 			{
-				m_TUsedSubstitutionNumberEntry.m_GroupID = (System.Int32)value;
+				m_TUsedSubstitutionNumberEntry.m_GroupID = value;
 				m_TUsedSubstitutionNumberEntry.m_GroupID_Is_Null = false;
 			}
 		}
@@ -143,7 +143,7 @@ namespace TorveRia.Proxies.Admin
 				{
 					throw new SBaseException("Use SetNull() Method");
 				}
-				m_TUsedSubstitutionNumberEntry.m_Number = (System.String)value;
+				m_TUsedSubstitutionNumberEntry.m_Number = value;
 				m_TUsedSubstitutionNumberEntry.m_Number_Is_Null = false;
 			}
 		}		
@@ -336,7 +336,7 @@ namespace TorveRia.Proxies.Admin
 	
 		protected virtual long ProxyNumber 
 		{ 
-			get { return (long)0; } 
+			get { return 0; } 
 		}
 
 

@@ -33,7 +33,7 @@ namespace TorveRia.Proxies.Admin
 			get
 			{
 				// This class always reports 0. Derived classes may override it.
-				return (long) 0;
+				return 0;
 			}
 		}
 		/// Get valid status of collection object.

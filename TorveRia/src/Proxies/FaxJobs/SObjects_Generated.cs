@@ -76,7 +76,7 @@ namespace TorveRia.Proxies.FaxJobs {
 		protected virtual long ProxyNumber
 		{
 			get {
-				return (long)0;
+				return 0;
 			}
 		}
 		
@@ -419,7 +419,7 @@ namespace TorveRia.Proxies.FaxJobs {
 		/// </summary>
 		protected virtual long ProxyNumber {
 			get {
-				return (long)0;
+				return 0;
 			}
 		}
 		

@@ -23,7 +23,7 @@ namespace TorveRia.Proxies.FaxServer
     internal FaxServerConfigReadOnlyPrimaryCollection(WSFaxServerFacade.TFaxServerConfigReadOnlyEnum.TFaxServerConfigReadOnlyEntry[] tEntries)
     {
       for (int i = 0; i < tEntries.Length; ++i)
-        this.Add((FaxServerConfigReadOnlyEntry) new FaxServerConfigReadOnlyEntry(tEntries[i]));
+        this.Add(new FaxServerConfigReadOnlyEntry(tEntries[i]));
       // Set after all entries are added, so Valid is false if construction throws midway.
       valid = true;
     }

@@ -45,7 +45,7 @@ namespace TorveRia.Proxies.InternalNumbers
         #region Properties
         protected virtual long ProxyNumber
         {
-            get { return (long)0; }
+            get { return 0; }
         }
 
         public virtual bool Valid

@@ -2818,7 +2818,7 @@ namespace TorveRia.Proxies.IppbxServer
                                 var info = new TChangeInfo();
                                 info.Created = false;
                                 info.Deleted = false;
-                                info.EntityID = (int)trunkID;
+                                info.EntityID = trunkID;
                                 info.Changed = DateTime.UtcNow;
                                 SStringList names = new SStringList();
 
@@ -3774,7 +3774,7 @@ namespace TorveRia.Proxies.IppbxServer
                     TChangeInfo info = new TChangeInfo();
                     info.Created = false;
                     info.Deleted = true;
-                    info.EntityID = (int)args.EntryID;
+                    info.EntityID = args.EntryID;
                     info.Changed = DateTime.UtcNow;
 
                     OnChangeReceived(this, new PortEventArgs(info, new string[] { "Port.deleted" }));

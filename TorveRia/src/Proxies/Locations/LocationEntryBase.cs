@@ -483,7 +483,7 @@ namespace TorveRia.Proxies.Locations
 
                     // The SDateTime is unwrapped, so only the DateTime value is kept in the
                     // transport object.
-                    this.m_TLocationEntry.m_BeginDayLightSavingTime = ((SDateTime)value).DateTime;
+                    this.m_TLocationEntry.m_BeginDayLightSavingTime = value.DateTime;
                     this.m_TLocationEntry.m_BeginDayLightSavingTime_Is_Null = false;
                 }
                 finally
@@ -533,7 +533,7 @@ namespace TorveRia.Proxies.Locations
                         throw new SBaseException("Use SetNull() Method");
                     }
 
-                    this.m_TLocationEntry.m_EndDayLightSavingTime = ((SDateTime)value).DateTime;
+                    this.m_TLocationEntry.m_EndDayLightSavingTime = value.DateTime;
                     this.m_TLocationEntry.m_EndDayLightSavingTime_Is_Null = false;
                 }
                 finally
@@ -1125,7 +1125,7 @@ namespace TorveRia.Proxies.Locations
             Object mutex = this.MonitorEnter("SetTimeZoneIndexDefaultValue");
             try
             {
-                this.TimeZoneIndex = (int)101;
+                this.TimeZoneIndex = 101;
             }
             finally
             {
@@ -1181,7 +1181,7 @@ namespace TorveRia.Proxies.Locations
             Object mutex = this.MonitorEnter("SetUndeliverableCallNumberNeedsConfigurarionDefaultValue");
             try
             {
-                this.UndeliverableCallNumberNeedsConfigurarion = (bool)false;
+                this.UndeliverableCallNumberNeedsConfigurarion = false;
             }
             finally
             {

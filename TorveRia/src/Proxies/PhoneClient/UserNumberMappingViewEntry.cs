@@ -54,7 +54,7 @@ namespace TorveRia.Proxies.PhoneClient
 		protected virtual Int64 ProxyNumber
 		{
 			get
-			{ return (Int64)0; }
+			{ return 0; }
 		}
 
 

@@ -46,7 +46,7 @@ namespace TorveRia.Proxies.PhoneClient
 		protected virtual Int64 ProxyNumber
 		{
 			get
-			{ return (Int64)0; }
+			{ return 0; }
 		}
 
 		public virtual bool Valid

@@ -120,7 +120,7 @@ namespace TorveRia.Proxies.PortBundle
                 object m = MonitorEnter("EntryID,Get");
                 try
                 {
-                    return (int)m_TCurrentPortDeviceEntry.m_EntryID;
+                    return m_TCurrentPortDeviceEntry.m_EntryID;
                 }
                 finally
                 {
@@ -158,7 +158,7 @@ namespace TorveRia.Proxies.PortBundle
                 object m = MonitorEnter("PortID,Get");
                 try
                 {
-                    return (int)m_TCurrentPortDeviceEntry.m_PortID;
+                    return m_TCurrentPortDeviceEntry.m_PortID;
                 }
                 finally
                 {
@@ -219,7 +219,7 @@ namespace TorveRia.Proxies.PortBundle
                 object m = MonitorEnter("Version,Get");
                 try
                 {
-                    return (string)m_TCurrentPortDeviceEntry.m_Version;
+                    return m_TCurrentPortDeviceEntry.m_Version;
                 }
                 finally
                 {
@@ -276,7 +276,7 @@ namespace TorveRia.Proxies.PortBundle
                 object m = MonitorEnter("IPAddress,Get");
                 try
                 {
-                    return (string)m_TCurrentPortDeviceEntry.m_IPAddress;
+                    return m_TCurrentPortDeviceEntry.m_IPAddress;
                 }
                 finally
                 {
@@ -333,7 +333,7 @@ namespace TorveRia.Proxies.PortBundle
                 object m = MonitorEnter("MACAddress,Get");
                 try
                 {
-                    return (string)m_TCurrentPortDeviceEntry.m_MACAddress;
+                    return m_TCurrentPortDeviceEntry.m_MACAddress;
                 }
                 finally
                 {

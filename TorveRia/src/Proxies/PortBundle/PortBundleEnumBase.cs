@@ -143,7 +143,7 @@ namespace TorveRia.Proxies.PortBundle
         protected virtual PortBundleEntry GetCustomExistingEntry(TPortBundleEntry tEntry) {
             object mutex = MonitorEnter("GetCustomExistingEntry");
             try {
-                return (PortBundleEntry)null;
+                return null;
             }
             finally {
                 MonitorExit(mutex);

@@ -219,7 +219,7 @@ namespace TorveRia.Proxies.Users
                 // The Dictionary indexer throws KeyNotFoundException when the key is absent. Call
                 // the matching Contains method first if absence is expected. The same applies to
                 // the other GetEntryFromLocalCollection methods.
-                return (UserEntry )m_NameDict[ key ];
+                return m_NameDict[ key ];
             }
             finally
             {
@@ -243,7 +243,7 @@ namespace TorveRia.Proxies.Users
             object thisMonitor = MonitorEnter("GetEntryFromLocalCollectionByObleRoPin");
             try
             {
-                return (UserEntry )m_ObleRoPinDict[ key ];
+                return m_ObleRoPinDict[ key ];
             }
             finally
             {
@@ -267,7 +267,7 @@ namespace TorveRia.Proxies.Users
             object thisMonitor = MonitorEnter("GetEntryFromLocalCollectionByAutoLoginPhone");
             try
             {
-                return (UserEntry )m_AutoLoginPhoneDict[ key ];
+                return m_AutoLoginPhoneDict[ key ];
             }
             finally
             {
@@ -291,7 +291,7 @@ namespace TorveRia.Proxies.Users
             object thisMonitor = MonitorEnter("GetEntryFromLocalCollectionByH323Alias");
             try
             {
-                return (UserEntry )m_H323AliasDict[ key ];
+                return m_H323AliasDict[ key ];
             }
             finally
             {
