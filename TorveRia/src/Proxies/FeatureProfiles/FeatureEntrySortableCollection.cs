@@ -69,9 +69,9 @@ namespace TorveRia.Proxies.FeatureProfiles
             IComparer<FeatureEntry> sortComparer = null;
             switch (sorting)
             {
-                case SortableAttributes.EntryID: sortComparer = (IComparer<FeatureEntry>)(new EntryIDComparer()); break;
-                case SortableAttributes.FeatureProfileID: sortComparer = (IComparer<FeatureEntry>)(new FeatureProfileIDComparer()); break;
-                case SortableAttributes.FeatureID: sortComparer = (IComparer<FeatureEntry>)(new FeatureIDComparer()); break;
+                case SortableAttributes.EntryID: sortComparer = new EntryIDComparer(); break;
+                case SortableAttributes.FeatureProfileID: sortComparer = new FeatureProfileIDComparer(); break;
+                case SortableAttributes.FeatureID: sortComparer = new FeatureIDComparer(); break;
             }
             Sort(sortComparer);
         }

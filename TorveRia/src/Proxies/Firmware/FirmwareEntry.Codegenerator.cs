@@ -1173,15 +1173,15 @@ namespace TorveRia.Proxies.Firmware
 			System.Collections.Generic.IComparer<FirmwareEntry> comp = null;
 
 			if (sorting == SortableAttributes.EntryID)
-				comp = (System.Collections.Generic.IComparer<FirmwareEntry>)(new EntryIDComparer());
+				comp = new EntryIDComparer();
 			else if (sorting == SortableAttributes.PhoneID)
-				comp = (System.Collections.Generic.IComparer<FirmwareEntry>)(new PhoneIDComparer());
+				comp = new PhoneIDComparer();
 			else if (sorting == SortableAttributes.FirmwareFile)
-				comp = (System.Collections.Generic.IComparer<FirmwareEntry>)(new FirmwareFileComparer());
+				comp = new FirmwareFileComparer();
 			else if (sorting == SortableAttributes.FirmwareVersion)
-				comp = (System.Collections.Generic.IComparer<FirmwareEntry>)(new FirmwareVersionComparer());
+				comp = new FirmwareVersionComparer();
 			else if (sorting == SortableAttributes.Enabled)
-				comp = (System.Collections.Generic.IComparer<FirmwareEntry>)(new EnabledComparer());
+				comp = new EnabledComparer();
 
 
 			// If sorting holds a value outside the enum, comp stays null. List<T>.Sort then uses

@@ -155,13 +155,13 @@ namespace TorveRia.Proxies.Groups
 			switch (sorting)
 			{
 				case SortableAttributes.SubstitutedNumberID:
-					comparer = (IComparer<SubstitutedNumberEntry>)new SubstitutedNumberIDComparer();
+					comparer = new SubstitutedNumberIDComparer();
 					break;
 				case SortableAttributes.InternalNumberID:
-					comparer = (IComparer<SubstitutedNumberEntry>)new InternalNumberIDComparer();
+					comparer = new InternalNumberIDComparer();
 					break;
                 case SortableAttributes.GroupID:
-                    comparer = (IComparer<SubstitutedNumberEntry>)new GroupIDComparer();
+                    comparer = new GroupIDComparer();
                     break;
 			}
 			base.Sort(comparer);

@@ -1575,235 +1575,235 @@ namespace TorveRia.Proxies.Users {
             // One branch per SortableAttributes member, each picking the comparer of the same
             // name.
             if (sorting == SortableAttributes.UserID) {
-                comp = (IComparer<UserEntry>)new UserIDComparer();
+                comp = new UserIDComparer();
             }
             else if (sorting==SortableAttributes.Name) {
-                comp = (IComparer<UserEntry>)new NameComparer();
+                comp = new NameComparer();
             }
             else if (sorting==SortableAttributes.ACDEnabled) {
-                comp = (IComparer<UserEntry>)new ACDEnabledComparer();
+                comp = new ACDEnabledComparer();
             }
             else if (sorting==SortableAttributes.DefaultFwd) {
-                comp = (IComparer<UserEntry>)new DefaultFwdComparer();
+                comp = new DefaultFwdComparer();
             }
             else if (sorting==SortableAttributes.SuppressOwnNumber) {
-                comp = (IComparer<UserEntry>)new SuppressOwnNumberComparer();
+                comp = new SuppressOwnNumberComparer();
             }
             else if (sorting==SortableAttributes.DelRedialListOnExit) {
-                comp = (IComparer<UserEntry>)new DelRedialListOnExitComparer();
+                comp = new DelRedialListOnExitComparer();
             }
             else if (sorting==SortableAttributes.DelPhoneCallListOnExit) {
-                comp = (IComparer<UserEntry>)new DelPhoneCallListOnExitComparer();
+                comp = new DelPhoneCallListOnExitComparer();
             }
             else if (sorting==SortableAttributes.DelPhoneCBListOnExit) {
-                comp = (IComparer<UserEntry>)new DelPhoneCBListOnExitComparer();
+                comp = new DelPhoneCBListOnExitComparer();
             }
             else if (sorting==SortableAttributes.SecondCallEnabled) {
-                comp = (IComparer<UserEntry>)new SecondCallEnabledComparer();
+                comp = new SecondCallEnabledComparer();
             }
             else if (sorting==SortableAttributes.FwdSecCall) {
-                comp = (IComparer<UserEntry>)new FwdSecCallComparer();
+                comp = new FwdSecCallComparer();
             }
             else if (sorting==SortableAttributes.EnablePhoneCallList) {
-                comp = (IComparer<UserEntry>)new EnablePhoneCallListComparer();
+                comp = new EnablePhoneCallListComparer();
             }
             else if (sorting==SortableAttributes.RedialImmediately) {
-                comp = (IComparer<UserEntry>)new RedialImmediatelyComparer();
+                comp = new RedialImmediatelyComparer();
             }
             else if (sorting==SortableAttributes.DisableLCRForNextCall) {
-                comp = (IComparer<UserEntry>)new DisableLCRForNextCallComparer();
+                comp = new DisableLCRForNextCallComparer();
             }
             else if (sorting==SortableAttributes.DefaultFwdNum) {
-                comp = (IComparer<UserEntry>)new DefaultFwdNumComparer();
+                comp = new DefaultFwdNumComparer();
             }
             else if (sorting==SortableAttributes.MaxRedialListLen) {
-                comp = (IComparer<UserEntry>)new MaxRedialListLenComparer();
+                comp = new MaxRedialListLenComparer();
             }
             else if (sorting==SortableAttributes.MaxPhoneCallListLen) {
-                comp = (IComparer<UserEntry>)new MaxPhoneCallListLenComparer();
+                comp = new MaxPhoneCallListLenComparer();
             }
             else if (sorting==SortableAttributes.ScriptPath) {
-                comp = (IComparer<UserEntry>)new ScriptPathComparer();
+                comp = new ScriptPathComparer();
             }
             else if (sorting==SortableAttributes.Comment) {
-                comp = (IComparer<UserEntry>)new CommentComparer();
+                comp = new CommentComparer();
             }
             else if (sorting==SortableAttributes.EMailAddr) {
-                comp = (IComparer<UserEntry>)new EMailAddrComparer();
+                comp = new EMailAddrComparer();
             }
             else if (sorting==SortableAttributes.ShortName) {
-                comp = (IComparer<UserEntry>)new ShortNameComparer();
+                comp = new ShortNameComparer();
             }
             else if (sorting==SortableAttributes.ObleRoPin) {
-                comp = (IComparer<UserEntry>)new ObleRoPinComparer();
+                comp = new ObleRoPinComparer();
             }
             else if (sorting==SortableAttributes.Locked) {
-                comp = (IComparer<UserEntry>)new LockedComparer();
+                comp = new LockedComparer();
             }
             else if (sorting==SortableAttributes.AutoLogin) {
-                comp = (IComparer<UserEntry>)new AutoLoginComparer();
+                comp = new AutoLoginComparer();
             }
             else if (sorting==SortableAttributes.AutoLoginPhone) {
-                comp = (IComparer<UserEntry>)new AutoLoginPhoneComparer();
+                comp = new AutoLoginPhoneComparer();
             }
             else if (sorting==SortableAttributes.AutoLoginEndpoint) {
-                comp = (IComparer<UserEntry>)new AutoLoginEndpointComparer();
+                comp = new AutoLoginEndpointComparer();
             }
             else if (sorting==SortableAttributes.FwdOnBusy) {
-                comp = (IComparer<UserEntry>)new FwdOnBusyComparer();
+                comp = new FwdOnBusyComparer();
             }
             else if (sorting==SortableAttributes.FwdOnNoAnswer) {
-                comp = (IComparer<UserEntry>)new FwdOnNoAnswerComparer();
+                comp = new FwdOnNoAnswerComparer();
             }
             else if (sorting==SortableAttributes.FwdOnBusyNumber) {
-                comp = (IComparer<UserEntry>)new FwdOnBusyNumberComparer();
+                comp = new FwdOnBusyNumberComparer();
             }
             else if (sorting==SortableAttributes.FwdOnNoAnswerNumber) {
-                comp = (IComparer<UserEntry>)new FwdOnNoAnswerNumberComparer();
+                comp = new FwdOnNoAnswerNumberComparer();
             }
             else if (sorting==SortableAttributes.FwdOnNoAnswerTimeout) {
-                comp = (IComparer<UserEntry>)new FwdOnNoAnswerTimeoutComparer();
+                comp = new FwdOnNoAnswerTimeoutComparer();
             }
             else if (sorting==SortableAttributes.VoiceMailFile) {
-                comp = (IComparer<UserEntry>)new VoiceMailFileComparer();
+                comp = new VoiceMailFileComparer();
             }
             else if (sorting==SortableAttributes.MaxVoiceMailRecLen) {
-                comp = (IComparer<UserEntry>)new MaxVoiceMailRecLenComparer();
+                comp = new MaxVoiceMailRecLenComparer();
             }
             else if (sorting==SortableAttributes.H323Alias) {
-                comp = (IComparer<UserEntry>)new H323AliasComparer();
+                comp = new H323AliasComparer();
             }
             else if (sorting==SortableAttributes.H323LoginAllowed) {
-                comp = (IComparer<UserEntry>)new H323LoginAllowedComparer();
+                comp = new H323LoginAllowedComparer();
             }
             else if (sorting==SortableAttributes.CurrentUserSituation) {
-                comp = (IComparer<UserEntry>)new CurrentUserSituationComparer();
+                comp = new CurrentUserSituationComparer();
             }
             else if (sorting==SortableAttributes.FaxType) {
-                comp = (IComparer<UserEntry>)new FaxTypeComparer();
+                comp = new FaxTypeComparer();
             }
             else if (sorting==SortableAttributes.ExchangeMailbox) {
-                comp = (IComparer<UserEntry>)new ExchangeMailboxComparer();
+                comp = new ExchangeMailboxComparer();
             }
             else if (sorting==SortableAttributes.ExchangeMailboxID) {
-                comp = (IComparer<UserEntry>)new ExchangeMailboxIDComparer();
+                comp = new ExchangeMailboxIDComparer();
             }
             else if (sorting==SortableAttributes.LastFailedPINAuth) {
-                comp = (IComparer<UserEntry>)new LastFailedPINAuthComparer();
+                comp = new LastFailedPINAuthComparer();
             }
             else if (sorting==SortableAttributes.NumFailedPINAuth) {
-                comp = (IComparer<UserEntry>)new NumFailedPINAuthComparer();
+                comp = new NumFailedPINAuthComparer();
             }
             else if (sorting==SortableAttributes.CodecG711) {
-                comp = (IComparer<UserEntry>)new CodecG711Comparer();
+                comp = new CodecG711Comparer();
             }
             else if (sorting==SortableAttributes.CodecG729) {
-                comp = (IComparer<UserEntry>)new CodecG729Comparer();
+                comp = new CodecG729Comparer();
             }
             else if (sorting==SortableAttributes.CodecT38) {
-                comp = (IComparer<UserEntry>)new CodecT38Comparer();
+                comp = new CodecT38Comparer();
             }
             else if (sorting==SortableAttributes.LoginTime) {
-                comp = (IComparer<UserEntry>)new LoginTimeComparer();
+                comp = new LoginTimeComparer();
             }
             else if (sorting==SortableAttributes.ConferenceUser) {
-                comp = (IComparer<UserEntry>)new ConferenceUserComparer();
+                comp = new ConferenceUserComparer();
             }
             else if (sorting==SortableAttributes.RecordingCodec) {
-                comp = (IComparer<UserEntry>)new RecordingCodecComparer();
+                comp = new RecordingCodecComparer();
             }
             else if (sorting==SortableAttributes.SIPLoginAllowed) {
-                comp = (IComparer<UserEntry>)new SIPLoginAllowedComparer();
+                comp = new SIPLoginAllowedComparer();
             }
             else if (sorting==SortableAttributes.SIPAuthMode) {
-                comp = (IComparer<UserEntry>)new SIPAuthModeComparer();
+                comp = new SIPAuthModeComparer();
             }
             else if (sorting==SortableAttributes.LoginDeviceType) {
-                comp = (IComparer<UserEntry>)new LoginDeviceTypeComparer();
+                comp = new LoginDeviceTypeComparer();
             }
             else if (sorting==SortableAttributes.ProfileID) {
-                comp = (IComparer<UserEntry>)new ProfileIDComparer();
+                comp = new ProfileIDComparer();
             }
             else if (sorting==SortableAttributes.LocationID) {
-                comp = (IComparer<UserEntry>)new LocationIDComparer();
+                comp = new LocationIDComparer();
             }
             else if (sorting==SortableAttributes.NewVoicemail) {
-                comp = (IComparer<UserEntry>)new NewVoicemailComparer();
+                comp = new NewVoicemailComparer();
             }
             else if (sorting==SortableAttributes.FeatureProfileID) {
-                comp = (IComparer<UserEntry>)new FeatureProfileIDComparer();
+                comp = new FeatureProfileIDComparer();
             }
             else if (sorting==SortableAttributes.WindowsLoginAllowed) {
-                comp = (IComparer<UserEntry>)new WindowsLoginAllowedComparer();
+                comp = new WindowsLoginAllowedComparer();
             }
             else if (sorting==SortableAttributes.AdminProfileID) {
-                comp = (IComparer<UserEntry>)new AdminProfileIDComparer();
+                comp = new AdminProfileIDComparer();
             }
             else if (sorting==SortableAttributes.RIEnabled) {
-                comp = (IComparer<UserEntry>)new RIEnabledComparer();
+                comp = new RIEnabledComparer();
             }
             else if (sorting==SortableAttributes.RIUsePIN) {
-                comp = (IComparer<UserEntry>)new RIUsePINComparer();
+                comp = new RIUsePINComparer();
             }
             else if (sorting==SortableAttributes.EnableParallelCalls) {
-                comp = (IComparer<UserEntry>)new EnableParallelCallsComparer();
+                comp = new EnableParallelCallsComparer();
             }
             else if (sorting==SortableAttributes.MobileExtensionEnabled) {
-                comp = (IComparer<UserEntry>)new MobileExtensionEnabledComparer();
+                comp = new MobileExtensionEnabledComparer();
             }
             else if (sorting==SortableAttributes.NumberMobilePhone) {
-                comp = (IComparer<UserEntry>)new NumberMobilePhoneComparer();
+                comp = new NumberMobilePhoneComparer();
             }
             else if (sorting==SortableAttributes.IpPbxLoginAllowed) {
-                comp = (IComparer<UserEntry>)new IpPbxLoginAllowedComparer();
+                comp = new IpPbxLoginAllowedComparer();
             }
             else if (sorting==SortableAttributes.CodecG722) {
-                comp = (IComparer<UserEntry>)new CodecG722Comparer();
+                comp = new CodecG722Comparer();
             }
             else if (sorting==SortableAttributes.MediaEncryptionType) {
-                comp = (IComparer<UserEntry>)new MediaEncryptionTypeComparer();
+                comp = new MediaEncryptionTypeComparer();
             }
             else if (sorting==SortableAttributes.CodecTransparent) {
-                comp = (IComparer<UserEntry>)new CodecTransparentComparer();
+                comp = new CodecTransparentComparer();
             }
             else if (sorting==SortableAttributes.NoSupportOfInitialInvitesWithG711AndT38) {
-                comp = (IComparer<UserEntry>)new NoSupportOfInitialInvitesWithG711AndT38Comparer();
+                comp = new NoSupportOfInitialInvitesWithG711AndT38Comparer();
             }
             else if (sorting==SortableAttributes.SupportsFaxmethod3) {
-                comp = (IComparer<UserEntry>)new SupportsFaxmethod3Comparer();
+                comp = new SupportsFaxmethod3Comparer();
             }
             else if (sorting==SortableAttributes.CodecG711_A_law) {
-                comp = (IComparer<UserEntry>)new CodecG711_A_lawComparer();
+                comp = new CodecG711_A_lawComparer();
             }
             else if (sorting==SortableAttributes.CodecPreferenceMode) {
-                comp = (IComparer<UserEntry>)new CodecPreferenceModeComparer();
+                comp = new CodecPreferenceModeComparer();
             }
             else if (sorting==SortableAttributes.UseServerDefaultCodecs) {
-                comp = (IComparer<UserEntry>)new UseServerDefaultCodecsComparer();
+                comp = new UseServerDefaultCodecsComparer();
             }
             else if (sorting==SortableAttributes.RecordingWizard) {
-                comp = (IComparer<UserEntry>)new RecordingWizardComparer();
+                comp = new RecordingWizardComparer();
             }
             else if (sorting==SortableAttributes.PasswordPolicyEnabled) {
-                comp = (IComparer<UserEntry>)new PasswordPolicyEnabledComparer();
+                comp = new PasswordPolicyEnabledComparer();
             }
             else if (sorting==SortableAttributes.CertificateThumbprint) {
-                comp = (IComparer<UserEntry>)new CertificateThumbprintComparer();
+                comp = new CertificateThumbprintComparer();
             }
             else if (sorting==SortableAttributes.Login) {
-                comp = (IComparer<UserEntry>)new LoginComparer();
+                comp = new LoginComparer();
             }
             else if (sorting==SortableAttributes.FederatedLoginAllowed) {
-                comp = (IComparer<UserEntry>)new FederatedLoginAllowedComparer();
+                comp = new FederatedLoginAllowedComparer();
             }
             else if (sorting==SortableAttributes.VoiceMessageQuotaHandling) {
-                comp = (IComparer<UserEntry>)new VoiceMessageQuotaHandlingComparer();
+                comp = new VoiceMessageQuotaHandlingComparer();
             }
             else if (sorting==SortableAttributes.AppMode) {
-                comp = (IComparer<UserEntry>)new AppModeComparer();
+                comp = new AppModeComparer();
             }
             else if (sorting==SortableAttributes.VoiceTranscriptionEnabled) {
-                comp = (IComparer<UserEntry>)new VoiceTranscriptionEnabledComparer();
+                comp = new VoiceTranscriptionEnabledComparer();
             }
             // comp is still null when the value matches no branch, and List<T>.Sort then falls
             // back to Comparer<UserEntry>.Default. A new SortableAttributes member therefore needs
