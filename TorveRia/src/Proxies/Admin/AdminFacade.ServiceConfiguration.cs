@@ -35,7 +35,7 @@ namespace TorveRia.Proxies.Admin
                 // Every exception, including one thrown by GetCallContext itself, is converted by
                 // SSoapException.getException using the class trace and the credentials from
                 // m_LibManager, then rethrown. Callers never see the raw exception.
-                throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); 
+                throw SSoapException.getException(e, ClassTrace, m_LibManager); 
             }
             finally 
             { 
@@ -61,7 +61,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.SetTwoFactorAuthenticationRequiredForAllAdminProfiles(value);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -98,7 +98,7 @@ namespace TorveRia.Proxies.Admin
             }
             catch (Exception e)
             {
-                throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(e, ClassTrace, m_LibManager);
             }
         }
 
@@ -117,7 +117,7 @@ namespace TorveRia.Proxies.Admin
             }
             catch (Exception e)
             {
-                throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(e, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -142,7 +142,7 @@ namespace TorveRia.Proxies.Admin
                 // result would throw, and that exception would be wrapped by the catch.
                 return cc.m_Client.GetServiceSettings().ToList();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -158,7 +158,7 @@ namespace TorveRia.Proxies.Admin
                 // reflects what was actually stored.
                 return cc.m_Client.PutServiceSetting(setting, resetToDefault);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -178,7 +178,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.PutTechnicalContactConfiguration(configuration);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -194,7 +194,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetTechnicalContactConfiguration();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -210,7 +210,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetTechnicalContact();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -230,7 +230,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.PutIdentityFederationEndpointConfiguration(config);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -246,7 +246,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.ValidateIdentityFederationEndpointConfiguration(config);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -262,7 +262,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetIdentityFederationEndpointConfiguration(type);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -281,7 +281,7 @@ namespace TorveRia.Proxies.Admin
                 // straight from the service.
                 return cc.m_Client.GetIdentityFederationEndpointAuthenticationCertificate(out certData, type);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -297,7 +297,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.DeleteIdentityFederationEndpointConfiguration(type);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -320,7 +320,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetScstConfiguration(name);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -404,7 +404,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.PutScstConfiguration(configuration);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -421,7 +421,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.RemoveScstConfiguration(name);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -442,7 +442,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetScstCertificateInfo(name);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -459,7 +459,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.PutScstCertificateInfo(certificateInfo);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -476,7 +476,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.RemoveScstCertificateInfo(name);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -509,7 +509,7 @@ namespace TorveRia.Proxies.Admin
                 // The DNS registration returned by the service is passed through unchanged.
                 return cc.m_Client.PushDnsRegistration(configName, ipAddress);                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -526,7 +526,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetDnsRegistration(configName);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -543,7 +543,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.RemoveDnsRegistration(configName);                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -573,7 +573,7 @@ namespace TorveRia.Proxies.Admin
                 // reported by the service.
                 return cc.m_Client.PushDnsChallenge(configName, token);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -590,7 +590,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.RemoveDnsChallenge(configName);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -610,7 +610,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetS3Configuration();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -628,7 +628,7 @@ namespace TorveRia.Proxies.Admin
                 // stored S3 configuration.
                 return cc.m_Client.PutS3Configuration(configuration);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -644,7 +644,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 cc.m_Client.DeleteS3Configuration();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -661,7 +661,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetFileSystemConfiguration();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -676,7 +676,7 @@ namespace TorveRia.Proxies.Admin
                 // file system configuration.
                 return cc.m_Client.PutFileSystemConfiguration(configuration);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -693,7 +693,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetLdapConfigurationInfo();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -711,7 +711,7 @@ namespace TorveRia.Proxies.Admin
                 // The boolean result is passed on exactly as the service returns it.
                 return cc.m_Client.DeleteTrunkRecording(trunkRecordingId);                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 
@@ -727,7 +727,7 @@ namespace TorveRia.Proxies.Admin
                 // array.
                 return cc.m_Client.DeleteTrunkRecordings(trunkRecordingIds.ToArray());                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }            
         }
 
@@ -740,7 +740,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetTrunkRecording(trunkRecordingId);
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }            
         }
 
@@ -755,7 +755,7 @@ namespace TorveRia.Proxies.Admin
                 // propagates and the caller gets no result, so totalCount should not be read.
                 return cc.m_Client.GetTrunkRecordingLog(out totalCount, parameters);                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }                                    
         }
 
@@ -771,7 +771,7 @@ namespace TorveRia.Proxies.Admin
                 // contains.
                 return cc.m_Client.GetTrunkRecordingView(out totalCount, parameters).ToList();                
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }                        
         }
 
@@ -791,7 +791,7 @@ namespace TorveRia.Proxies.Admin
                 cc = GetCallContext(false);
                 return cc.m_Client.GetTenantFileQuotaInfo();
             }
-            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, (IIpPbxUserCredentials)m_LibManager); }
+            catch (Exception e) { throw SSoapException.getException(e, ClassTrace, m_LibManager); }
             finally { if (cc != null) cc.Release(); }
         }
 

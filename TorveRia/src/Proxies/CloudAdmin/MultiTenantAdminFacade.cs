@@ -117,7 +117,7 @@ namespace TorveRia.Proxies.CloudAdmin
 			{
 				// The exception object returned here is discarded. Only the side effects of
 				// getException take place before falling back to the minimum value.
-				SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+				SSoapException.getException(ex, ClassTrace, m_LibManager);
 				ClassTrace.TraceError("GetServerRequestTimeout", "Failed - Returning min. value! Error: {0}", ex.Message);
 				return LibManager.MinRequestTimeout;
 			}
@@ -150,7 +150,7 @@ namespace TorveRia.Proxies.CloudAdmin
             {
                 // getException returns the exception to raise, so the throw is done here. The
                 // original exception becomes whatever that helper builds from it.
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -177,7 +177,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -203,7 +203,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -225,7 +225,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -250,7 +250,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -275,7 +275,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -305,7 +305,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -337,7 +337,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception  ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
 			finally
             {
@@ -363,7 +363,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -391,7 +391,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -414,7 +414,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -470,7 +470,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -500,7 +500,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -525,7 +525,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -550,7 +550,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -573,7 +573,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -596,7 +596,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -622,7 +622,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -658,7 +658,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -685,7 +685,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -716,7 +716,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -746,7 +746,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -777,7 +777,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -808,7 +808,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -835,7 +835,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -865,7 +865,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -894,7 +894,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -919,7 +919,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
 			finally
 			{
@@ -943,7 +943,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -966,7 +966,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1004,7 +1004,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1031,7 +1031,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1058,7 +1058,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1084,7 +1084,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1111,7 +1111,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1135,7 +1135,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1171,7 +1171,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1196,7 +1196,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1221,7 +1221,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1247,7 +1247,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1270,7 +1270,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1294,7 +1294,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1325,7 +1325,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1350,7 +1350,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1373,7 +1373,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1398,7 +1398,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1424,7 +1424,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1450,7 +1450,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1477,7 +1477,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1501,7 +1501,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1523,7 +1523,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1548,7 +1548,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1570,7 +1570,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1592,7 +1592,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1615,7 +1615,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1640,7 +1640,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1663,7 +1663,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1687,7 +1687,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1709,7 +1709,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1733,7 +1733,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1755,7 +1755,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1777,7 +1777,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1801,7 +1801,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1827,7 +1827,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1853,7 +1853,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1879,7 +1879,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1903,7 +1903,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1926,7 +1926,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1949,7 +1949,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -1975,7 +1975,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -2000,7 +2000,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {
@@ -2030,7 +2030,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
             }
             finally
             {

@@ -155,10 +155,8 @@ namespace TorveRia.Proxies.Dls
             catch (Exception ex)
             {
                 // The translated exception is thrown away; the call is made only for its side
-                // effects, such as tracing. The cast throws InvalidCastException if m_LibManager
-                // does not implement IIpPbxUserCredentials, and that exception would escape this
-                // catch.
-                TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)m_LibManager);
+                // effects, such as tracing.
+                TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, m_LibManager);
 
                 // log and consume exception
                 ClassTraceBase.TraceError("GetServerRequestTimeout", "Failed - Returning min. value! Error: {0}", ex.Message);
@@ -204,7 +202,7 @@ namespace TorveRia.Proxies.Dls
             {
                 // All faults come out as the library's SSoapException type; the caller never sees
                 // the raw WCF exception.
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {
@@ -233,7 +231,7 @@ namespace TorveRia.Proxies.Dls
             }
             catch (Exception ex)
             {
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {
@@ -264,7 +262,7 @@ namespace TorveRia.Proxies.Dls
             }
             catch (Exception ex)
             {
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {
@@ -292,7 +290,7 @@ namespace TorveRia.Proxies.Dls
             }
             catch (Exception ex)
             {
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {
@@ -323,7 +321,7 @@ namespace TorveRia.Proxies.Dls
             }
             catch (Exception ex)
             {
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {
@@ -355,7 +353,7 @@ namespace TorveRia.Proxies.Dls
             }
             catch (Exception ex)
             {
-                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, (IIpPbxUserCredentials)this.m_LibManager);
+                throw TorroTia.Exceptions.SSoapException.getException(ex, ClassTraceBase, this.m_LibManager);
             }
             finally
             {

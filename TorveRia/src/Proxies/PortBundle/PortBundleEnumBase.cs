@@ -57,7 +57,7 @@ namespace TorveRia.Proxies.PortBundle
 				base.orderByList = _OrderByList;
 			}
 			catch(Exception ex) {
-				throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+				throw SSoapException.getException(ex, ClassTrace, m_LibManager);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace TorveRia.Proxies.PortBundle
 				return;
 			}
 			catch(Exception ex){
-				throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+				throw SSoapException.getException(ex, ClassTrace, m_LibManager);
 			}
 			finally {
 				if (ctx!=null) { ctx.Release(); }
@@ -184,7 +184,7 @@ namespace TorveRia.Proxies.PortBundle
 					return;
                 }
                 catch(Exception ex){
-                    throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                    throw SSoapException.getException(ex, ClassTrace, m_LibManager);
                 }
                 finally {
                     if (ctx!=null) { ctx.Release(); }
@@ -224,7 +224,7 @@ namespace TorveRia.Proxies.PortBundle
 					return;
                 }
                 catch(Exception ex){
-                    throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+                    throw SSoapException.getException(ex, ClassTrace, m_LibManager);
                 }
                 finally {
                     if (ctx!=null) { ctx.Release(); }
@@ -296,7 +296,7 @@ namespace TorveRia.Proxies.PortBundle
 					return new ValueListCollection(tColl);
 				}
 				catch(Exception ex){
-					throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
+					throw SSoapException.getException(ex, ClassTrace, m_LibManager);
 				}
 				finally {
 					if (ctx!=null) { ctx.Release(); }

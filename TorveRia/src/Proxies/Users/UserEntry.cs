@@ -249,7 +249,7 @@ namespace TorveRia.Proxies.Users
         }
         catch (Exception ex)
         {
-          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, (IIpPbxUserCredentials) this.m_UserEnum.LibManager);
+          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, this.m_UserEnum.LibManager);
         }
       }
       finally
@@ -277,7 +277,7 @@ namespace TorveRia.Proxies.Users
       }
       catch (Exception ex)
       {
-        throw SSoapException.getException(ex, UserEntryBase.ClassTrace, (IIpPbxUserCredentials) this.m_UserEnum.LibManager);
+        throw SSoapException.getException(ex, UserEntryBase.ClassTrace, this.m_UserEnum.LibManager);
       }
       finally
       {
@@ -298,7 +298,7 @@ namespace TorveRia.Proxies.Users
         }
         catch (Exception ex)
         {
-          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, (IIpPbxUserCredentials) this.m_UserEnum.LibManager);
+          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, this.m_UserEnum.LibManager);
         }
         finally
         {
@@ -314,7 +314,7 @@ namespace TorveRia.Proxies.Users
         }
         catch (Exception ex)
         {
-          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, (IIpPbxUserCredentials) this.m_UserEnum.LibManager);
+          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, this.m_UserEnum.LibManager);
         }
         finally
         {
@@ -387,7 +387,7 @@ namespace TorveRia.Proxies.Users
         }
         catch (Exception ex)
         {
-          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, (IIpPbxUserCredentials) this.m_UserEnum.LibManager);
+          throw SSoapException.getException(ex, UserEntryBase.ClassTrace, this.m_UserEnum.LibManager);
         }
       }
       finally
