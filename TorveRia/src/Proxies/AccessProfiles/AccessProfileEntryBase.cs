@@ -466,7 +466,7 @@ namespace TorveRia.Proxies.AccessProfiles
 		/// </summary>
 		internal virtual object MonitorEnter(string methodName)
 		{
-			object res = (object)m_AccessProfileEnum;
+			object res = m_AccessProfileEnum;
 			if (res == null)
 			{
 				if (m_TAccessProfileEntry.m_DataRowId != System.Guid.Empty)

@@ -250,7 +250,7 @@ namespace TorveRia.Proxies.AccessProfiles
 
 		internal override object MonitorEnter(string methodName)
 		{
-			object res = (object)ownerEnum;
+			object res = ownerEnum;
 			if (res == null)
 			{
 				return null;

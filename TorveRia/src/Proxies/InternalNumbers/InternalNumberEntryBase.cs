@@ -617,10 +617,10 @@ namespace TorveRia.Proxies.InternalNumbers
 			if(this.PublicNumberEntryCollection != null)
 				this.PublicNumberEntryCollection.Dispose();
 
-			// The double cast through object lets the base class pass itself as the derived
+			// The downcast lets the base class pass itself as the derived
 			// InternalNumberEntry; this only works when the instance is really an
 			// InternalNumberEntry.
-			m_PublicNumberEntryCollection = new PublicNumberEntryCollection((InternalNumberEntry)(object)this, m_InternalNumberEnum,  m_TInternalNumberEntry.m_TPublicNumberEnum.PublicNumbersEntries);
+			m_PublicNumberEntryCollection = new PublicNumberEntryCollection((InternalNumberEntry)this, m_InternalNumberEnum,  m_TInternalNumberEntry.m_TPublicNumberEnum.PublicNumbersEntries);
 			
 		
 		} // internal virtual void SetTransportObject
@@ -659,7 +659,7 @@ namespace TorveRia.Proxies.InternalNumbers
 					throw new SBaseException("EntryObject is not part of an EnumObject.");
 				try
 				{
-					m_InternalNumberEnum.Update((InternalNumberEntry)(object) this, validateAndSave);
+					m_InternalNumberEnum.Update((InternalNumberEntry)this, validateAndSave);
 			
 						return;
 				}
@@ -667,7 +667,7 @@ namespace TorveRia.Proxies.InternalNumbers
 				{
 					if(validateAndSave)
 					{
-						m_InternalNumberEnum.Update((InternalNumberEntry)(object) this, false);
+						m_InternalNumberEnum.Update((InternalNumberEntry)this, false);
 					}
 					throw;
 				}

@@ -317,7 +317,7 @@ namespace TorveRia.Proxies.IppbxServer
 		{
 			ProviderProfileEntry NewTrunk = new ProviderProfileEntry();
 			Add(NewTrunk);
-			return (object)NewTrunk;
+			return NewTrunk;
 		}
 
 		public void ApplySort(PropertyDescriptor property, ListSortDirection direction)

@@ -1002,11 +1002,11 @@ namespace TorveRia.Proxies.Locations
             {
                 this.PublicAccessPrefixEntryCollection.Dispose();
             }
-            // The cast through object assumes that the runtime type is always LocationEntry. A
+            // The downcast assumes that the runtime type is always LocationEntry. A
             // different subclass of LocationEntryBase would throw InvalidCastException here. Only
             // the live entries array is passed, so deleted entries are not loaded into the
             // collection.
-            this.m_PublicAccessPrefixEntryCollection = new PublicAccessPrefixEntryCollection((LocationEntry)(object)this,
+            this.m_PublicAccessPrefixEntryCollection = new PublicAccessPrefixEntryCollection((LocationEntry)this,
                                                               this.m_LocationEnum,
                                                               this.m_TLocationEntry.m_TPublicAccessPrefixEnum.PublicAccessPrefixEntries);
         }
@@ -1041,13 +1041,13 @@ namespace TorveRia.Proxies.Locations
                 // the edited values even though they were rejected.
                 try
                 {
-                    m_LocationEnum.Update((LocationEntry)(object)this, validateAndSave);
+                    m_LocationEnum.Update((LocationEntry)this, validateAndSave);
                 }
                 catch (Exception)
                 {
                     if (validateAndSave)
                     {
-                        m_LocationEnum.Update((LocationEntry)(object)this, false);
+                        m_LocationEnum.Update((LocationEntry)this, false);
                     }
                     throw;
                 }

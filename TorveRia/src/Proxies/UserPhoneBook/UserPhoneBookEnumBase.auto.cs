@@ -25,9 +25,9 @@ namespace TorveRia.Proxies.UserPhoneBook
         public UserPhoneBookEnumBase(LibManager libManager)
             : base(libManager)
         {
-            // The cast through object lets the base pass itself as the concrete UserPhoneBookEnum.
+            // The downcast lets the base pass itself as the concrete UserPhoneBookEnum.
             // It would fail if a different subclass were used.
-            objectList = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)(object)this);
+            objectList = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)this);
         }
 
         public virtual UserPhoneBookPrimaryCollection PrimaryCollection
@@ -163,7 +163,7 @@ namespace TorveRia.Proxies.UserPhoneBook
                         entry.SetTransportObject(tEntry);
                         return entry;
                     }
-                    return new UserPhoneBookEntry((UserPhoneBookEnum)(object)this, tEntry);
+                    return new UserPhoneBookEntry((UserPhoneBookEnum)this, tEntry);
                 }
             }
             finally
@@ -216,7 +216,7 @@ namespace TorveRia.Proxies.UserPhoneBook
                     // The returned array is rebuilt into a fresh collection, then merged into
                     // objectList. Existing UserPhoneBookEntry objects are reused through
                     // GetExistingEntry, so references callers already hold stay valid.
-                    UserPhoneBookPrimaryCollection c = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)(object)this);
+                    UserPhoneBookPrimaryCollection c = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)this);
                     for (int i = 0; i < tEnum.UserPhoneBookEntries.Length; i++)
                         c.Add(GetExistingEntry(tEnum.UserPhoneBookEntries[i]));
                     objectList.UpdateList(c);
@@ -262,7 +262,7 @@ namespace TorveRia.Proxies.UserPhoneBook
 
                     // Unlike Update, the temporary collection is built before the service call. If
                     // the call fails, nothing is merged and objectList is left as it was.
-                    UserPhoneBookPrimaryCollection c = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)(object)this);
+                    UserPhoneBookPrimaryCollection c = new UserPhoneBookPrimaryCollection((UserPhoneBookEnum)this);
                     // The server replaces tEnum by ref. The local entries and deletions sent in
                     // are what it reloads against.
                     callContext.m_Client.reloadEnum(ref tEnum);
@@ -344,7 +344,7 @@ namespace TorveRia.Proxies.UserPhoneBook
         {
             // Locks on this instance. Monitor.Enter is reentrant, so public methods may call each
             // other, such as PrimaryCollection inside GetExistingEntry, without deadlock.
-            object mutex_Object = (UserPhoneBookEnum)(object)this;
+            object mutex_Object = (UserPhoneBookEnum)this;
             if (mutex_Object == null)
                 return null;
             System.Threading.Monitor.Enter(mutex_Object);

@@ -635,7 +635,7 @@ namespace TorveRia.Proxies.Users
         {
             // Rule: with an enum, lock on it. Without an enum, an unbound row runs unlocked, and a
             // bound row throws.
-            object mutextVariable = (object)m_UserEnum;
+            object mutextVariable = m_UserEnum;
             if (mutextVariable == null)
             {
                 if (this.m_TInternalNumberEntry.m_DataRowId != System.Guid.Empty)

@@ -288,7 +288,7 @@ namespace TorveRia.Proxies.Users
         /// </summary>
         internal override object MonitorEnter(string methodName)
         {
-            object mutextVariable = (object)m_UserEnum;
+            object mutextVariable = m_UserEnum;
             if (mutextVariable != null)
             {
                 System.Threading.Monitor.Enter(mutextVariable);

@@ -225,7 +225,7 @@ namespace TorveRia.Proxies.Users
       {
         if (this.m_TUserEntry.m_LocationID == this.m_LocationID && this.m_UTCBias >= 0 && DateTime.Now < this.nextDLSTSwitchDate)
         {
-          UserEntryBase.ClassTrace.TraceInfo(string.Format("C({0}):{1} NextSwitch:{2}:{3}", (object) this.m_LocationID, (object) this.m_UTCBias, (object) this.nextDLSTSwitchDate.ToShortDateString(), (object) this.nextDLSTSwitchDate.ToShortTimeString()));
+          UserEntryBase.ClassTrace.TraceInfo(string.Format("C({0}):{1} NextSwitch:{2}:{3}", this.m_LocationID, this.m_UTCBias, this.nextDLSTSwitchDate.ToShortDateString(), this.nextDLSTSwitchDate.ToShortTimeString()));
           return this.m_UTCBias;
         }
         try
@@ -240,11 +240,11 @@ namespace TorveRia.Proxies.Users
           }
           catch (Exception ex)
           {
-            UserEntryBase.ClassTrace.TraceError(string.Format("getUTCBiasEx failed with: {0}", (object) ex.Message));
+            UserEntryBase.ClassTrace.TraceError(string.Format("getUTCBiasEx failed with: {0}", ex.Message));
             return 0;
           }
           this.m_LocationID = this.m_TUserEntry.m_LocationID;
-          UserEntryBase.ClassTrace.TraceInfo(string.Format("N({0}):{1} NextSwitch:{2}:{3}", (object) this.m_LocationID, (object) this.m_UTCBias, (object) this.nextDLSTSwitchDate.ToShortDateString(), (object) this.nextDLSTSwitchDate.ToShortTimeString()));
+          UserEntryBase.ClassTrace.TraceInfo(string.Format("N({0}):{1} NextSwitch:{2}:{3}", this.m_LocationID, this.m_UTCBias, this.nextDLSTSwitchDate.ToShortDateString(), this.nextDLSTSwitchDate.ToShortTimeString()));
           return this.m_UTCBias;
         }
         catch (Exception ex)
@@ -383,7 +383,7 @@ namespace TorveRia.Proxies.Users
         {
           if (!this.m_TUserEntry.m_DataRowId.Equals(Guid.Empty))
             this.m_UserEnum.removeUserFromDataSet(this);
-          this.m_UserEnum.PrimaryCollection.RemoveFromLocalCollection((object) this);
+          this.m_UserEnum.PrimaryCollection.RemoveFromLocalCollection(this);
         }
         catch (Exception ex)
         {

@@ -6772,7 +6772,7 @@ namespace TorveRia.Proxies.Users
             // throws instead. Monitor.Enter waits without a timeout and is re-entrant for the same
             // thread. The nested calls in this class depend on that, for example SetDefaultValues
             // calling Set...DefaultValue, which calls the property setter.
-            object whileProxyNumberIsSelectedMutex = (object)m_UserEnum;
+            object whileProxyNumberIsSelectedMutex = m_UserEnum;
             if (whileProxyNumberIsSelectedMutex == null)
             {
                 if (!m_TUserEntry.m_DataRowId.Equals(Guid.Empty))
