@@ -53,7 +53,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 		{
 			get
 			{
-				object obj = this.MonitorEnter("this[int Index],Get");
+				object mutex = this.MonitorEnter("this[int Index],Get");
 				FaxChannelEntry result;
 				try
 				{
@@ -61,7 +61,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 				}
 				finally
 				{
-					this.MonitorExit(obj);
+					this.MonitorExit(mutex);
 				}
 				return result;
 			}
@@ -69,7 +69,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 			// put in by index follow the same rule as Add.
 			set
 			{
-				object obj = this.MonitorEnter("this[int Index],Set");
+				object mutex = this.MonitorEnter("this[int Index],Set");
 				try
 				{
 					this.setItem(Index, value);
@@ -77,7 +77,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 				}
 				finally
 				{
-					this.MonitorExit(obj);
+					this.MonitorExit(mutex);
 				}
 			}
 		}
@@ -113,19 +113,19 @@ namespace TorveRia.Proxies.FaxServerConfig
 		}
 		public virtual void Remove(FaxChannelEntry entry)
 		{
-			object obj = this.MonitorEnter("Remove");
+			object mutex = this.MonitorEnter("Remove");
 			try
 			{
 				base.Remove(entry);
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 		}
 		public virtual void Add(FaxChannelEntry entry)
 		{
-			object obj = this.MonitorEnter("Add");
+			object mutex = this.MonitorEnter("Add");
 			try
 			{
 				// Without a parent, only entries whose DataRowId is still the empty Guid may be
@@ -139,7 +139,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 		}
 		/// <summary>
@@ -148,7 +148,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 		/// </summary>
 		public virtual void CopyFrom(FaxChannelEntryCollection sourceCol)
 		{
-			object obj = this.MonitorEnter("CopyFrom");
+			object mutex = this.MonitorEnter("CopyFrom");
 			try
 			{
 				for (int i = 0; i < sourceCol.Count; i++)
@@ -158,7 +158,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 		}
 		/// <summary>
@@ -166,7 +166,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 		/// </summary>
 		public virtual FaxChannelEntry GetObjectByPrimaryKey(int ChannelID)
 		{
-			object obj = this.MonitorEnter("GetObjectByPrimaryKey");
+			object mutex = this.MonitorEnter("GetObjectByPrimaryKey");
 			FaxChannelEntry result;
 			try
 			{
@@ -176,13 +176,13 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 			return result;
 		}
 		public virtual bool ContainsObjectByPrimaryKey(int ChannelID)
 		{
-			object obj = this.MonitorEnter("ContainsObjectByPrimaryKey");
+			object mutex = this.MonitorEnter("ContainsObjectByPrimaryKey");
 			bool result;
 			try
 			{
@@ -192,13 +192,13 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 			return result;
 		}
 		public virtual FaxChannelEntrySortableCollection CreateSortableFilterCollection()
 		{
-			object obj = this.MonitorEnter("CreateSortableFilterCollection");
+			object mutex = this.MonitorEnter("CreateSortableFilterCollection");
 			FaxChannelEntrySortableCollection result;
 			try
 			{
@@ -206,7 +206,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 			return result;
 		}
@@ -227,7 +227,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 		}
 		public virtual void Dispose()
 		{
-			object obj = this.MonitorEnter("Dispose");
+			object mutex = this.MonitorEnter("Dispose");
 			try
 			{
 				// Clear runs while the enum is still set, so it happens under the same lock; the
@@ -238,7 +238,7 @@ namespace TorveRia.Proxies.FaxServerConfig
 			}
 			finally
 			{
-				this.MonitorExit(obj);
+				this.MonitorExit(mutex);
 			}
 		}
 		/// <summary>
@@ -247,11 +247,11 @@ namespace TorveRia.Proxies.FaxServerConfig
 		/// </summary>
 		internal override object MonitorEnter(string methodName)
 		{
-			object obj = this.m_FaxServerConfigEnum;
-			if (obj != null)
+			object mutex = this.m_FaxServerConfigEnum;
+			if (mutex != null)
 			{
-				Monitor.Enter(obj);
-				return obj;
+				Monitor.Enter(mutex);
+				return mutex;
 			}
 			return null;
 		}

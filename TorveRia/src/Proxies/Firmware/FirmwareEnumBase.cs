@@ -358,13 +358,13 @@ namespace TorveRia.Proxies.Firmware
         /// </summary>
         internal virtual object MonitorEnter(string methodName)
         {
-            FirmwareEnum obj2 = (FirmwareEnum) this;
-            if (obj2 == null)
+            FirmwareEnum mutex = (FirmwareEnum) this;
+            if (mutex == null)
             {
                 return null;
             }
-            Monitor.Enter(obj2);
-            return obj2;
+            Monitor.Enter(mutex);
+            return mutex;
         }
 
         internal virtual void MonitorExit(object mutex)

@@ -1067,8 +1067,8 @@ namespace TorveRia.Proxies.PortBundle
 		{
 			// A local copy is used so that the same reference is both locked here and released in
 			// MonitorExit, even if the field changes in between.
-			object local = m_PortBundleEnum;
-			if (local == null)
+			object mutex = m_PortBundleEnum;
+			if (mutex == null)
 			{
 				// A loaded entry, marked by a nonempty row id, must always have a bundle to lock
 				// on; only objects that have never been loaded may run without a lock.
@@ -1083,8 +1083,8 @@ namespace TorveRia.Proxies.PortBundle
 			}
 			else
 			{
-				System.Threading.Monitor.Enter(local);
-				return local;
+				System.Threading.Monitor.Enter(mutex);
+				return mutex;
 			}
 		} // MonitorEnter
 

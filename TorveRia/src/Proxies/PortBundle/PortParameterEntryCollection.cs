@@ -301,8 +301,8 @@ namespace TorveRia.Proxies.PortBundle
 
 		internal override object MonitorEnter(string methodName)
 		{
-			object local = m_PortBundleEnum;
-			if (local == null)
+			object mutex = m_PortBundleEnum;
+			if (mutex == null)
 			{
 				// Unlike the entry version, the collection never throws when it has no bundle; it
 				// simply runs without a lock.
@@ -310,8 +310,8 @@ namespace TorveRia.Proxies.PortBundle
 			}
 			else
 			{
-				System.Threading.Monitor.Enter(local);
-				return local;
+				System.Threading.Monitor.Enter(mutex);
+				return mutex;
 			}
 		} // MonitorEnter
 

@@ -409,11 +409,11 @@ namespace TorveRia.Proxies.PublicNumbers
         /// </summary>
         internal virtual object MonitorEnter(string methodName)
         {
-            object obj = (PublicNumberEnum)this;
+            object mutex = (PublicNumberEnum)this;
             // The cast of this never yields null, so this check cannot trigger.
-            if (obj == null) return null;
-            Monitor.Enter(obj);
-            return obj;
+            if (mutex == null) return null;
+            Monitor.Enter(mutex);
+            return mutex;
         }
 
         internal virtual void MonitorExit(object mutex)
