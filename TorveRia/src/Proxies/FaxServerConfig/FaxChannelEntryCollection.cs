@@ -170,9 +170,9 @@ namespace TorveRia.Proxies.FaxServerConfig
 			FaxChannelEntry result;
 			try
 			{
-				string text = "";
-				text += ChannelID;
-				result = (FaxChannelEntry)this.GetObjectByKey(text);
+				string key = "";
+				key += ChannelID;
+				result = (FaxChannelEntry)this.GetObjectByKey(key);
 			}
 			finally
 			{
@@ -186,9 +186,9 @@ namespace TorveRia.Proxies.FaxServerConfig
 			bool result;
 			try
 			{
-				string text = "";
-				text += ChannelID;
-				result = this.ContainsObjectByKey(text);
+				string key = "";
+				key += ChannelID;
+				result = this.ContainsObjectByKey(key);
 			}
 			finally
 			{

@@ -86,15 +86,15 @@ namespace TorveRia.Proxies.FaxServerConfig
 		/// </summary>
 		public virtual FaxChannelStatusEntry GetObjectByPrimaryKey(int ChannelID)
 		{
-			string text = "";
-			text += ChannelID;
-			return (FaxChannelStatusEntry)this.GetObjectByKey(text);
+			string key = "";
+			key += ChannelID;
+			return (FaxChannelStatusEntry)this.GetObjectByKey(key);
 		}
 		public virtual bool ContainsObjectByPrimaryKey(int ChannelID)
 		{
-			string text = "";
-			text += ChannelID;
-			return this.ContainsObjectByKey(text);
+			string key = "";
+			key += ChannelID;
+			return this.ContainsObjectByKey(key);
 		}
 		/// <summary>
 		/// No extra key dictionaries are kept; the casts only make sure the object is a

@@ -184,9 +184,9 @@ namespace TorveRia.Proxies.IppbxServer
 		public override string ToString() { 
 			// The text is the object id only, not the number values; Verbose gives the field
 			// values.
-			string num="";
-			num+=base.SObjectID.ToString();
-			return num;
+			string result="";
+			result+=base.SObjectID.ToString();
+			return result;
 		}
 
 		public virtual NumberMappingEntry Clone()

@@ -105,14 +105,14 @@ namespace TorveRia.Proxies.IppbxServer
 		public virtual NumberMappingEntry GetObjectByPrimaryKey()
 		{
 			// The key is always built from no fields, so every call looks up the same key.
-			string num = "";
-			return (NumberMappingEntry) base.GetObjectByKey( num);
+			string key = "";
+			return (NumberMappingEntry) base.GetObjectByKey( key);
 		}
 
 		public virtual bool ContainsObjectByPrimaryKey()
 		{
-			string num = "";
-			return base.ContainsObjectByKey( num);
+			string key = "";
+			return base.ContainsObjectByKey( key);
 		}
 		#endregion
 
