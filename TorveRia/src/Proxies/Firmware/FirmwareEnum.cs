@@ -162,8 +162,7 @@ namespace TorveRia.Proxies.Firmware
             try
             {
                 context = this.GetCallContext(false);
-                int num = context.m_Client.GetCurrentUserID();
-                return num;
+                return context.m_Client.GetCurrentUserID();
             }
             catch (Exception exception)
             {
@@ -183,10 +182,10 @@ namespace TorveRia.Proxies.Firmware
             CallContext context = null;
             try
             {
-                string str;
+                string userName;
                 context = this.GetCallContext(false);
-                context.m_Client.GetCurrentUserName(out str);
-                return str;
+                context.m_Client.GetCurrentUserName(out userName);
+                return userName;
             }
             catch (Exception exception)
             {

@@ -451,54 +451,54 @@ namespace TorveRia.Proxies.PortBundle
 
                 // Element names are matched literally, including the "sp" prefix, so the same
                 // namespace bound under a different prefix is not found.
-                System.Xml.XmlNodeList list1 = doc.GetElementsByTagName("sp:SIPProviderProfile");
-                System.Xml.XmlNodeList list2 = doc.GetElementsByTagName("sp:SIPGatewayProfile");
-                System.Xml.XmlNodeList list3 = doc.GetElementsByTagName("sp:SIPEnumProfile");
-                System.Xml.XmlNodeList list4 = doc.GetElementsByTagName("sp:ISDNGatewayProfile");
-                System.Xml.XmlNodeList list5 = doc.GetElementsByTagName("sp:AnalogGatewayProfile");
-                System.Xml.XmlNodeList list6 = doc.GetElementsByTagName("sp:InterPbxLinkProfile");
-                System.Xml.XmlNodeList list7 = doc.GetElementsByTagName("sp:BotLinkProfile");
+                System.Xml.XmlNodeList sipProviderProfiles = doc.GetElementsByTagName("sp:SIPProviderProfile");
+                System.Xml.XmlNodeList sipGatewayProfiles = doc.GetElementsByTagName("sp:SIPGatewayProfile");
+                System.Xml.XmlNodeList sipEnumProfiles = doc.GetElementsByTagName("sp:SIPEnumProfile");
+                System.Xml.XmlNodeList isdnGatewayProfiles = doc.GetElementsByTagName("sp:ISDNGatewayProfile");
+                System.Xml.XmlNodeList analogGatewayProfiles = doc.GetElementsByTagName("sp:AnalogGatewayProfile");
+                System.Xml.XmlNodeList interPbxLinkProfiles = doc.GetElementsByTagName("sp:InterPbxLinkProfile");
+                System.Xml.XmlNodeList botLinkProfiles = doc.GetElementsByTagName("sp:BotLinkProfile");
 
                 // When several profile kinds are present, the last matching test below wins:
                 // BotLink over InterPbxLink over SIPGateway over ISDNGateway over SIPEnum over
                 // SIPProvider. The repeated SIPEnum tests do not change that order. AnalogGateway
-                // (list5) is selected only when no other profile kind is present.
+                // is selected only when no other profile kind is present.
                 System.Xml.XmlNode Profile = null;
-                if (list5.Count > 0)
+                if (analogGatewayProfiles.Count > 0)
                 {
-                    Profile = list5[0];
+                    Profile = analogGatewayProfiles[0];
                 }
-                if (list3.Count > 0)
+                if (sipEnumProfiles.Count > 0)
                 {
-                    Profile = list3[0];
+                    Profile = sipEnumProfiles[0];
                 }
-                if (list1.Count > 0)
+                if (sipProviderProfiles.Count > 0)
                 {
-                    Profile = list1[0];
+                    Profile = sipProviderProfiles[0];
                 }
-                if (list3.Count > 0)
+                if (sipEnumProfiles.Count > 0)
                 {
-                    Profile = list3[0];
+                    Profile = sipEnumProfiles[0];
                 }
-                if (list4.Count > 0)
+                if (isdnGatewayProfiles.Count > 0)
                 {
-                    Profile = list4[0];
+                    Profile = isdnGatewayProfiles[0];
                 }
-                if (list3.Count > 0)
+                if (sipEnumProfiles.Count > 0)
                 {
-                    Profile = list3[0];
+                    Profile = sipEnumProfiles[0];
                 }
-                if (list2.Count > 0)
+                if (sipGatewayProfiles.Count > 0)
                 {
-                    Profile = list2[0];
+                    Profile = sipGatewayProfiles[0];
                 }
-                if (list6.Count > 0)
+                if (interPbxLinkProfiles.Count > 0)
                 {
-                    Profile = list6[0];
+                    Profile = interPbxLinkProfiles[0];
                 }
-                if (list7.Count > 0)
+                if (botLinkProfiles.Count > 0)
                 {
-                    Profile = list7[0];
+                    Profile = botLinkProfiles[0];
                 }
 
                 // A document without any recognized profile element returns false, even though it

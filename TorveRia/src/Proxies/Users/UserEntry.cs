@@ -404,10 +404,10 @@ namespace TorveRia.Proxies.Users
         object lockObject = this.MonitorEnter("Name,Set");
         try
         {
-          bool flag = value == null;
-          string str = flag ? (string) null : value.Trim();
-          this.m_TUserEntry.m_Name = str;
-          this.m_TUserEntry.m_Name_Is_Null = flag;
+          bool isNull = value == null;
+          string name = isNull ? null : value.Trim();
+          this.m_TUserEntry.m_Name = name;
+          this.m_TUserEntry.m_Name_Is_Null = isNull;
         }
         finally
         {
