@@ -43,10 +43,10 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 			TenantDomain = jwtSecurityToken.Claims.Where(c => c.Type == "tenant_domain").Select(x => x.Value).FirstOrDefault();
 			if (string.IsNullOrEmpty(TenantDomain))
 			{
-				string text = jwtSecurityToken.Claims.Where((x) => x.Type == "upn").Select(x => x.Value).FirstOrDefault();
-				if (!string.IsNullOrEmpty(text))
+				string upn = jwtSecurityToken.Claims.Where((x) => x.Type == "upn").Select(x => x.Value).FirstOrDefault();
+				if (!string.IsNullOrEmpty(upn))
 				{
-					TenantDomain = GetDomainPart(text);
+					TenantDomain = GetDomainPart(upn);
 				}
 			}
 			if (string.IsNullOrEmpty(TenantDomain))
@@ -61,12 +61,12 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 			{
 				return null;
 			}
-			string[] array = upn.Split('@');
-			if (array.Length < 2)
+			string[] parts = upn.Split('@');
+			if (parts.Length < 2)
 			{
 				return null;
 			}
-			return array.Last();
+			return parts.Last();
 		}
 	}
 }
