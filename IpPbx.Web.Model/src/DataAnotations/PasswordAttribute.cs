@@ -37,13 +37,13 @@ namespace IpPbx.Web.Model.DataAnotations
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
             // A null or non-string value fails here, so this rule also rejects a missing password.
-            var str = value as string;
-            if (null == str)
+            var password = value as string;
+            if (null == password)
                 return new ValidationResult("The password must be a string");
 
             // Length is checked before the character kinds, so a short password only gets the
             // length message.
-            if (str.Length < MinimumLength)
+            if (password.Length < MinimumLength)
             {
                 _message = " (Not enough chars.)";
                 return new ValidationResult(_message);
@@ -51,20 +51,20 @@ namespace IpPbx.Web.Model.DataAnotations
 
             // Counts how many of the four kinds are present. For example, "abcdefg1" has lower
             // case and digit, giving 2, which fails; "abcdefg1!" gives 3, which passes.
-            int num = 0;
-            if (UpperCaseCount(str) >= UpperCaseLength)
-                num++;
+            int presentKinds = 0;
+            if (UpperCaseCount(password) >= UpperCaseLength)
+                presentKinds++;
 
-            if (LowerCaseCount(str) >= LowerCaseLength)
-                num++;
+            if (LowerCaseCount(password) >= LowerCaseLength)
+                presentKinds++;
 
-            if (NumericCount(str) >= NumericLength)
-                num++;
+            if (NumericCount(password) >= NumericLength)
+                presentKinds++;
 
-            if (NonAlphaCount(str) >= NonAlphaLength)
-                num++;
+            if (NonAlphaCount(password) >= NonAlphaLength)
+                presentKinds++;
 
-            if (num < 3)
+            if (presentKinds < 3)
             {
                 _message = " (Not enough different chars. The password must contain characters from at least 3 from the following character types: An upper case letter, a lower letter, digit or special characters)";
                 return new ValidationResult(_message);
@@ -90,53 +90,53 @@ namespace IpPbx.Web.Model.DataAnotations
         /// </summary>
         public static int GetNumOfCharCategories(string password)
         {
-            int num = 0;
+            int missingKinds = 0;
             if (UpperCaseCount(password) < UpperCaseLength)
-                num++;
+                missingKinds++;
 
             if (LowerCaseCount(password) < LowerCaseLength)
-                num++;
+                missingKinds++;
 
             if (NumericCount(password) < NumericLength)
-                num++;
+                missingKinds++;
 
             if (NonAlphaCount(password) < NonAlphaLength)
-                num++;
+                missingKinds++;
 
-            return num;
+            return missingKinds;
         }
 
         private static int UpperCaseCount(string password)
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < password.Length; i++)
             {
                 if (Char.IsUpper(password[i]))
-                    num++;
+                    count++;
             }
-            return num;
+            return count;
         }
 
         private static int LowerCaseCount(string password)
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < password.Length; i++)
             {
                 if (Char.IsLower(password[i]))
-                    num++;
+                    count++;
             }
-            return num;
+            return count;
         }
 
         private static int NumericCount(string password)
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < password.Length; i++)
             {
                 if (char.IsDigit(password[i]))
-                    num++;
+                    count++;
             }
-            return num;
+            return count;
         }
 
         /// <summary>
@@ -145,15 +145,15 @@ namespace IpPbx.Web.Model.DataAnotations
         /// </summary>
         private static int NonAlphaCount(string password)
         {
-            int num = 0;
+            int count = 0;
             for (int i = 0; i < password.Length; i++)
             {
                 if (!char.IsDigit(password[i])
                     && !char.IsLower(password[i])
                     && !char.IsUpper(password[i]))
-                    num++;
+                    count++;
             }
-            return num;
+            return count;
         }
     }
 }
