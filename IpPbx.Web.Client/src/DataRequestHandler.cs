@@ -31,8 +31,8 @@ namespace IpPbx.Web.Client
             {
                 Trace.Trace("Content:");
                 //keep password and refreshtoken out of trace, if present
-                string x = request.Content.ReadAsStringAsync().Result;
-                if (x.ToLower().Contains("password") || x.ToLower().Contains("refreshtoken"))
+                string content = request.Content.ReadAsStringAsync().Result;
+                if (content.ToLower().Contains("password") || content.ToLower().Contains("refreshtoken"))
                 {
                     Trace.Trace("Content not shown in trace for security reasons.");
                 }
@@ -60,8 +60,8 @@ namespace IpPbx.Web.Client
             {
                 Trace.Trace("Content:");
                 //get result into trace, unless it holds a password or refreshtoken
-                string x = result.Content.ReadAsStringAsync().Result;
-                if (x.ToLower().Contains("password") || x.ToLower().Contains("refreshtoken"))
+                string content = result.Content.ReadAsStringAsync().Result;
+                if (content.ToLower().Contains("password") || content.ToLower().Contains("refreshtoken"))
                 {
                     Trace.Trace("Content not shown in trace for security reasons.");
                 }
