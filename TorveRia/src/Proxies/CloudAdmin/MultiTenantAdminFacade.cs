@@ -391,7 +391,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
             }
             finally
             {
@@ -414,7 +414,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace TorveRia.Proxies.CloudAdmin
             }
             catch (Exception ex)
             {
-                throw SSoapException.getException(ex, ClassTrace, m_LibManager);
+                throw SSoapException.getException(ex, ClassTrace, (IIpPbxUserCredentials)m_LibManager);
             }
             finally
             {
