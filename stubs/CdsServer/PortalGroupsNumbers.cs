@@ -1,5 +1,5 @@
-// Stand-in for the configuration server: what a group's and a user's numbers pages reach (issue 28,
-// groups and numbers): a user's fax forwarding entries (the fax server facade, a duplex contract
+// Stand-in for the configuration server: what a group's and a user's numbers pages reach:
+// a user's fax forwarding entries (the fax server facade, a duplex contract
 // served over net.tcp), the fax server's printers, a public number by its id.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// The jobs of the configuration server client (issue 3), each through the library's own
+// The jobs of the configuration server client, each through the library's own
 // LibManager, facades and enumerators against the stand-in started in-process on free ports.
 using System;
 using System.Linq;

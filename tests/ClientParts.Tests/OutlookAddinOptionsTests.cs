@@ -5,7 +5,7 @@ namespace ClientParts.Tests
 {
     public class OutlookAddinOptionsTests
     {
-        // Job 6: the selected contact folders decide which Outlook folders the plug-in searches.
+        // The selected contact folders decide which Outlook folders the plug-in searches.
         [Fact]
         public void AssignedContactFoldersAreEnabledByPathAndIds()
         {

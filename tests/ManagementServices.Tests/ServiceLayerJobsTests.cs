@@ -1,4 +1,4 @@
-// Issue 5's jobs 1-3: the portal's service layer (031 over the generated client 020) against the
+// The portal's service layer (031 over the generated client 020) against the
 // REST API (025) with the configuration server stand-in behind it, both started in-process by the
 // REST API tests' ApiFixture (linked).
 using System;
@@ -78,7 +78,7 @@ namespace ManagementServices.Tests
             return services.GetRequiredService<IRestApiFactory>().GetRequestHandler(session.AccessToken);
         }
 
-        // Job 1: a session with the token, roles and tenant; refresh and logout; a wrong password raises the typed exception.
+        // A session with the token, roles and tenant; refresh and logout; a wrong password raises the typed exception.
         [Fact]
         public async Task SessionManagerLogsInRefreshesAndLogsOut()
         {
@@ -99,7 +99,7 @@ namespace ManagementServices.Tests
             await Assert.ThrowsAsync<UnauthorizedAccessException>(() => sessionManager.LoginAsync(cds.AdminLogin, "wrong"));
         }
 
-        // Job 2: a page of users; one is created, read back and deleted; a missing user raises the not-found exception.
+        // A page of users; one is created, read back and deleted; a missing user raises the not-found exception.
         [Fact]
         public async Task UsersServiceListsCreatesReadsAndDeletes()
         {
@@ -119,7 +119,7 @@ namespace ManagementServices.Tests
             Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
         }
 
-        // Job 3: the groups, numbers and phones services list what the server holds.
+        // The groups, numbers and phones services list what the server holds.
         [Fact]
         public async Task GroupsNumbersAndPhonesServicesListWhatTheServerHolds()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 29, part 2: the buttons' edit pages, a speed dial's picture, the bulk deletes and the personal phone book's import.</summary>
+    /// <summary>The buttons' edit pages, a speed dial's picture, the bulk deletes and the personal phone book's import.</summary>
     public partial class RealJobsTests
     {
         /// <summary>The URL a page's script hands to portalGrid for the table.</summary>
@@ -21,7 +21,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 1: a line key's page saves its label and the outgoing extension picked from the user's own numbers;
+        /// A line key's page saves its label and the outgoing extension picked from the user's own numbers;
         /// a speed dial's page saves the number picked from the phone book selector; both are read back
         /// through the grids, and the speed dial is cleared again.
         /// </summary>
@@ -70,7 +70,7 @@ namespace Portal.Tests
             await (await Portal.Client.PostAsync(action, content)).Content.ReadAsStringAsync();
 
         /// <summary>
-        /// Job 2: a picture uploaded from a speed dial's page is offered among the user's bitmaps, the speed dial
+        /// A picture uploaded from a speed dial's page is offered among the user's bitmaps, the speed dial
         /// saved with it shows it, and removed it is offered no more.
         /// </summary>
         [Fact]
@@ -99,7 +99,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 3: two conference rooms, two entries of the global and two of a user's personal phone book, checked
+        /// Two conference rooms, two entries of the global and two of a user's personal phone book, checked
         /// in their grids, go in one bulk delete each; an entry not checked stays.
         /// </summary>
         [Fact]
@@ -131,7 +131,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: the personal phone book's import popup takes a CSV file, whose entries are then listed; an
+        /// The personal phone book's import popup takes a CSV file, whose entries are then listed; an
         /// import without a file is refused.
         /// </summary>
         [Fact]

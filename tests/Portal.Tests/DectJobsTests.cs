@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 27, the DECT screen's actions (/DectDevices) as the service provider's administrator.</summary>
+    /// <summary>The DECT screen's actions (/DectDevices) as the service provider's administrator.</summary>
     public partial class RealJobsTests
     {
         /// <summary>The stored phone of a MAC address (in any spelling) or IPEI.</summary>
@@ -28,7 +28,7 @@ namespace Portal.Tests
 
         private static string Attribute(string html, string pattern) => System.Net.WebUtility.HtmlDecode(Regex.Match(html, pattern).Groups[1].Value).TrimStart('/');
 
-        /// <summary>Job 1: a DECT system and a base station are edited from the grids' edit links and read back (the base station's name too).</summary>
+        /// <summary>A DECT system and a base station are edited from the grids' edit links and read back (the base station's name too).</summary>
         [Fact]
         public async Task DectSystemAndBaseStationEditedAndReadBack()
         {
@@ -74,7 +74,7 @@ namespace Portal.Tests
             Assert.True(answer.Contains("http://provisioning.local/"), answer + Refused);
         }
 
-        /// <summary>Job 2: two DECT systems and two base stations, checked in their grids, go in one bulk delete each.</summary>
+        /// <summary>Two DECT systems and two base stations, checked in their grids, go in one bulk delete each.</summary>
         [Fact]
         public async Task DectSystemsAndBaseStationsDeletedInBulk()
         {
@@ -95,7 +95,7 @@ namespace Portal.Tests
             Assert.Null(Device("00:11:22:33:45:21") ?? Device("00:11:22:33:45:22"));
         }
 
-        /// <summary>Job 3: base stations imported from a file are assigned to the DECT system the import tab chose.</summary>
+        /// <summary>Base stations imported from a file are assigned to the DECT system the import tab chose.</summary>
         [Fact]
         public async Task DectBaseStationsImportedAndAssigned()
         {
@@ -113,7 +113,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: a handset's keys are edited from its grid's edit link and read back; it is moved (to another user and DECT system) from its grid's move popup, unassigned into the pool,
+        /// A handset's keys are edited from its grid's edit link and read back; it is moved (to another user and DECT system) from its grid's move popup, unassigned into the pool,
         /// and assigned again from the pool through the unassigned grid's create popup.
         /// </summary>
         [Fact]
@@ -158,7 +158,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: two handsets imported from a file are assigned to the user and DECT system the import tab chose, then
+        /// Two handsets imported from a file are assigned to the user and DECT system the import tab chose, then
         /// unassigned and deleted in bulk; a malformed IPEI is refused by the form's check and by the create.
         /// </summary>
         [Fact]
@@ -189,7 +189,7 @@ namespace Portal.Tests
             Assert.True(answer.Contains("\"Success\":false") && Device("12345 2000004 6") == null, answer);
         }
 
-        /// <summary>Issue 38: a user without administration sees their own handset on their desk phones page.</summary>
+        /// <summary>A user without administration sees their own handset on their desk phones page.</summary>
         [Fact]
         public async Task PlainUsersDeskPhonesPageListsTheirHandset()
         {
@@ -202,7 +202,7 @@ namespace Portal.Tests
             Assert.True(handsets.Contains("12345 2000008 9"), page + handsets + Refused);
         }
 
-        /// <summary>Job 6: a selected user's devices page (the desk phones page) shows that user's DECT handsets and no other's.</summary>
+        /// <summary>A selected user's devices page (the desk phones page) shows that user's DECT handsets and no other's.</summary>
         [Fact]
         public async Task UserDevicesPageShowsTheUsersHandsets()
         {

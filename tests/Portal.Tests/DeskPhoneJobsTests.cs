@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 27, desk phones: edit, move, import, the phone manager's address ranges, a user's desk phones page.</summary>
+    /// <summary>Desk phones: edit, move, import, the phone manager's address ranges, a user's desk phones page.</summary>
     public partial class RealJobsTests
     {
         /// <summary>A desk phone of the user, provisioned through the API's emulation route (its type takes key modules).</summary>
@@ -21,7 +21,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 1: a desk phone's edit page saves a key's function and label, adds a key module whose
+        /// A desk phone's edit page saves a key's function and label, adds a key module whose
         /// keys it then shows, and deletes that module again; another phone's page copies its keys.
         /// </summary>
         [Fact]
@@ -54,7 +54,7 @@ namespace Portal.Tests
             Assert.True(copy["Keys[1].Function"] == "Mute" && copy["Keys[1].Label"] == "Quiet", string.Join(",", copy) + Refused);
         }
 
-        /// <summary>Job 2: a desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>
+        /// <summary>A desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>
         [Fact]
         public async Task DeskPhoneMovedToAnotherUser()
         {
@@ -74,7 +74,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 3: a file of two desk phones (and a malformed MAC address, which is refused) uploaded from
+        /// A file of two desk phones (and a malformed MAC address, which is refused) uploaded from
         /// the grid's import popup; the two are assigned to the users the file names, as the assign step
         /// is served. A desk phone created from the home page's popup with an empty MAC address is refused.
         /// </summary>
@@ -97,7 +97,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: the phone manager's address ranges on the desk phones page: two created from the create
+        /// The phone manager's address ranges on the desk phones page: two created from the create
         /// popup as served, one edited, the scanning started (a range is not deleted while it runs) and
         /// stopped, then one range deleted by its button and the other in bulk.
         /// </summary>
@@ -136,7 +136,7 @@ namespace Portal.Tests
             Assert.DoesNotContain("10.1.", Ranges());
         }
 
-        /// <summary>Issue 42: with a DECT handset in the tenant (a device without a MAC address), a desk phone's copy popup lists the other desk phone.</summary>
+        /// <summary>With a DECT handset in the tenant (a device without a MAC address), a desk phone's copy popup lists the other desk phone.</summary>
         [Fact]
         public async Task DeskPhoneCopyPopupListsOtherPhoneBesideHandset()
         {
@@ -151,7 +151,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: a user's desk phones page lists that user's phones only, and its phone credentials
+        /// A user's desk phones page lists that user's phones only, and its phone credentials
         /// form is saved and read back.
         /// </summary>
         [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 30: the forms' field checks, asked at the URL the served form names, answered through the API and the stand-in.</summary>
+    /// <summary>The forms' field checks, asked at the URL the served form names, answered through the API and the stand-in.</summary>
     public partial class RealJobsTests
     {
         /// <summary>Runs a script under node (the machine's Node.js), with data handed in as its constant "input"; what it printed.</summary>
@@ -82,7 +82,7 @@ setTimeout(() => console.log([box.className, box.textContent, header.textContent
         }
 
         /// <summary>
-        /// Issue 35: the public number of the create-user popup, the conference room popup's numbers and the call detail records'
+        /// The public number of the create-user popup, the conference room popup's numbers and the call detail records'
         /// file path carry their checks and a slot for the message, which a malformed value gets.
         /// </summary>
         [Fact]
@@ -106,7 +106,7 @@ setTimeout(() => console.log([box.className, box.textContent, header.textContent
         }
 
         /// <summary>
-        /// Issue 38: the SIP user id check refuses an id another user holds and passes a free one; the
+        /// The SIP user id check refuses an id another user holds and passes a free one; the
         /// public access prefix check refuses 9 while an internal number begins with it and passes 0.
         /// </summary>
         [Fact]

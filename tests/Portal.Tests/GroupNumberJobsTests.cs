@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 28, groups and numbers: the groups grid's bulk delete, a group's numbers and relationships, a user's numbers page.</summary>
+    /// <summary>Groups and numbers: the groups grid's bulk delete, a group's numbers and relationships, a user's numbers page.</summary>
     public partial class RealJobsTests
     {
         private TGroupEnum.TGroupEntry StoredGroup(string name, string number)
@@ -21,7 +21,7 @@ namespace Portal.Tests
             return group;
         }
 
-        /// <summary>Job 1: two groups checked in the grid go in one bulk delete.</summary>
+        /// <summary>Two groups checked in the grid go in one bulk delete.</summary>
         [Fact]
         public async Task GroupsBulkDeleted()
         {
@@ -36,7 +36,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 2: on a group's edit page, a second internal number is added through its popup and
+        /// On a group's edit page, a second internal number is added through its popup and
         /// deleted; another group's number is chosen as alternative number and removed; a relationship
         /// with the partner its add popup offers first is added and deleted.
         /// </summary>
@@ -76,7 +76,7 @@ namespace Portal.Tests
             Assert.Contains("\"Data\":[]", await Post("GroupRelationships/GetRelationships?id=" + group.m_GroupID));
         }
 
-        /// <summary>Job 3: a group is created with a relationship its create popup added (the partner the fragment offers first).</summary>
+        /// <summary>A group is created with a relationship its create popup added (the partner the fragment offers first).</summary>
         [Fact]
         public async Task GroupCreatedWithRelationship()
         {
@@ -98,7 +98,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: on /UserNumbers a voice and a fax number are added, edited and deleted through the
+        /// On /UserNumbers a voice and a fax number are added, edited and deleted through the
         /// popups, and another user's number is added as alternative number and deleted; a number
         /// outside the tenant's range is refused.
         /// </summary>
@@ -136,7 +136,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: the CTI configuration and the fax forwarding (an e-mail address and a printer of the
+        /// The CTI configuration and the fax forwarding (an e-mail address and a printer of the
         /// fax server the printer popup offers) saved on /UserNumbers are read back.
         /// </summary>
         [Fact]

@@ -24,7 +24,7 @@ namespace Portal.Tests
         private static string Menu(string page) => Regex.Match(page, "<nav id=\"menu\">(.*?)</nav>", RegexOptions.Singleline).Groups[1].Value;
 
         /// <summary>
-        /// Jobs 1 and 2: a wrong password shows the error; the tenant administrator signs in to the
+        /// A wrong password shows the error; the tenant administrator signs in to the
         /// home page with the server's counts and the admin menu, a plain user sees only the user
         /// screens, not the user the administrator had selected in this browser session; logging off
         /// leads back to the login page.
@@ -70,7 +70,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 3: the users grid lists the server's users; the create popup marks the required display
+        /// The users grid lists the server's users; the create popup marks the required display
         /// name (the browser shows its message when it is empty); a user created, edited and deleted
         /// through the forms is stored, renamed and gone again. (As the service provider's
         /// administrator: the popups read the system settings, which the API serves to that role only.)
@@ -96,7 +96,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: the groups and locations grids list the server's groups and locations and one of
+        /// The groups and locations grids list the server's groups and locations and one of
         /// each created through the popups' forms.
         /// </summary>
         [Fact]
@@ -120,7 +120,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 24, item 1: a group's edit (description and member changed, then its signal relations)
+        /// A group's edit (description and member changed, then its signal relations)
         /// and a location's edit (time zone) saved through the edit pages' forms as served are read back.
         /// </summary>
         [Fact]
@@ -165,7 +165,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 6: the desk phones grid and the DECT systems grid show the server's data; a desk phone
+        /// The desk phones grid and the DECT systems grid show the server's data; a desk phone
         /// (by MAC address) and a DECT handset (by IPEI) created through the popups' forms are listed.
         /// </summary>
         [Fact]
@@ -188,7 +188,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 7: for the service provider's administrator (the API serves the system settings to
+        /// For the service provider's administrator (the API serves the system settings to
         /// that role only) the trunks grid, the system settings page and the service-health overview
         /// show the server's data, and a setting saved through the page's form is read back.
         /// </summary>
@@ -213,7 +213,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: the plain user's numbers, call forwarding and personal phonebook show the server's
+        /// The plain user's numbers, call forwarding and personal phonebook show the server's
         /// data, and the phonebook's CSV export downloads the entries.
         /// </summary>
         [Fact]
@@ -239,7 +239,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 8: a user whose password has expired gets the change form at login; the new password
+        /// A user whose password has expired gets the change form at login; the new password
         /// is stored and the portal then signs in with it.
         /// </summary>
         [Fact]
@@ -262,7 +262,7 @@ namespace Portal.Tests
             Assert.Contains("href=\"/CallForwarding\"", await Portal.Client.GetStringAsync("Home/Index"));
             account.Password = old;
         }
-            // Issue 19, items 7-14 and the licensing screen.
+            // The screens of the menus and the licensing screen.
 
         /// <summary>The anti-forgery token of a served page.</summary>
         private static string Token(string page) => Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
@@ -308,7 +308,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Items 7, 9 and 10: the tenant administrator opens what the menu offers (system settings,
+        /// The tenant administrator opens what the menu offers (system settings,
         /// service health) and creates a user and a location from the popups' forms as served.
         /// </summary>
         [Fact]
@@ -337,7 +337,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Items 8, 12 and 14: the plain user opens the own user screens and saves call forwarding,
+        /// The plain user opens the own user screens and saves call forwarding,
         /// edits a personal phonebook entry, and a password change whose repeat differs is refused.
         /// </summary>
         [Fact]
@@ -371,8 +371,8 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Items 11 and 13: a DECT base station created from its popup as served is listed as one,
-        /// a handset created (issue 24: its IPEI entered in hex form) shows in the DECT screen's grid, and a
+        /// A DECT base station created from its popup as served is listed as one,
+        /// a handset created (its IPEI entered in hex form) shows in the DECT screen's grid, and a
         /// desk phone and the handset are deleted through the grids' buttons (by the MAC address and the IPEI they show).
         /// </summary>
         [Fact]
@@ -408,7 +408,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 19: the tenant administrator's menu offers the licences screen (the installation type read at
+        /// The tenant administrator's menu offers the licences screen (the installation type read at
         /// sign-in), which shows the installation unlicensed; its activation request is refused.
         /// </summary>
         [Fact]
@@ -426,7 +426,7 @@ namespace Portal.Tests
         private int UserId() => stack.Cds.Store.FindAccount(stack.Cds.Settings.UserLogin).UserId;
 
         /// <summary>
-        /// Issue 19: an entry created in the global phonebook's popup is listed; for a selected user
+        /// An entry created in the global phonebook's popup is listed; for a selected user
         /// the switches (with their menu text) and client preferences are saved and read back, the
         /// buttons (the user's speed dials, and as many line keys as saved) and numbers (whose fax
         /// forwarding the server cannot read) screens open, and a group's edit opens with its signal
@@ -471,7 +471,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 19: the general settings' firmwares list the server's firmwares and save a new version
+        /// The general settings' firmwares list the server's firmwares and save a new version
         /// of one, a conference room created through its popup is listed, and the call detail records
         /// settings saved through their form are read back.
         /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 29, part 1: the system settings, call forwarding, service health and licence actions.</summary>
+    /// <summary>The system settings, call forwarding, service health and licence actions.</summary>
     public partial class RealJobsTests
     {
         private static string ActionOf(string form) => System.Net.WebUtility.HtmlDecode(Regex.Match(form, "action=\"/?([^\"]+)\"").Groups[1].Value);
@@ -19,7 +19,7 @@ namespace Portal.Tests
         private static string ScriptUrl(string page, string call) => System.Net.WebUtility.HtmlDecode(Regex.Match(page, Regex.Escape(call) + "['\"]/?([^'\"]+)['\"]").Groups[1].Value);
 
         /// <summary>
-        /// Job 1: the SMTP settings saved through their form are read back (a malformed sender
+        /// The SMTP settings saved through their form are read back (a malformed sender
         /// address is refused), and the test mail, sent with the form's settings, is recorded by the stand-in.
         /// </summary>
         [Fact]
@@ -71,7 +71,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 2: a global announcement (system settings) and a user's one (call forwarding of the
+        /// A global announcement (system settings) and a user's one (call forwarding of the
         /// selected user) are uploaded, played back as uploaded and removed.
         /// </summary>
         [Fact]
@@ -115,7 +115,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Issue 38: a greeting a user uploads on call forwarding is the user's own: listed with its delete,
+        /// A greeting a user uploads on call forwarding is the user's own: listed with its delete,
         /// not among the provider's global announcements, and removed by the user.
         /// </summary>
         [Fact]
@@ -135,7 +135,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 4: a call in progress is listed on the service-health overview and disconnected through
+        /// A call in progress is listed on the service-health overview and disconnected through
         /// its button, a logged-in device is listed; the health refresh has the services reload and
         /// shows their confirmation.
         /// </summary>
@@ -165,7 +165,7 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Job 5: the licence actions run up to the licence, which the stand-in refuses, and show
+        /// The licence actions run up to the licence, which the stand-in refuses, and show
         /// the refusal: a user's feature profile change, and a user add-on feature's users saved
         /// from its popup (opened with the feature's users); the licensing alerts are read anew.
         /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Portal.Tests
 {
-    /// <summary>Issue 28, the users' part: the actions a user's screens offer, through the running portal, API and stand-in.</summary>
+    /// <summary>The users' part: the actions a user's screens offer, through the running portal, API and stand-in.</summary>
     public partial class RealJobsTests
     {
         /// <summary>Posts fields as a browser does, a name given once per value (an array's items).</summary>

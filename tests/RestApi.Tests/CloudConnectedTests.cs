@@ -1,4 +1,4 @@
-// Jobs 1 to 4 of the REST API in its cloud-connected mode, through its own route set-up: its
+// The REST API in its cloud-connected mode, through its own route set-up: its
 // VelvodexOn.Api.Url pointed at the cloud services stand-in, and the configuration server stand-in
 // (of a cloud installation) pointed at that stand-in's firmware information and redirect
 // provisioning services.

@@ -10,7 +10,7 @@ namespace RestApi.Tests
     public partial class RestApiJobs4to9Tests
     {
         /// <summary>
-        /// Issue 31: the mail-queue status (tenant/briefmailqueuestatus) is read from the mail
+        /// The mail-queue status (tenant/briefmailqueuestatus) is read from the mail
         /// service stand-in at the port the API's setting names: the test mail sent is queued there.
         /// </summary>
         [Fact]

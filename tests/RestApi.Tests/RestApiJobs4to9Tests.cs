@@ -1,4 +1,4 @@
-// Jobs 4, 5, 6 and 9 of the REST API through its own route set-up against the started
+// The REST API through its own route set-up against the started
 // configuration server stand-in: groups and memberships, locations, number ranges, internal
 // numbers and the next free number; system settings, timezones and the administration log;
 // hardphones and DECT systems; the service provider's administration profiles and trunk defaults;

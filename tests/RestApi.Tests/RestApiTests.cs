@@ -11,7 +11,7 @@ using Xunit;
 namespace RestApi.Tests
 {
     /// <summary>
-    /// Jobs 1, 2, 3, 7 and 8 of the REST API, each through the API's own route set-up against the
+    /// The REST API, each through the API's own route set-up against the
     /// configuration server stand-in.
     /// </summary>
     [Collection(ApiCollection.Name)]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RestApi.Tests
 {
-    /// <summary>Issue 27: a desk phone's settings and keys through the REST routes.</summary>
+    /// <summary>A desk phone's settings and keys through the REST routes.</summary>
     public partial class RestApiJobs4to9Tests
     {
         /// <summary>

@@ -1,4 +1,4 @@
-// Issue 31: calling-rights profiles and a user's features through the REST API's own route set-up
+// Calling-rights profiles and a user's features through the REST API's own route set-up
 // against the started configuration server stand-in.
 using System;
 using System.Linq;
@@ -52,7 +52,7 @@ namespace RestApi.Tests
         }
 
         /// <summary>
-        /// Issue 38: a user's fax forwarding is saved and read back twenty times in a row (each call
+        /// A user's fax forwarding is saved and read back twenty times in a row (each call
         /// opens the fax server's duplex session on the stand-in's net.tcp port, which holds ten).
         /// </summary>
         [Fact]
@@ -72,7 +72,7 @@ namespace RestApi.Tests
         }
 
         /// <summary>
-        /// Issue 43: a plain user reads and saves its own fax forwarding (over the fax server's
+        /// A plain user reads and saves its own fax forwarding (over the fax server's
         /// duplex session), and is refused the administrator's, which stays as it was saved.
         /// </summary>
         [Fact]

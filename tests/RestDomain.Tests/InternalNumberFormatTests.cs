@@ -4,7 +4,7 @@ using Xunit;
 
 namespace RestDomain.Tests
 {
-    // The first check of a new internal number (job 3: a bad number answers 400).
+    // The first check of a new internal number (a bad number answers 400).
     public class InternalNumberFormatTests
     {
         [Theory]

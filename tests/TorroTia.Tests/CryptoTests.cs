@@ -10,7 +10,7 @@ namespace TorroTia.Tests
 {
     public class CryptoTests
     {
-        // Job 4: the stored secrets (PIN, PSK, SIP password) come back as they were written.
+        // The stored secrets (PIN, PSK, SIP password) come back as they were written.
         [Fact]
         public void SCryptRoundTripsASecret()
         {
@@ -21,7 +21,7 @@ namespace TorroTia.Tests
             Assert.Equal("4711 secret", new SCrypt().DecryptDES(encrypted));
         }
 
-        // Job 4: encoding needs only the public certificate, decoding the private key.
+        // Encoding needs only the public certificate, decoding the private key.
         [Fact]
         public void AESEncryptionRoundTripsASecretWithAMadeCertificate()
         {

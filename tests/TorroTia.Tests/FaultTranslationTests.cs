@@ -27,7 +27,7 @@ namespace TorroTia.Tests
 
     public class FaultTranslationTests
     {
-        // Job 3: a fault that crossed a real WCF call comes back as the exception its TException names.
+        // A fault that crossed a real WCF call comes back as the exception its TException names.
         [Fact]
         public void FaultCarryingTExceptionComesBackAsTheMatchingTypedException()
         {

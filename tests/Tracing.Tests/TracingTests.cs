@@ -23,7 +23,7 @@ namespace Tracing.Tests
                 return reader.ReadToEnd();
         }
 
-        // Job 1: a line traced through STraceInfo reaches the rolling file listener that App.config names.
+        // A line traced through STraceInfo reaches the rolling file listener that App.config names.
         [Fact]
         public void TraceLineReachesTheDaysFileOfTheConfiguredListener()
         {
@@ -78,7 +78,7 @@ namespace Tracing.Tests
             return port;
         }
 
-        // Job 2: the syslog listener sends each line to the server of its SyslogConfiguration section, over UDP and over TCP.
+        // The syslog listener sends each line to the server of its SyslogConfiguration section, over UDP and over TCP.
         [Fact]
         public void SyslogListenerSendsEachLineOverUdpAndTcp()
         {
