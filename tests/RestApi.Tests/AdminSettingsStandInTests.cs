@@ -13,7 +13,7 @@ using Xunit;
 
 namespace RestApi.Tests
 {
-    public partial class RestApiJobs4to9Tests
+    public partial class RestApiRouteTests
     {
         [Fact]
         public void S3AndFileSystemConfigurationArePutAndReadBack()

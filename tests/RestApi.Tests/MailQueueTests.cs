@@ -7,7 +7,7 @@ using Xunit;
 
 namespace RestApi.Tests
 {
-    public partial class RestApiJobs4to9Tests
+    public partial class RestApiRouteTests
     {
         /// <summary>
         /// The mail-queue status (tenant/briefmailqueuestatus) is read from the mail

@@ -11,7 +11,7 @@ using Xunit;
 namespace RestApi.Tests
 {
     /// <summary>A desk phone's settings and keys through the REST routes.</summary>
-    public partial class RestApiJobs4to9Tests
+    public partial class RestApiRouteTests
     {
         /// <summary>
         /// A user's desk phone, provisioned through the emulation route (as in a cloud installation: elsewhere the

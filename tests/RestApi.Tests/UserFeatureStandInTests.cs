@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RestApi.Tests
 {
-    public partial class RestApiJobs4to9Tests
+    public partial class RestApiRouteTests
     {
         /// <summary>A calling-rights profile with two entries is created, read and deleted; an unknown profile is not found.</summary>
         [Fact]

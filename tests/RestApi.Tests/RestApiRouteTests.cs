@@ -15,13 +15,13 @@ using Xunit;
 namespace RestApi.Tests
 {
     [Collection(ApiCollection.Name)]
-    public partial class RestApiJobs4to9Tests
+    public partial class RestApiRouteTests
     {
         private const string Admin = "admin@tenant.local:admin", Provider = "provider@tenant.local:provider", User = "user@tenant.local:user";
         private readonly ApiFixture api;
         private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 
-        public RestApiJobs4to9Tests(ApiFixture api)
+        public RestApiRouteTests(ApiFixture api)
         {
             this.api = api;
         }
