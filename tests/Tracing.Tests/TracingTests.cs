@@ -28,20 +28,20 @@ namespace Tracing.Tests
         public void TraceLineReachesTheDaysFileOfTheConfiguredListener()
         {
             string id = Guid.NewGuid().ToString("N");
-            Trace.TraceInfo("Job1", "configured listener {0}", id);
-            Trace.TraceVerbose("Job1", "below the switch {0}", id);
+            Trace.TraceInfo("RollingFile", "configured listener {0}", id);
+            Trace.TraceVerbose("RollingFile", "below the switch {0}", id);
 
             var listener = System.Diagnostics.Trace.Listeners.OfType<RollingFileTraceListener>().Single();
             Assert.Equal("TracingTests_" + DateTime.Now.ToString("yyyyMMdd") + ".log", listener.CurrentFile.Name);
             string text = ReadShared(listener.CurrentFile.FullName);
-            Assert.Contains("Info TracingTests.Job1: configured listener " + id, text);
+            Assert.Contains("Info TracingTests.RollingFile: configured listener " + id, text);
             Assert.DoesNotContain("below the switch " + id, text);
 
             // As on a reload of the configuration: the old listener is closed, a new one for the same file goes on writing to it.
             System.Diagnostics.Trace.Listeners.Remove(listener);
             listener.Close();
             System.Diagnostics.Trace.Listeners.Add(new RollingFileTraceListener("traces/TracingTests.log"));
-            Trace.TraceInfo("Job1", "after reload {0}", id);
+            Trace.TraceInfo("RollingFile", "after reload {0}", id);
             Assert.Contains("after reload " + id, ReadShared(listener.CurrentFile.FullName));
         }
 
@@ -95,7 +95,7 @@ namespace Tracing.Tests
                     System.Diagnostics.Trace.Listeners.AddRange(listeners);
                     try
                     {
-                        Trace.TraceWarning("Job2", "first {0}\nsecond {0}", id);
+                        Trace.TraceWarning("Syslog", "first {0}\nsecond {0}", id);
                     }
                     finally
                     {
@@ -111,7 +111,7 @@ namespace Tracing.Tests
                     string datagram1 = Encoding.UTF8.GetString(udp.Receive(ref from));
                     string datagram2 = Encoding.UTF8.GetString(udp.Receive(ref from));
                     Assert.StartsWith("<14>1 ", datagram1);
-                    Assert.Contains("Warn TracingTests.Job2: first " + id, datagram1);
+                    Assert.Contains("Warn TracingTests.Syslog: first " + id, datagram1);
                     Assert.EndsWith(" second " + id, datagram2);
 
                     var accept = tcp.AcceptTcpClientAsync();
@@ -122,7 +122,7 @@ namespace Tracing.Tests
                         var reader = new BinaryReader(client.GetStream());
                         string frame1 = ReadFrame(reader), frame2 = ReadFrame(reader);
                         Assert.StartsWith("<14>1 ", frame1);
-                        Assert.Contains("Warn TracingTests.Job2: first " + id, frame1);
+                        Assert.Contains("Warn TracingTests.Syslog: first " + id, frame1);
                         Assert.EndsWith(" second " + id, frame2);
                     }
                 }
