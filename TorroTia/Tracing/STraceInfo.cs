@@ -46,7 +46,7 @@ namespace TorroTia.Tracing
 
         internal bool IsEnabled(TraceLevel level)
         {
-            return level == TraceLevel.Off || (int)TraceSwitch.Level >= (int)level;
+            return level == TraceLevel.Off || TraceSwitch.Level >= level;
         }
 
         internal void Write(TraceLevel level, string function, string message)
