@@ -271,7 +271,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
                 Tracer.TraceException(ex, "Unable to start IpPbx ContactStore PlugIn because an exception occured");
                 // E_FAIL. If Start throws, _httpServer is already set but the handler is not
                 // created.
-                return -2147467259;
+                return (int)HResult.Fail;
             }
             return 0;
         }
@@ -315,13 +315,13 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
             {
                 Tracer.TraceError("VC > ResolveNumber > Provided number parameter is empty");
                 // E_INVALIDARG.
-                return -2147024809;
+                return (int)HResult.InvalidArguments;
             }
 
             if (!ToolBox.IsTelNumber(number))
             {
                 Tracer.TraceWarning("VC > ResolveNumber > Provided number '{0}' is not a valid phone number", number);
-                return -2147024809;
+                return (int)HResult.InvalidArguments;
             }
             try
             {
@@ -368,12 +368,12 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
                 Tracer.TraceError("VC > ResolveNumber > {0}", ex.Message);
             }
             // Reached only through one of the catch blocks above.
-            return -2147467259;
+            return (int)HResult.Fail;
         }
 
         public int GetPreferredNumberStyle(out int preferredNumberStyle)
         {
-            preferredNumberStyle = 2;
+            preferredNumberStyle = (int)PubCLMgrNumberStyle.Canonical;
             Tracer.TraceInformation($"VC > GetPreferredNumberStyle > Result: {preferredNumberStyle}");
             return 0;
         }
@@ -403,7 +403,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
             var cwrap = _contactDataPluginHandler?.GetContactByID(contactID);
             if (cwrap == null)
             {
-                return -2147467259;    // E_FAIL
+                return (int)HResult.Fail;
             }
             contact = new ContactDataEntryWrapper(_contactDataPluginID, cwrap);
             return 0;
@@ -414,7 +414,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn
             resultCollection = null;
             if (_contactDataPluginHandler == null)
             {
-                return -2147467259;    // E_FAIL
+                return (int)HResult.Fail;
             }
             // The collection can still be null if the repository returned null; the call then
             // reports S_OK with a null result.
