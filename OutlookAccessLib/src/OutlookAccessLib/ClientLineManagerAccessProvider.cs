@@ -120,10 +120,10 @@ namespace OutlookAccessLib
                                        update.PeerName = lineDetails.m_sPeerName;
                                        update.OriginalPeerNumber = lineDetails.m_sPeerNumber;
 
-                                       clm.PubConvertNumber(1, lineDetails.m_sPeerNumber, out string converted);
+                                       clm.PubConvertNumber((uint)PubCLMgrNumberStyle.Plain, lineDetails.m_sPeerNumber, out string converted);
                                        update.PlainPeerNumber = converted;
 
-                                       clm.PubConvertNumber(2, lineDetails.m_sPeerNumber, out converted);
+                                       clm.PubConvertNumber((uint)PubCLMgrNumberStyle.Canonical, lineDetails.m_sPeerNumber, out converted);
                                        update.CanonicalPeerNumber = converted;
 
                                        lsu = update;

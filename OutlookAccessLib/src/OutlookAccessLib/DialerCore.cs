@@ -729,7 +729,7 @@ namespace OutlookAccessLib
 
             // 1 is the value of S_FALSE. It is returned both while the lists are loading and when
             // nothing matches.
-            const int iHRESULTFalse = 1;
+            const int iHRESULTFalse = HRESULT.S_FALSE;
             if (!phoneList.ListsLoaded)
             {
                 return iHRESULTFalse; // S_FALSE
@@ -808,7 +808,7 @@ namespace OutlookAccessLib
                 return E_FAIL;
             }
 
-            const int iHRESULTFalse = 1;
+            const int iHRESULTFalse = HRESULT.S_FALSE;
             int iResult = iHRESULTFalse;
             try
             {
