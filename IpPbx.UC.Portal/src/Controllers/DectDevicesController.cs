@@ -663,7 +663,7 @@ namespace IpPbx.UC.Portal.Controllers
             // that the MAC address is already registered; every other failure gets the generic
             // create error.
             if (exception is VelvodexServerException velvodexServerException &&
-                velvodexServerException.StatusCode == (HttpStatusCode)546)
+                velvodexServerException.StatusCode == (HttpStatusCode)Models.Shared.ManagementStatusCodes.MacAddressAlreadyRegisteredException)
             {
                 return ErrorResult(Resources.Resources.DectBaseStation_MacAddressAlreadyRegistered);
             }

@@ -108,11 +108,11 @@ namespace IpPbx.UC.Portal.Controllers {
         private JsonResult GetCreateDectHandsetErrorResult(Exception exception) {
             if (exception is VelvodexServerException velvodexServerException) {
                 switch ((int)velvodexServerException.StatusCode) {
-                    case 544:
+                    case ManagementStatusCodes.WelcomeMailError:
                         return WarningResult(IPME_Resources.DectHandsets_Create_WelcomeEmailError);
                     case 546:
                         return ErrorResult(IPME_Resources.DectHandset_IpeiAlreadyRegistered);
-                    case 547:
+                    case ManagementStatusCodes.RpsServiceUnavailableException:
                         return ErrorResult(IPME_Resources.DectHandset_RpsServiceUnavailable);
                 }
             }
@@ -488,7 +488,7 @@ namespace IpPbx.UC.Portal.Controllers {
         }
 
         private JsonResult GetMoveDectHandsetErrorResult(Exception exception, string handsetIpei) {
-            if(exception is VelvodexServerException velvodexServerException && (int)velvodexServerException.StatusCode == 544) {
+            if(exception is VelvodexServerException velvodexServerException && (int)velvodexServerException.StatusCode == ManagementStatusCodes.WelcomeMailError) {
                 return WarningResult(string.Format(IPME_Resources.DectHandsets_Move_WelcomeEmailError, handsetIpei));
             }
 

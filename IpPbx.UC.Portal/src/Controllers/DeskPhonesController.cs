@@ -189,15 +189,15 @@ namespace IpPbx.UC.Portal.Controllers
             VelvodexServerException velvodexServerException = exception as VelvodexServerException;
             if (velvodexServerException != null)
             {
-                if (velvodexServerException.StatusCode == (HttpStatusCode)544)
+                if (velvodexServerException.StatusCode == (HttpStatusCode)ManagementStatusCodes.WelcomeMailError)
                 {
                     return WarningResult(Resources.Resources.DeskPhones_Create_WelcomeEmailError);
                 }
-                if (velvodexServerException.StatusCode == (HttpStatusCode)546)
+                if (velvodexServerException.StatusCode == (HttpStatusCode)ManagementStatusCodes.MacAddressAlreadyRegisteredException)
                 {
                     return ErrorResult(Resources.Resources.DeskPhone_MacAddressAlreadyRegistered);
                 }
-                if (velvodexServerException.StatusCode == (HttpStatusCode)547)
+                if (velvodexServerException.StatusCode == (HttpStatusCode)ManagementStatusCodes.RpsServiceUnavailableException)
                 {
                     return ErrorResult(Resources.Resources.DeskPhone_RpsServiceUnavailable);
                 }

@@ -32,9 +32,9 @@ namespace IpPbx.UC.Portal.Controllers
     public class PhoneManagerConfigurationController : BaseController
     {
         #region private members
-        private const HttpStatusCode ScanningRunningStatusCode = (HttpStatusCode)548;
-        private const HttpStatusCode ScanningStoppedStatusCode = (HttpStatusCode)549;
-        private const HttpStatusCode InvalidRangeStatusCode = (HttpStatusCode)550;
+        private const HttpStatusCode ScanningRunningStatusCode = (HttpStatusCode)Models.Shared.ManagementStatusCodes.PhoneAddressRangeScanningStartedException;
+        private const HttpStatusCode ScanningStoppedStatusCode = (HttpStatusCode)Models.Shared.ManagementStatusCodes.PhoneAddressRangeScanningStoppedException;
+        private const HttpStatusCode InvalidRangeStatusCode = (HttpStatusCode)Models.Shared.ManagementStatusCodes.OverlappingAddressRangesException;
         private const string ScanningStateStarted = "Started";
         private readonly IVelvodexPhoneService velvodexPhoneService;
         private static readonly Logger.ILogger logger = Logger.LogManager.GetLogger(typeof(PhoneManagerConfigurationController));

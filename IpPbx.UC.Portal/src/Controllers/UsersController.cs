@@ -36,8 +36,8 @@ namespace IpPbx.UC.Portal.Controllers
         private static ILogger logger = LogManager.GetLogger(typeof(UsersController));
         private const string AutocompleteSearchQuery = "filter[filters][0][value]";
         private const string AutocompleteSeparator = ",";
-        private const HttpStatusCode WelcomeEmailErrorStatusCode = (HttpStatusCode)544;
-        private const HttpStatusCode CertifiedPhoneErrorStatusCode = (HttpStatusCode)545;
+        private const HttpStatusCode WelcomeEmailErrorStatusCode = (HttpStatusCode)ManagementStatusCodes.WelcomeMailError;
+        private const HttpStatusCode CertifiedPhoneErrorStatusCode = (HttpStatusCode)ManagementStatusCodes.AddCertificatePhoneError;
 
         private readonly IUsersService userService;
         private readonly INumbersService numbersService;
