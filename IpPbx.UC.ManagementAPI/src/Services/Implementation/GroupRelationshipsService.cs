@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
+using IpPbx.UC.ManagementAPI.Utils;
 
 namespace IpPbx.UC.ManagementAPI.Services.Implementation;
 
@@ -23,7 +24,7 @@ public class GroupRelationshipsService : BaseRelationshipsService
         var requestParameters = new Relations.RelationsGetParameters
         {
             GroupId = principalId,
-            Page = 1,
+            Page = Constants.DefaultPageNumber,
             PageSize = int.MaxValue,
         };
         var result = await request.Relations_GetAsync(requestParameters);

@@ -7,6 +7,7 @@ using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Models.UserDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
+using IpPbx.UC.ManagementAPI.Utils;
 using GroupValuesLists = IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.GroupValuesLists;
 using GroupValuesListsRequest = IpPbx.UC.ManagementAPI.Client.Requests.tenant.GroupValuesLists;
 
@@ -42,7 +43,7 @@ public class GroupsService : BaseService, IGroupsService
         var requestParameters = new Groups.GroupsGetParameters()
         {
             Name = null,
-            Page = 1,
+            Page = Constants.DefaultPageNumber,
             PageSize = int.MaxValue,
         };
         var result = await request.Groups_GetAsync(requestParameters);

@@ -1,6 +1,7 @@
 using IpPbx.UC.ManagementAPI.Client.Models.TenantDomain;
 using IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using IpPbx.UC.ManagementAPI.Client.RequestsBase;
+using IpPbx.UC.ManagementAPI.Utils;
 
 namespace IpPbx.UC.ManagementAPI.Services.Implementation;
 
@@ -12,7 +13,7 @@ public class UserRelationshipsService : BaseRelationshipsService
 
     public override async Task<IEnumerable<SignalRelationInfo>> GetRelationshipsAsync(int principalId)
     {
-        var parameters = new Relations.RelationsGetParameters { UserId = principalId, Page = 1, PageSize = int.MaxValue };
+        var parameters = new Relations.RelationsGetParameters { UserId = principalId, Page = Constants.DefaultPageNumber, PageSize = int.MaxValue };
         return (await new Relations(clientFactory).Relations_GetAsync(parameters)).Value.Results.ToList();
     }
 }

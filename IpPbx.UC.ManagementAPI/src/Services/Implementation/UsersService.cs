@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Web;
+using IpPbx.UC.ManagementAPI.Utils;
 using TenantRequests = IpPbx.UC.ManagementAPI.Client.Requests.tenant;
 using UserRequests = IpPbx.UC.ManagementAPI.Client.Requests.users;
 
@@ -249,7 +250,7 @@ namespace IpPbx.UC.ManagementAPI.Services.Implementation
 				// The length is fixed at 6, so every PIN offered here has six digits.
 				var response = await new TenantRequests.VelvodexPhonePin(this.clientFactory).VelvodexPhonePin_GetAsync(new TenantRequests.VelvodexPhonePin.VelvodexPhonePinGetParameters
 				{
-					PinLength = 6
+					PinLength = Constants.DefaultUserPinLength
 				}, null);
 				return response.Value;
 			}
