@@ -91,7 +91,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
             
             public override HttpContent GetMultipartContent()
             {
-                var multipartContent = GetMultipartContent((object)FileInfo);
+                var multipartContent = GetMultipartContent(FileInfo);
                 // Part1 is added after the FileInfo part, so the multipart body always carries the
                 // metadata first and the file second, under fixed part and file names.
                 multipartContent.Add(new StreamContent(Part1), "part1name", "part1fileName");

@@ -111,9 +111,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
             
             public override HttpContent GetMultipartContent()
             {
-                // The cast to object selects the base overload that wraps one object, so the array
-                // is sent as a single part, not one part per element.
-                return GetMultipartContent((object)AlternativeNumbers);
+                return GetMultipartContent(AlternativeNumbers);
             }
         }
         

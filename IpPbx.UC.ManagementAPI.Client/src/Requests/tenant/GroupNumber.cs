@@ -131,7 +131,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
             {
                 // The array is passed as one object, so all mappings are sent together in a single
                 // part.
-                return GetMultipartContent((object)NumberMappings);
+                return GetMultipartContent(NumberMappings);
             }
         }
         
@@ -164,7 +164,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
             /// </summary>
             public override HttpContent GetMultipartContent()
             {
-                return GetMultipartContent((object)NumberMapping);
+                return GetMultipartContent(NumberMapping);
             }
         }
         
@@ -227,7 +227,7 @@ namespace IpPbx.UC.ManagementAPI.Client.Requests.tenant
             /// </summary>
             public override HttpContent GetMultipartContent()
             {
-                return GetMultipartContent((object)NumberMapping);
+                return GetMultipartContent(NumberMapping);
             }
         }
         
