@@ -55,7 +55,7 @@ namespace IpPbx.UC.ManagementAPI
                                             return new VelvodexServerException(response);
                                       }
                                    }),
-                                   (IRestApiLogging)null,
+                                   null,
                                    apiCallMonitor);
       }
    }
