@@ -319,7 +319,7 @@ namespace DorriNo.CdsApi
                     };
                     var resultContent = new StringContent(JsonConvert.SerializeObject(credentials), Encoding.UTF8, "application/json");
 
-                    result = httpClient.PostAsync("login/AcquireToken", (HttpContent)resultContent).Result;
+                    result = httpClient.PostAsync("login/AcquireToken", resultContent).Result;
                 }
                 finally
                 {
