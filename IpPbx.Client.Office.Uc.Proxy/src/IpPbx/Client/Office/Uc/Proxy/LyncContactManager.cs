@@ -476,7 +476,7 @@ namespace IpPbx.Client.Office.Uc.Proxy {
             try {
                 // The cast assumes e.Contacts is an object array holding only LyncContact
                 // instances; anything else throws and ends up in the catch.
-                foreach(LyncContact cont in (object[])e.Contacts) {
+                foreach(LyncContact cont in e.Contacts) {
                     Trace.TraceInfo("PresenceController_UserPresenceInfoChanged", "() '{0}' Fire ContactInformationChangedEvent on LyncContact", cont.Uri);
                     cont.FireContactInformationChangedEvent();
                 }
