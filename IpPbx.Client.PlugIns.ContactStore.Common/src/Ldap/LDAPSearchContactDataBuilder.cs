@@ -460,8 +460,7 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Ldap
             if (resources == null)
             { return defaultVal; }
 
-            // The ldapFieldName argument is already a string, so the cast has no effect.
-            string label = resources.GetString(ldapFieldName as string);
+            string label = resources.GetString(ldapFieldName);
             if (label == null)
             { return defaultVal; }
 
