@@ -241,7 +241,7 @@ namespace IpPbx.Client.PlugIns.Datev.Utils
         {
             // The reserved argument is passed as 0, and any nonzero HRESULT is turned into an
             // exception.
-            var result = (uint)RevokeActiveObject(rotRegisterId, 0);
+            var result = RevokeActiveObject(rotRegisterId, 0);
             if (result != 0)
             {
                 throw new DatevException($"COM Interface of DatevIpPbxAdapter could not be removed from the Running Object Table (HResult: {result})");
