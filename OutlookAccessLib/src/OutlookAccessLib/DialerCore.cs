@@ -814,8 +814,7 @@ namespace OutlookAccessLib
             {
                 // resolve mail to name (the current free busy frontend
                 // works only with names, but it can resolve mails automatically)
-                bool b = ResolveRecipientById(contactId, out var resolvedName, out _);
-                if (!b)
+                if (!ResolveRecipientById(contactId, out var resolvedName, out _))
                 {
                     Log.TraceInfo($"{nameof(GetFreeBusyInfo)} -> No Contact found for: {contactId}");
                     return iHRESULTFalse;
