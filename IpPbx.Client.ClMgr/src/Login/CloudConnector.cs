@@ -79,8 +79,7 @@ namespace IpPbx.Client.ClMgr.Login
         {
             get
             {
-                var clientLineManagerClass = clientLineManager;
-                return clientLineManagerClass.LocalCloudConnector != 0;
+                return clientLineManager.LocalCloudConnector != 0;
             }
         }
 
