@@ -240,7 +240,7 @@ namespace IpPbx.UC.Portal.Controllers
         private async Task AddUserBitmapFile(int userId, HttpPostedFileBase userBitmapFile)
         {
             var fileName = Path.GetFileName(userBitmapFile.FileName);
-            var value = new IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.File
+            var userFile = new IpPbx.UC.ManagementAPI.Client.Models.TenantDomain.File
             {
                 Name = fileName,
                 Scope = "User",
@@ -248,7 +248,6 @@ namespace IpPbx.UC.Portal.Controllers
                 Category = "Bitmaps",
                 Id = Guid.Empty.ToString()
             };
-            var userFile = value;
             await filesService.UploadFile(userFile, userBitmapFile.InputStream, true);
         }
 
