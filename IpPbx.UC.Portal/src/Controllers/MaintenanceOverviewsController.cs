@@ -295,13 +295,11 @@ namespace IpPbx.UC.Portal.Controllers
 
         private async Task<DomainListViewModel<ActiveDeviceViewModel>> ReadActiveDevices(string search)
         {
-            var activeDeviceTaskResult = await activeDeviceService.GetList();
-            var activeCalls = activeDeviceTaskResult;
+            var activeDevices = await activeDeviceService.GetList();
 
             if (!string.IsNullOrWhiteSpace(search))
             {
-                // The variable name says calls, but it holds the device list.
-                activeCalls = activeCalls.Where(device => ContainsSearchTerm(device, search));
+                activeDevices = activeDevices.Where(device => ContainsSearchTerm(device, search));
             }
 
             // The time zone and date format are read once, not once for every device row.
@@ -311,9 +309,9 @@ namespace IpPbx.UC.Portal.Controllers
             // Create domain list view model with given result
             return new DomainListViewModel<ActiveDeviceViewModel>
             {
-                TotalCount = activeCalls.Count(),
+                TotalCount = activeDevices.Count(),
                 TotalPageCount = 1,
-                Results = activeCalls
+                Results = activeDevices
                     .Select(x => ActiveDeviceViewModel.FromModel(x, clientTimeZoneId, cultureDateFormat))
                     .OrderBy(x => x.DeviceName)
                     .ToList()
