@@ -323,17 +323,17 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Contacts
                             value = r.GetValue(this, null) as string ?? string.Empty;
                         }
                     }
-                    catch (Exception ex4)
+                    catch (Exception ex)
                     {
                         // A failure reading one property is logged as a warning and the loop goes
                         // on, so a single bad getter does not hide the others.
-                        Tracer.TraceExceptionAsWarning(ex4, "VC > ContactData > GetFieldValueByName({0}) - Item", name);
+                        Tracer.TraceExceptionAsWarning(ex, "VC > ContactData > GetFieldValueByName({0}) - Item", name);
                     }
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                Tracer.TraceException(ex2, "VC > ContactData > GetFieldValueByName({0}) - General", name);
+                Tracer.TraceException(ex, "VC > ContactData > GetFieldValueByName({0}) - General", name);
                 // Any failure outside the per-property guard resets the result, so a partly found
                 // value is never returned.
                 value = string.Empty;

@@ -22,11 +22,11 @@ namespace IpPbx.Client.PlugIns.ContactStore.Common.Plugin
         {
             if (icon != null && icon.Length > 7)
             {
-                uint num = BitConverter.ToUInt32(icon, 0);
-                uint num2 = BitConverter.ToUInt32(icon, 4);
+                uint firstWord = BitConverter.ToUInt32(icon, 0);
+                uint secondWord = BitConverter.ToUInt32(icon, 4);
                 // The two constants are the PNG signature read as two little-endian 32-bit words,
                 // so this test assumes a little-endian machine.
-                if (num == 1196314761U && num2 == 169478669U)
+                if (firstWord == 1196314761U && secondWord == 169478669U)
                 {
                     return "image/png";
                 }
