@@ -1432,9 +1432,9 @@ namespace IpPbx.Client.PlugIns.ContactStore.AddIn.HttpServer {
                         var searchText = requestData["searchText"];
                         if (!string.IsNullOrWhiteSpace(searchText))
                         {
-                            var searchTextUnescaped = searchText;
+                            var escapedSearchText = searchText;
                             searchText = ToolBox.UnescapePostDataString(searchText);
-                            Tracer.TraceInformation("VC > OnSearch > Searching for '" + searchTextUnescaped + "' (Unescaped: '" + searchText + "')");
+                            Tracer.TraceInformation("VC > OnSearch > Searching for '" + escapedSearchText + "' (Unescaped: '" + searchText + "')");
 
                             var lineInfo = this.GetCurrentLineInfo();
                             lineInfo = this.UpdatePeerNumber(lineInfo).Item2;
