@@ -363,11 +363,11 @@ namespace IpPbx.Client.PlugIns.Datev
                         calledNumber = lineDetails.m_sPeerNumber;
                     }
 
-                    var calledNumberProcessed = calledNumber;
+                    var unconvertedCalledNumber = calledNumber;
                     // The converted number is what is stored and shown to the accounting software;
                     // the unconverted value is kept only for the trace.
                     calledNumber = this.clientLineManager.ConvertNumber(2u, calledNumber);
-                    Tracer.TraceInformation(@"HandleLineStateChange: Number conversion (""{0}"" -> ""{1}"").", calledNumberProcessed, calledNumber);
+                    Tracer.TraceInformation(@"HandleLineStateChange: Number conversion (""{0}"" -> ""{1}"").", unconvertedCalledNumber, calledNumber);
                     callData.CalledNumber = calledNumber;
                     this.ResolveOutgoingAddressat((DatevOutgoingCallData)callData);
 
