@@ -44,9 +44,9 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Components
             return this;
         }
 
-        public IVelvodexAutoCompleteBuilder Value(string field)
+        public IVelvodexAutoCompleteBuilder Value(string value)
         {
-            this.autoCompleteBuilder.Value(field);
+            this.autoCompleteBuilder.Value(value);
 
             return this;
         }

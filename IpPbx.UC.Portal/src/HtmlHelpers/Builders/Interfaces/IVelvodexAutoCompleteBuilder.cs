@@ -19,10 +19,7 @@ namespace IpPbx.UC.Portal.HtmlHelpers.Builders.Interfaces
         IVelvodexAutoCompleteBuilder MinLength(int length);
         IVelvodexAutoCompleteBuilder DataSource(Action<ReadOnlyDataSourceBuilder> dataSource);
         IVelvodexAutoCompleteBuilder DataTextField(string field);
-        /// <summary>
-        /// Despite the parameter name, this sets the value of the box.
-        /// </summary>
-        IVelvodexAutoCompleteBuilder Value(string field);
+        IVelvodexAutoCompleteBuilder Value(string value);
         IVelvodexAutoCompleteBuilder FilterByContains();
         IVelvodexAutoCompleteBuilder Enable(bool isEnabled);
     }
