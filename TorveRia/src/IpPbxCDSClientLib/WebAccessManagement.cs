@@ -18,19 +18,19 @@ namespace IpPbxCDSClientLib
 
             // Sort keys go to the server in list order: m_CalledParty first, then
             // m_PublicAccessPrefix.
-            System.Collections.Generic.List<TOrderBy> list1 = new System.Collections.Generic.List<TOrderBy>();
+            System.Collections.Generic.List<TOrderBy> orderBy = new System.Collections.Generic.List<TOrderBy>();
 
             TOrderBy orderItem = new TOrderBy();
             orderItem.m_ColumnName = "m_CalledParty";
             orderItem.m_OrderDirection = TOrderByDirection.eAscending;
-            list1.Add( orderItem );
+            orderBy.Add( orderItem );
 
             orderItem = new TOrderBy();
             orderItem.m_ColumnName = "m_PublicAccessPrefix";
             orderItem.m_OrderDirection = TOrderByDirection.eAscending;
-            list1.Add( orderItem );
+            orderBy.Add( orderItem );
 
-            TAccessProfileEnum entry = mySWConfigData.getEnum( list1.ToArray() );
+            TAccessProfileEnum entry = mySWConfigData.getEnum( orderBy.ToArray() );
 
             // Clone is shallow: the array is new but its items are the same objects; a null array
             // throws here.
@@ -43,14 +43,14 @@ namespace IpPbxCDSClientLib
 
             mySWConfigData.Url = UtilMisc.ModHostOrIp( HostOrIp, mySWConfigData.Url );
 
-            System.Collections.Generic.List<TOrderBy> list1 = new System.Collections.Generic.List<TOrderBy>();
+            System.Collections.Generic.List<TOrderBy> orderBy = new System.Collections.Generic.List<TOrderBy>();
 
             TOrderBy orderItem = new TOrderBy();
             orderItem.m_ColumnName = "m_Name";
             orderItem.m_OrderDirection = TOrderByDirection.eAscending;
-            list1.Add( orderItem );
+            orderBy.Add( orderItem );
 
-            TAccessProfileEnum entry = mySWConfigData.getEnum( list1.ToArray() );
+            TAccessProfileEnum entry = mySWConfigData.getEnum( orderBy.ToArray() );
             // Sorts again on the client with the type's own comparison; Array.Sort throws if the
             // array is null or the items cannot be compared.
             Array.Sort<TAccessProfileEnum>( entry.m_AccessProfileEnum );

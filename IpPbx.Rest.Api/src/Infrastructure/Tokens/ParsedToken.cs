@@ -26,17 +26,17 @@ namespace IpPbx.Rest.Api.Infrastructure.Tokens
 			{
 				Username = jwtSecurityToken.Claims.Where((x) => x.Type == "unique_name").Select(x => x.Value).FirstOrDefault();
 			}
-			if (int.TryParse(jwtSecurityToken.Claims.Where((x) => x.Type == "nameid").Select(x => x.Value).FirstOrDefault(), out var result))
+			if (int.TryParse(jwtSecurityToken.Claims.Where((x) => x.Type == "nameid").Select(x => x.Value).FirstOrDefault(), out var userId))
 			{
-				UserId = result;
+				UserId = userId;
 			}
 			InstanceIpAddress = jwtSecurityToken.Claims.Where((x) => x.Type == "UCTenantAddress" || x.Type == "InstanceIpAddress").Select(x => x.Value).FirstOrDefault();
 			Role = UserRole.User;
-			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsAdmin").Select(x => x.Value).FirstOrDefault(), out var result2) && result2)
+			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsAdmin").Select(x => x.Value).FirstOrDefault(), out var isSet) && isSet)
 			{
 				Role = UserRole.Tenant;
 			}
-			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsProvider").Select(x => x.Value).FirstOrDefault(), out result2) && result2)
+			if (bool.TryParse(jwtSecurityToken.Claims.Where(c => c.Type == "IsProvider").Select(x => x.Value).FirstOrDefault(), out isSet) && isSet)
 			{
 				Role = UserRole.ServiceProvider;
 			}

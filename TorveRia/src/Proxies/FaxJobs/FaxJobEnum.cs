@@ -79,9 +79,9 @@ namespace TorveRia.Proxies.FaxJobs
                     }
                     catch (Exception ex)
                     {
-                        Exception ex2 = SSoapException.getException(ex, ClassTrace, m_LibManager);
+                        Exception sSoapEx = SSoapException.getException(ex, ClassTrace, m_LibManager);
                         m_CurrentUserID = 0;
-                        ClassTrace.TraceError("CurrentUserID", "GetCurrentUserID failed {0}", ex2.Message);                                       
+                        ClassTrace.TraceError("CurrentUserID", "GetCurrentUserID failed {0}", sSoapEx.Message);                                       
                     }
                     finally
                     {

@@ -292,9 +292,9 @@ namespace TorveRia.Proxies.IppbxServer
 				}
 			}
 			stringBuilder.AppendLine("\nLeft Routings:");
-			foreach (int num in this.m_dPortBundlePortList.Keys)
+			foreach (int portBundleId in this.m_dPortBundlePortList.Keys)
 			{
-				stringBuilder.AppendFormat("PortBundleID: {0}, {1} Routings Left\n", num, this.m_dPortBundlePortList[num].Count);
+				stringBuilder.AppendFormat("PortBundleID: {0}, {1} Routings Left\n", portBundleId, this.m_dPortBundlePortList[portBundleId].Count);
 			}
 			return stringBuilder.ToString();
 		}

@@ -33,9 +33,9 @@ namespace TorveRia.Proxies.Reporting
       this.parentEntry = parentEntry;
 
 
-      for (int num = 0; num < tEntries.Length; num++)
+      for (int i = 0; i < tEntries.Length; i++)
       {
-        this.Add(new ReportDocEntry(tEntries[num]));
+        this.Add(new ReportDocEntry(tEntries[i]));
       }
     }
     #endregion functions
