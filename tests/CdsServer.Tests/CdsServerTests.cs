@@ -153,6 +153,25 @@ namespace CdsServer.Tests
         }
 
         [Fact]
+        public void GroupRemoteInquiryPinSavedIsAcceptedByThePbxServersCheck()
+        {
+            using (LibManager lib = m_Server.Connect())
+            {
+                GroupEnum groups = lib.GetGroupEnum();
+                groups.ExecuteNameFilter("Inquiry", false);
+                GroupEntry group = new GroupEntry { Name = "Inquiry" };
+                group.RemoteInquiryPin = "04711";
+                groups.PrimaryCollection.Add(group);
+                groups.Update();
+
+                GroupEntry stored = lib.GetGroupEnum().GetGroup(groups.PrimaryCollection[0].GroupID, false);
+                var checkedByServer = new TorveRia.Proxies.IppbxServer.GroupEntry { Salt = stored.Salt, RemoteInquiryPinHash = stored.RemoteInquiryPinHash };
+                Assert.True(checkedByServer.ValidateRemoteInquiryPin("04711"));
+                Assert.False(checkedByServer.ValidateRemoteInquiryPin("04712"));
+            }
+        }
+
+        [Fact]
         public void SubscriptionOverTcpIsNotifiedOfAGroupChange()
         {
             // WCF hands the callbacks to the synchronization context the channel opens on; xunit's

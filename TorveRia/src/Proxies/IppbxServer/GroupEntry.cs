@@ -34,7 +34,7 @@ namespace TorveRia.Proxies.IppbxServer
 
         public static string IV
         {
-            get { return "IV_PLACEHOLDER"; }
+            get { return "PEPPER_PLACEHOLDER"; }
         }
 
         public static int SaltIterations
