@@ -75,8 +75,11 @@ namespace RestApi.Tests
             Assert.Equal(cloud.Store.Settings.TenantName, (string)tenants.Single()["Name"]);
 
             var session = new { Session = "session-1", TargetTenantId = cloud.Store.Settings.TenantId, AccessToken = token };
-            Assert.True((bool)ApiFixture.Json(api.Client().PostAsync("tenant/kvsessionstore", ApiFixture.Body(session)).Result));
-            JToken stored = ApiFixture.Json(api.Client().GetAsync("tenant/kvsessionstore?sessionId=session-1&tenantId=" + session.TargetTenantId).Result);
+            string read = "tenant/kvsessionstore?sessionId=session-1&tenantId=" + session.TargetTenantId;
+            Assert.Equal(HttpStatusCode.Unauthorized, api.Client().PostAsync("tenant/kvsessionstore", ApiFixture.Body(session)).Result.StatusCode);
+            Assert.True((bool)ApiFixture.Json(api.Client(token).PostAsync("tenant/kvsessionstore", ApiFixture.Body(session)).Result));
+            Assert.Equal(HttpStatusCode.Unauthorized, api.Client().GetAsync(read).Result.StatusCode);
+            JToken stored = ApiFixture.Json(api.Client(token).GetAsync(read).Result);
             Assert.Equal(token, (string)stored["AccessToken"]);
         }
 

@@ -7,6 +7,7 @@ using System.Web.Http;
 using System.Web.Http.Description;
 using IpPbx.Rest.Api.Infrastructure;
 using IpPbx.Rest.Api.Infrastructure.DataProvidersFactory;
+using IpPbx.Rest.Api.Infrastructure.Tokens;
 using IpPbx.Rest.CommonServices;
 using IpPbx.Rest.Domain;
 using JetBrains.Annotations;
@@ -30,6 +31,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 
         #region Get
 
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(CommonServices.PowerCloudApiService.PowerCloudKvSessionInfo))]
         public async Task<HttpResponseMessage> Get(string sessionId, int tenantId)
         {
@@ -59,6 +61,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
 
         #region Post
 
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(bool))]
         public async Task<HttpResponseMessage> Post([FromBody] CommonServices.PowerCloudApiService.PowerCloudKvSessionInfo sessionInfo)
         {

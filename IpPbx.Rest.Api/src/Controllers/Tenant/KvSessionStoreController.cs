@@ -8,6 +8,7 @@ using System.Web.Http.Description;
 using IpPbx.Rest.Api.Exceptions;
 using IpPbx.Rest.Api.Infrastructure;
 using IpPbx.Rest.Api.Infrastructure.DataProvidersFactory;
+using IpPbx.Rest.Api.Infrastructure.Tokens;
 using IpPbx.Rest.CommonServices;
 using IpPbx.Rest.CommonServices.PowerCloudApiService;
 using IpPbx.Rest.Domain;
@@ -31,6 +32,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
          /// <summary>
         /// Fetch KvSessionInfo object
         /// </summary>
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(PowerCloudKvSessionInfo))]
         public async Task<HttpResponseMessage> Get(string sessionId, int tenantId)
         {
@@ -64,6 +66,7 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
         /// <summary>
         /// Store KvSessionInfo object
         /// </summary>
+        [TokenAuthorization(AccessLevel.ServiceAdmin)]
         [ResponseType(typeof(bool))]
         public async Task<HttpResponseMessage> Post([FromBody] PowerCloudKvSessionInfo sessionInfo)
         {
