@@ -118,8 +118,12 @@ namespace Portal.Tests
             Assert.False(rooms.Contains("\"361\"") || rooms.Contains("\"362\""), rooms);
 
             var global = new[] { "Ivy", "Jack", "Kim" }.Select(name => stack.Cds.Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry { m_Name = name, m_Number = "+4989" + name.Length }).m_EntryID).ToArray();
-            Assert.Contains("id=\"delete-bulk-entries\"", await Page("PhoneBook"));
-            deleted = await Post("PhoneBook/DeleteBulkPhonebookEntries", new FormUrlEncodedContent(global.Take(2).Select(id => new KeyValuePair<string, string>("ids", id.ToString()))));
+            var phonebook = await Page("PhoneBook");
+            Assert.Contains("id=\"delete-bulk-entries\"", phonebook);
+            // Posted without the screen's anti-forgery token (as another site's page would post it), nothing is deleted.
+            await Post("PhoneBook/DeleteBulkPhonebookEntries", new FormUrlEncodedContent(global.Take(2).Select(id => new KeyValuePair<string, string>("ids", id.ToString()))));
+            Assert.Equal(3, stack.Cds.Store.GlobalPhonebook.Where(e => global.Contains(e.m_EntryID)).Length);
+            deleted = await PostFields("PhoneBook/DeleteBulkPhonebookEntries", phonebook, global.Take(2).Select(id => ("ids", id.ToString())).ToArray());
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.Equal(new[] { "Kim" }, stack.Cds.Store.GlobalPhonebook.Where(e => global.Contains(e.m_EntryID)).Select(e => e.m_Name));
 
@@ -128,6 +132,29 @@ namespace Portal.Tests
             deleted = await Post("PersonalPhonebook/DeleteBulkPhonebookEntries", new FormUrlEncodedContent(personal.Take(2).Select(id => new KeyValuePair<string, string>("ids", id.ToString()))));
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.Equal(new[] { "Ned" }, stack.Cds.Store.PhonebookEntries.Where(e => personal.Contains(e.m_EntryID)).Select(e => e.m_Name));
+        }
+
+        /// <summary>
+        /// A global phone book entry's edit and delete, posted without the screen's anti-forgery token, are
+        /// refused and the entry stays as it was; posted with it, as the screen posts them, they rename and delete it.
+        /// </summary>
+        [Fact]
+        public async Task PhonebookEntryEditAndDeleteOnlyWithTheScreensToken()
+        {
+            var id = stack.Cds.Store.GlobalPhonebook.Save(new TorveRia.WSEditablePhonebook.TEditablePhonebookEnum.TEditablePhonebookEntry { m_Name = "Olga", m_Number = "+4930555" }).m_EntryID;
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            var page = await Page("PhoneBook");
+            var popup = await Page("PhoneBook/EditPhoneBookItemPopup?id=" + id);
+            var edit = new Dictionary<string, string> { ["Id"] = id.ToString(), ["Name"] = "Olga Berg", ["Number"] = "+4930555" };
+            await Post("PhoneBook/EditPhonebookEntry", edit);
+            await Post("PhoneBook/DeletePhonebookEntry", new Dictionary<string, string> { ["id"] = id.ToString() });
+            Assert.Equal(new[] { "Olga" }, stack.Cds.Store.GlobalPhonebook.Where(e => e.m_EntryID == id).Select(e => e.m_Name));
+            var edited = await Post("PhoneBook/EditPhonebookEntry", edit, popup);
+            Assert.True(edited.Contains("\"Success\":true"), edited + Refused);
+            Assert.Equal(new[] { "Olga Berg" }, stack.Cds.Store.GlobalPhonebook.Where(e => e.m_EntryID == id).Select(e => e.m_Name));
+            var deleted = await Post("PhoneBook/DeletePhonebookEntry", new Dictionary<string, string> { ["id"] = id.ToString() }, page);
+            Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
+            Assert.False(stack.Cds.Store.GlobalPhonebook.Contains(id));
         }
 
         /// <summary>

@@ -250,6 +250,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [AuthorizeRole("PhonebookAdminRW")]
+        [ValidateAntiForgeryToken]
         public async Task<ActionResult> DeletePhonebookEntry(int id)
         {
             logger.LogMethodEnter("DeletePhonebookEntry");
@@ -271,6 +272,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [AuthorizeRole("PhonebookAdminRW")]
+        [ValidateAntiForgeryToken]
         public async Task<ActionResult> DeleteBulkPhonebookEntries(List<int> ids)
         {
             logger.LogMethodEnter("DeleteBulkPhonebookEntries");
@@ -292,6 +294,7 @@ namespace IpPbx.UC.Portal.Controllers
 
         [HttpPost]
         [AuthorizeRole("PhonebookAdminRW")]
+        [ValidateAntiForgeryToken]
         public async Task<ActionResult> EditPhonebookEntry(PhonebookViewModel model)
         {
             logger.LogMethodEnter("EditPhonebookEntry");
