@@ -33,6 +33,10 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await JsonResultAction(async () =>
             {
+                if (imageAssetUserId != ManagementSession.UserId && !ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRW))
+                {
+                    throw new UnauthorizedAccessException("A user's bitmaps are changed only by the user or a user administrator.");
+                }
                 await AddUserBitmapFile(imageAssetUserId, file);
                 var uploadFile = new LocalizedEnum<string>
                 {
@@ -50,6 +54,10 @@ namespace IpPbx.UC.Portal.Controllers
         {
             return await JsonResultAction(async () =>
             {
+                if (imageAssetUserId != ManagementSession.UserId && !ManagementSession.HasAnyRoles(Models.RoleTypes.UserAdminRW))
+                {
+                    throw new UnauthorizedAccessException("A user's bitmaps are changed only by the user or a user administrator.");
+                }
                 var files = await filesService.GetUserFiles(imageAssetUserId, "Bitmaps");
                 var bitmapFile = files.First(userFile => userFile.Name == fileId);
                 await filesService.DeleteFile(bitmapFile.Id, "User");
