@@ -8,11 +8,15 @@ namespace IpPbx.UC.Portal.Extensions
     {
         private static string _keyFailedLoginsData = "FailedLoginsData";
 
-        public static FailedLoginsData GetFailedLoginsData(this HttpSessionStateBase session)
+        /// <summary>
+        /// A user name's failed logins, kept for the whole application so that a new session does not
+        /// start their count and delay again.
+        /// </summary>
+        public static FailedLoginsData GetFailedLoginsData(this HttpSessionStateBase session, string username)
         {
             try
             {
-                var data = session[_keyFailedLoginsData];
+                var data = HttpContext.Current.Application[_keyFailedLoginsData + username];
                 if (data != null)
                 {
                     return (FailedLoginsData)data;
@@ -25,9 +29,9 @@ namespace IpPbx.UC.Portal.Extensions
             return new FailedLoginsData();
         }
 
-        public static FailedLoginsData AddFailedLogin(this HttpSessionStateBase session)
+        public static FailedLoginsData AddFailedLogin(this HttpSessionStateBase session, string username)
         {
-            var data = session.GetFailedLoginsData();
+            var data = session.GetFailedLoginsData(username);
             data.FailedLogins++;
             if (data.FailedLogins > 1)
             {
@@ -44,17 +48,17 @@ namespace IpPbx.UC.Portal.Extensions
                 data.NextLoginDate = DateTime.Now;
             }
 
-            session[_keyFailedLoginsData] = data;
+            HttpContext.Current.Application[_keyFailedLoginsData + username] = data;
 
             return data;
         }
 
-        public static void ResetFailedLogins(this HttpSessionStateBase session)
+        public static void ResetFailedLogins(this HttpSessionStateBase session, string username)
         {
-            var data = session.GetFailedLoginsData();
+            var data = session.GetFailedLoginsData(username);
             data.FailedLogins = 0;
             data.NextLoginDate = new DateTime();
-            session[_keyFailedLoginsData] = data;
+            HttpContext.Current.Application[_keyFailedLoginsData + username] = data;
         }
     }
 }
