@@ -54,6 +54,38 @@ namespace Portal.Tests
             Assert.True(copy["Keys[1].Function"] == "Mute" && copy["Keys[1].Label"] == "Quiet", string.Join(",", copy) + Refused);
         }
 
+        /// <summary>
+        /// A self-service user saves the keys of their own desk phone, but is refused another user's phone:
+        /// its list, a copy of its keys onto the user's own phone's page, a save of its keys and a key module
+        /// added or deleted, which leave it as it was.
+        /// </summary>
+        [Fact]
+        public async Task DeskPhoneOfAnotherUserRefusedToSelfServiceUser()
+        {
+            DeskPhone("001122334488");
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            stack.Cds.Store.Devices.Save(new DcfDeviceInfo { UserId = admin, DcfDeviceType = DcfDeviceType.DeskPhone, MacAddress = "001122334489" });
+            Assert.Equal(System.Net.HttpStatusCode.OK, stack.Provision("emulatedcfprovisioning?macAddress=001122334489&activationKey=k1"));
+            await SignIn(stack.Cds.Settings.UserLogin, stack.Cds.Settings.UserPassword);
+            var edit = await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334488");
+            var keys = FormAsServed(FormById(edit, "desk-phone-keys-0"));
+            Assert.Contains("\"Success\":true", await Post("DeskPhones/UpdatePhoneConfiguration", keys));
+            Assert.Contains("00:11:22:33:44:88", await Post("DeskPhones/GetUserDeskPhones?userId=" + UserId()));
+
+            Assert.DoesNotContain("00:11:22:33:44:89", await Post("DeskPhones/GetUserDeskPhones?userId=" + admin));
+            Assert.Contains("Http error 401 title", await Page("DeskPhones/EditDeskPhone/" + UserId() + "?macAddress=001122334488&sourcePhoneUserId=" + admin + "&sourcePhoneMacAddress=001122334489"));
+            keys["UserId"] = admin.ToString();
+            keys["MacAddress"] = "001122334489";
+            var module = FormAsServed(FormById(edit, "add-key-module"));
+            module["userId"] = admin.ToString();
+            module["MacAddress"] = "001122334489";
+            foreach (var answer in new[] { await Post("DeskPhones/UpdatePhoneConfiguration", keys), await Post("DeskPhones/AddKeyModule", module),
+                await Post("DeskPhones/DeleteKeyModule", new Dictionary<string, string> { ["userId"] = admin.ToString(), ["macAddress"] = "001122334489", ["keyModule"] = "1" }, edit) })
+                Assert.Contains("Common application unauthorized error", answer);
+            var other = stack.Cds.Store.Devices.Where(d => d.MacAddress == "001122334489").Single();
+            Assert.True(other.ConfiguredKeyModules.GetValueOrDefault() == 0 && !stack.Cds.Store.ConfigItems.ContainsKey("CDS/Dcf/Keys/" + other.DeviceId), Refused);
+        }
+
         /// <summary>A desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>
         [Fact]
         public async Task DeskPhoneMovedToAnotherUser()

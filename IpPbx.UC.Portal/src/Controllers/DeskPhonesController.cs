@@ -217,6 +217,10 @@ namespace IpPbx.UC.Portal.Controllers
 
         public async Task<ActionResult> GetUserDeskPhones(int userId, [DataSourceRequest] DataSourceRequest request)
         {
+            if (!IsOwnPhoneOrAdmin(userId, "UserAdminRW", "UserAdminRO"))
+            {
+                return ErrorResult(Resources.Resources.Common_ApplicationUnauthorizedError);
+            }
             return await this.GridReadAction<DeskPhoneInfoViewModel>(async delegate
             {
                 var enumerable = await deskPhoneService.GetUserDevices(userId);
@@ -263,6 +267,10 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task<ActionResult> EditDeskPhone(int id, EditDeskPhoneParameters parameters)
         {
             logger.LogMethodEnter(nameof(EditDeskPhone));
+            if (!IsOwnPhoneOrAdmin(id, "UserAdminRW", "UserAdminRO") || !IsOwnPhoneOrAdmin(parameters.SourcePhoneUserId ?? id, "UserAdminRW", "UserAdminRO"))
+            {
+                return RedirectToAction("AccessDenied", "Error");
+            }
             try
             {
                 UserDcfPhoneConfiguration phoneConfiguration = await GetPhoneConfiguration(id, parameters);
@@ -342,6 +350,11 @@ namespace IpPbx.UC.Portal.Controllers
             viewModel.SetSpeedDialEditAction(speedDialEditAction);
         }
 
+        private bool IsOwnPhoneOrAdmin(int userId, params string[] adminRoles)
+        {
+            return ManagementSession.UserId == userId || ManagementSession.HasAnyRoles(adminRoles);
+        }
+
         private bool IsCopyOperation(EditDeskPhoneParameters parameters)
         {
             if (parameters.SourcePhoneUserId.HasValue)
@@ -366,6 +379,10 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task<ActionResult> UpdatePhoneConfiguration(UserDcfKeysModuleViewModel model)
         {
             logger.LogMethodEnter(nameof(UpdatePhoneConfiguration));
+            if (!IsOwnPhoneOrAdmin(model.UserId, "UserAdminRW"))
+            {
+                return ErrorResult(Resources.Resources.Common_ApplicationUnauthorizedError);
+            }
             try
             {
                 PreparePhoneKeysForUpdate(model);
@@ -386,6 +403,10 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task<ActionResult> AddKeyModule(int userId, DcfModuleUpdateParameters dcfModuleParams)
         {
             logger.LogMethodEnter(nameof(AddKeyModule));
+            if (!IsOwnPhoneOrAdmin(userId, "UserAdminRW"))
+            {
+                return ErrorResult(Resources.Resources.Common_ApplicationUnauthorizedError);
+            }
             try
             {
                 await deskPhoneService.AddKeyModule(userId, dcfModuleParams);
@@ -404,6 +425,10 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task<ActionResult> DeleteKeyModule(int userId, string macAddress, int keyModule)
         {
             logger.LogMethodEnter(nameof(DeleteKeyModule));
+            if (!IsOwnPhoneOrAdmin(userId, "UserAdminRW"))
+            {
+                return ErrorResult(Resources.Resources.Common_ApplicationUnauthorizedError);
+            }
             try
             {
                 await deskPhoneService.DeleteKeyModule(userId, macAddress, keyModule);
