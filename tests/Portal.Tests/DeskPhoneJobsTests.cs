@@ -44,7 +44,7 @@ namespace Portal.Tests
             form = FormAsServed(FormById(edit, "desk-phone-keys-0"));
             Assert.True(form["Keys[1].Function"] == "Mute" && form["Keys[1].Label"] == "Quiet", edit);
             Assert.Contains("Keys[1].KeyIndex", FormById(edit, "desk-phone-keys-1"));
-            var deleted = await Post("DeskPhones/DeleteKeyModule", new Dictionary<string, string> { ["userId"] = UserId().ToString(), ["macAddress"] = "001122334481", ["keyModule"] = "1" });
+            var deleted = await Post("DeskPhones/DeleteKeyModule", new Dictionary<string, string> { ["userId"] = UserId().ToString(), ["macAddress"] = "001122334481", ["keyModule"] = "1" }, edit);
             Assert.True(deleted.Contains("\"Success\":true"), deleted + Refused);
             Assert.DoesNotContain("desk-phone-keys-1", await Portal.Client.GetStringAsync(url));
 
@@ -84,6 +84,18 @@ namespace Portal.Tests
                 Assert.Contains("Common application unauthorized error", answer);
             var other = stack.Cds.Store.Devices.Where(d => d.MacAddress == "001122334489").Single();
             Assert.True(other.ConfiguredKeyModules.GetValueOrDefault() == 0 && !stack.Cds.Store.ConfigItems.ContainsKey("CDS/Dcf/Keys/" + other.DeviceId), Refused);
+        }
+
+        /// <summary>A desk phone's move and delete posted without the page's anti-forgery token are refused: the phone stays with its user.</summary>
+        [Fact]
+        public async Task DeskPhoneMoveAndDeleteWithoutTokenRefused()
+        {
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            DeskPhone("001122334490");
+            var admin = stack.Cds.Store.FindAccount(stack.Cds.Settings.AdminLogin).UserId;
+            await Post("DeskPhones/MoveDeskPhone", new Dictionary<string, string> { ["MacAddress"] = "00:11:22:33:44:90", ["SourceUserId"] = UserId().ToString(), ["DestinationUserId"] = admin.ToString() });
+            await Post("DeskPhones/DeleteDeskPhone", new Dictionary<string, string> { ["id"] = "00:11:22:33:44:90" });
+            Assert.Equal(new[] { UserId() }, stack.Cds.Store.Devices.Where(d => d.MacAddress == "001122334490").Select(d => d.UserId));
         }
 
         /// <summary>A desk phone moved, from the grid's move popup as served, to another user, who then owns it.</summary>

@@ -229,6 +229,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("UserAdminRW")]
         public async Task<ActionResult> DeleteDeskPhone(string id)
         {
@@ -375,6 +376,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("UserAdminRW", "UserSelf")]
         public async Task<ActionResult> UpdatePhoneConfiguration(UserDcfKeysModuleViewModel model)
         {
@@ -399,6 +401,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("UserAdminRW", "UserSelf")]
         public async Task<ActionResult> AddKeyModule(int userId, DcfModuleUpdateParameters dcfModuleParams)
         {
@@ -421,6 +424,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("UserAdminRW", "UserSelf")]
         public async Task<ActionResult> DeleteKeyModule(int userId, string macAddress, int keyModule)
         {
@@ -523,6 +527,7 @@ namespace IpPbx.UC.Portal.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         [AuthorizeRole("UserAdminRW")]
         public async Task<ActionResult> MoveDeskPhone(MoveDeskPhoneViewModel model)
         {
