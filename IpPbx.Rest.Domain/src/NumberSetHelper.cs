@@ -115,9 +115,10 @@ namespace IpPbx.Rest.Domain {
                     extenEntry.Update(true);
                     result = true;
                 } catch (Exception ex) {
-                    // An SConfigDataException on update is reported as no trunk number range
-                    // covering the public number.
-                    if (ex.GetType() == typeof (SConfigDataException))  {
+                    // An SConfigDataException, or a UserDbException with the range message, on update
+                    // is reported as no trunk number range covering the public number.
+                    if (ex.GetType() == typeof (SConfigDataException) || ex.GetType() == typeof (UserDbException) &&
+                        ex.Message.Contains("One or more public numbers do not match any port number range definition"))  {
                         throw new NotFoundException("No valid number range on any trunk found for public number.");
                     }
                     if (ex.GetType() == typeof(UserDbException)) {
@@ -141,7 +142,8 @@ namespace IpPbx.Rest.Domain {
                 try {
                     extenEntry.Update(true);
                 } catch (Exception ex) {
-                    if (ex.GetType() == typeof (SConfigDataException)) {
+                    if (ex.GetType() == typeof (SConfigDataException) || ex.GetType() == typeof (UserDbException) &&
+                        ex.Message.Contains("One or more public numbers do not match any port number range definition")) {
                         throw new NotFoundException("No valid number range on any trunk found for public number.");
                     }
                     if (ex.GetType() == typeof (UserDbException)) {

@@ -219,6 +219,12 @@ namespace IpPbx.Rest.Domain.Helpers
                         throw new NotFoundException($"No valid number range on any trunk found for public number.");
                     }
 
+                    if (e.GetType() == typeof(UserDbException) &&
+                        e.Message.Contains("One or more public numbers do not match any port number range definition"))
+                    {
+                        throw new NotFoundException($"No valid number range on any trunk found for public number.");
+                    }
+
                     if (e.GetType() == typeof(UserDbException))
                     {
                         throw new DuplicateException($"Public number {number} is not unique.");
