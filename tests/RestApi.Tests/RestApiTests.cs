@@ -127,6 +127,19 @@ namespace RestApi.Tests
         }
 
         [Fact]
+        public void SecretariateRelationWithOneSidesFirstSpeedDial()
+        {
+            var admin = api.Client((string)api.LoginAdmin()["AccessToken"]);
+            Func<string, string, int> create = (name, number) => (int)ApiFixture.Json(admin.PostAsync("tenant/users", ApiFixture.Body(new { Name = name, InternalNumber = number, IpPbxLoginCredentials = new { Login = name + "@tenant.local", Password = "Secret123!" } })).Result);
+            int manager = create("Frank", "171"), secretary = create("Gina", "172");
+
+            // Only the manager's first speed dial, left unchanged: the relation is made without a warning.
+            var made = admin.PostAsync("users/" + manager + "/secretariate", ApiFixture.Body(new { PartnerUserId = secretary, RelationType = "Secretariate", MutualSignaling = true,
+                SpeedDialSettings = new { ManagerFirstSpeedDial = new { Option = "Unchanged", Number = "171" } } })).Result;
+            Assert.Equal("{\"WarningMessages\":[]}", made.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
         public void UserOwnProfileForwardingPhonebookAndSpeedDials()
         {
             // A user as the administration creates one, signed in with its own login.

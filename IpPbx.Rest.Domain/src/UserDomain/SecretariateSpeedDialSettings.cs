@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 namespace IpPbx.Rest.Domain.UserDomain
 {
     /// <summary>
-    /// The first speed dial of each side; both sides must be present when this is validated.
+    /// The first speed dial of each side; a side left out counts as Unchanged with no number.
     /// </summary>
     public class SecretariateSpeedDialSettings : ValidatedEntity
     {
@@ -15,8 +15,8 @@ namespace IpPbx.Rest.Domain.UserDomain
             base.Validate();
             // Each side's option is checked against the other side's number, since setting one
             // side's speed dial uses the partner's number.
-            ValidateFirstSpeedDial(ManagerFirstSpeedDial.Option, SecretariateFirstSpeedDial.Number);
-            ValidateFirstSpeedDial(SecretariateFirstSpeedDial.Option, ManagerFirstSpeedDial.Number);
+            ValidateFirstSpeedDial(ManagerFirstSpeedDial?.Option ?? SecretariateSpeedDialOption.Unchanged, SecretariateFirstSpeedDial?.Number);
+            ValidateFirstSpeedDial(SecretariateFirstSpeedDial?.Option ?? SecretariateSpeedDialOption.Unchanged, ManagerFirstSpeedDial?.Number);
         }
 
         /// <summary>

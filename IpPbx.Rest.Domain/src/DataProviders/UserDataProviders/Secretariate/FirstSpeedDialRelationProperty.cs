@@ -61,8 +61,8 @@ namespace IpPbx.Rest.Domain.DataProviders.UserDataProviders.Secretariate
 			{
 				// Each side's first entry gets the other side's number and name; one failure stops
 				// both and only adds a warning.
-				this.SaveFirstSpeedDialSettings(relationship.ManagerUserId, secretariateRelation.SpeedDialSettings.ManagerFirstSpeedDial.Option, secretariateRelation.SpeedDialSettings.SecretariateFirstSpeedDial.Number, this.relationship.SecretariateName);
-				this.SaveFirstSpeedDialSettings(relationship.SecretariateUserId, secretariateRelation.SpeedDialSettings.SecretariateFirstSpeedDial.Option, secretariateRelation.SpeedDialSettings.ManagerFirstSpeedDial.Number, this.relationship.ManagerName);
+				this.SaveFirstSpeedDialSettings(relationship.ManagerUserId, secretariateRelation.SpeedDialSettings.ManagerFirstSpeedDial?.Option ?? SecretariateSpeedDialOption.Unchanged, secretariateRelation.SpeedDialSettings.SecretariateFirstSpeedDial?.Number, this.relationship.SecretariateName);
+				this.SaveFirstSpeedDialSettings(relationship.SecretariateUserId, secretariateRelation.SpeedDialSettings.SecretariateFirstSpeedDial?.Option ?? SecretariateSpeedDialOption.Unchanged, secretariateRelation.SpeedDialSettings.ManagerFirstSpeedDial?.Number, this.relationship.ManagerName);
 			}
 			catch (Exception ex)
 			{
