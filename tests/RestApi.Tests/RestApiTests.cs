@@ -124,6 +124,10 @@ namespace RestApi.Tests
             Assert.Contains(list["Results"], f => (string)f["Id"] == other);
 
             Assert.Equal(bytes, admin.GetByteArrayAsync("tenant/files/" + id + "/content").Result);
+
+            // A user's list (of every category) holds none of the global files.
+            var users = ApiFixture.Json(admin.GetAsync("tenant/files?name=greeting&userId=" + api.Cds.Store.FindAccount(api.Cds.Settings.UserLogin).UserId).Result);
+            Assert.DoesNotContain(users["Results"], f => (string)f["Id"] == id);
         }
 
         [Fact]

@@ -78,7 +78,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
             {
                 // The name is wrapped in "%" wildcards for a contains match; an empty name matches
                 // every file.
-                filesList = filesFacade.GetFileList("%" + name + "%", filterScope, 0, false);
+                filesList = filesFacade.GetFileList("%" + name + "%", filterScope, userId, false);
             }
             else
             {
