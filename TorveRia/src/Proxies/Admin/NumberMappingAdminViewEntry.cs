@@ -287,13 +287,13 @@ namespace TorveRia.Proxies.Admin
 			//
 
 			String theStr = "";
-			// The text concatenates the two key parts with no separator, falling back to SObjectID
-			// for a null part; PublicNumberID 12 with InternalNumberID 3 gives "123", the same
-			// text as 1 and 23.
+			// The text joins the two key parts with "_", falling back to SObjectID for a null
+			// part; PublicNumberID 12 with InternalNumberID 3 gives "12_3", unlike 1 and 23.
 			if ( m_TNumberMappingAdminViewEntry.m_PublicNumberID_Is_Null)
 				theStr += this.SObjectID;
 			else
 				theStr += m_TNumberMappingAdminViewEntry.m_PublicNumberID;
+			theStr += "_";
 			if ( m_TNumberMappingAdminViewEntry.m_InternalNumberID_Is_Null)
 				theStr += this.SObjectID;
 			else

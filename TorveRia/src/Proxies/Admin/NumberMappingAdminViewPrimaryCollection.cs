@@ -113,9 +113,10 @@ namespace TorveRia.Proxies.Admin
 			Int32 InternalNumberID)
 		{
 			String TempKey = "";
-			// The lookup key is the two IDs written as text back to back; PublicNumberID 12 with
-			// InternalNumberID 3 gives "123", the same key as 1 and 23.
+			// The lookup key is the two IDs written as text joined by "_", as in the entry's
+			// ToString; PublicNumberID 12 with InternalNumberID 3 gives "12_3".
 			TempKey += PublicNumberID;
+			TempKey += "_";
 			TempKey += InternalNumberID;
 			return (NumberMappingAdminViewEntry)this.GetObjectByKey( TempKey);
 		}
@@ -135,6 +136,7 @@ namespace TorveRia.Proxies.Admin
 			// same entries.
 			String TempKey = "";
 			TempKey += PublicNumberID;
+			TempKey += "_";
 			TempKey += InternalNumberID;
 			return this.ContainsObjectByKey( TempKey);
 		}
