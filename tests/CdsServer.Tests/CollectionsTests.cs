@@ -1,5 +1,6 @@
 // The configuration server client's keyed collections, filled as the facades fill them.
 using TorveRia.Proxies.Admin;
+using TorveRia.Proxies.PhoneClient;
 using Xunit;
 
 namespace CdsServer.Tests
@@ -15,6 +16,14 @@ namespace CdsServer.Tests
             mappings.Add(new NumberMappingAdminViewEntry { PublicNumberID = 1, InternalNumberID = 23 });
             Assert.Equal(2, mappings.Count);
             Assert.Same(first, mappings.GetObjectByPrimaryKey(12, 3));
+        }
+
+        [Fact]
+        public void CallbackRequestsWhoseIdsRunTogether_StayApart()
+        {
+            UserPhoneCallbackRequestPrimaryCollection requests = new UserPhoneCallbackRequestPrimaryCollection();
+            requests.Add(new UserPhoneCallbackRequestEntry { IpPbxPhoneCallID = 12, CalledUserID = 3 });
+            Assert.False(requests.ContainsObjectByPrimaryKey(1, 23));
         }
     }
 }

@@ -253,13 +253,13 @@ namespace TorveRia.Proxies.PhoneClient
 		{
 			string rv = "";
 
-			// The IpPbxPhoneCallID and CalledUserID digits are joined with no separator. This
-			// matches the key GetObjectByPrimaryKey builds. A null part is replaced by SObjectID's
-			// text.
+			// The IpPbxPhoneCallID and CalledUserID digits are joined by "_". This matches the key
+			// GetObjectByPrimaryKey builds. A null part is replaced by SObjectID's text.
 			if( m_TUserPhoneCallbackRequestEntry.m_IpPbxPhoneCallID_Is_Null )
 				rv += SObjectID.ToString();
 			else
 				rv += m_TUserPhoneCallbackRequestEntry.m_IpPbxPhoneCallID.ToString();
+			rv += "_";
 			if( m_TUserPhoneCallbackRequestEntry.m_CalledUserID_Is_Null )
 				rv += SObjectID.ToString();
 			else

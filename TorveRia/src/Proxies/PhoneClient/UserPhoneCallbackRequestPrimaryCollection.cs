@@ -108,9 +108,10 @@ namespace TorveRia.Proxies.PhoneClient
 		public virtual UserPhoneCallbackRequestEntry GetObjectByPrimaryKey(int IpPbxPhoneCallID, int CalledUserID)
 		{
 			string key = "";
-			// No separator between the parts, so call 1 with user 23 and call 12 with user 3 both
-			// give the key "123".
+			// The parts are joined by "_", so call 1 with user 23 gives "1_23" and call 12 with
+			// user 3 gives "12_3".
 			key += IpPbxPhoneCallID.ToString();
+			key += "_";
 			key += CalledUserID.ToString();
 			return (UserPhoneCallbackRequestEntry) GetObjectByKey(key);
 		}
@@ -119,6 +120,7 @@ namespace TorveRia.Proxies.PhoneClient
 		{
 			string key = "";
 			key += IpPbxPhoneCallID.ToString();
+			key += "_";
 			key += CalledUserID.ToString();
 			return ContainsObjectByKey(key);
 		}

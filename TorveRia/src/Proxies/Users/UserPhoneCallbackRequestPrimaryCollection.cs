@@ -106,10 +106,11 @@ namespace TorveRia.Proxies.Users
 		
 		public virtual UserPhoneCallbackRequestEntry GetObjectByPrimaryKey(int IpPbxPhoneCallID, int CalledUserID)
 		{
-			// The key joins the two numbers without a separator, so call 12 with user 3 and call 1
-			// with user 23 both give "123".
+			// The key joins the two numbers with "_", as the entry's ToString does, so call 12 with
+			// user 3 gives "12_3" and call 1 with user 23 gives "1_23".
 			string key = "";
 			key += IpPbxPhoneCallID.ToString();
+			key += "_";
 			key += CalledUserID.ToString();
 			return (UserPhoneCallbackRequestEntry) base.GetObjectByKey(key);					
 		}
@@ -118,6 +119,7 @@ namespace TorveRia.Proxies.Users
 		{
 			string key = "";
 			key += IpPbxPhoneCallID.ToString();
+			key += "_";
 			key += CalledUserID.ToString();
 			return base.ContainsObjectByKey(key);					
 		}
