@@ -327,6 +327,7 @@ namespace TorveRia.Proxies.IppbxServer
 				output += SObjectID.ToString();
 			else
 				output += this.m_TSyncPortsViewEntry.m_PortID.ToString();
+			output += "_";
 
 			if (this.m_TSyncPortsViewEntry.m_ConnectedIpPbxID_Is_Null)
 				output += SObjectID.ToString();

@@ -172,11 +172,12 @@ namespace TorveRia.Proxies.IppbxServer
 		//------------------------------------------------------------------------------------
 		public virtual SyncPortsViewEntry GetObjectByPrimaryKey(int PortID, int ConnectedIpPbxID)
 		{
-			// The key is the two decimal strings joined with no separator. For example, PortID 12
-			// and ConnectedIpPbxID 3 give "123". This must match how keys are built wherever
-			// entries are registered.
+			// The key is the two decimal strings joined by "_". For example, PortID 12 and
+			// ConnectedIpPbxID 3 give "12_3". This must match how keys are built wherever entries
+			// are registered.
 			string key="" 
 				+ PortID.ToString()
+				+ "_"
 				+ ConnectedIpPbxID.ToString();
 			return (SyncPortsViewEntry) GetObjectByKey(key);
 		}
@@ -196,6 +197,7 @@ namespace TorveRia.Proxies.IppbxServer
 			// for lookups to agree.
 			string key="" 
 				+ PortID.ToString()
+				+ "_"
 				+ ConnectedIpPbxID.ToString();
 			return ContainsObjectByKey(key);
 		}

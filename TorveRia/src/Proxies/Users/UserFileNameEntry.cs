@@ -374,8 +374,8 @@ namespace TorveRia.Proxies.Users {
 
 
     /// <summary>
-    /// Joins FileId and ID with no separator, using SObjectID in place of a null field. For
-    /// example, FileId 12 and ID 3 give "123", the same text as FileId 1 and ID 23.
+    /// Joins FileId and ID with "_", using SObjectID in place of a null field. For example,
+    /// FileId 12 and ID 3 give "12_3", unlike FileId 1 and ID 23.
     /// </summary>
     public override string ToString() {
       object mutex = MonitorEnter("ToString");
@@ -387,6 +387,7 @@ namespace TorveRia.Proxies.Users {
         else {
           s += m_TUserFileNameEntry.m_FileId;
         }
+        s += "_";
         if (m_TUserFileNameEntry.m_ID_Is_Null) {
           s += SObjectID.ToString();
         }

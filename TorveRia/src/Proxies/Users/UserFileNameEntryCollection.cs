@@ -134,14 +134,15 @@ namespace TorveRia.Proxies.Users {
     }
     #region GetObjectByPrimaryKey
     /// <summary>
-    /// The key is FileId followed by ID with no separator, so different pairs can give the same
-    /// key: FileId 1 with ID 23 and FileId 12 with ID 3 both give "123".
+    /// The key is FileId and ID joined by "_": FileId 1 with ID 23 gives "1_23", FileId 12 with
+    /// ID 3 gives "12_3".
     /// </summary>
     public virtual UserFileNameEntry GetObjectByPrimaryKey(int FileId, int ID) {
       object mutex = MonitorEnter("GetObjectByPrimaryKey");
       try {
         string objectKey = "";    
         objectKey += FileId.ToString();
+        objectKey += "_";
         objectKey += ID.ToString();
         return (UserFileNameEntry)GetObjectByKey(objectKey);
       }
@@ -154,6 +155,7 @@ namespace TorveRia.Proxies.Users {
       try {
         string objectKey = "";    
         objectKey += FileId.ToString();
+        objectKey += "_";
         objectKey += ID.ToString();
         return ContainsObjectByKey(objectKey);
       }
