@@ -115,13 +115,11 @@ namespace TorveRia.Proxies.AccessProfiles
 			object mutex = MonitorEnter("Add");
 			try
 			{
-				base.Add(entry);
-				// The entry is already in the list when this throws, so a refused entry stays
-				// added but keeps its old enum.
 				if (ownerEnum == null && entry.m_TAccessProfileEntry.m_DataRowId != System.Guid.Empty)
 				{
 					throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
 				}
+				base.Add(entry);
 				// Taking the entry sets its enum, so from now on it locks on this list's owner.
 				entry.m_AccessProfileEnum = ownerEnum;
 			}

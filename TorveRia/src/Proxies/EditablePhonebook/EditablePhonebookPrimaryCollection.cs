@@ -136,13 +136,11 @@ namespace TorveRia.Proxies.EditablePhonebook
             try
             {
 
-                // The entry is added before the check, so when the check throws, the entry stays
-                // in the list without an owner.
-                base.Add(entry);
                 if (ownerEnum == null && entry.m_TEditablePhonebookEntry.m_DataRowId != Guid.Empty)
                 {
                     throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
                 }
+                base.Add(entry);
 
                 // Adding to a collection re-parents the entry. From then on it locks on, and saves
                 // through, this collection's owner.

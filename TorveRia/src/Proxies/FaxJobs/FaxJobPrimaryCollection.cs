@@ -106,12 +106,10 @@ namespace TorveRia.Proxies.FaxJobs
             object Mutex = MonitorEnter("Add");
             try
             {
-                base.Add(entry);
-                // The entry is already in the list when this check throws, so a failed add still
-                // leaves it there; the rule only lets entries with an empty data row id join an
-                // ownerless list.
+                // Only entries with an empty data row id may join an ownerless list.
                 if (ownerEnum == null && entry.m_TFaxJobEntry.m_DataRowId != Guid.Empty)
                     throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+                base.Add(entry);
                 entry.m_FaxJobEnum = ownerEnum;
             }
             finally

@@ -135,14 +135,12 @@ namespace TorveRia.Proxies.FaxServerConfig
 			Object mutex = MonitorEnter("Add");
 			try
 			{ 
-				base.Add(entry);
-				// The entry is already in the list when this check runs, so a throw here leaves it
-				// added; only entries with an empty DataRowId may go into an owner-less
-				// collection.
+				// Only entries with an empty DataRowId may go into an owner-less collection.
 				if (ownerEnum == null && entry.m_TFaxServerConfigEntry.m_DataRowId != Guid.Empty)
 				{
 					throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
 				}
+				base.Add(entry);
 				// With no owner this sets the entry's enum reference to null, detaching it from
 				// any previous set.
 				entry.m_FaxServerConfigEnum = ownerEnum;

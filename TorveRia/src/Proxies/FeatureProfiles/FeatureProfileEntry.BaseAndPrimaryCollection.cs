@@ -582,13 +582,11 @@ namespace TorveRia.Proxies.FeatureProfiles
             object MonitorObject = this.MonitorEnter("Add");
             try
             {
-                // The entry is added before the check, so when the exception is thrown it is
-                // already in the list and in the name index.
-                base.Add(entry);
                 if ((ownerEnum == null) && (entry.m_TFeatureProfileEntry.m_DataRowId != Guid.Empty))
                 {
                     throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
                 }
+                base.Add(entry);
                 // Adding re-parents the entry to this collection's enum and so changes which lock
                 // the entry uses.
                 entry.m_FeatureProfileEnum = ownerEnum;

@@ -718,14 +718,11 @@ namespace TorveRia.Proxies.Firmware
 			object mutex = MonitorEnter("Add");
 			try	
 			{
-				// The entry is added before the owner check. When the check throws, the entry
-				// stays in the list with its old set reference.
-				base.Add(entry);
-
 				// An entry that carries a row id needs an owning set. Adding it to a detached
 				// collection is refused, because the entry would then be unable to lock.
 				if ((ownerEnum == null) && (entry.m_TFirmwareEntry.m_DataRowId != Guid.Empty))
 					throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+				base.Add(entry);
 
 				entry.m_FirmwareEnum = ownerEnum;
 			}

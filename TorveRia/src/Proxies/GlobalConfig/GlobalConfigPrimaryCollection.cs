@@ -113,14 +113,12 @@ public class GlobalConfigPrimaryCollection : SArrayList
         object locked = MonitorEnter("Add");
         try
         {
-            // The entry is appended before the owner check, so a refused stored entry stays in the
-            // list when the exception is thrown.
-            base.Add(entry);
             // Without an owner, only entries whose data row id is empty (never stored) may be
             // added.
             if (ownerEnum == null && 
                 entry.m_TGlobalConfigEntry.m_DataRowId != Guid.Empty)
                 throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+            base.Add(entry);
             entry.m_GlobalConfigEnum = ownerEnum;            
         }
         finally

@@ -157,10 +157,10 @@ namespace TorveRia.Proxies.Groups
          object monitor = MonitorEnter("Add");
          try
          {
-            base.Add(entry);
             // Only allow adding entries without group enum reference when the data row id is empty!
             if (((ownerEnum == null) && (entry.m_TGroupEntry.m_DataRowId != Guid.Empty)))
                throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+            base.Add(entry);
 
             entry.m_GroupEnum = ownerEnum;
          }

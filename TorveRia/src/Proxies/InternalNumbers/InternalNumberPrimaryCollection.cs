@@ -110,14 +110,11 @@ namespace TorveRia.Proxies.InternalNumbers
 			object syncLock = MonitorEnter("Add");
 			try
 			{
-				// The entry is added before the check below, so when the check throws, the entry
-				// stays in the list without its enum being set.
-				base.Add(entry);
-
 				if(ownerEnum == null && entry.m_TInternalNumberEntry.m_DataRowId != Guid.Empty)
 				{
 					throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
 				}
+				base.Add(entry);
 				// fix the owner enum
 				entry.m_InternalNumberEnum = ownerEnum;
 			}

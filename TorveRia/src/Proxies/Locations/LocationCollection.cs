@@ -126,12 +126,10 @@ namespace TorveRia.Proxies.Locations
 			object mutex = MonitorEnter("Add");
 			try
 			{
-				base.Add(entry);
-				// The entry is already in the list when this check throws, so a rejected entry
-				// stays added. Only entries with an empty data row ID may go into an ownerless
-				// collection.
+				// Only entries with an empty data row ID may go into an ownerless collection.
 				if(this.ownerEnum == null && entry.m_TLocationEntry.m_DataRowId != Guid.Empty)
 					throw new TorroTia.Exceptions.SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+				base.Add(entry);
 
 				// Assigning the owner lets the entry lock on, and send updates through, the same
 				// enum.

@@ -97,15 +97,13 @@ namespace TorveRia.Proxies.PortBundle
     {
       object mutex = MonitorEnter("Add");
       try {
-        // The entry is added before the owner check, so when the check throws the entry stays in
-        // the list.
-        base.Add(entry);
 				// Without an owner, only entries whose row id is Guid.Empty may be added.
 				if((ownerEnum == null) && 
 					 (entry.m_TPortBundleEntry.m_DataRowId != Guid.Empty)) {
 					throw new SSystemCodeException(
 						"Adding entry to collection without enum reference is no allowed");
 				}
+        base.Add(entry);
         entry.m_PortBundleEnum = ownerEnum;
       }
       finally {

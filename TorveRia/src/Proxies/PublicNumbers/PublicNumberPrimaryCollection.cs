@@ -122,13 +122,11 @@ public class PublicNumberPrimaryCollection : SArrayList
 		object mutex = MonitorEnter("Add");
 		try
 		{
-			// The entry is stored before the owner check, so if the exception is thrown it stays
-			// in the list without an owner link.
-			base.Add(entry);
 			if (ownerEnum == null && entry.m_TPublicNumberEntry.m_DataRowId != Guid.Empty)
             {
 				throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
             }
+			base.Add(entry);
 			entry.m_PublicNumberEnum = ownerEnum;
 		}
 		finally

@@ -116,11 +116,8 @@ namespace TorveRia.Proxies.Security
             object mutex = MonitorEnter("Add");
             try
             {
-                base.Add(entry);
-
                 // Entries that already carry a DataRowId came from the server and must be owned by
-                // an enum; only new local entries may live in an unowned collection. The check
-                // runs after base.Add, so on throw the entry is already in the list.
+                // an enum; only new local entries may live in an unowned collection.
                 if (this.ownerEnum == null
                     && entry.m_TRoleEntry.m_DataRowId != Guid.Empty)
                 {
@@ -129,6 +126,7 @@ namespace TorveRia.Proxies.Security
 
                     throw new SSystemCodeException("Adding entry to collection without enum reference is no allowed");
                 }
+                base.Add(entry);
 
                 // Every added entry is pointed at this collection's owner, which is null for a
                 // collection built with the public constructor.

@@ -132,11 +132,11 @@ namespace TorveRia.Proxies.Users
             object thisMonitor = MonitorEnter("Add");
             try
             {
-                base.Add(entry);
                 // An entry that already has a data row id can only join a collection that has an
                 // owner enum. Otherwise this throws SSystemCodeException.
                 if((null == ownerEnum) && (entry.m_TUserEntry.m_DataRowId != Guid.Empty))
                      throw new TorroTia.Exceptions.SSystemCodeException("Adding entry to collection without enum reference is no allowed");
+                base.Add(entry);
                 // Stamps the owner on the entry. With no owner this sets m_UserEnum to null.
                 entry.m_UserEnum = ownerEnum;
             }
