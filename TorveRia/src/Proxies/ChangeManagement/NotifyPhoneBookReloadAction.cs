@@ -6,8 +6,8 @@ using TorroTia.Tracing;
 namespace TorveRia.Proxies.ChangeManagement
 {
     /// <summary>
-    /// Queued action for a phonebook reload; it calls the same personal reload method as the
-    /// personal reload action.
+    /// Queued action for a general phonebook reload; the personal reload has an action of its
+    /// own.
     /// </summary>
     class NotifyPhoneBookReloadAction : NotifyQueue.NotifyAction
     {
@@ -29,7 +29,7 @@ namespace TorveRia.Proxies.ChangeManagement
                 ClassTrace.TraceVerbose("OnPhonebookRelaod", "(Type: {0}, EntryID: {1})", 
                     callbackSubscription.SubscriptionType, info.EntityID);
 
-                ((PhonebookSubscription)callbackSubscription).NotifyReloadPersonal(this.info);
+                ((PhonebookSubscription)callbackSubscription).NotifyReload(this.info);
             }
         }
     }

@@ -419,9 +419,7 @@ namespace TorveRia.Proxies.ChangeManagement
 
 		public static void OnNotifyPersonalPhoneBookReload(CallbackFacade callbackFacade, TChangeInfo info)
 		{
-			// This queues the same action type as OnNotifyPhoneBookReload, so both reloads go
-			// through the same subscription lookup.
-			sSingleton.Enqueue(new NotifyPhoneBookReloadAction(callbackFacade, info));
+			sSingleton.Enqueue(new NotifyPersonalPhoneBookReloadAction(callbackFacade, info));
 		}
 
 		public static void OnNotifyUserSipCredentialsChanged(CallbackFacade callbackFacade, TChangeInfo info, SipCredentials sipCredentials)
