@@ -84,7 +84,7 @@ namespace TorveRia.Proxies.ChangeManagement.Subscriptions
             CallbackEventArgs result = new UserNTAccountEventArgs(chg, Config);
             // The table name is set here because this constructor, unlike the PSK and parallel
             // call ones, does not set one itself.
-            result.TableName = "UserNTAccounts";
+            result.TableName = "Users#NTAccounts";
             return result;
         }
     }
