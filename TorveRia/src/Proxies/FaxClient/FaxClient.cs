@@ -22,7 +22,7 @@ namespace TorveRia.Proxies.FaxClient
 		/// <summary>
 		/// Relative service path, returned through m_BaseUrl.
 		/// </summary>
-		private static string ms_BaseURL = "ConfigDataStore/CFaxserverConfigFacadeImpl";
+		private static string ms_BaseURL = "ConfigDataStore/CFaxClientFacadeImpl";
 
 		// I want to prevent multiple connections to the server, since it is hard to guarantee performance and scalability, especially when the server is called
 		// from different threads. I can not determine what the appropriate pool size will make the most efficient use of threads (will require detailed
