@@ -1034,6 +1034,13 @@ namespace TorveRia.Proxies.Users
 				}
 			}
 
+			// This second tracer measures only the time spent waiting for the lock. The "W_"
+			// prefix keeps its entries apart from the tracer that covers the whole locked section.
+			PerfTracer PWaitLockTrace = new PerfTracer(this.GetType(), "W_" + methodName, this.ProxyNumber);
+			System.Threading.Monitor.Enter(mutex);
+			// end of wait time measurement
+			PWaitLockTrace.EndTimer();
+
 			// Start performance tracing. The end is done when Mutex is released.
 			if (PTrace == null)
 			{
@@ -1044,13 +1051,6 @@ namespace TorveRia.Proxies.Users
 			{
 				PTrace.IncreaseLevel();
 			}
-
-			// This second tracer measures only the time spent waiting for the lock. The "W_"
-			// prefix keeps its entries apart from the tracer that covers the whole locked section.
-			PerfTracer PWaitLockTrace = new PerfTracer(this.GetType(), "W_" + methodName, this.ProxyNumber);
-			System.Threading.Monitor.Enter(mutex);
-			// end of wait time measurement
-			PWaitLockTrace.EndTimer();
 
 			// trace all locking (only if mutex!=null)
 			ClassTraceMT.TraceVerbose(string.Format("MonitorEnter: M:{0} TH:{1} T:{2} This:{3}",
