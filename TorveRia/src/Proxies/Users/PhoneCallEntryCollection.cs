@@ -249,15 +249,15 @@ namespace TorveRia.Proxies.Users
       if(mutex==null)
         return null;
 
-      if(PTrace==null)
-        PTrace=new PerfTracer(this.GetType(),methodName,ProxyNumber);
-      else
-        PTrace.IncreaseLevel();
-
       // Separate timer measuring only the wait to acquire the monitor.
       PerfTracer PTrace2=new PerfTracer(this.GetType(),"W_"+methodName,ProxyNumber);
       System.Threading.Monitor.Enter(mutex);
       PTrace2.EndTimer();
+
+      if(PTrace==null)
+        PTrace=new PerfTracer(this.GetType(),methodName,ProxyNumber);
+      else
+        PTrace.IncreaseLevel();
 
       ClassTraceMT.TraceVerbose(String.Format("MonitorEnter: M:{0} TH:{1} T:{2} This:{3}",mutex.GetHashCode(),System.Threading.Thread.CurrentThread.ManagedThreadId,mutex.GetType().Name,this.GetType().Name));
       return mutex;
