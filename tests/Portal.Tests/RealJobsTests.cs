@@ -27,7 +27,7 @@ namespace Portal.Tests
         /// A wrong password shows the error; the tenant administrator signs in to the
         /// home page with the server's counts and the admin menu, a plain user sees only the user
         /// screens, not the user the administrator had selected in this browser session; logging off
-        /// leads back to the login page.
+        /// leads back to the login page, also when the portal finds no management session.
         /// </summary>
         [Fact]
         public async Task LoginHomeMenuByRoleAndLogOff()
@@ -43,6 +43,14 @@ namespace Portal.Tests
             Assert.DoesNotContain("href=\"/Groups\"", user);
             Assert.DoesNotContain(stack.Cds.Settings.AdminLogin, user);
             await Portal.Client.GetStringAsync("Account/LogOff");
+
+            // A log off that finds no management session (the server refuses its token) signs out too.
+            await SignIn(stack.Cds.Settings.AdminLogin, stack.Cds.Settings.AdminPassword);
+            var key = stack.Cds.Settings.TokenKey;
+            stack.Cds.Settings.TokenKey = "another key";
+            await Portal.Client.GetAsync("Account/LogOff");
+            stack.Cds.Settings.TokenKey = key;
+            Assert.Contains("name=\"Body.Username\"", await Portal.Client.GetStringAsync(""));
         }
 
         /// <summary>Posts the login form with its anti-forgery token; the page the portal answers with.</summary>

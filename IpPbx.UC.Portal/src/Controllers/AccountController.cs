@@ -178,15 +178,15 @@ namespace IpPbx.UC.Portal.Controllers
         public async Task<ActionResult> LogOff()
         {
             logger.LogMethodEnter();
-            // Uses the first identity of the current principal; with no matching session the auth
-            // cookie is left in place.
+            // Uses the first identity of the current principal; the auth cookie is cleared even
+            // when no matching session is found.
             var session = await sessionManager.GetSessionAsync(ClaimsPrincipal.Current.Identities.First());
             if (session != null)
             {
                 await sessionManager.LogoutAsync(session.AccessToken);
-
-                AuthenticationManager.SignOut("ApplicationCookie");
             }
+
+            AuthenticationManager.SignOut("ApplicationCookie");
 
             logger.LogMethodLeaving();
             return RedirectToAction("Index", "Home");
