@@ -100,7 +100,7 @@ namespace IpPbx.UC.ManagementAPI.Services
                 });
         }
 
-        public async void AssignUserToGroup(int groupId, IEnumerable<int> userIds)
+        public async Task AssignUserToGroup(int groupId, IEnumerable<int> userIds)
         {
             // userIds is copied into an array before the request is sent.
             await new UsersToGroups(clientFactory).UsersToGroups_PutAsync(
