@@ -492,10 +492,6 @@ namespace OutlookAccessLib
             // The peer name is preferred; the canonical number is used only when no name is known.
             string subject = string.Format(subjectFormat, string.IsNullOrWhiteSpace(peerName) ? canonicalNumber : peerName);
 
-            // This is overwritten on every call, even when the duplicate check below returns
-            // early, so the duration counts from the last call.
-            dtStart = DateTime.Now; // Remember journal entry creation time
-
             lock (instanceAccess) // Do not assign to any journal property outside of instanceAccess
             {
                 if (journalItem != null)
@@ -504,6 +500,7 @@ namespace OutlookAccessLib
                     return;
                 }
 
+                dtStart = DateTime.Now; // Remember journal entry creation time
                 // The contact is whatever GetOutlookContact stored and may be null. This class
                 // looks up contacts only for incoming calls.
                 journalItem = OutlookAccessProvider.CreateJournalEntryWithContact(subject, text, dtStart.Value, contact, popUp);
