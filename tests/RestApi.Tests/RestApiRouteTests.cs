@@ -1,7 +1,7 @@
 // The REST API through its own route set-up against the started
 // configuration server stand-in: groups and memberships, locations, number ranges, internal
 // numbers and the next free number; system settings, timezones and the administration log;
-// hardphones and DECT systems; the service provider's administration profiles and trunk defaults;
+// hardphones and DECT systems; the service provider's administration profiles, trunk defaults and the trunk list's paging;
 // the licence activation.
 using System;
 using System.Collections.Generic;
@@ -138,6 +138,9 @@ namespace RestApi.Tests
             Assert.Equal("Generic SIP provider", (string)defaults["SipCredentials"]["ProviderProfileName"]);
             int trunkId = (int)Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("FromDefaults", defaults));
             Assert.Equal("FromDefaults", (string)Call(Provider, HttpMethod.Get, "serviceprovider/trunks/" + trunkId)["Name"]);
+            // The tenant's trunk list, one trunk a page, links to its next page.
+            Call(Provider, HttpMethod.Post, "serviceprovider/trunks/", HttpStatusCode.Created, Trunk("Paged"));
+            Assert.EndsWith("/tenant/trunks?page=2&pageSize=1", (string)Call(Provider, HttpMethod.Get, "tenant/trunks?pageSize=1")["NextPage"]);
             Call(User, HttpMethod.Get, "serviceprovider/trunkdefaultvalues?type=SIP&providerProfileId=generic", HttpStatusCode.Forbidden);
         }
 

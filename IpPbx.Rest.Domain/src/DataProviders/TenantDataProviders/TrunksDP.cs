@@ -45,7 +45,7 @@ namespace IpPbx.Rest.Domain.DataProviders.TenantDataProviders
                 });
             }
 
-            return new DomainList<ShortTrunkInfo>(shortTrunkInfo, page, pageSize, DetermineRouteForVersion("tenant/trunks/{trunkId}"), UrlHelper);
+            return new DomainList<ShortTrunkInfo>(shortTrunkInfo, page, pageSize, DetermineRouteForVersion("tenant/trunks"), UrlHelper);
         }
 
         private string GetProfileName(int trunkGroupId, TrunkGroupAdminView1PrimaryCollection trunkGroups)
