@@ -60,12 +60,13 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
             try
             {
                 var provider = new MultipartFormDataStreamProvider(ServerUploadFolder);
-                // This writes every file part to a temp file under ServerUploadFolder before any
-                // of them is checked, so the cleanup has to cover the failure paths too.
-                await Request.Content.ReadAsMultipartAsync(provider);
 
                 try
                 {
+                    // This writes every file part to a temp file under ServerUploadFolder before any
+                    // of them is checked, so the cleanup has to cover the failure paths too.
+                    await Request.Content.ReadAsMultipartAsync(provider);
+
                     // The file metadata is taken from the first form field whatever its name, so
                     // clients must send the JSON part before any other plain field.
                     var fileData = provider.FormData.GetValues(0);
@@ -96,8 +97,8 @@ namespace IpPbx.Rest.Api.Controllers.Tenant
                 }
                 finally
                 {
-                    // The temp files are removed on every path, including the early bad-request
-                    // returns, so failed uploads do not pile up in the temp folder.
+                    // The temp files are removed on every path, including a failed read and the
+                    // early bad-request returns, so failed uploads do not pile up in the temp folder.
                     provider.FileData
                         .Select(x => x.LocalFileName)
                         .ToList()
