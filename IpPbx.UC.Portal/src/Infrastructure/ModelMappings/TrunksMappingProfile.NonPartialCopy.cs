@@ -101,8 +101,9 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
             // The SpecialRoutingMode parts are built in the same order the read map splits them.
             // Blank parts are dropped. If more than one part is left, they are joined behind a
             // "DynLRQ:" prefix. For example, headers "H", method "M", high 1 and 30, low 0 and 10,
-            // and count 3 give "DynLRQ:H:M:1:30:0:10:3". A single part, such as a blocked-variant
-            // value alone, is passed on without a prefix. An Id that does not parse becomes 0, a
+            // and count 3 give "DynLRQ:H:M:1:30:0:10:3". A blocked-variant value is written behind
+            // a "Block:" prefix, as the read map expects, and a single part is passed on without a
+            // further prefix. An Id that does not parse becomes 0, a
             // Flag of "*" leaves Cld null, and a Priority of 0 is sent as null.
             CreateMap<AddRoutingRecordViewModel, TrunkGroupRouting>()
                 .ForMember(model => model.Id, conf => conf.MapFrom((e, _) => int.TryParse(e.Id, out int id) ? id : 0))
@@ -114,7 +115,7 @@ namespace IpPbx.UC.Portal.Infrastructure.ModelMappings
                 .ForMember(model => model.UseOrigRtpPeering, expression => expression.Ignore())
                 .ForMember(model => model.SpecialRoutingMode, expression => expression.MapFrom(model => new[]
                 {
-                            model.BlockedVariantProcessingType,
+                            !model.BlockedVariantProcessingType.IsNullOrWhiteSpace() ? $"Block:{model.BlockedVariantProcessingType}" : null,
                             model.LrqCompatibleHeadersDP,
                             model.LrqRequestMethodDP,
                             model.DynamicLRQTimesHighMinutes != null && model.DynamicLRQTimesHighSeconds != null ? $"{model.DynamicLRQTimesHighMinutes}:{model.DynamicLRQTimesHighSeconds}" : null,
