@@ -87,6 +87,12 @@ namespace TorveRia.Proxies.IppbxServer
 					{
 						ClassTrace.TraceException(ex, true);
 					}
+					// The failed batch is queued again; it is retried on the next record, on Stop
+					// or after the same 100 second timeout, not at once.
+					if (!_stop)
+					{
+						_waitEvent.WaitOne(100000, false);
+					}
 				}
 			} while (!_stop);
 			try
@@ -126,8 +132,19 @@ namespace TorveRia.Proxies.IppbxServer
 			// No server call is made for an empty batch.
 			if (records.Count > 0)
 			{
-				// A throw here loses the dequeued batch, because the records are not re-queued.
-				_libManager.GetIppbxServerFacade().WriteCallDetailRecords(records);
+				try
+				{
+					_libManager.GetIppbxServerFacade().WriteCallDetailRecords(records);
+				}
+				catch
+				{
+					// On a failure the batch goes back on the queue (at its end), so it is not lost.
+					foreach (CallDetailRecord record in records)
+					{
+						_queue.Enqueue(record);
+					}
+					throw;
+				}
 			}
 		}
 
