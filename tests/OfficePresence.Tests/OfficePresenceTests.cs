@@ -52,6 +52,11 @@ namespace OfficePresence.Tests
 
             Assert.False(PresenceController.Instance.IsInitialized);
             Assert.Equal(0, UpAndRunning());
+
+            // The client has no presence info for its own address: the controller does not start.
+            lineManager.OwnEmailAddress = "nobody@example.com";
+            Assert.Equal(unchecked((int)0x80004005), new PlugIn().Initialize(0));
+            Assert.False(PresenceController.Instance.IsInitialized);
         }
 
         [Fact]

@@ -123,8 +123,10 @@ namespace IpPbx.Client.Office.Uc.Controller
                 // Give us object that represents ourselves
                 InitSelf();
 
-                // Set even when InitSelf leaves Self null. Later calls that read Self.Uri or
-                // Self.UserId assume it is set.
+                // Later calls read Self.Uri or Self.UserId, so without Self the start fails and
+                // IsInitialized stays false.
+                if (Self == null)
+                    throw new InvalidOperationException("No presence information for our own address");
                 IsInitialized = true;
             }
             Trace.TraceInfo("Initialize", "() done");
