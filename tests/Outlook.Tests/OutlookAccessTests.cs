@@ -29,7 +29,7 @@ namespace Outlook.Tests
             anna.FileAs = "Meier, Anna";
             anna.BusinessTelephoneNumber = "030 1234567";
             anna.Save();
-            foreach (var (fileAs, number) in new[] { ("Kraus, Karl", "+49 40 3344556"), ("Cole, Carl", "+44 20 79460000") })
+            foreach (var (fileAs, number) in new[] { ("Kraus, Karl", "+49 40 3344556"), ("Cole, Carl", "+44 20 79460000"), ("Room #12", "030 5550012") })
             {
                 var contact = (ContactItem)outlook.CreateItem(OlItemType.olContactItem);
                 contact.FileAs = fileAs;
@@ -64,6 +64,11 @@ namespace Outlook.Tests
             Assert.Equal(0, loader.FulltextSearchInContacts("meier", false, results));
             var found = Assert.Single(results.Items);
             Assert.Equal(("Meier, Anna", "030 1234567"), (found.Name, found.Number));
+
+            // A digit search with '#' matches no stored number, so the contact's name must.
+            results = new NameNumberSearchResultCollection();
+            Assert.Equal(0, loader.FulltextSearchInContacts("#12", true, results));
+            Assert.Equal("030 5550012", Assert.Single(results.Items).Number);
         }
 
         [Fact]

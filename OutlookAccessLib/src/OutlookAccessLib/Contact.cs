@@ -73,9 +73,10 @@ namespace OutlookAccessLib
         private const string IDS_Email3Address = "IDS_Email3Address";
 
         /// <summary>
-        /// Characters that make a fragment count as a number query in GetNumbersFromFragment.
+        /// Characters that make a fragment count as a number query in GetNumbersFromFragment: the
+        /// digits, the only characters the stored numbers keep.
         /// </summary>
-        private const string SEARCH_IN_DIGITS = "0123456789+#";
+        private const string SEARCH_IN_DIGITS = "0123456789";
         
         private static bool loadEMailAddresses = true;
         
