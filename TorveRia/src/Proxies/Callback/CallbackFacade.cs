@@ -607,6 +607,8 @@ namespace TorveRia.Proxies.Callback
 
         public override void FreeForReuse()
         {
+            m_tAlivePingTimer.Stop();
+            m_tResetTimer.Stop();
             Close();
         }
 

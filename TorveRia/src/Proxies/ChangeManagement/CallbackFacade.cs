@@ -521,7 +521,7 @@ namespace TorveRia.Proxies.ChangeManagement
 
         public override void FreeForReuse()
         {
-            Close();
+            Stop();
         }
 
         protected override CallbackFacadeClient CreateClient(Binding binding, EndpointAddress endpointAdrress)
