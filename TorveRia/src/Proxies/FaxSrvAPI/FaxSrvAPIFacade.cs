@@ -134,18 +134,24 @@ namespace TorveRia.Proxies.FaxSrvAPI
                 return;
             }
 
-            // The request timer stops before the post-request step and the lock release, so PTrace
-            // covers the call and not the renewal that follows it.
-            PTrace.EndTimer();
-            // The same due check runs again after the call; if renewal came due during the
-            // request, the post-request step runs while the lock is still held.
-            if (NextSCTRenewal < DateTime.Now)
+            try
             {
-                PostRequestSCTManager();
+                // The request timer stops before the post-request step and the lock release, so PTrace
+                // covers the call and not the renewal that follows it.
+                PTrace.EndTimer();
+                // The same due check runs again after the call; if renewal came due during the
+                // request, the post-request step runs while the lock is still held.
+                if (NextSCTRenewal < DateTime.Now)
+                {
+                    PostRequestSCTManager();
+                }
             }
-            // Release must come last: PTrace and the renewal state above are shared and only
-            // guarded while the lock is held.
-            Monitor.Exit(mutex);
+            finally
+            {
+                // Release must come last: PTrace and the renewal state above are shared and only
+                // guarded while the lock is held. It runs even when a step above throws.
+                Monitor.Exit(mutex);
+            }
         }
 
         #endregion

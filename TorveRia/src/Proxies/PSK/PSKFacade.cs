@@ -213,14 +213,20 @@ namespace TorveRia.Proxies.PSK
 			// check for null object
 			if (mutex == null)
 				return;
-			// stop performance trace
-			this.PTrace.EndTimer();
-            if (NextSCTRenewal < DateTime.Now)
-            {
-                PostRequestSCTManager();
-            }
-			// leave synchronized block
-			Monitor.Exit(mutex);
+			try
+			{
+				// stop performance trace
+				this.PTrace.EndTimer();
+				if (NextSCTRenewal < DateTime.Now)
+				{
+					PostRequestSCTManager();
+				}
+			}
+			finally
+			{
+				// leave synchronized block
+				Monitor.Exit(mutex);
+			}
 		}
 		#endregion
 
