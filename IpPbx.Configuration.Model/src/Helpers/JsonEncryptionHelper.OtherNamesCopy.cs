@@ -16,8 +16,8 @@ namespace IpPbx.Configuration.Model.Helpers
     public class JsonEncryptionHelper
     {
         /// <summary>
-        /// Returns a new generic JObject rather than the original type. On any failure it returns
-        /// the input unchanged, which may leave secrets in plain text.
+        /// Returns a new generic JObject rather than the original type. On a failure it returns
+        /// the input unchanged when it has no secret fields, and rethrows when it has.
         /// </summary>
         public static object EncryptSecretsInObject(object obj, X509Certificate2 encryptionCertificate)
         {
@@ -45,6 +45,7 @@ namespace IpPbx.Configuration.Model.Helpers
             }
             catch (Exception)
             {
+                if (ContainsSecrets(obj)) throw;
                 return obj;
             }
         }
